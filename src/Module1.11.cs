@@ -1,0 +1,1176 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using std;
+
+internal partial class Module1
+{
+	/// <summary>
+	/// This copy-constructs the cu at _Ptr from b. A null _Ptr is allowed and does nothing.
+	/// </summary>
+	internal unsafe static void mkw(agf *a, cu *_Ptr, cu *b)
+	{
+		cu *ptr = _Ptr;
+		bool flag = false;
+		try
+		{
+			if (_Ptr == null)
+			{
+				flag = true;
+			}
+			else
+			{
+				*(int*)((IntPtr)_Ptr + 16) = 0;
+				*(int*)((IntPtr)_Ptr + 20) = 0;
+				// The words at 16 and 20 are zeroed before fgv, so fgv never acts on what the
+				// memory held before.
+				fgv(_Ptr, false, 0U);
+				fgy(_Ptr, b, 0U, uint.MaxValue);
+				flag = true;
+			}
+		}
+		finally
+		{
+			// flag is still false only when fgv or fgy threw, and then the slot goes to delete.
+			if (!flag)
+			{
+				Module1.delete(ptr, _Ptr);
+			}
+		}
+	}
+
+	internal unsafe static cu *mkx(cu *_First, cu *_Last, cu *_Dest, aga *_Al)
+	{
+		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
+		return Module1.mkz(_First, _Last, _Dest, _Al, 0, nonscalar);
+	}
+
+	internal unsafe static cu *mky(cu *A_0)
+	{
+		return null;
+	}
+
+	internal unsafe static void mla(aga *a, cu *_Ptr, cu *b)
+	{
+		if (_Ptr != null)
+		{
+			*(int*)((IntPtr)_Ptr + 16) = 0;
+			*(int*)((IntPtr)_Ptr + 20) = 0;
+			fgv(_Ptr, false, 0U);
+			fgz(_Ptr, b);
+		}
+	}
+
+	internal unsafe static void mlb(agf *_Al, cu *_Ptr, cu *a)
+	{
+		if (_Ptr != null)
+		{
+			*(int*)((IntPtr)_Ptr + 16) = 0;
+			*(int*)((IntPtr)_Ptr + 20) = 0;
+			fgv(_Ptr, false, 0U);
+			fgz(_Ptr, a);
+		}
+	}
+
+	internal unsafe static void mlc(agf *a, cu *_Ptr, cu *b)
+	{
+		if (_Ptr != null)
+		{
+			*(int*)((IntPtr)_Ptr + 16) = 0;
+			*(int*)((IntPtr)_Ptr + 20) = 0;
+			fgv(_Ptr, false, 0U);
+			fgz(_Ptr, b);
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mle(TrackingCategory *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mlf(TrackingCategory *a)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mlg(TrackingCategory *a)
+	{
+		// This is true when the word at offset 68 is not zero.
+		return ((*(int*)((IntPtr)a + 68) != 0) ? 1 : 0) != 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mma(ns *a, ns *_Right)
+	{
+		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// This steps the iterator by one 100-byte TrackingOption. It must match the element stride
+	/// used in mmd.
+	/// </summary>
+	internal unsafe static agp* mmb(agp *a)
+	{
+		*(int*)a += 100;
+		return a;
+	}
+
+	internal unsafe static TrackingOption *mmc(agp *a)
+	{
+		return (TrackingOption*)(*(int*)a);
+	}
+
+	internal unsafe static void mmd(px *a, TrackingOption *_Val)
+	{
+		// A value outside [first, last) cannot move when the list grows, so it is copied straight
+		// from _Val.
+		if (_Val >= (TrackingOption*)(*(int*)((IntPtr)a + 4)) || (TrackingOption*)(*(int*)a) > _Val)
+		{
+			// Offset 4 is last and offset 8 is end of storage; when they are equal there is no
+			// free slot, so grow by one first.
+			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+			{
+				Module1.mmm(a, 1U);
+			}
+			TrackingOption *ptr = (TrackingOption*)(*(int*)((IntPtr)a + 4));
+			TrackingOption *ptr3;
+			TrackingOption *ptr2 = ptr3 = ptr;
+			bool flag = false;
+			try
+			{
+				if (ptr == null)
+				{
+					flag = true;
+				}
+				else
+				{
+					gxp(ptr, _Val);
+					flag = true;
+				}
+			}
+			finally
+			{
+				// If gxp throws, flag stays false and the slot goes to delete; when it succeeds
+				// nothing is released here.
+				if (!flag)
+				{
+					Module1.delete(ptr3, ptr2);
+				}
+			}
+			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
+			return;
+		}
+		// The value may lie inside this list, and mmm can move the storage, so only its index is
+		// kept across the growth. Example: _Val at first + 300 gives index 3, and the copy is then
+		// taken from the new first + 300.
+		long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)100);
+		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+		{
+			Module1.mmm(a, 1U);
+		}
+		// This is rebuilt from the index against the possibly new base, so it never points into
+		// freed storage.
+		TrackingOption *target = (TrackingOption*)(num * 100L + *(int*)a);
+		TrackingOption *ptr4 = (TrackingOption*)(*(int*)((IntPtr)a + 4));
+		TrackingOption *ptr6;
+		TrackingOption *intPtr = ptr6 = ptr4;
+		bool flag2 = false;
+		try
+		{
+			if (ptr4 == null)
+			{
+				flag2 = true;
+			}
+			else
+			{
+				gxp(ptr4, target);
+				flag2 = true;
+			}
+		}
+		finally
+		{
+			if (!flag2)
+			{
+				Module1.delete(intPtr, ptr6);
+			}
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
+	}
+
+	internal unsafe static agp *gwz(px *a, agp *b)
+	{
+		*(int*)b = *(int*)((IntPtr)a + 4);
+		return b;
+	}
+
+	internal unsafe static agp *gxa(px *a, agp *b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void ryn(px *a, TrackingOption *_Val)
+	{
+		if (_Val < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Val)
+		{
+			// As in mmd, the index is taken before mmm can move the storage, so an element of this
+			// list can be appended to itself.
+			int num = (int)((uint)((uint)((int)_Val - *(int*)a) / 100U));
+			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+			{
+				Module1.mmm(a, 1U);
+			}
+			TrackingOption *ptr = (TrackingOption*)(*(int*)((IntPtr)a + 4));
+			if (ptr != null)
+			{
+				ror(ptr, (TrackingOption*)(num * 100 + *(int*)a));
+			}
+			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
+			return;
+		}
+		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+		{
+			Module1.mmm(a, 1U);
+		}
+		TrackingOption *ptr2 = (TrackingOption*)(*(int*)((IntPtr)a + 4));
+		if (ptr2 != null)
+		{
+			ror(ptr2, _Val);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
+	}
+
+	/// <summary>
+	/// Three zero pointers make an empty list with no storage, which mqm and the growth path treat
+	/// as unallocated.
+	/// </summary>
+	internal unsafe static px *gww(px *a)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static TrackingOption *mmf(TrackingOption *_Val)
+	{
+		return _Val;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mmg(ns *a, ns *_Right)
+	{
+		return ((*(int*)a == *(int*)_Right) ? 1 : 0) != 0;
+	}
+
+	internal unsafe static ns *mmh(ns *a)
+	{
+		*(int*)a += 100;
+		return a;
+	}
+
+	internal unsafe static TrackingOption *mmi(agp *a)
+	{
+		return (TrackingOption*)(*(int*)a);
+	}
+
+	internal unsafe static agp *mmj(agp *a, TrackingOption *_Parg, _Container_base0 *_Pvector)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static qa *roq(qa *a, qd *_Al)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void mmk(px *a, TrackingOption *A_0, TrackingOption *A_1)
+	{
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mmn(px *a, TrackingOption *_Ptr)
+	{
+		return ((_Ptr < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Ptr) ? 1 : 0) != 0;
+	}
+
+	internal unsafe static qd *gxe(qd *a)
+	{
+		return a;
+	}
+
+	internal unsafe static void mmo(ns *a, ns *A_0)
+	{
+	}
+
+	internal unsafe static TrackingOption *mmp(ns *a)
+	{
+		return (TrackingOption*)(*(int*)a);
+	}
+
+	internal unsafe static uint mmr(px *a, uint _Count)
+	{
+		// Growth is half the current capacity. Example: capacity 10 gives 10 + 5 = 15, and a
+		// request for 20 returns 20.
+		ulong num = ((ulong)((long)(*(int*)((IntPtr)a + 8) - *(int*)a)) / (ulong)((long)100)) >> 1;
+		uint num4;
+		// 42949672 is the cap on the element count. If adding half would pass it, the result is 0
+		// and the requested _Count is returned instead.
+		if (42949672UL - num < ((ulong)((long)(*(int*)((IntPtr)a + 8) - *(int*)a)) / (ulong)((long)100)))
+		{
+			num4 = 0U;
+		}
+		else
+		{
+			num4 = (uint)(num + ((ulong)((long)(*(int*)((IntPtr)a + 8) - *(int*)a)) / (ulong)((long)100)));
+		}
+		uint num3;
+		uint num2 = num3 = num4;
+		// The larger of the grown capacity and _Count is returned, so one call always makes room
+		// for the request.
+		if (num4 >= _Count)
+		{
+			return num3;
+		}
+		return _Count;
+	}
+
+	internal unsafe static uint mms(px *a)
+	{
+		// This is the number of free slots, from end of storage minus last. Example: a 300-byte
+		// gap gives 3.
+		return (uint)((uint)((int)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 100));
+	}
+
+	internal unsafe static TrackingOption *mmt(TrackingOption *_Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static TrackingOption *mmu(TrackingOption *_Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void mmv(py *a, TrackingOption *_Ptr, TrackingOption *b)
+	{
+		if (_Ptr != null)
+		{
+			ror(_Ptr, b);
+		}
+	}
+
+	internal unsafe static qb *mmw(qb *a, _One_then_variadic_args_t __unnamed000, qd *_Val1)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static TrackingOption *mmx(px *a, TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Ptr)
+	{
+		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
+		return Module1.mnf(_First, _Last, _Ptr, (py*)a, 0, nonscalar);
+	}
+
+	internal unsafe static TrackingOption *mmy(TrackingOption *_Val, bl __unnamed001)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void mmz(qd *_Al, TrackingOption *_Ptr, TrackingOption *a)
+	{
+		if (_Ptr != null)
+		{
+			ror(_Ptr, a);
+		}
+	}
+
+	internal unsafe static qd *mna(qd *_Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static TrackingOption *mnb(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	{
+		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
+		return Module1.mnf(_First, _Last, _Dest, _Al, 0, nonscalar);
+	}
+
+	internal unsafe static void mnc(qd *a, TrackingOption *_Ptr, TrackingOption *b)
+	{
+		if (_Ptr != null)
+		{
+			ror(_Ptr, b);
+		}
+	}
+
+	internal unsafe static TrackingOption *mnd(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	{
+		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
+		return Module1.mnf(_First, _Last, _Dest, _Al, 0, nonscalar);
+	}
+
+	internal unsafe static TrackingOption *mne(TrackingOption *A_0)
+	{
+		return null;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mnh(TrackingOption *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mni(TrackingOption *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mnj(TrackingOption *a)
+	{
+		return ((*(int*)((IntPtr)a + 68) != 0) ? 1 : 0) != 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mnz(User *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool moa(User *a)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mob(User *a)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpa(WorkLocation *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpb(WorkLocation *a)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpc(WorkLocation *a)
+	{
+		// This is true only when all five words are zero. They sit 24 bytes apart, from 44 to 140.
+		return ((*(int*)((IntPtr)a + 44) == 0 && *(int*)((IntPtr)a + 68) == 0 && *(int*)((IntPtr)a + 92) == 0 && *(int*)((IntPtr)a + 116) == 0 && *(int*)((IntPtr)a + 140) == 0) ? 1 : 0) != 0;
+	}
+
+	internal unsafe static tm *mpl(long* _Time)
+	{
+		return Module1._localtime64(_Time);
+	}
+
+	internal unsafe static long mpm(long* _Time)
+	{
+		return Module1._time64(_Time);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpn(XeroObject *a)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpo(XeroObject *a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpp(XeroObject *a)
+	{
+		return true;
+	}
+
+	internal unsafe static int mpz(XeroObject *a, cu *fieldName)
+	{
+		fgv(fieldName, true, 0U);
+		return 0;
+	}
+
+	internal unsafe static void rym(afs *a, cu *_Val)
+	{
+		if (_Val < (cu*)(*(int*)((IntPtr)a + 4)) && (cu*)(*(int*)a) <= _Val)
+		{
+			// As in ryn, but with 24-byte elements. Example: _Val at first + 48 gives index 2.
+			uint num = (uint)((int)_Val - *(int*)a) / 24U;
+			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+			{
+				Module1.mkg(a, 1U);
+			}
+			cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
+			if (ptr != null)
+			{
+				rjw(ptr, (cu*)((int)(num * 24U) + *(int*)a));
+			}
+			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
+			return;
+		}
+		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+		{
+			Module1.mkg(a, 1U);
+		}
+		// A value from outside the list is built in place: the words at 16 and 20 are zeroed and
+		// fgv runs before fgz copies _Val in.
+		cu *ptr2 = (cu*)(*(int*)((IntPtr)a + 4));
+		if (ptr2 != null)
+		{
+			*(int*)((IntPtr)ptr2 + 16) = 0;
+			*(int*)((IntPtr)ptr2 + 20) = 0;
+			fgv(ptr2, false, 0U);
+			fgz(ptr2, _Val);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
+	}
+
+	internal unsafe static void mqi(nb *a)
+	{
+		Module1.mqm(a);
+	}
+
+	internal unsafe static nb *mqj(nb *a)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static cu *fud(cu *a, uint _Off, uint _N0, cu *_Right)
+	{
+		return Module1.fud(a, _Off, _N0, _Right, 0U, uint.MaxValue);
+	}
+
+	internal unsafe static ags *mql(ags *a, agt *_Al)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	/// <summary>
+	/// The 28-byte elements are destroyed first by releasing the cu at offset 4 of each, and then
+	/// the block is freed. The element count passed to fdg comes from capacity, not size.
+	/// </summary>
+	internal unsafe static void mqm(nb *a)
+	{
+		// A null first pointer means no storage was ever allocated, so there is nothing to free.
+		XeroObject *ptr = (XeroObject*)(*(int*)a);
+		if (ptr != null)
+		{
+			XeroObject *ptr2 = (XeroObject*)(*(int*)((IntPtr)a + 4));
+			XeroObject *ptr3 = ptr;
+			if (ptr != ptr2)
+			{
+				do
+				{
+					fgv((cu*)((IntPtr)ptr3 + 4), true, 0U);
+					ptr3 = (XeroObject*)((IntPtr)ptr3 + 28);
+				}
+				while (ptr3 != ptr2);
+			}
+			ptr = (XeroObject*)(*(int*)a);
+			Module1.fdg(ptr, (uint)((uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 28U), 28U);
+			*(int*)a = 0;
+			*(int*)((IntPtr)a + 4) = 0;
+			*(int*)((IntPtr)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static agt *mqn(agt *a)
+	{
+		return a;
+	}
+
+	internal unsafe static gq *mqo(cu *a, gq *b)
+	{
+		return b;
+	}
+
+	/// <summary>
+	/// This is the same build order as mkw, but it copies _Count characters of _Right from _Roff.
+	/// </summary>
+	internal unsafe static cu *ffj(cu *a, cu *_Right, uint _Roff, uint _Count, gq *_Al)
+	{
+		*(int*)((IntPtr)a + 16) = 0;
+		*(int*)((IntPtr)a + 20) = 0;
+		fgv(a, false, 0U);
+		fgy(a, _Right, _Roff, _Count);
+		return a;
+	}
+
+	internal unsafe static void mqp(agu *a, XeroObject *_Ptr, uint _Count)
+	{
+		Module1.fdg(_Ptr, _Count, 28U);
+	}
+
+	internal unsafe static XeroObject **mqq(ags *a)
+	{
+		return (XeroObject **)((IntPtr)a + 8);
+	}
+
+	internal unsafe static XeroObject **mqr(ags *a)
+	{
+		return (XeroObject **)((IntPtr)a + 4);
+	}
+
+	internal unsafe static XeroObject **mqs(ags *a)
+	{
+		return (XeroObject **)a;
+	}
+
+	internal unsafe static agu *mqt(ags *a)
+	{
+		return (agu *)a;
+	}
+
+	internal unsafe static void mqu(ags *a)
+	{
+	}
+
+	/// <summary>
+	/// This destroys only the cu at offset 4 of each element in [_First, _Last). No memory is
+	/// freed, and an empty range does nothing.
+	/// </summary>
+	internal unsafe static void mqv(nb *a, XeroObject *_First, XeroObject *_Last)
+	{
+		XeroObject *scalarPtr = _First;
+		if (_First != _Last)
+		{
+			do
+			{
+				fgv((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
+			}
+			while (scalarPtr != _Last);
+		}
+	}
+
+	internal unsafe static agu *mqw(agw *a)
+	{
+		return (agu *)a;
+	}
+
+	internal unsafe static agx *mqx(ags *a)
+	{
+		return (agx *)a;
+	}
+
+	internal unsafe static void mqy(agt *a, XeroObject *_Ptr, uint _Count)
+	{
+		Module1.fdg(_Ptr, _Count, 28U);
+	}
+
+	internal unsafe static agx *mqz(agw *a)
+	{
+		return (agx *)a;
+	}
+
+	internal unsafe static agw *mrb(agw *a, _One_then_variadic_args_t __unnamed000, agt *_Val1)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void mrc(XeroObject *_First, XeroObject *_Last, agu *_Al)
+	{
+		XeroObject *scalarPtr = _First;
+		if (_First != _Last)
+		{
+			do
+			{
+				fgv((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
+			}
+			while (scalarPtr != _Last);
+		}
+	}
+
+	internal unsafe static agx *mrd(agx *a)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static agu *mre(agu *a, agt *_Right)
+	{
+		return a;
+	}
+
+	[SpecialName]
+	internal unsafe static agt *mqn(agt *a, agt *A_0)
+	{
+		return a;
+	}
+
+	internal unsafe static sbyte *mrf(sbyte *_Src)
+	{
+		return _Src;
+	}
+
+	/// <summary>
+	/// memmove allows _First.._Last and _Dest to overlap. The return is the end of the copy.
+	/// Example: 10 bytes gives _Dest + 10.
+	/// </summary>
+	internal unsafe static sbyte *mrg(sbyte *_First, sbyte *_Last, sbyte *_Dest)
+	{
+		int num = (int)_Last - (int)_First;
+		Module1.memmove(_Dest, _First, (uint)num);
+		return (long)num + _Dest;
+	}
+
+	internal unsafe static sbyte **mrh(sbyte **_Dest, sbyte *_Src)
+	{
+		*(int*)_Dest = (int)_Src;
+		return _Dest;
+	}
+
+	internal unsafe static agt *mri(agt *_Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static _Nonscalar_ptr_iterator_tag mrj(XeroObject *A_0, XeroObject *A_1)
+	{
+		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
+		return nonscalar;
+	}
+
+	internal unsafe static void mrc(XeroObject *_First, XeroObject *_Last, agu *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	{
+		if (_First != _Last)
+		{
+			do
+			{
+				fgv((cu*)((IntPtr)_First + 4), true, 0U);
+				_First = (XeroObject*)((IntPtr)_First + 28);
+			}
+			while (_First != _Last);
+		}
+	}
+
+	internal unsafe static _Scalar_ptr_iterator_tag mrk(sbyte *A_0, sbyte *A_1)
+	{
+		_Scalar_ptr_iterator_tag scalar = default(_Scalar_ptr_iterator_tag);
+		return scalar;
+	}
+
+	internal unsafe static sbyte *mrg(sbyte *_First, sbyte *_Last, sbyte *_Dest, _Scalar_ptr_iterator_tag __unnamed003)
+	{
+		int num = (int)_Last - (int)_First;
+		Module1.memmove(_Dest, _First, (uint)num);
+		return (long)num + _Dest;
+	}
+
+	internal unsafe static XeroObject *mrl(XeroObject *_Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void mrm(agu *a, XeroObject *_Ptr)
+	{
+		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+	}
+
+	internal unsafe static XeroObject *mrn(XeroObject *_Val, bl __unnamed001)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void mro(agt *_Al, XeroObject *_Ptr)
+	{
+		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+	}
+
+	internal unsafe static void mrp(agt *a, XeroObject *_Ptr)
+	{
+		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+	}
+
+	/// <summary>
+	/// The cu at offset 4 is always released. The 28-byte block itself is freed only when bit 0 of
+	/// A_0 is set.
+	/// </summary>
+	internal unsafe static void *mrq(XeroObject *a, uint A_0)
+	{
+		fgv((cu*)((IntPtr)a + 4), true, 0U);
+		if ((A_0 & 1U) != 0U)
+		{
+			Module1.delete(a, 28U);
+		}
+		return (void*)a;
+	}
+
+	internal unsafe static void mrv(XeroObjectManager *a, XeroObject *@object)
+	{
+		*(int*)a = (int)@object;
+	}
+
+	internal unsafe static void msd(XeroObjectManager *a, XeroObject *@object)
+	{
+		*(int*)((IntPtr)a + 4) = (int)@object;
+	}
+
+	internal unsafe static int mse(XeroObjectManager *a)
+	{
+		return *(int*)((IntPtr)a + 80);
+	}
+
+	internal unsafe static void msf(XeroObjectManager *a, int index)
+	{
+		*(int*)((IntPtr)a + 80) = index;
+	}
+
+	internal unsafe static void msp(XeroObjectManager *a)
+	{
+		Module1.nbt((afs *)((IntPtr)a + 84));
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool msv(aha *a, aha *_Right)
+	{
+		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// This steps by one 244-byte LinkedTransaction.
+	/// </summary>
+	internal unsafe static ahb *msw(ahb *a)
+	{
+		*(int*)a += 244;
+		return a;
+	}
+
+	internal unsafe static LinkedTransaction *msx(ahb *a)
+	{
+		return (LinkedTransaction*)(*(int*)a);
+	}
+
+	/// <summary>
+	/// This clears the list: each 244-byte element goes through phw, then last is set back to
+	/// first. The storage and capacity are kept.
+	/// </summary>
+	internal unsafe static void msy(ahc *a)
+	{
+		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
+		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)a);
+		if (ptr2 != ptr)
+		{
+			do
+			{
+				Module1.phw(ptr2);
+				ptr2 = (LinkedTransaction*)((IntPtr)ptr2 + 244);
+			}
+			while (ptr2 != ptr);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)a;
+	}
+
+	internal unsafe static void msz(ahc *a, LinkedTransaction *_Val)
+	{
+		if (_Val < (LinkedTransaction*)(*(int*)((IntPtr)a + 4)) && (LinkedTransaction*)(*(int*)a) <= _Val)
+		{
+			// The same aliasing rule as mmd, with 244-byte LinkedTransaction elements. Example:
+			// first + 488 gives index 2.
+			long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)244);
+			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+			{
+				Module1.nde(a, 1U);
+			}
+			LinkedTransaction *ptr4 = (LinkedTransaction*)(num * 244L + *(int*)a);
+			LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
+			LinkedTransaction *ptr6;
+			LinkedTransaction *ptr5 = ptr6 = ptr;
+			bool flag = false;
+			try
+			{
+				if (ptr == null)
+				{
+					flag = true;
+				}
+				else
+				{
+					Module1.ixf(ptr, ptr4);
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					Module1.delete(ptr6, ptr5);
+				}
+			}
+			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 244;
+			return;
+		}
+		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+		{
+			Module1.nde(a, 1U);
+		}
+		LinkedTransaction *ptr7 = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
+		LinkedTransaction *ptr9;
+		LinkedTransaction *ptr8 = ptr9 = ptr7;
+		bool flag2 = false;
+		try
+		{
+			if (ptr7 == null)
+			{
+				flag2 = true;
+			}
+			else
+			{
+				Module1.ixf(ptr7, _Val);
+				flag2 = true;
+			}
+		}
+		finally
+		{
+			if (!flag2)
+			{
+				Module1.delete(ptr9, ptr8);
+			}
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 244;
+	}
+
+	internal unsafe static uint mtb(ahc *a)
+	{
+		// Count is (last - first) / 244. Example: a 732-byte span holds 3 transactions.
+		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 244));
+	}
+
+	internal unsafe static ahb *mtc(ahc *a, ahb *b)
+	{
+		*(int*)b = *(int*)((IntPtr)a + 4);
+		return b;
+	}
+
+	internal unsafe static ahb *mtd(ahc *a, ahb *b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void mte(ahc *a)
+	{
+		Module1.ndd(a);
+	}
+
+	internal unsafe static ahc *mtf(ahc *a)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mtg(ahd *a, ahd *_Right)
+	{
+		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// This steps by one 400-byte PayStub.
+	/// </summary>
+	internal unsafe static ahe *mth(ahe *a)
+	{
+		*(int*)a += 400;
+		return a;
+	}
+
+	internal unsafe static PayStub *mti(ahe *a)
+	{
+		return (PayStub*)(*(int*)a);
+	}
+
+	/// <summary>
+	/// This clears the list: each 400-byte PayStub goes through phx, and last returns to first with
+	/// capacity kept.
+	/// </summary>
+	internal unsafe static void mtj(ahf *a)
+	{
+		PayStub *ptr = (PayStub*)(*(int*)((IntPtr)a + 4));
+		PayStub *ptr2 = (PayStub*)(*(int*)a);
+		if (ptr2 != ptr)
+		{
+			do
+			{
+				Module1.phx(ptr2);
+				ptr2 = (PayStub*)((IntPtr)ptr2 + 400);
+			}
+			while (ptr2 != ptr);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)a;
+	}
+
+	internal unsafe static void mtk(ahf *a, PayStub *_Val)
+	{
+		if (_Val < (PayStub*)(*(int*)((IntPtr)a + 4)) && (PayStub*)(*(int*)a) <= _Val)
+		{
+			// The same aliasing rule as mmd, with 400-byte PayStub elements. Example: first + 800
+			// gives index 2.
+			long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)400);
+			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+			{
+				Module1.ndw(a, 1U);
+			}
+			PayStub *ptr4 = (PayStub*)(num * 400L + *(int*)a);
+			PayStub *ptr = (PayStub*)(*(int*)((IntPtr)a + 4));
+			PayStub *ptr6;
+			PayStub *ptr5 = ptr6 = ptr;
+			bool flag = false;
+			try
+			{
+				if (ptr == null)
+				{
+					flag = true;
+				}
+				else
+				{
+					Module1.lgr(ptr, ptr4);
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					Module1.delete(ptr6, ptr5);
+				}
+			}
+			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 400;
+			return;
+		}
+		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
+		{
+			Module1.ndw(a, 1U);
+		}
+		PayStub *ptr7 = (PayStub*)(*(int*)((IntPtr)a + 4));
+		PayStub *ptr9;
+		PayStub *ptr8 = ptr9 = ptr7;
+		bool flag2 = false;
+		try
+		{
+			if (ptr7 == null)
+			{
+				flag2 = true;
+			}
+			else
+			{
+				Module1.lgr(ptr7, _Val);
+				flag2 = true;
+			}
+		}
+		finally
+		{
+			if (!flag2)
+			{
+				Module1.delete(ptr9, ptr8);
+			}
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 400;
+	}
+
+	internal unsafe static uint mtm(ahf *a)
+	{
+		// Count is (last - first) / 400. Example: an 800-byte span holds 2 pay stubs.
+		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 400));
+	}
+
+	internal unsafe static ahe *mtn(ahf *a, ahe *b)
+	{
+		*(int*)b = *(int*)((IntPtr)a + 4);
+		return b;
+	}
+
+	internal unsafe static ahe *mto(ahf *a, ahe *b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void mtp(ahf *a)
+	{
+		Module1.ndv(a);
+	}
+
+	internal unsafe static ahf *mtq(ahf *a)
+	{
+		*(int*)a = 0;
+		*(int*)((IntPtr)a + 4) = 0;
+		*(int*)((IntPtr)a + 8) = 0;
+		return a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mtr(ahg *a, ahg *_Right)
+	{
+		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// This steps by one 148-byte PaySchedule.
+	/// </summary>
+	internal unsafe static ahh *mts(ahh *a)
+	{
+		*(int*)a += 148;
+		return a;
+	}
+
+	internal unsafe static PaySchedule *mtt(ahh *a)
+	{
+		return (PaySchedule*)(*(int*)a);
+	}
+
+	/// <summary>
+	/// This clears the list: each 148-byte PaySchedule goes through phy, and last returns to first
+	/// with capacity kept.
+	/// </summary>
+	internal unsafe static void mtu(ahi *a)
+	{
+		PaySchedule *ptr = (PaySchedule*)(*(int*)((IntPtr)a + 4));
+		PaySchedule *ptr2 = (PaySchedule*)(*(int*)a);
+		if (ptr2 != ptr)
+		{
+			do
+			{
+				Module1.phy(ptr2);
+				ptr2 = (PaySchedule*)((IntPtr)ptr2 + 148);
+			}
+			while (ptr2 != ptr);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)a;
+	}
+}

@@ -1,0 +1,1201 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Connect_F2X_Pro;
+
+internal partial class Module1
+{
+	/// <summary>
+	/// Copies a credit note field by field into target. Each rlh call copies one field at the given
+	/// byte offset, and gak copies the contact block at offset 76; offsets must stay in step with
+	/// the CreditNote layout.
+	/// </summary>
+	internal unsafe static CreditNote* iho(CreditNote* target, CreditNote* source)
+	{
+		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		gak((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		rlh((std.cu*)((byte*)target + (nint)852), (std.cu*)((byte*)source + (nint)852));
+		rlh((std.cu*)((byte*)target + (nint)876), (std.cu*)((byte*)source + (nint)876));
+		rlh((std.cu*)((byte*)target + (nint)900), (std.cu*)((byte*)source + (nint)900));
+		// Offset 924 is copied with gcl rather than rlh, so this field has a different type from
+		// its neighbours.
+		gcl((std.nt*)((byte*)target + (nint)924), (std.nt*)((byte*)source + (nint)924));
+		rlh((std.cu*)((byte*)target + (nint)936), (std.cu*)((byte*)source + (nint)936));
+		rlh((std.cu*)((byte*)target + (nint)960), (std.cu*)((byte*)source + (nint)960));
+		rlh((std.cu*)((byte*)target + (nint)984), (std.cu*)((byte*)source + (nint)984));
+		rlh((std.cu*)((byte*)target + (nint)1008), (std.cu*)((byte*)source + (nint)1008));
+		rlh((std.cu*)((byte*)target + (nint)1032), (std.cu*)((byte*)source + (nint)1032));
+		rlh((std.cu*)((byte*)target + (nint)1056), (std.cu*)((byte*)source + (nint)1056));
+		rlh((std.cu*)((byte*)target + (nint)1080), (std.cu*)((byte*)source + (nint)1080));
+		rlh((std.cu*)((byte*)target + (nint)1104), (std.cu*)((byte*)source + (nint)1104));
+		rlh((std.cu*)((byte*)target + (nint)1128), (std.cu*)((byte*)source + (nint)1128));
+		rlh((std.cu*)((byte*)target + (nint)1152), (std.cu*)((byte*)source + (nint)1152));
+		rlh((std.cu*)((byte*)target + (nint)1176), (std.cu*)((byte*)source + (nint)1176));
+		return target;
+	}
+
+	/// <summary>
+	/// Copies a payment field by field into target; every field is copied with rlh at offsets 24
+	/// bytes apart.
+	/// </summary>
+	internal unsafe static Payment* ihp(Payment* target, Payment* source)
+	{
+		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		rlh((std.cu*)((byte*)target + (nint)100), (std.cu*)((byte*)source + (nint)100));
+		rlh((std.cu*)((byte*)target + (nint)124), (std.cu*)((byte*)source + (nint)124));
+		rlh((std.cu*)((byte*)target + (nint)148), (std.cu*)((byte*)source + (nint)148));
+		rlh((std.cu*)((byte*)target + (nint)172), (std.cu*)((byte*)source + (nint)172));
+		rlh((std.cu*)((byte*)target + (nint)196), (std.cu*)((byte*)source + (nint)196));
+		rlh((std.cu*)((byte*)target + (nint)220), (std.cu*)((byte*)source + (nint)220));
+		rlh((std.cu*)((byte*)target + (nint)244), (std.cu*)((byte*)source + (nint)244));
+		rlh((std.cu*)((byte*)target + (nint)268), (std.cu*)((byte*)source + (nint)268));
+		rlh((std.cu*)((byte*)target + (nint)292), (std.cu*)((byte*)source + (nint)292));
+		rlh((std.cu*)((byte*)target + (nint)316), (std.cu*)((byte*)source + (nint)316));
+		rlh((std.cu*)((byte*)target + (nint)340), (std.cu*)((byte*)source + (nint)340));
+		rlh((std.cu*)((byte*)target + (nint)364), (std.cu*)((byte*)source + (nint)364));
+		rlh((std.cu*)((byte*)target + (nint)388), (std.cu*)((byte*)source + (nint)388));
+		rlh((std.cu*)((byte*)target + (nint)412), (std.cu*)((byte*)source + (nint)412));
+		rlh((std.cu*)((byte*)target + (nint)436), (std.cu*)((byte*)source + (nint)436));
+		rlh((std.cu*)((byte*)target + (nint)460), (std.cu*)((byte*)source + (nint)460));
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ihq(std.tc* left, std.tc* right)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ihr(std.th* left, std.th* right)
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Builds a copy of value in the slot at _Ptr. If the copy throws, delete is called on the slot
+	/// and the exception is passed on.
+	/// </summary>
+	internal unsafe static void ihs(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	{
+		Prepayment* place = _Ptr;
+		try
+		{
+			// A null slot is skipped, so nothing is built and no exception can come from it.
+			if (_Ptr != null)
+			{
+				iiq(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static void iht(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	{
+		Prepayment* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				iiq(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static void ihu(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	{
+		CreditNote* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				hjb(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static void ihv(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	{
+		CreditNote* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				hjb(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static CreditNote* ihw(CreditNote* _Src)
+	{
+		return _Src;
+	}
+
+	internal unsafe static CreditNote* ihx(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iiu(_First, _Last, _Dest, _Al, _Tag);
+	}
+
+	internal unsafe static CreditNote** ihy(CreditNote** _Dest, CreditNote* _Src)
+	{
+		*_Dest = _Src;
+		return _Dest;
+	}
+
+	internal unsafe static CreditNote* iia(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iiv(_First, _Last, _Dest, _Al, _Tag);
+	}
+
+	internal unsafe static void iib(std.th* allocator, Payment* _Ptr, Payment* value)
+	{
+		Payment* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				iir(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static void iic(std.th* allocator, Payment* _Ptr, Payment* value)
+	{
+		Payment* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				iir(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static Payment* iid(Payment* _Src)
+	{
+		return _Src;
+	}
+
+	internal unsafe static Payment* iie(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iiw(_First, _Last, _Dest, _Al, _Tag);
+	}
+
+	internal unsafe static Payment** iif(Payment** _Dest, Payment* _Src)
+	{
+		*_Dest = _Src;
+		return _Dest;
+	}
+
+	internal unsafe static Payment* iih(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iix(_First, _Last, _Dest, _Al, _Tag);
+	}
+
+	internal unsafe static void iii(std.sy* allocator, CreditNote* _Ptr)
+	{
+		hwe(_Ptr);
+	}
+
+	internal unsafe static void iij(std.td* allocator, Payment* _Ptr)
+	{
+		hwd(_Ptr);
+	}
+
+	internal unsafe static Prepayment* iik(Prepayment* _Src)
+	{
+		return _Src;
+	}
+
+	internal unsafe static Prepayment* iil(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return ijb(_First, _Last, _Dest, _Al, 0, _Tag);
+	}
+
+	internal unsafe static Prepayment** iim(Prepayment** _Dest, Prepayment* _Src)
+	{
+		*_Dest = _Src;
+		return _Dest;
+	}
+
+	internal unsafe static void iin(std.sv* allocator, Prepayment* _Ptr)
+	{
+		hwf(_Ptr);
+	}
+
+	internal unsafe static CreditNote* iio(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return ije(_First, _Last, _Dest, _Al, 0, _Tag);
+	}
+
+	internal unsafe static Payment* iip(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return ijg(_First, _Last, _Dest, _Al, 0, _Tag);
+	}
+
+	internal unsafe static CreditNote* iis(std.sh* iterator)
+	{
+		// The iterator holds the element address as a 4-byte value, so this assumes 32-bit
+		// pointers.
+		return (CreditNote*)(void*)(*(int*)iterator);
+	}
+
+	internal unsafe static Payment* iit(std.si* iterator)
+	{
+		return (Payment*)(void*)(*(int*)iterator);
+	}
+
+	internal unsafe static std._Nonscalar_ptr_iterator_tag rqf(CreditNote* first, CreditNote* last)
+	{
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
+		return result;
+	}
+
+	internal unsafe static std._Nonscalar_ptr_iterator_tag rqg(Payment* first, Payment* last)
+	{
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
+		return result;
+	}
+
+	internal unsafe static void iiy(std.tc* _Al, CreditNote* _Ptr)
+	{
+		hwe(_Ptr);
+	}
+
+	internal unsafe static void iiz(std.th* _Al, Payment* _Ptr)
+	{
+		hwd(_Ptr);
+	}
+
+	internal unsafe static Prepayment* ija(Prepayment* pointer)
+	{
+		return (Prepayment*)0;
+	}
+
+	internal unsafe static void ijc(std.sx* _Al, Prepayment* _Ptr)
+	{
+		hwf(_Ptr);
+	}
+
+	internal unsafe static CreditNote* ijd(CreditNote* pointer)
+	{
+		return (CreditNote*)0;
+	}
+
+	internal unsafe static Payment* ijf(Payment* pointer)
+	{
+		return (Payment*)0;
+	}
+
+	internal unsafe static void ijh(std.tc* allocator, CreditNote* _Ptr)
+	{
+		hwe(_Ptr);
+	}
+
+	internal unsafe static void iji(std.th* allocator, Payment* _Ptr)
+	{
+		hwd(_Ptr);
+	}
+
+	internal unsafe static void ijj(std.sv* allocator, Prepayment* _Ptr, Prepayment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqi(_Ptr, value);
+		}
+	}
+
+	internal unsafe static void ijk(std.sx* allocator, Prepayment* _Ptr)
+	{
+		hwf(_Ptr);
+	}
+
+	internal unsafe static void ijl(std.sy* allocator, CreditNote* _Ptr, CreditNote* value)
+	{
+		if (_Ptr != null)
+		{
+			rqj(_Ptr, value);
+		}
+	}
+
+	internal unsafe static void ijm(std.td* allocator, Payment* _Ptr, Payment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqk(_Ptr, value);
+		}
+	}
+
+	/// <summary>
+	/// Destroys a credit note and, when the low bit of flags is set, also releases its 1200 bytes;
+	/// the pointer is returned either way.
+	/// </summary>
+	internal unsafe static void* ijn(CreditNote* creditNote, uint flags)
+	{
+		hwe(creditNote);
+		if (flags % 2u != 0u)
+		{
+			delete(creditNote, 1200u);
+		}
+		return creditNote;
+	}
+
+	/// <summary>
+	/// Same as for credit notes, but releases 484 bytes for a payment.
+	/// </summary>
+	internal unsafe static void* ijo(Payment* payment, uint flags)
+	{
+		hwd(payment);
+		if (flags % 2u != 0u)
+		{
+			delete(payment, 484u);
+		}
+		return payment;
+	}
+
+	/// <summary>
+	/// Same as for credit notes, but releases 1248 bytes for a prepayment.
+	/// </summary>
+	internal unsafe static void* ijp(Prepayment* prepayment, uint flags)
+	{
+		hwf(prepayment);
+		if (flags % 2u != 0u)
+		{
+			delete(prepayment, 1248u);
+		}
+		return prepayment;
+	}
+
+	internal unsafe static Prepayment* ijq(Prepayment* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void ijr(std.sx* _Al, Prepayment* _Ptr, Prepayment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqi(_Ptr, value);
+		}
+	}
+
+	internal unsafe static CreditNote* ijs(CreditNote* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void ijt(std.tc* _Al, CreditNote* _Ptr, CreditNote* value)
+	{
+		if (_Ptr != null)
+		{
+			rqj(_Ptr, value);
+		}
+	}
+
+	internal unsafe static Payment* iju(Payment* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void ijv(std.th* _Al, Payment* _Ptr, Payment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqk(_Ptr, value);
+		}
+	}
+
+	internal unsafe static void ijw(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqi(_Ptr, value);
+		}
+	}
+
+	internal unsafe static void ijx(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	{
+		if (_Ptr != null)
+		{
+			rqj(_Ptr, value);
+		}
+	}
+
+	internal unsafe static void ijy(std.th* allocator, Payment* _Ptr, Payment* value)
+	{
+		if (_Ptr != null)
+		{
+			rqk(_Ptr, value);
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ikd(Item* item)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ike(Item* item)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ikf(Item* item)
+	{
+		// True when the 4-byte value at offset 68 of the item is not zero.
+		return *(int*)((byte*)item + (nint)68) == 0 == false;
+	}
+
+	/// <summary>
+	/// Copies the four fields at offsets 4, 28, 52 and 76 with rlh.
+	/// </summary>
+	internal unsafe static PurchaseDetails* ikk(PurchaseDetails* target, PurchaseDetails* source)
+	{
+		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		return target;
+	}
+
+	/// <summary>
+	/// Copies the four fields at offsets 4, 28, 52 and 76 with rlh, the same layout as purchase
+	/// details.
+	/// </summary>
+	internal unsafe static SalesDetails* ikl(SalesDetails* target, SalesDetails* source)
+	{
+		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ilh(Journal* journal)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ili(Journal* journal)
+	{
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ilj(Journal* journal)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool imh(std.ty* iterator, std.ty* _Right)
+	{
+		// Two iterators differ when the pointers they hold differ.
+		return *(int*)iterator == *(int*)_Right == false;
+	}
+
+	/// <summary>
+	/// Moves the iterator forward by one 280-byte journal line.
+	/// </summary>
+	internal unsafe static std.ua* imi(std.ua* iterator)
+	{
+		*(int*)iterator += 280;
+		return iterator;
+	}
+
+	internal unsafe static JournalLine* imj(std.ua* iterator)
+	{
+		return (JournalLine*)(void*)(*(int*)iterator);
+	}
+
+	/// <summary>
+	/// Appends a copy of _Val to the journal line list. The list keeps three pointers: start at
+	/// offset 0, end of used elements at offset 4, and end of storage at offset 8.
+	/// </summary>
+	internal unsafe static void imk(std.tz* vector, JournalLine* _Val)
+	{
+		uint last = (uint)(*(int*)((byte*)vector + (nint)4));
+		JournalLine* source;
+		// Pointer compare as unsigned: _Val is inside the list when start <= _Val < end.
+		if ((uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val)
+		{
+			// When the value lives inside this list's own storage, its index is saved before
+			// growing, because ink may move the storage and leave _Val pointing at freed memory.
+			nint index = ((nint)_Val - *(int*)vector) / 280;
+			// Grow by one only when end equals end of storage, meaning no free slot is left.
+			if ((int)last == *(int*)((byte*)vector + (nint)8))
+			{
+				ink(vector, 1u);
+			}
+			// Rebuild the source pointer from the saved index against the possibly new start of
+			// storage, e.g. index 3 maps to start + 840.
+			source = (JournalLine*)(index * 280 + *(int*)vector);
+		}
+		else
+		{
+			// A value from outside the list is not moved by growth, so it can be copied from
+			// directly.
+			if ((int)last == *(int*)((byte*)vector + (nint)8))
+			{
+				ink(vector, 1u);
+			}
+			source = _Val;
+		}
+		// Offset 4 holds the end of the used elements, so the new element is built there, one
+		// element past the last used one.
+		JournalLine* slot = (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4));
+		JournalLine* place = slot;
+		try
+		{
+			if (slot != null)
+			{
+				ipy(slot, source);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)slot);
+			throw;
+		}
+		*(int*)((byte*)vector + (nint)4) = *(int*)((byte*)vector + (nint)4) + 280;
+	}
+
+	internal unsafe static uint imm(std.tz* vector)
+	{
+		// Count of used lines: (end - start) / 280, e.g. a span of 840 bytes is 3 lines.
+		return (uint)((*(int*)((byte*)vector + (nint)4) - *(int*)vector) / 280);
+	}
+
+	internal unsafe static std.ua* imn(std.tz* vector, std.ua* result)
+	{
+		*(int*)result = *(int*)((byte*)vector + (nint)4);
+		return result;
+	}
+
+	internal unsafe static std.ua* imo(std.tz* vector, std.ua* result)
+	{
+		*(int*)result = *(int*)vector;
+		return result;
+	}
+
+	internal unsafe static void imq(std.tz* vector)
+	{
+		inj(vector);
+	}
+
+	/// <summary>
+	/// Sets all three pointers to 0, the state inj treats as having no storage.
+	/// </summary>
+	internal unsafe static std.tz* imr(std.tz* vector)
+	{
+		*(int*)vector = 0;
+		*(int*)((byte*)vector + (nint)4) = 0;
+		*(int*)((byte*)vector + (nint)8) = 0;
+		return vector;
+	}
+
+	internal unsafe static JournalLine* ims(JournalLine* _Val)
+	{
+		return _Val;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool imt(std.ty* iterator, std.ty* _Right)
+	{
+		return *(int*)iterator == *(int*)_Right;
+	}
+
+	internal unsafe static std.ty* imu(std.ty* iterator)
+	{
+		*(int*)iterator += 280;
+		return iterator;
+	}
+
+	internal unsafe static JournalLine* imv(std.ua* iterator)
+	{
+		return (JournalLine*)(void*)(*(int*)iterator);
+	}
+
+	internal unsafe static std.ua* imw(std.ua* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)iterator = (int)_Parg;
+		return iterator;
+	}
+
+	internal unsafe static void imx(std.uc* allocator, JournalLine* _Ptr, uint _Count)
+	{
+		fdg(_Ptr, _Count, 280u);
+	}
+
+	internal unsafe static std.uc* imy(std.uc* allocator, std.uc* result, std._Nil _Nil_val)
+	{
+		return result;
+	}
+
+	internal unsafe static JournalLine** imz(std.ue* data)
+	{
+		return (JournalLine**)((byte*)data + (nint)8);
+	}
+
+	internal unsafe static JournalLine** ina(std.ue* data)
+	{
+		return (JournalLine**)((byte*)data + (nint)4);
+	}
+
+	internal unsafe static JournalLine** rqp(std.ue* data)
+	{
+		return (JournalLine**)((byte*)data + (nint)4);
+	}
+
+	internal unsafe static JournalLine** inb(std.ue* data)
+	{
+		return (JournalLine**)data;
+	}
+
+	internal unsafe static JournalLine** rqq(std.ue* data)
+	{
+		return (JournalLine**)data;
+	}
+
+	internal unsafe static std.uf* inc(std.ue* data)
+	{
+		return (std.uf*)data;
+	}
+
+	internal unsafe static std.uc* ind(std.ue* data)
+	{
+		return (std.uc*)data;
+	}
+
+	internal unsafe static std.uc* rqs(std.ue* data)
+	{
+		return (std.uc*)data;
+	}
+
+	internal unsafe static void ine(std.ue* data)
+	{
+	}
+
+	internal unsafe static void inf(std.ue* data, std.uc* _Al)
+	{
+	}
+
+	/// <summary>
+	/// Starts the list pointers at 0 so the list has no storage.
+	/// </summary>
+	internal unsafe static std.ue* ing(std.ue* data, std.ug* _Al)
+	{
+		*(int*)data = 0;
+		*(int*)((byte*)data + (nint)4) = 0;
+		*(int*)((byte*)data + (nint)8) = 0;
+		return data;
+	}
+
+	internal unsafe static std.ue* rqt(std.ue* data, std.ug* _Al)
+	{
+		*(int*)data = 0;
+		*(int*)((byte*)data + (nint)4) = 0;
+		*(int*)((byte*)data + (nint)8) = 0;
+		return data;
+	}
+
+	internal unsafe static void inh(std.tz* vector, JournalLine* first, JournalLine* last)
+	{
+	}
+
+	/// <summary>
+	/// Frees the journal line list: each used line is destroyed, then the whole storage is
+	/// released, and the three pointers are reset to 0.
+	/// </summary>
+	internal unsafe static void inj(std.tz* vector)
+	{
+		// A start of 0 means no storage was ever allocated, so there is nothing to destroy or
+		// free.
+		if ((uint)(*(int*)vector) != 0)
+		{
+			JournalLine* last = (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4));
+			JournalLine* current = (JournalLine*)(void*)(*(int*)vector);
+			if (current != last)
+			{
+				do
+				{
+					ilo(current);
+					current = (JournalLine*)((byte*)current + 280);
+				}
+				while (current != last);
+			}
+			// The size passed to fdg is the full capacity in elements (end of storage minus start,
+			// over 280), not the used count, so it matches what was allocated.
+			fdg((void*)(*(int*)vector), (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280), 280u);
+			*(int*)vector = 0;
+			*(int*)((byte*)vector + (nint)4) = 0;
+			*(int*)((byte*)vector + (nint)8) = 0;
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool inl(std.tz* vector, JournalLine* _Ptr)
+	{
+		// Returns true only when _Ptr lies in the used range, start <= _Ptr < end; a pointer at
+		// end itself is outside.
+		if ((uint)_Ptr >= (uint)(*(int*)((byte*)vector + (nint)4)) || (uint)(*(int*)vector) > (uint)_Ptr)
+		{
+			return false;
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// Destroys each line in [_First, _Last) without freeing storage; an empty range does nothing.
+	/// </summary>
+	internal unsafe static void inm(std.tz* vector, JournalLine* _First, JournalLine* _Last)
+	{
+		JournalLine* current = _First;
+		if (_First != _Last)
+		{
+			do
+			{
+				ilo(current);
+				current = (JournalLine*)((byte*)current + 280);
+			}
+			while (current != _Last);
+		}
+	}
+
+	/// <summary>
+	/// Destroys every used line but keeps the storage; setting end back to start leaves capacity
+	/// unchanged and the count at 0.
+	/// </summary>
+	internal unsafe static void ino(std.tz* vector)
+	{
+		JournalLine* last = (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4));
+		JournalLine* current = (JournalLine*)(void*)(*(int*)vector);
+		if (current != last)
+		{
+			do
+			{
+				ilo(current);
+				current = (JournalLine*)((byte*)current + 280);
+			}
+			while (current != last);
+		}
+		*(int*)((byte*)vector + (nint)4) = *(int*)vector;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool inp(std.tz* vector)
+	{
+		// The list is empty when start equals end; storage may still be allocated.
+		return *(int*)vector == *(int*)((byte*)vector + (nint)4);
+	}
+
+	internal unsafe static std.ty* imn(std.tz* vector, std.ty* result)
+	{
+		*(int*)result = *(int*)((byte*)vector + (nint)4);
+		return result;
+	}
+
+	internal unsafe static std.ty* imo(std.tz* vector, std.ty* result)
+	{
+		*(int*)result = *(int*)vector;
+		return result;
+	}
+
+	internal unsafe static uint inq(std.tz* vector)
+	{
+		// Capacity in elements: (end of storage - start) / 280.
+		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
+	}
+
+	internal unsafe static std.ug* inr(std.ug* allocator)
+	{
+		return allocator;
+	}
+
+	internal unsafe static std.uf* ins(std.uh* pair)
+	{
+		return (std.uf*)pair;
+	}
+
+	internal unsafe static std.uc* inu(std.uh* pair)
+	{
+		return (std.uc*)pair;
+	}
+
+	internal unsafe static std.uc* rqv(std.uh* pair)
+	{
+		return (std.uc*)pair;
+	}
+
+	internal unsafe static void inv(std.ty* iterator, std.ty* other)
+	{
+	}
+
+	internal unsafe static JournalLine* inw(std.ty* iterator)
+	{
+		return (JournalLine*)(void*)(*(int*)iterator);
+	}
+
+	internal unsafe static std.ty* inx(std.ty* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)iterator = (int)_Parg;
+		return iterator;
+	}
+
+	internal unsafe static std.ug* iny(std.ug* allocator, std.ug* _Al)
+	{
+		return allocator;
+	}
+
+	/// <summary>
+	/// Allocates room for _Count journal lines of 280 bytes each.
+	/// </summary>
+	internal unsafe static JournalLine* inz(std.uc* allocator, uint _Count)
+	{
+		return (JournalLine*)fdf(_Count, 280u, true);
+	}
+
+	internal unsafe static std.uc* ioa(std.uc* allocator, std.ug* _Right)
+	{
+		return allocator;
+	}
+
+	internal unsafe static JournalLine** rqo(std.ue* data)
+	{
+		return (JournalLine**)((byte*)data + (nint)8);
+	}
+
+	internal unsafe static std.uf* rqr(std.ue* data)
+	{
+		return (std.uf*)data;
+	}
+
+	/// <summary>
+	/// Chooses the new capacity for a list that must hold _Count elements. The normal step is
+	/// capacity plus half of it, e.g. 10 grows to 15.
+	/// </summary>
+	internal unsafe static uint iod(std.tz* vector, uint _Count)
+	{
+		uint capacity = (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
+		uint half = capacity >> 1;
+		uint grown;
+		// If adding half would pass the fixed maximum count, grown becomes 0, so _Count is
+		// returned instead.
+		if (15339168u - half < capacity)
+		{
+			grown = 0u;
+		}
+		else
+		{
+			grown = half + capacity;
+		}
+		uint newCapacity = grown;
+		// The larger of the step and _Count wins, so asking for more than the step gets exactly
+		// _Count.
+		if (_Count > newCapacity)
+		{
+			return _Count;
+		}
+		return newCapacity;
+	}
+
+	internal unsafe static uint ioe(std.tz* vector)
+	{
+		return 15339168u;
+	}
+
+	internal unsafe static uint iof(std.tz* vector)
+	{
+		// Free slots left before the list must grow: (end of storage - end) / 280.
+		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)((byte*)vector + (nint)4)) / 280);
+	}
+
+	internal unsafe static void iog(std.ug* allocator, JournalLine* _Ptr, uint _Count)
+	{
+		fdg(_Ptr, _Count, 280u);
+	}
+
+	internal unsafe static std.uf* rqu(std.uh* pair)
+	{
+		return (std.uf*)pair;
+	}
+
+	internal unsafe static uint ioh(std.uc* allocator, std._Nil nil)
+	{
+		return 15339168u;
+	}
+
+	internal unsafe static JournalLine* ioi(std.ug* allocator, uint _Count)
+	{
+		return (JournalLine*)fdf(_Count, 280u, true);
+	}
+
+	[SpecialName]
+	internal unsafe static std.ug* inr(std.ug* allocator, std.ug* other)
+	{
+		return allocator;
+	}
+
+	internal unsafe static uint ioj(std.ug* _Al)
+	{
+		return 15339168u;
+	}
+
+	internal unsafe static uint iok(std.ug* allocator)
+	{
+		return 15339168u;
+	}
+
+	internal unsafe static JournalLine* iol(JournalLine* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void iom(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	{
+		JournalLine* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				ipy(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static void ion(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	{
+		JournalLine* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				ipy(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ioo(std.uc* _Left, std.uc* _Right)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// Copies each line from [_First, _Last) into consecutive slots starting at _Dest and returns
+	/// the slot after the last one written; an empty range returns _Dest unchanged.
+	/// </summary>
+	internal unsafe static JournalLine* iop(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest)
+	{
+		JournalLine* destination = _Dest;
+		JournalLine* current = _First;
+		if (_First != _Last)
+		{
+			do
+			{
+				ipn(destination, current);
+				destination = (JournalLine*)((byte*)destination + 280);
+				current = (JournalLine*)((byte*)current + 280);
+			}
+			while (current != _Last);
+		}
+		return destination;
+	}
+
+	internal unsafe static JournalLine* ioq(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iqa(_First, _Last, _Ptr, (std.uc*)vector, _Tag);
+	}
+
+	internal unsafe static JournalLine* ios(JournalLine* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void iot(std.uc* _Left, std.uc* _Right)
+	{
+	}
+
+	internal unsafe static std.ug* iou(std.ug* _Arg)
+	{
+		return _Arg;
+	}
+
+	/// <summary>
+	/// Sets all three pointers of the pair to 0; the allocator argument is not stored.
+	/// </summary>
+	internal unsafe static std.uh* iov(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	{
+		*(int*)pair = 0;
+		*(int*)((byte*)pair + (nint)4) = 0;
+		*(int*)((byte*)pair + (nint)8) = 0;
+		return pair;
+	}
+
+	internal unsafe static std.uh* iow(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	{
+		*(int*)pair = 0;
+		*(int*)((byte*)pair + (nint)4) = 0;
+		*(int*)((byte*)pair + (nint)8) = 0;
+		return pair;
+	}
+
+	/// <summary>
+	/// Destroys each line in [_First, _Last); the allocator argument is not used.
+	/// </summary>
+	internal unsafe static void iox(JournalLine* _First, JournalLine* _Last, std.uc* _Al)
+	{
+		JournalLine* current = _First;
+		if (_First != _Last)
+		{
+			do
+			{
+				ilo(current);
+				current = (JournalLine*)((byte*)current + 280);
+			}
+			while (current != _Last);
+		}
+	}
+
+	internal unsafe static JournalLine* ioy(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	{
+		std._Nonscalar_ptr_iterator_tag _Tag;
+		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
+		_Tag = emptyTag;
+		return iqe(_First, _Last, _Ptr, (std.uc*)vector, 0, _Tag);
+	}
+
+	internal unsafe static std.uf* ioz(std.uf* data)
+	{
+		*(int*)data = 0;
+		*(int*)((byte*)data + (nint)4) = 0;
+		*(int*)((byte*)data + (nint)8) = 0;
+		return data;
+	}
+
+	internal unsafe static JournalLine* ipa(JournalLine* _Val, std.bl tag)
+	{
+		return _Val;
+	}
+
+	internal unsafe static JournalLine* ipb(JournalLine* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void ipc(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	{
+		JournalLine* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				ipy(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	internal unsafe static JournalLine* ipd(JournalLine* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void ipe(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	{
+		JournalLine* place = _Ptr;
+		try
+		{
+			if (_Ptr != null)
+			{
+				ipy(_Ptr, value);
+			}
+		}
+		catch
+		{
+			delete((void*)place, (void*)_Ptr);
+			throw;
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ipf(std.uc* _Left, std.uc* _Right)
+	{
+		return true;
+	}
+}

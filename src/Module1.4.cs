@@ -1,0 +1,1362 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Vector layout: first element pointer at offset 0, last (one past the final element) at 4,
+    /// end of storage at 8. Each is a 32-bit word.
+    /// </summary>
+    internal static unsafe std.vd* JournalLineVectorEnd(std.ve* vector, std.vd* result)
+    {
+        *(int*)(result) = *(int*)((byte*)(vector) + 4);
+        return result;
+    }
+
+    internal static unsafe std.vd* JournalLineVectorBegin(std.ve* vector, std.vd* result)
+    {
+        *(int*)(result) = *(int*)(vector);
+        return result;
+    }
+
+    internal static unsafe uint JournalLineVectorCapacity(std.ve* vector)
+    {
+        // Capacity in elements. For example, end of storage 1360 bytes past first gives 10.
+        return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
+    }
+
+    internal static unsafe std.vl* GetJournalLineAllocator(std.vl* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.vk* JournalLineVectorValues(std.vm* pair)
+    {
+        return (std.vk*)(pair);
+    }
+
+    internal static unsafe std.vh* JournalLineVectorAllocator(std.vm* pair)
+    {
+        return (std.vh*)(pair);
+    }
+
+    internal static unsafe std.vh* JournalLineVectorAllocatorConst(std.vm* pair)
+    {
+        return (std.vh*)(pair);
+    }
+
+    internal static unsafe void CopyJournalLineIterator(std.vd* iterator, std.vd* other)
+    {
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineIteratorPointer(std.vd* iterator)
+    {
+        return *(ManualJournalLine**)(iterator);
+    }
+
+    /// <summary>
+    /// Stores only the element address; _Pvector is not recorded, so the iterator carries no link
+    /// to its vector.
+    /// </summary>
+    internal static unsafe std.vd* InitJournalLineIterator(std.vd* iterator, ManualJournalLine* _Parg, std._Container_base0* _Pvector)
+    {
+        *(ManualJournalLine**)(iterator) = _Parg;
+        return iterator;
+    }
+
+    internal static unsafe std.vl* CopyJournalLineAllocator(std.vl* allocator, std.vl* _Al)
+    {
+        return allocator;
+    }
+
+    /// <summary>
+    /// fdf receives the element count and the 136-byte element size, not a byte total.
+    /// </summary>
+    internal static unsafe ManualJournalLine* AllocateJournalLines(std.vh* allocator, uint _Count)
+    {
+        return (ManualJournalLine*)fdf(_Count, 136, true);
+    }
+
+    internal static unsafe std.vh* WrapJournalLineAllocator(std.vh* allocator, std.vl* _Right)
+    {
+        return allocator;
+    }
+
+    internal static unsafe ManualJournalLine** JournalLineVectorEndOfStorage(std.vj* pair)
+    {
+        return (ManualJournalLine**)((byte*)(pair) + 8);
+    }
+
+    internal static unsafe std.vk* JournalLinePairValues(std.vj* pair)
+    {
+        return (std.vk*)(pair);
+    }
+
+    /// <summary>
+    /// Grows by half the current capacity, raised to _Count if that is larger. Capacity 10 gives
+    /// 15; with _Count 20 the result is 20. If adding half would pass 31580641, the growth is
+    /// dropped to 0 and _Count is returned instead.
+    /// </summary>
+    internal static unsafe uint GrowJournalLineCapacity(std.ve* vector, uint _Count)
+    {
+        uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
+        uint half = (capacity >> 1);
+        uint newCapacity;
+        // Written as a subtraction so the check itself cannot wrap. half + capacity is computed
+        // only when it stays within the cap.
+        if (31580641u - half < capacity)
+        {
+            newCapacity = 0u;
+        }
+        else
+        {
+            newCapacity = half + capacity;
+        }
+        if (newCapacity < _Count)
+        {
+            newCapacity = _Count;
+        }
+        return newCapacity;
+    }
+
+    internal static unsafe uint JournalLineVectorMaxSize(std.ve* vector)
+    {
+        // Keep this value equal to the cap in GrowJournalLineCapacity and the journal line
+        // allocator max-size helpers.
+        return 31580641u;
+    }
+
+    internal static unsafe uint JournalLineVectorUnusedCapacity(std.ve* vector)
+    {
+        // Free slots between last and end of storage; 0 when the vector is full.
+        return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)((byte*)(vector) + 4)) / 136);
+    }
+
+    /// <summary>
+    /// The count and the 136-byte size go to fdg, matching the arguments used by
+    /// AllocateJournalLines.
+    /// </summary>
+    internal static unsafe void DeallocateJournalLines(std.vl* allocator, ManualJournalLine* _Ptr, uint _Count)
+    {
+        fdg((void*)(_Ptr), _Count, 136);
+    }
+
+    internal static unsafe std.vk* JournalLineVectorValuesConst(std.vm* pair)
+    {
+        return (std.vk*)(pair);
+    }
+
+    internal static unsafe uint JournalLineAllocatorMaxSize(std.vh* allocator, std._Nil nil)
+    {
+        return 31580641u;
+    }
+
+    internal static unsafe ManualJournalLine* AllocateJournalLinesRaw(std.vl* allocator, uint _Count)
+    {
+        return (ManualJournalLine*)fdf(_Count, 136, true);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.vl* AssignJournalLineAllocator(std.vl* allocator, std.vl* other)
+    {
+        return allocator;
+    }
+
+    internal static unsafe uint JournalLineAllocatorMaxSizeStatic(std.vl* _Al)
+    {
+        return 31580641u;
+    }
+
+    internal static unsafe uint JournalLineAllocatorMaxSizeOf(std.vl* allocator)
+    {
+        return 31580641u;
+    }
+
+    internal static unsafe ManualJournalLine* ForwardJournalLine(ManualJournalLine* _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// Copy-constructs *source into raw storage at _Ptr through jck. A null _Ptr does nothing.
+    /// </summary>
+    internal static unsafe void ConstructJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        // constructed is set on both paths, so the finally releases target only when jck throws.
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    internal static unsafe void ConstructJournalLineWrapped(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Swapping vectors keeps each side's allocator, since propagation is off.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineAllocatorsPropagateOnSwap(std.vh* _Left, std.vh* _Right)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Assigns over destination elements that already exist, front to back, using CopyJournalLine.
+    /// It returns one past the last element written; an empty range returns _Dest unchanged.
+    /// Because it runs front to back, an overlapping destination must not start after _First.
+    /// </summary>
+    internal static unsafe ManualJournalLine* MoveJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest)
+    {
+        ManualJournalLine* _Next = _First;
+        ManualJournalLine* target = _Dest;
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                CopyJournalLine(target, _Next);
+                target = (ManualJournalLine*)((byte*)(target) + 136);
+                _Next = (ManualJournalLine*)((byte*)(_Next) + 136);
+            } while ((IntPtr)(_Next) != (IntPtr)(_Last));
+        }
+        return target;
+    }
+
+    /// <summary>
+    /// The vector address is passed as the allocator pointer. The pointer-category tag selects the
+    /// element-by-element overload of jcm.
+    /// </summary>
+    internal static unsafe ManualJournalLine* UninitializedMoveJournalLines(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcm(_First, _Last, _Ptr, (std.vh*)(vector), tag);
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineMoveValue(ManualJournalLine* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void SwapJournalLineAllocators(std.vh* _Left, std.vh* _Right)
+    {
+    }
+
+    internal static unsafe std.vl* ForwardJournalLineAllocator(std.vl* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Zeroed words mean size and capacity 0; the allocator argument is not stored.
+    /// </summary>
+    internal static unsafe std.vm* InitJournalLineVectorPair(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    internal static unsafe std.vm* InitJournalLineVectorPairAlt(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    /// <summary>
+    /// Runs iya on each element in [_First, _Last) without freeing memory. An empty range does
+    /// nothing.
+    /// </summary>
+    internal static unsafe void DestroyJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al)
+    {
+        ManualJournalLine* _Next = _First;
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                iya(_Next);
+                _Next = (ManualJournalLine*)((byte*)(_Next) + 136);
+            } while ((IntPtr)(_Next) != (IntPtr)(_Last));
+        }
+    }
+
+    /// <summary>
+    /// The vector address is passed as the allocator pointer to jcq, along with the
+    /// element-by-element tag.
+    /// </summary>
+    internal static unsafe ManualJournalLine* UninitializedCopyJournalLines(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcq(_First, _Last, _Ptr, (std.vh*)(vector), 0, tag);
+    }
+
+    internal static unsafe std.vk* InitJournalLineValues(std.vk* values)
+    {
+        *(int*)(values) = 0;
+        *(int*)((byte*)(values) + 4) = 0;
+        *(int*)((byte*)(values) + 8) = 0;
+        return values;
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineUnfancy(ManualJournalLine* _Val, std.bl __unnamed001)
+    {
+        return _Val;
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineForwardArg(ManualJournalLine* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineForwardArgConst(ManualJournalLine* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructJournalLineWithAllocatorConst(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Any two allocators compare equal, so storage obtained through one may be released through
+    /// another.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineAllocatorsAlwaysEqual(std.vh* _Left, std.vh* _Right)
+    {
+        return true;
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JournalLinePointerCategory(ManualJournalLine* first, ManualJournalLine* last)
+    {
+        return default(std._Nonscalar_ptr_iterator_tag);
+    }
+
+    /// <summary>
+    /// Same walk as the three-argument overload, advancing the parameters themselves; the tag only
+    /// picks this overload.
+    /// </summary>
+    internal static unsafe ManualJournalLine* MoveJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                CopyJournalLine(_Dest, _First);
+                _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
+                _First = (ManualJournalLine*)((byte*)(_First) + 136);
+            } while ((IntPtr)(_First) != (IntPtr)(_Last));
+        }
+        return _Dest;
+    }
+
+    internal static unsafe ManualJournalLine* UninitializedMoveJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcm(_First, _Last, _Dest, _Al, tag);
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineUnfancyConst(ManualJournalLine* _Val, std.bl __unnamed001)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void SwapJournalLineAllocators(std.vh* left, std.vh* right, std.bl tag)
+    {
+    }
+
+    internal static unsafe std.vl* ForwardJournalLineAllocatorArg(std.vl* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.vl* ForwardJournalLineAllocatorArgConst(std.vl* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DestroyJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                iya(_First);
+                _First = (ManualJournalLine*)((byte*)(_First) + 136);
+            } while ((IntPtr)(_First) != (IntPtr)(_Last));
+        }
+    }
+
+    internal static unsafe ManualJournalLine* UninitializedCopyJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcq(_First, _Last, _Dest, _Al, 0, tag);
+    }
+
+    /// <summary>
+    /// Copies member by member: five members 24 bytes apart from offset 4 through rlh, then the
+    /// member at 124 through gnv. Returns target so calls can be chained.
+    /// </summary>
+    internal static unsafe ManualJournalLine* CopyJournalLine(ManualJournalLine* target, ManualJournalLine* source)
+    {
+        rlh((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
+        rlh((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
+        rlh((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
+        rlh((std.cu*)((byte*)(target) + 76), (std.cu*)((byte*)(source) + 76));
+        rlh((std.cu*)((byte*)(target) + 100), (std.cu*)((byte*)(source) + 100));
+        gnv((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
+        return target;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineAllocatorsEqual(std.vl* left, std.vl* right)
+    {
+        return true;
+    }
+
+    internal static unsafe void ConstructJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    internal static unsafe void ConstructJournalLineViaAllocatorConst(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        ManualJournalLine* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                jck(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineSource(ManualJournalLine* _Src)
+    {
+        return _Src;
+    }
+
+    internal static unsafe ManualJournalLine* MoveJournalLinesIntoStorage(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcm(_First, _Last, _Dest, _Al, tag);
+    }
+
+    internal static unsafe ManualJournalLine** StoreJournalLinePointer(ManualJournalLine** _Dest, ManualJournalLine* _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+    internal static unsafe ManualJournalLine* TransferJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcn(_First, _Last, _Dest, _Al, tag);
+    }
+
+    internal static unsafe void DestroyJournalLine(std.vh* allocator, ManualJournalLine* _Ptr)
+    {
+        iya(_Ptr);
+    }
+
+    internal static unsafe ManualJournalLine* CopyJournalLinesIntoStorage(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jcq(_First, _Last, _Dest, _Al, 0, tag);
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineIteratorPointerConst(std.vd* iterator)
+    {
+        return *(ManualJournalLine**)(iterator);
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JournalLinePointerCategoryConst(ManualJournalLine* first, ManualJournalLine* last)
+    {
+        return default(std._Nonscalar_ptr_iterator_tag);
+    }
+
+    internal static unsafe void DestroyJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr)
+    {
+        iya(_Ptr);
+    }
+
+    internal static unsafe ManualJournalLine* NullJournalLine(ManualJournalLine* line)
+    {
+        return null;
+    }
+
+    internal static unsafe void DestroyJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr)
+    {
+        iya(_Ptr);
+    }
+
+    /// <summary>
+    /// Moves source into _Ptr through rri. A null _Ptr is skipped, and there is no release path
+    /// here, unlike the copy constructors.
+    /// </summary>
+    internal static unsafe void MoveConstructJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        if (_Ptr != null)
+        {
+            rri(_Ptr, source);
+        }
+    }
+
+    /// <summary>
+    /// iya always runs. The block is freed only when bit 0 of flags is set: 1 or 3 frees, 0 or 2
+    /// does not. The return value is line either way, so after a freeing call it must not be
+    /// dereferenced.
+    /// </summary>
+    internal static unsafe void* DeleteJournalLine(ManualJournalLine* line, uint flags)
+    {
+        iya(line);
+        if ((int)(flags) % 2 != 0)
+        {
+            delete((void*)(line), 136);
+        }
+        return (void*)(line);
+    }
+
+    internal static unsafe ManualJournalLine* JournalLineMoveArg(ManualJournalLine* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void MoveConstructJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        if (_Ptr != null)
+        {
+            rri(_Ptr, source);
+        }
+    }
+
+    internal static unsafe void MoveConstructJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    {
+        if (_Ptr != null)
+        {
+            rri(_Ptr, source);
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineDefaultFlag(ManualJournalLine* line)
+    {
+        return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineSecondaryFlag(ManualJournalLine* line)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Reads the 32-bit words at offsets 44 and 68. True only when both are nonzero; zero in either
+    /// gives false.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool JournalLineHasRequiredFields(ManualJournalLine* line)
+    {
+        int secondTextLength = *(int*)((byte*)(line) + 44);
+        int thirdTextLength = *(int*)((byte*)(line) + 68);
+        return secondTextLength != 0 && thirdTextLength != 0;
+    }
+
+    internal static unsafe void OpeningBalanceNoOp(OpeningBalance* balance)
+    {
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OpeningBalanceDefaultFlag(OpeningBalance* balance)
+    {
+        return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OpeningBalanceSecondaryFlag(OpeningBalance* balance)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Reads the same offsets as the journal line check, 44 and 68. True only when both are
+    /// nonzero.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OpeningBalanceHasRequiredFields(OpeningBalance* balance)
+    {
+        int secondTextLength = *(int*)((byte*)(balance) + 44);
+        int thirdTextLength = *(int*)((byte*)(balance) + 68);
+        return secondTextLength != 0 && thirdTextLength != 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OrganisationDefaultFlag(Organisation* organisation)
+    {
+        return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OrganisationEnabledFlag(Organisation* organisation)
+    {
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool OrganisationSecondaryFlag(Organisation* organisation)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Compares only the stored addresses; iterators from different vectors are not detected.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ExternalLinkIteratorsDiffer(std.vu* iterator, std.vu* _Right)
+    {
+        return *(int*)(iterator) != *(int*)(_Right);
+    }
+
+    /// <summary>
+    /// Steps one 76-byte element. There is no bounds check, so the caller must stop at end.
+    /// </summary>
+    internal static unsafe std.vw* AdvanceExternalLinkIterator(std.vw* iterator)
+    {
+        *(int*)(iterator) = *(int*)(iterator) + 76;
+        return iterator;
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkIteratorPointer(std.vw* iterator)
+    {
+        return *(ExternalLink**)(iterator);
+    }
+
+    /// <summary>
+    /// Appends a copy of *_Val at last and advances last by 76 bytes. _Val may point into this same
+    /// vector, so that case is handled apart from an outside value.
+    /// </summary>
+    internal static unsafe void PushBackExternalLink(std.vv* vector, ExternalLink* _Val)
+    {
+        uint last = (uint)(*(int*)((byte*)(vector) + 4));
+        // Half-open range check: an address equal to last counts as outside.
+        bool inside = !((uint)(_Val) >= last) && !((uint)(*(int*)(vector)) > (uint)(_Val));
+        if (inside)
+        {
+            // The index is taken before jhz runs. jhz is called only when no room is left, so the
+            // element address is recomputed afterwards from the first pointer and this index
+            // rather than reused. For example, _Val 152 bytes past first gives index 2.
+            int index = (int)((byte*)(_Val) - *(byte**)(vector)) / 76;
+            // Growth is requested only when last has reached end of storage. With spare room the
+            // existing block is used as it is.
+            if ((int)(last) == *(int*)((byte*)(vector) + 8))
+            {
+                jhz(vector, 1u);
+            }
+            // Source is re-derived from the current first pointer and the saved index, so it
+            // refers to the same element after anything jhz did to the storage.
+            ExternalLink* source = (ExternalLink*)(*(byte**)(vector) + index * 76);
+            ExternalLink* target = *(ExternalLink**)((byte*)(vector) + 4);
+            ExternalLink* allocated = target;
+            bool constructed = false;
+            // constructed turns true on both paths, so the finally's delete runs only when hom
+            // throws. Last is then not advanced, because the exception leaves the method before
+            // that line.
+            try
+            {
+                // A null slot skips construction, but last still moves on by 76 bytes.
+                if (target == null)
+                {
+                    constructed = true;
+                }
+                else
+                {
+                    hom(target, source);
+                    constructed = true;
+                }
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    delete((void*)(allocated), (void*)(target));
+                }
+            }
+            *(int*)((byte*)(vector) + 4) = *(int*)((byte*)(vector) + 4) + 76;
+        }
+        else
+        {
+            // The value lies outside the vector, so it is copied straight from _Val after the room
+            // check.
+            if ((int)(last) == *(int*)((byte*)(vector) + 8))
+            {
+                jhz(vector, 1u);
+            }
+            ExternalLink* target = *(ExternalLink**)((byte*)(vector) + 4);
+            ExternalLink* allocated = target;
+            bool constructed = false;
+            try
+            {
+                if (target == null)
+                {
+                    constructed = true;
+                }
+                else
+                {
+                    hom(target, _Val);
+                    constructed = true;
+                }
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    delete((void*)(allocated), (void*)(target));
+                }
+            }
+            *(int*)((byte*)(vector) + 4) = *(int*)((byte*)(vector) + 4) + 76;
+        }
+    }
+
+    /// <summary>
+    /// Size in elements. For example, last 228 bytes past first gives 3.
+    /// </summary>
+    internal static unsafe uint ExternalLinkVectorSize(std.vv* vector)
+    {
+        return (uint)((*(int*)((byte*)(vector) + 4) - *(int*)(vector)) / 76);
+    }
+
+    internal static unsafe std.vw* ExternalLinkVectorEnd(std.vv* vector, std.vw* result)
+    {
+        *(int*)(result) = *(int*)((byte*)(vector) + 4);
+        return result;
+    }
+
+    internal static unsafe std.vw* ExternalLinkVectorBegin(std.vv* vector, std.vw* result)
+    {
+        *(int*)(result) = *(int*)(vector);
+        return result;
+    }
+
+    /// <summary>
+    /// Delegates to Tidy; afterwards the vector holds three zero words and can be filled again.
+    /// </summary>
+    internal static unsafe void DestroyExternalLinkVector(std.vv* vector)
+    {
+        TidyExternalLinkVector(vector);
+    }
+
+    /// <summary>
+    /// All three words zero give an empty vector with no storage. PushBack, Tidy and the size
+    /// helpers all read these words, so they must be set first.
+    /// </summary>
+    internal static unsafe std.vv* InitExternalLinkVector(std.vv* vector)
+    {
+        *(int*)(vector) = 0;
+        *(int*)((byte*)(vector) + 4) = 0;
+        *(int*)((byte*)(vector) + 8) = 0;
+        return vector;
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkForward(ExternalLink* _Val)
+    {
+        return _Val;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ExternalLinkIteratorsEqual(std.vu* iterator, std.vu* _Right)
+    {
+        return *(int*)(iterator) == *(int*)(_Right);
+    }
+
+    internal static unsafe std.vu* AdvanceExternalLinkConstIterator(std.vu* iterator)
+    {
+        *(int*)(iterator) = *(int*)(iterator) + 76;
+        return iterator;
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkIteratorPointerConst(std.vw* iterator)
+    {
+        return *(ExternalLink**)(iterator);
+    }
+
+    internal static unsafe std.vw* InitExternalLinkIterator(std.vw* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
+    {
+        *(ExternalLink**)(iterator) = _Parg;
+        return iterator;
+    }
+
+    internal static unsafe void DeallocateExternalLinks(std.vy* allocator, ExternalLink* _Ptr, uint _Count)
+    {
+        fdg((void*)(_Ptr), _Count, 76);
+    }
+
+    internal static unsafe std.vy* SelectExternalLinkAllocator(std.vy* allocator, std.vy* result, std._Nil nil)
+    {
+        return result;
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorage(std.wa* pair)
+    {
+        return (ExternalLink**)((byte*)(pair) + 8);
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorLast(std.wa* pair)
+    {
+        return (ExternalLink**)((byte*)(pair) + 4);
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorLastConst(std.wa* pair)
+    {
+        return (ExternalLink**)((byte*)(pair) + 4);
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorFirst(std.wa* pair)
+    {
+        return (ExternalLink**)(pair);
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorFirstConst(std.wa* pair)
+    {
+        return (ExternalLink**)(pair);
+    }
+
+    internal static unsafe std.wb* ExternalLinkPairValues(std.wa* pair)
+    {
+        return (std.wb*)(pair);
+    }
+
+    internal static unsafe std.vy* ExternalLinkPairAllocator(std.wa* pair)
+    {
+        return (std.vy*)(pair);
+    }
+
+    internal static unsafe std.vy* ExternalLinkPairAllocatorConst(std.wa* pair)
+    {
+        return (std.vy*)(pair);
+    }
+
+    internal static unsafe void DestroyExternalLinkPair(std.wa* pair)
+    {
+    }
+
+    internal static unsafe void ExternalLinkPairAllocatorNoOp(std.wa* pair, std.vy* _Al)
+    {
+    }
+
+    internal static unsafe std.wa* InitExternalLinkPair(std.wa* pair, std.wc* _Al)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    internal static unsafe std.wa* InitExternalLinkPairAlt(std.wa* pair, std.wc* _Al)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    internal static unsafe void OrphanExternalLinkRange(std.vv* vector, ExternalLink* first, ExternalLink* last)
+    {
+    }
+
+    /// <summary>
+    /// Destroys each element with hnt, frees the block, then zeros all three words. A vector whose
+    /// first pointer is null is left untouched, so a second call does nothing.
+    /// </summary>
+    internal static unsafe void TidyExternalLinkVector(std.vv* vector)
+    {
+        ExternalLink* first = *(ExternalLink**)(vector);
+        if (first != null)
+        {
+            ExternalLink* _Last = *(ExternalLink**)((byte*)(vector) + 4);
+            ExternalLink* _Ptr = first;
+            if ((IntPtr)(_Ptr) != (IntPtr)(_Last))
+            {
+                do
+                {
+                    hnt(_Ptr);
+                    _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
+                } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
+            }
+            first = *(ExternalLink**)(vector);
+            // Capacity, not size, is passed to fdg, so the count covers the block from first to
+            // end of storage, unused slots included.
+            uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - (int)(first)) / 76);
+            fdg((void*)(first), capacity, 76);
+            *(int*)(vector) = 0;
+            *(int*)((byte*)(vector) + 4) = 0;
+            *(int*)((byte*)(vector) + 8) = 0;
+        }
+    }
+
+    /// <summary>
+    /// True only for addresses in [first, last). Last itself gives false, and so does any address
+    /// when the vector is empty.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ExternalLinkIsInside(std.vv* vector, ExternalLink* _Ptr)
+    {
+        bool beforeLast = !((uint)(_Ptr) >= (uint)(*(int*)((byte*)(vector) + 4)));
+        bool notBeforeFirst = !((uint)(*(int*)(vector)) > (uint)(_Ptr));
+        return beforeLast && notBeforeFirst;
+    }
+
+    internal static unsafe void DestroyExternalLinkRange(std.vv* vector, ExternalLink* _First, ExternalLink* _Last)
+    {
+        ExternalLink* _Ptr = _First;
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                hnt(_Ptr);
+                _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
+            } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
+        }
+    }
+
+    /// <summary>
+    /// Destroys the elements but keeps the block: last is reset to first and capacity is unchanged.
+    /// </summary>
+    internal static unsafe void ClearExternalLinkVector(std.vv* vector)
+    {
+        ExternalLink* _Last = *(ExternalLink**)((byte*)(vector) + 4);
+        ExternalLink* _Ptr = *(ExternalLink**)(vector);
+        if ((IntPtr)(_Ptr) != (IntPtr)(_Last))
+        {
+            do
+            {
+                hnt(_Ptr);
+                _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
+            } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
+        }
+        *(int*)((byte*)(vector) + 4) = *(int*)(vector);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ExternalLinkVectorIsEmpty(std.vv* vector)
+    {
+        return *(int*)(vector) == *(int*)((byte*)(vector) + 4);
+    }
+
+    internal static unsafe std.vu* ExternalLinkVectorEnd(std.vv* vector, std.vu* result)
+    {
+        *(int*)(result) = *(int*)((byte*)(vector) + 4);
+        return result;
+    }
+
+    internal static unsafe std.vu* ExternalLinkVectorBegin(std.vv* vector, std.vu* result)
+    {
+        *(int*)(result) = *(int*)(vector);
+        return result;
+    }
+
+    internal static unsafe uint ExternalLinkVectorCapacity(std.vv* vector)
+    {
+        // Capacity in elements. For example, end of storage 760 bytes past first gives 10.
+        return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 76);
+    }
+
+    internal static unsafe std.wc* GetExternalLinkAllocator(std.wc* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe std.wb* ExternalLinkVectorValues(std.wd* pair)
+    {
+        return (std.wb*)(pair);
+    }
+
+    internal static unsafe std.vy* ExternalLinkVectorAllocator(std.wd* pair)
+    {
+        return (std.vy*)(pair);
+    }
+
+    internal static unsafe std.vy* ExternalLinkVectorAllocatorConst(std.wd* pair)
+    {
+        return (std.vy*)(pair);
+    }
+
+    internal static unsafe void CopyExternalLinkIterator(std.vu* iterator, std.vu* other)
+    {
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkConstIteratorPointer(std.vu* iterator)
+    {
+        return *(ExternalLink**)(iterator);
+    }
+
+    internal static unsafe std.vu* InitExternalLinkConstIterator(std.vu* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
+    {
+        *(ExternalLink**)(iterator) = _Parg;
+        return iterator;
+    }
+
+    internal static unsafe std.wc* CopyExternalLinkAllocator(std.wc* allocator, std.wc* _Al)
+    {
+        return allocator;
+    }
+
+    /// <summary>
+    /// fdf receives the element count and the 76-byte element size.
+    /// </summary>
+    internal static unsafe ExternalLink* AllocateExternalLinks(std.vy* allocator, uint _Count)
+    {
+        return (ExternalLink*)fdf(_Count, 76, true);
+    }
+
+    internal static unsafe std.vy* WrapExternalLinkAllocator(std.vy* allocator, std.wc* _Right)
+    {
+        return allocator;
+    }
+
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorageConst(std.wa* pair)
+    {
+        return (ExternalLink**)((byte*)(pair) + 8);
+    }
+
+    internal static unsafe std.wb* ExternalLinkPairValuesConst(std.wa* pair)
+    {
+        return (std.wb*)(pair);
+    }
+
+    /// <summary>
+    /// Same rule as the journal line version, with a 76-byte element and a cap of 56512727.
+    /// Capacity 4 gives 6; capacity 0 gives 0, so _Count decides.
+    /// </summary>
+    internal static unsafe uint GrowExternalLinkCapacity(std.vv* vector, uint _Count)
+    {
+        uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 76);
+        uint half = (capacity >> 1);
+        uint newCapacity;
+        if (56512727u - half < capacity)
+        {
+            newCapacity = 0u;
+        }
+        else
+        {
+            newCapacity = half + capacity;
+        }
+        if (newCapacity < _Count)
+        {
+            newCapacity = _Count;
+        }
+        return newCapacity;
+    }
+
+    internal static unsafe uint ExternalLinkVectorMaxSize(std.vv* vector)
+    {
+        // Keep this value equal to the cap in GrowExternalLinkCapacity and the external link
+        // allocator max-size helpers.
+        return 56512727u;
+    }
+
+    /// <summary>
+    /// Free slots between last and end of storage; 0 means the next push needs growth.
+    /// </summary>
+    internal static unsafe uint ExternalLinkVectorUnusedCapacity(std.vv* vector)
+    {
+        return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)((byte*)(vector) + 4)) / 76);
+    }
+
+    internal static unsafe void DeallocateExternalLinksRaw(std.wc* allocator, ExternalLink* _Ptr, uint _Count)
+    {
+        fdg((void*)(_Ptr), _Count, 76);
+    }
+
+    internal static unsafe std.wb* ExternalLinkVectorValuesConst(std.wd* pair)
+    {
+        return (std.wb*)(pair);
+    }
+
+    internal static unsafe uint ExternalLinkAllocatorMaxSize(std.vy* allocator, std._Nil nil)
+    {
+        return 56512727u;
+    }
+
+    internal static unsafe ExternalLink* AllocateExternalLinksRaw(std.wc* allocator, uint _Count)
+    {
+        return (ExternalLink*)fdf(_Count, 76, true);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.wc* AssignExternalLinkAllocator(std.wc* allocator, std.wc* other)
+    {
+        return allocator;
+    }
+
+    internal static unsafe uint ExternalLinkAllocatorMaxSizeStatic(std.wc* _Al)
+    {
+        return 56512727u;
+    }
+
+    internal static unsafe uint ExternalLinkAllocatorMaxSizeOf(std.wc* allocator)
+    {
+        return 56512727u;
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkForwardValue(ExternalLink* _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// Copy-constructs through hom. A null _Ptr does nothing, and target is released only when hom
+    /// throws.
+    /// </summary>
+    internal static unsafe void ConstructExternalLink(std.vy* allocator, ExternalLink* _Ptr, ExternalLink* source)
+    {
+        ExternalLink* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                hom(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    internal static unsafe void ConstructExternalLinkWrapped(std.vy* allocator, ExternalLink* _Ptr, ExternalLink* source)
+    {
+        ExternalLink* target = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                hom(_Ptr, source);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)(target), (void*)(_Ptr));
+            }
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ExternalLinkAllocatorsPropagateOnSwap(std.vy* _Left, std.vy* _Right)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Element-by-element transfer through hob, front to back. It returns one past the last element
+    /// written, or _Dest for an empty range.
+    /// </summary>
+    internal static unsafe ExternalLink* MoveExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest)
+    {
+        ExternalLink* _Next = _First;
+        ExternalLink* target = _Dest;
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                hob(target, _Next);
+                target = (ExternalLink*)((byte*)(target) + 76);
+                _Next = (ExternalLink*)((byte*)(_Next) + 76);
+            } while ((IntPtr)(_Next) != (IntPtr)(_Last));
+        }
+        return target;
+    }
+
+    /// <summary>
+    /// The vector address is passed as the allocator pointer to jkm, along with the
+    /// element-by-element tag.
+    /// </summary>
+    internal static unsafe ExternalLink* UninitializedMoveExternalLinks(std.vv* vector, ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Ptr)
+    {
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return jkm(_First, _Last, _Ptr, (std.vy*)(vector), tag);
+    }
+
+    internal static unsafe ExternalLink* ExternalLinkMoveValue(ExternalLink* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void SwapExternalLinkAllocators(std.vy* _Left, std.vy* _Right)
+    {
+    }
+
+    internal static unsafe std.wc* ForwardExternalLinkAllocator(std.wc* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.wd* InitExternalLinkVectorPair(std.wd* pair, std._One_then_variadic_args_t __unnamed000, std.wc* _Val1)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    internal static unsafe std.wd* InitExternalLinkVectorPairAlt(std.wd* pair, std._One_then_variadic_args_t __unnamed000, std.wc* _Val1)
+    {
+        *(int*)(pair) = 0;
+        *(int*)((byte*)(pair) + 4) = 0;
+        *(int*)((byte*)(pair) + 8) = 0;
+        return pair;
+    }
+
+    /// <summary>
+    /// Runs hnt on each element in [_First, _Last). Memory stays allocated; an empty range does
+    /// nothing.
+    /// </summary>
+    internal static unsafe void DestroyExternalLinks(ExternalLink* _First, ExternalLink* _Last, std.vy* _Al)
+    {
+        ExternalLink* _Ptr = _First;
+        if ((IntPtr)(_First) != (IntPtr)(_Last))
+        {
+            do
+            {
+                hnt(_Ptr);
+                _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
+            } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
+        }
+    }
+}
