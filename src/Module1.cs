@@ -1521,4 +1521,803 @@ internal partial class Module1
     {
         return 76695844u;
     }
+
+    /// <summary>
+    /// The C++ runtime ran fma at start-up; here it runs once when Module1 is first used.
+    /// </summary>
+    static Module1()
+    {
+        fma();
+    }
+
+    /// <summary>
+    /// Destructor of the static object that fma registers; the static holds nothing to free here.
+    /// </summary>
+    internal static void fnh()
+    {
+    }
+
+    /// <summary>
+    /// Allocates _Count elements of _Sz bytes from native memory; 0 elements give null, and a
+    /// byte count past 32 bits throws.
+    /// </summary>
+    internal static unsafe void* fdf(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    {
+        if (_Count == 0U)
+        {
+            return null;
+        }
+
+        if (4294967295U / _Sz < _Count || _Count * _Sz > 2147483647U)
+        {
+            throw new System.OutOfMemoryException();
+        }
+
+        return (void*)System.Runtime.InteropServices.Marshal.AllocHGlobal((int)(_Count * _Sz));
+    }
+
+    /// <summary>
+    /// Frees a block that fdf allocated; _Count is the count it was allocated with.
+    /// </summary>
+    internal static unsafe void fdg(void* _Ptr, uint _Count, uint _Sz)
+    {
+        System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)_Ptr);
+    }
+
+    /// <summary>
+    /// _Tidy: if _Built and the characters are in a separate buffer, the first _Newsize of them
+    /// move back inline and the buffer is freed. The string is left inline (capacity 15) with
+    /// size _Newsize.
+    /// </summary>
+    internal static unsafe void fgv(std.cu* a, bool _Built, uint _Newsize)
+    {
+        if (_Built && (uint)(*(int*)((byte*)a + 20)) >= 16U)
+        {
+            sbyte* _Ptr = (sbyte*)(*(int*)a);
+            if (_Newsize != 0U)
+            {
+                memmove((sbyte*)a, _Ptr, _Newsize);
+            }
+
+            fdg(_Ptr, (uint)(*(int*)((byte*)a + 20)) + 1U, 1U);
+        }
+
+        *(int*)((byte*)a + 20) = 15;
+        *(int*)((byte*)a + 16) = (int)_Newsize;
+        *((sbyte*)a + _Newsize) = 0;
+    }
+
+    /// <summary>
+    /// Makes room for _Newsize characters before an assign; the old characters are not kept. A new
+    /// buffer is count | 15 or capacity plus half, whichever is larger, within max_size.
+    /// </summary>
+    private static unsafe sbyte* fgyReserve(std.cu* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
+    {
+        if (fkm(a) < _Newsize)
+        {
+            throw new System.InvalidOperationException("string too long");
+        }
+
+        uint _Oldres = (uint)(*(int*)((byte*)a + 20));
+        if (_Newsize <= _Oldres)
+        {
+            return _Oldres >= 16U ? (sbyte*)(*(int*)a) : (sbyte*)a;
+        }
+
+        uint _Newres = _Newsize | 15U;
+        if (fkm(a) < _Newres)
+        {
+            _Newres = _Newsize;
+        }
+        else if (_Oldres / 2U > _Newres / 3U)
+        {
+            _Newres = _Oldres <= fkm(a) - _Oldres / 2U ? _Oldres + _Oldres / 2U : fkm(a);
+        }
+
+        sbyte* _Ptr = (sbyte*)fdf(_Newres + 1U, 1U, true);
+        if (_Keepcount != 0U)
+        {
+            memmove(_Ptr, _Keep, _Keepcount);
+        }
+
+        fgv(a, true, 0U);
+        *(int*)a = (int)_Ptr;
+        *(int*)((byte*)a + 20) = (int)_Newres;
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// assign(_Ptr, _Count); _Ptr may point into this string.
+    /// </summary>
+    internal static unsafe std.cu* fgy(std.cu* a, sbyte* _Ptr, uint _Count)
+    {
+        sbyte* _Data = fgyReserve(a, _Count, _Ptr, _Count);
+        if (_Data != _Ptr)
+        {
+            memmove(_Data, _Ptr, _Count);
+        }
+
+        *(int*)((byte*)a + 16) = (int)_Count;
+        *(_Data + _Count) = 0;
+        return a;
+    }
+
+    /// <summary>
+    /// assign(_Count, _Ch).
+    /// </summary>
+    internal static unsafe std.cu* fgy(std.cu* a, uint _Count, sbyte _Ch)
+    {
+        sbyte* _Data = fgyReserve(a, _Count, null, 0U);
+        for (uint i = 0U; i < _Count; i++)
+        {
+            _Data[i] = _Ch;
+        }
+
+        *(int*)((byte*)a + 16) = (int)_Count;
+        *(_Data + _Count) = 0;
+        return a;
+    }
+
+    /// <summary>
+    /// assign(_Right, _Roff, _Count): _Count is clipped to what _Right holds past _Roff; _Right may
+    /// be this string.
+    /// </summary>
+    internal static unsafe std.cu* fgy(std.cu* a, std.cu* _Right, uint _Roff, uint _Count)
+    {
+        uint _Rsize = (uint)(*(int*)((byte*)_Right + 16));
+        if (_Rsize < _Roff)
+        {
+            throw new System.ArgumentOutOfRangeException("_Roff", "invalid string position");
+        }
+
+        if (_Rsize - _Roff < _Count)
+        {
+            _Count = _Rsize - _Roff;
+        }
+
+        sbyte* _Rptr = (uint)(*(int*)((byte*)_Right + 20)) >= 16U ? (sbyte*)(*(int*)_Right) : (sbyte*)_Right;
+        return fgy(a, _Rptr + _Roff, _Count);
+    }
+
+    /// <summary>
+    /// Moves _Right into the empty string a: inline characters are copied, a buffer is taken over,
+    /// and _Right is left empty.
+    /// </summary>
+    internal static unsafe void fgz(std.cu* a, std.cu* _Right)
+    {
+        if ((uint)(*(int*)((byte*)_Right + 20)) < 16U)
+        {
+            memmove((sbyte*)a, (sbyte*)_Right, (uint)(*(int*)((byte*)_Right + 16)) + 1U);
+        }
+        else
+        {
+            *(int*)a = *(int*)_Right;
+            *(int*)_Right = 0;
+        }
+
+        *(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
+        *(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
+        fgv(_Right, false, 0U);
+    }
+
+    /// <summary>
+    /// compare(_Off, _N0, _Ptr, _Count): bytes compare unsigned, then the shorter sorts first.
+    /// </summary>
+    internal static unsafe int fff(std.cu* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    {
+        uint _Size = (uint)(*(int*)((byte*)a + 16));
+        if (_Size < _Off)
+        {
+            throw new System.ArgumentOutOfRangeException("_Off", "invalid string position");
+        }
+
+        if (_Size - _Off < _N0)
+        {
+            _N0 = _Size - _Off;
+        }
+
+        byte* _Left = ((uint)(*(int*)((byte*)a + 20)) >= 16U ? (byte*)(*(int*)a) : (byte*)a) + _Off;
+        uint _Len = _N0 < _Count ? _N0 : _Count;
+        for (uint i = 0U; i < _Len; i++)
+        {
+            if (_Left[i] != ((byte*)_Ptr)[i])
+            {
+                return _Left[i] < ((byte*)_Ptr)[i] ? -1 : 1;
+            }
+        }
+
+        return _N0 < _Count ? -1 : (_N0 == _Count ? 0 : 1);
+    }
+
+    /// <summary>
+    /// String copy-assignment into the live string a.
+    /// </summary>
+    internal static unsafe std.cu* rlh(std.cu* a, std.cu* _Right)
+    {
+        if (a != _Right)
+        {
+            fgy(a, _Right, 0U, uint.MaxValue);
+        }
+
+        return a;
+    }
+
+    /// <summary>
+    /// Move-constructs a string into raw storage.
+    /// </summary>
+    internal static unsafe void rjw(std.cu* a, std.cu* _Right)
+    {
+        *(int*)((byte*)a + 16) = 0;
+        *(int*)((byte*)a + 20) = 0;
+        fgv(a, false, 0U);
+        fgz(a, _Right);
+    }
+
+    internal static unsafe void flm(std.bs* a)
+    {
+        *(int*)a = 0;
+    }
+
+    internal static unsafe void fsf(std.bs* a)
+    {
+        *(int*)a = 0;
+    }
+
+    /// <summary>
+    /// input::getc: a pushed-back character comes first; at the end of input the saved character
+    /// becomes -1; a newline read before bumps the line counter at slot 4.
+    /// </summary>
+    internal static unsafe int fpt(picojson.ig* a)
+    {
+        if (*((sbyte*)a + 12) != 0)
+        {
+            *((sbyte*)a + 12) = 0;
+            return *((int*)a + 2);
+        }
+
+        if (*(int*)a == *((int*)a + 1))
+        {
+            *((int*)a + 2) = -1;
+            return -1;
+        }
+
+        if (*((int*)a + 2) == 10)
+        {
+            *((int*)a + 4) += 1;
+        }
+
+        *((int*)a + 2) = *(byte*)(*(int*)a);
+        *(int*)a += 1;
+        return *((int*)a + 2);
+    }
+
+    /// <summary>
+    /// Copy-constructs a value into raw storage: a string, array or object is copied into a new
+    /// block of its own; the other types copy the 8 bytes at byte 8.
+    /// </summary>
+    internal static unsafe void fdz(picojson.value* a, picojson.value* _Right)
+    {
+        int _Type = *(int*)_Right;
+        *(int*)a = _Type;
+        if (_Type == 3)
+        {
+            std.cu* _Str = (std.cu*)fdf(1U, 24U, true);
+            *(int*)((byte*)_Str + 16) = 0;
+            *(int*)((byte*)_Str + 20) = 0;
+            fgv(_Str, false, 0U);
+            fgy(_Str, *(std.cu**)((byte*)_Right + 8), 0U, uint.MaxValue);
+            *(int*)((byte*)a + 8) = (int)_Str;
+        }
+        else if (_Type == 4)
+        {
+            std.de* _Src = *(std.de**)((byte*)_Right + 8);
+            std.de* _Arr = (std.de*)fdf(1U, 12U, true);
+            *(int*)_Arr = 0;
+            *((int*)_Arr + 1) = 0;
+            *((int*)_Arr + 2) = 0;
+            uint _Count = (uint)(*((int*)_Src + 1) - *(int*)_Src >> 4);
+            if (_Count != 0U)
+            {
+                picojson.value* _Ptr = (picojson.value*)fdf(_Count, 16U, true);
+                *(int*)_Arr = (int)_Ptr;
+                *((int*)_Arr + 2) = (int)(_Ptr + _Count);
+                *((int*)_Arr + 1) = (int)fpc(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std.gd*)_Arr);
+            }
+
+            *(int*)((byte*)a + 8) = (int)_Arr;
+        }
+        else if (_Type == 5)
+        {
+            std.bh* _Src = *(std.bh**)((byte*)_Right + 8);
+            std.bh* _Map = (std.bh*)fdf(1U, 8U, true);
+            std.fx* _Head = (std.fx*)fdf(1U, 56U, true);
+            *(int*)_Head = (int)_Head;
+            *((int*)_Head + 1) = (int)_Head;
+            *((int*)_Head + 2) = (int)_Head;
+            *((byte*)_Head + 12) = 1;
+            *((byte*)_Head + 13) = 1;
+            *(int*)_Map = (int)_Head;
+            *((int*)_Map + 1) = 0;
+            std.fx* _Srchead = *(std.fx**)_Src;
+            std.fx* _Root = fdzCopyNodes(_Map, *fkr(_Srchead), _Srchead, _Head);
+            *fkr(_Head) = _Root;
+            if (_Root != _Head)
+            {
+                std.fx* _Node = _Root;
+                while (*((byte*)*fks(_Node) + 13) == 0)
+                {
+                    _Node = *fks(_Node);
+                }
+
+                *fks(_Head) = _Node;
+                _Node = _Root;
+                while (*((byte*)*fkq(_Node) + 13) == 0)
+                {
+                    _Node = *fkq(_Node);
+                }
+
+                *fkq(_Head) = _Node;
+            }
+
+            *((int*)_Map + 1) = *((int*)_Src + 1);
+            *(int*)((byte*)a + 8) = (int)_Map;
+        }
+        else
+        {
+            *(long*)((byte*)a + 8) = *(long*)((byte*)_Right + 8);
+        }
+    }
+
+    /// <summary>
+    /// Copies the subtree at _Srcnode (ending at the source head) under _Parent, with the same
+    /// shape and colours; gives the copy's root, or the new head for an empty subtree.
+    /// </summary>
+    private static unsafe std.fx* fdzCopyNodes(std.bh* a, std.fx* _Srcnode, std.fx* _Srchead, std.fx* _Parent)
+    {
+        if (_Srcnode == _Srchead)
+        {
+            return *(std.fx**)a;
+        }
+
+        std.fx* _Node = fpe(a, (std.eh*)((byte*)_Srcnode + 16), new std.bh._Copy_tag(), new std.bl());
+        *fkr(_Node) = _Parent;
+        *((byte*)_Node + 12) = *((byte*)_Srcnode + 12);
+        *fks(_Node) = fdzCopyNodes(a, *fks(_Srcnode), _Srchead, _Node);
+        *fkq(_Node) = fdzCopyNodes(a, *fkq(_Srcnode), _Srchead, _Node);
+        return _Node;
+    }
+
+    /// <summary>
+    /// Destroys a value: a string, array or object is torn down and its block freed.
+    /// </summary>
+    internal static unsafe void fea(picojson.value* a)
+    {
+        int _Type = *(int*)a;
+        if (_Type == 3)
+        {
+            std.cu* _Str = *(std.cu**)((byte*)a + 8);
+            fgv(_Str, true, 0U);
+            fdg(_Str, 1U, 24U);
+        }
+        else if (_Type == 4)
+        {
+            std.de* _Arr = *(std.de**)((byte*)a + 8);
+            if (*(int*)_Arr != 0)
+            {
+                fna(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std.gd*)_Arr);
+                fdg(*(picojson.value**)_Arr, frc(_Arr), 16U);
+            }
+
+            fdg(_Arr, 1U, 12U);
+        }
+        else if (_Type == 5)
+        {
+            std.ga* _Map = *(std.ga**)((byte*)a + 8);
+            std.fx* _Head = *(std.fx**)_Map;
+            feaEraseNodes(_Map, *fkr(_Head));
+            fqe(_Map, _Head);
+            fdg(_Map, 1U, 8U);
+        }
+    }
+
+    private static unsafe void feaEraseNodes(std.ga* a, std.fx* _Node)
+    {
+        while (*((byte*)_Node + 13) == 0)
+        {
+            feaEraseNodes(a, *fkq(_Node));
+            std.fx* _Left = *fks(_Node);
+            fgv((std.cu*)((byte*)_Node + 16), true, 0U);
+            fea((picojson.value*)((byte*)_Node + 40));
+            fqe(a, _Node);
+            _Node = _Left;
+        }
+    }
+
+    /// <summary>
+    /// Copies [_First, _Last) into raw storage at _Dest; if a copy throws, what was built is
+    /// destroyed again.
+    /// </summary>
+    internal static unsafe picojson.value* fpx(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        picojson.value* _Next = _Dest;
+        try
+        {
+            for (; _First != _Last; _First += 1, _Dest += 1)
+            {
+                frn(_Al, _Dest, _First);
+            }
+        }
+        catch
+        {
+            fna(_Next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    /// <summary>
+    /// The moving form of fpx; values have no move constructor, so they are copied.
+    /// </summary>
+    internal static unsafe picojson.value* fsw(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        return fpx(_First, _Last, _Dest, _Al, __unnamed005);
+    }
+
+    /// <summary>
+    /// _Reserve: when fewer than _Count slots are free, the elements move to a block grown by
+    /// fqz, and the old block is destroyed and freed.
+    /// </summary>
+    internal static unsafe void fqv(std.de* a, uint _Count)
+    {
+        if (fra(a) >= _Count)
+        {
+            return;
+        }
+
+        uint _Size = (uint)(*((int*)a + 1) - *(int*)a >> 4);
+        if (fls((std.gg*)a) - _Size < _Count)
+        {
+            throw new System.InvalidOperationException("vector<T> too long");
+        }
+
+        uint _Newcap = fqz(a, _Size + _Count);
+        picojson.value* _Ptr = (picojson.value*)fdf(_Newcap, 16U, true);
+        try
+        {
+            fro(a, *(picojson.value**)a, *((picojson.value**)a + 1), _Ptr);
+        }
+        catch
+        {
+            fdg(_Ptr, _Newcap, 16U);
+            throw;
+        }
+
+        if (*(int*)a != 0)
+        {
+            fna(*(picojson.value**)a, *((picojson.value**)a + 1), (std.gd*)a);
+            fdg(*(picojson.value**)a, frc(a), 16U);
+        }
+
+        *((int*)a + 2) = (int)(_Ptr + _Newcap);
+        *((int*)a + 1) = (int)(_Ptr + _Size);
+        *(int*)a = (int)_Ptr;
+    }
+
+    /// <summary>
+    /// _Buynode: a new red node whose three links point at the head, holding a copy of *_Val.
+    /// </summary>
+    internal static unsafe std.fx* fpy(std.ga* a, std.eh* _Val)
+    {
+        std.fx* _Pnode = fpyBuy(a);
+        try
+        {
+            frj((std.gv*)a, (std.eh*)((byte*)_Pnode + 16), _Val);
+        }
+        catch
+        {
+            fqe(a, _Pnode);
+            throw;
+        }
+
+        return _Pnode;
+    }
+
+    private static unsafe std.fx* fpyBuy(std.ga* a)
+    {
+        std.fx* _Pnode = (std.fx*)fdf(1U, 56U, true);
+        *(int*)_Pnode = *(int*)a;
+        *((int*)_Pnode + 1) = *(int*)a;
+        *((int*)_Pnode + 2) = *(int*)a;
+        *((byte*)_Pnode + 12) = 0;
+        *((byte*)_Pnode + 13) = 0;
+        return _Pnode;
+    }
+
+    /// <summary>
+    /// _Buynode from piecewise arguments: the key is copied and the value starts as null.
+    /// </summary>
+    internal static unsafe std.fx* frx(std.ga* a, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    {
+        std.fx* _Pnode = fpyBuy(a);
+        try
+        {
+            fsh((std.fz*)a, (std.eh*)((byte*)_Pnode + 16), b, c, d);
+        }
+        catch
+        {
+            fqe(a, _Pnode);
+            throw;
+        }
+
+        return _Pnode;
+    }
+
+    /// <summary>
+    /// Copy-constructs a key and value pair into raw storage.
+    /// </summary>
+    internal static unsafe void fsc(std.eh* a, std.eh* _Right)
+    {
+        *(int*)((byte*)a + 16) = 0;
+        *(int*)((byte*)a + 20) = 0;
+        fgv((std.cu*)a, false, 0U);
+        fgy((std.cu*)a, (std.cu*)_Right, 0U, uint.MaxValue);
+        try
+        {
+            fdz((picojson.value*)((byte*)a + 24), (picojson.value*)((byte*)_Right + 24));
+        }
+        catch
+        {
+            fgv((std.cu*)a, true, 0U);
+            throw;
+        }
+    }
+
+    /// <summary>
+    /// Piecewise construct: the key is a copy of the string the tuple refers to, the value null.
+    /// </summary>
+    internal static unsafe void fsx(std.gv* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    {
+        *(int*)((byte*)_Ptr + 16) = 0;
+        *(int*)((byte*)_Ptr + 20) = 0;
+        fgv((std.cu*)_Ptr, false, 0U);
+        fgy((std.cu*)_Ptr, *(std.cu**)c, 0U, uint.MaxValue);
+        *(int*)((byte*)_Ptr + 24) = 0;
+        *(long*)((byte*)_Ptr + 32) = 0L;
+    }
+
+    /// <summary>
+    /// _Insert_hint for a map with unique keys: the node goes next to _Where when the keys around
+    /// it allow, else where a search from the root puts it. A key already held keeps its node and
+    /// the new one is destroyed. *b receives the node that holds the key.
+    /// </summary>
+    internal static unsafe std.eg* fry(std.bh* a, std.eg* b, std.bg _Where, std.eh* _Val, std.fx* _Newnode)
+    {
+        std.fx* _Head = *(std.fx**)a;
+        std.fx* _Wnode = *(std.fx**)&_Where;
+        std.cu* _Key = (std.cu*)_Val;
+        if (fnk(a) == 0U)
+        {
+            *(int*)b = (int)fryInsertAt(a, true, _Head, _Newnode);
+            return b;
+        }
+
+        if (_Wnode == *fks(_Head))
+        {
+            if (fmm(_Key, (std.cu*)((byte*)_Wnode + 16)))
+            {
+                *(int*)b = (int)fryInsertAt(a, true, _Wnode, _Newnode);
+                return b;
+            }
+        }
+        else if (_Wnode == _Head)
+        {
+            if (fmm((std.cu*)((byte*)*fkq(_Head) + 16), _Key))
+            {
+                *(int*)b = (int)fryInsertAt(a, false, *fkq(_Head), _Newnode);
+                return b;
+            }
+        }
+        else if (fmm(_Key, (std.cu*)((byte*)_Wnode + 16)))
+        {
+            std.fx* _Prev = fryPrev(_Head, _Wnode);
+            if (fmm((std.cu*)((byte*)_Prev + 16), _Key))
+            {
+                bool _Noright = *((byte*)*fkq(_Prev) + 13) != 0;
+                *(int*)b = (int)fryInsertAt(a, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
+                return b;
+            }
+        }
+        else if (fmm((std.cu*)((byte*)_Wnode + 16), _Key))
+        {
+            std.fx* _Next = fryNext(_Head, _Wnode);
+            if (_Next == _Head || fmm(_Key, (std.cu*)((byte*)_Next + 16)))
+            {
+                bool _Noright = *((byte*)*fkq(_Wnode) + 13) != 0;
+                *(int*)b = (int)fryInsertAt(a, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
+                return b;
+            }
+        }
+
+        std.fx* _Trynode = *fkr(_Head);
+        std.fx* _Wherenode = _Head;
+        bool _Addleft = true;
+        while (*((byte*)_Trynode + 13) == 0)
+        {
+            _Wherenode = _Trynode;
+            _Addleft = fmm(_Key, (std.cu*)((byte*)_Trynode + 16));
+            _Trynode = _Addleft ? *fks(_Trynode) : *fkq(_Trynode);
+        }
+
+        std.fx* _Before = _Wherenode;
+        if (_Addleft)
+        {
+            if (_Wherenode == *fks(_Head))
+            {
+                *(int*)b = (int)fryInsertAt(a, true, _Wherenode, _Newnode);
+                return b;
+            }
+
+            _Before = fryPrev(_Head, _Wherenode);
+        }
+
+        if (fmm((std.cu*)((byte*)_Before + 16), _Key))
+        {
+            *(int*)b = (int)fryInsertAt(a, _Addleft, _Wherenode, _Newnode);
+            return b;
+        }
+
+        fgv((std.cu*)((byte*)_Newnode + 16), true, 0U);
+        fea((picojson.value*)((byte*)_Newnode + 40));
+        fqe((std.ga*)a, _Newnode);
+        *(int*)b = (int)_Before;
+        return b;
+    }
+
+    private static unsafe std.fx* fryPrev(std.fx* _Head, std.fx* _Node)
+    {
+        if (*((byte*)*fks(_Node) + 13) == 0)
+        {
+            _Node = *fks(_Node);
+            while (*((byte*)*fkq(_Node) + 13) == 0)
+            {
+                _Node = *fkq(_Node);
+            }
+
+            return _Node;
+        }
+
+        std.fx* _Parent;
+        while (*((byte*)(_Parent = *fkr(_Node)) + 13) == 0 && _Node == *fks(_Parent))
+        {
+            _Node = _Parent;
+        }
+
+        return _Parent;
+    }
+
+    private static unsafe std.fx* fryNext(std.fx* _Head, std.fx* _Node)
+    {
+        if (*((byte*)*fkq(_Node) + 13) == 0)
+        {
+            _Node = *fkq(_Node);
+            while (*((byte*)*fks(_Node) + 13) == 0)
+            {
+                _Node = *fks(_Node);
+            }
+
+            return _Node;
+        }
+
+        std.fx* _Parent;
+        while (*((byte*)(_Parent = *fkr(_Node)) + 13) == 0 && _Node == *fkq(_Parent))
+        {
+            _Node = _Parent;
+        }
+
+        return _Parent;
+    }
+
+    /// <summary>
+    /// _Insert_at: links _Newnode as the left or right child of _Wherenode, counts it, and
+    /// rebalances red-black from there up (red is 0, black 1).
+    /// </summary>
+    private static unsafe std.fx* fryInsertAt(std.bh* a, bool _Addleft, std.fx* _Wherenode, std.fx* _Newnode)
+    {
+        std.fx* _Head = *(std.fx**)a;
+        if (fsn(a) - 1U <= fnk(a))
+        {
+            fgv((std.cu*)((byte*)_Newnode + 16), true, 0U);
+            fea((picojson.value*)((byte*)_Newnode + 40));
+            fqe((std.ga*)a, _Newnode);
+            throw new System.InvalidOperationException("map/set<T> too long");
+        }
+
+        *((int*)a + 1) += 1;
+        *fkr(_Newnode) = _Wherenode;
+        if (_Wherenode == _Head)
+        {
+            *fkr(_Head) = _Newnode;
+            *fks(_Head) = _Newnode;
+            *fkq(_Head) = _Newnode;
+        }
+        else if (_Addleft)
+        {
+            *fks(_Wherenode) = _Newnode;
+            if (_Wherenode == *fks(_Head))
+            {
+                *fks(_Head) = _Newnode;
+            }
+        }
+        else
+        {
+            *fkq(_Wherenode) = _Newnode;
+            if (_Wherenode == *fkq(_Head))
+            {
+                *fkq(_Head) = _Newnode;
+            }
+        }
+
+        std.fx* _Pnode = _Newnode;
+        while (*((byte*)*fkr(_Pnode) + 12) == 0)
+        {
+            std.fx* _Parent = *fkr(_Pnode);
+            std.fx* _Grand = *fkr(_Parent);
+            bool _Leftside = _Parent == *fks(_Grand);
+            std.fx* _Uncle = _Leftside ? *fkq(_Grand) : *fks(_Grand);
+            if (*((byte*)_Uncle + 12) == 0)
+            {
+                *((byte*)_Parent + 12) = 1;
+                *((byte*)_Uncle + 12) = 1;
+                *((byte*)_Grand + 12) = 0;
+                _Pnode = _Grand;
+                continue;
+            }
+
+            if (_Pnode == (_Leftside ? *fkq(_Parent) : *fks(_Parent)))
+            {
+                _Pnode = _Parent;
+                fryRotate(_Head, _Pnode, _Leftside);
+            }
+
+            *((byte*)*fkr(_Pnode) + 12) = 1;
+            *((byte*)*fkr(*fkr(_Pnode)) + 12) = 0;
+            fryRotate(_Head, *fkr(*fkr(_Pnode)), !_Leftside);
+        }
+
+        *((byte*)*fkr(_Head) + 12) = 1;
+        return _Newnode;
+    }
+
+    /// <summary>
+    /// Rotates left (the right child rises) when _Left is true, else right.
+    /// </summary>
+    private static unsafe void fryRotate(std.fx* _Head, std.fx* _Wherenode, bool _Left)
+    {
+        std.fx** _Up = _Left ? fkq(_Wherenode) : fks(_Wherenode);
+        std.fx* _Pnode = *_Up;
+        std.fx** _Down = _Left ? fks(_Pnode) : fkq(_Pnode);
+        *_Up = *_Down;
+        if (*((byte*)*_Down + 13) == 0)
+        {
+            *fkr(*_Down) = _Wherenode;
+        }
+
+        *fkr(_Pnode) = *fkr(_Wherenode);
+        if (_Wherenode == *fkr(_Head))
+        {
+            *fkr(_Head) = _Pnode;
+        }
+        else if (_Wherenode == *fks(*fkr(_Wherenode)))
+        {
+            *fks(*fkr(_Wherenode)) = _Pnode;
+        }
+        else
+        {
+            *fkq(*fkr(_Wherenode)) = _Pnode;
+        }
+
+        *_Down = _Wherenode;
+        *fkr(_Wherenode) = _Pnode;
+    }
 }

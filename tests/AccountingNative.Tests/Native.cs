@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Text;
+
+/// <summary>
+/// Test helpers: raw native memory, and std::strings made and read through Module1's own
+/// methods (fgv, foy) as the native callers do.
+/// </summary>
+internal static unsafe class Native
+{
+    /// <summary>Zeroed native memory of n bytes; the tests let the process reclaim it.</summary>
+    internal static byte* Alloc(int n)
+    {
+        byte* p = (byte*)Marshal.AllocHGlobal(n);
+        for (int i = 0; i < n; i++) p[i] = 0;
+        return p;
+    }
+
+    /// <summary>Builds the empty string into raw storage at p, then assigns text.</summary>
+    internal static std.cu* Str(byte* p, string text)
+    {
+        std.cu* s = (std.cu*)p;
+        *(int*)(p + 16) = 0;
+        *(int*)(p + 20) = 0;
+        Module1.fgv(s, false, 0);
+        fixed (byte* t = Encoding.ASCII.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
+        return s;
+    }
+
+    internal static std.cu* Str(string text) => Str(Alloc(24), text);
+
+    internal static string Text(void* s)
+    {
+        byte* p = (byte*)s;
+        int size = *(int*)(p + 16);
+        byte* data = *(uint*)(p + 20) >= 16 ? (byte*)*(int*)p : p;
+        return Encoding.ASCII.GetString(data, size);
+    }
+
+    /// <summary>Sets the string members at the given offsets of a record built in raw storage.</summary>
+    internal static void SetStrings(byte* rec, string text, params int[] offsets)
+    {
+        foreach (int off in offsets) Str(rec + off, text);
+    }
+
+    internal static int Word(void* p, int offset) => *(int*)((byte*)p + offset);
+}
