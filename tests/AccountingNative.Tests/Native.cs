@@ -8,6 +8,8 @@ using System.Text;
 /// </summary>
 internal static unsafe class Native
 {
+    private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
+
     /// <summary>Zeroed native memory of n bytes; the tests let the process reclaim it.</summary>
     internal static byte* Alloc(int n)
     {
@@ -23,7 +25,7 @@ internal static unsafe class Native
         *(int*)(p + 16) = 0;
         *(int*)(p + 20) = 0;
         Module1.fgv(s, false, 0);
-        fixed (byte* t = Encoding.ASCII.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
+        fixed (byte* t = Latin1.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
         return s;
     }
 
@@ -34,7 +36,7 @@ internal static unsafe class Native
         byte* p = (byte*)s;
         int size = *(int*)(p + 16);
         byte* data = *(uint*)(p + 20) >= 16 ? (byte*)*(int*)p : p;
-        return Encoding.ASCII.GetString(data, size);
+        return Latin1.GetString(data, size);
     }
 
     /// <summary>Sets the string members at the given offsets of a record built in raw storage.</summary>

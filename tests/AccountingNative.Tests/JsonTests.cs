@@ -1,0 +1,222 @@
+using System.Collections.Generic;
+using System.Text;
+using Xunit;
+
+public unsafe class JsonTests
+{
+    // A value is 16 bytes: type @0 (0 null … 3 string, 4 array, 5 object), payload @8.
+    static picojson.value* Value(int type, int payload)
+    {
+        byte* v = Native.Alloc(16);
+        *(int*)v = type;
+        *(int*)(v + 8) = payload;
+        return (picojson.value*)v;
+    }
+
+    static picojson.value* StringValue(string text) => Value(3, (int)Native.Str(text));
+
+    static string TextOf(picojson.value* v) => Native.Text(*(void**)((byte*)v + 8));
+
+    static std.de* NewArray() => (std.de*)Native.Alloc(12);
+
+    // The object's map: head @0, size @4; the head node links to itself, black (@12) and nil (@13).
+    static std.bh* NewObject()
+    {
+        byte* map = Native.Alloc(8);
+        byte* head = Native.Alloc(56);
+        *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)head;
+        head[12] = 1;
+        head[13] = 1;
+        *(int*)map = (int)head;
+        return (std.bh*)map;
+    }
+
+    // operator[]'s insert path: frl builds the node from the key and links it at the hint.
+    static std.fx* Insert(std.bh* map, string key, std.fx* hint)
+    {
+        std.ih tuple;
+        Module1.frk(&tuple, Native.Str(key));
+        std.piecewise_construct_t pc;
+        std.dd none;
+        std.eg result;
+        std.bg where;
+        *(int*)&where = (int)hint;
+        Module1.frl(map, &result, where, &pc, &tuple, &none);
+        return *(std.fx**)&result;
+    }
+
+    static std.fx* Head(std.bh* map) => *(std.fx**)map;
+
+    static void Walk(std.fx* node, List<string> keys)
+    {
+        if (((byte*)node)[13] != 0) return;
+        Walk(*(std.fx**)node, keys);
+        keys.Add(Native.Text((byte*)node + 16));
+        Walk(*(std.fx**)((byte*)node + 8), keys);
+    }
+
+    static List<string> Keys(std.bh* map)
+    {
+        var keys = new List<string>();
+        Walk(*(std.fx**)((byte*)Head(map) + 4), keys);
+        return keys;
+    }
+
+    // Black height of a red-black subtree; fails on a red node with a red child or unequal sides.
+    static int BlackHeight(std.fx* node)
+    {
+        byte* n = (byte*)node;
+        if (n[13] != 0) return 1;
+        byte* left = *(byte**)n, right = *(byte**)(n + 8);
+        if (n[12] == 0) Assert.True(left[12] == 1 && right[12] == 1, "red node with a red child");
+        int l = BlackHeight((std.fx*)left);
+        Assert.Equal(l, BlackHeight((std.fx*)right));
+        return l + n[12];
+    }
+
+    static picojson.ig* Input(string text)
+    {
+        byte* buffer = Native.Alloc(text.Length + 1);
+        byte[] bytes = Encoding.ASCII.GetBytes(text);
+        for (int i = 0; i < bytes.Length; i++) buffer[i] = bytes[i];
+        sbyte* first = (sbyte*)buffer, last = first + bytes.Length;
+        picojson.ig* input = (picojson.ig*)Native.Alloc(20);
+        Module1.fpu(input, &first, &last);
+        return input;
+    }
+
+    [Fact]
+    public void ArrayPushBackGrowsPastCapacityAndCopiesEachValue()
+    {
+        std.de* array = NewArray();
+        var capacities = new List<uint>();
+        for (int i = 0; i < 10; i++)
+        {
+            Module1.fqr(array, StringValue("item" + i));
+            capacities.Add(Module1.frc(array));
+        }
+
+        Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9, 9, 9, 13 }, capacities);
+        picojson.value* first = *(picojson.value**)array;
+        for (int i = 0; i < 10; i++) Assert.Equal("item" + i, TextOf(first + i));
+        std.hz end;
+        Assert.Equal((int)(first + 10), *(int*)Module1.fgj(array, &end));
+    }
+
+    [Fact]
+    public void ArrayPushBackOfItsOwnElementFromABlockAbove2GBCopiesThatElement()
+    {
+        std.de* array = NewArray();
+        Module1.fqv(array, 20000);
+        for (int i = 0; i < 20000; i++) Module1.fqr(array, i == 7 ? StringValue("seventh") : Value(2, i));
+        Assert.True(*(uint*)array >= 0x80000000u, "the block should lie above 2 GB here");
+        Assert.Equal(20000u, Module1.frc(array));
+
+        Module1.fqr(array, *(picojson.value**)array + 7);
+
+        picojson.value* first = *(picojson.value**)array;
+        Assert.Equal(30000u, Module1.frc(array));
+        Assert.Equal("seventh", TextOf(first + 20000));
+        Assert.Equal("seventh", TextOf(first + 7));
+        Assert.Equal(19999, *(int*)((byte*)(first + 19999) + 8));
+    }
+
+    [Fact]
+    public void ValueCopyIsDeepAndOutlivesTheDestroyedOriginal()
+    {
+        std.bh* obj = NewObject();
+        std.fx* node = Insert(obj, "name", Head(obj));
+        Module1.fdz((picojson.value*)((byte*)node + 40), StringValue("inner"));
+        std.de* array = NewArray();
+        Module1.fqr(array, StringValue("text"));
+        Module1.fqr(array, Value(5, (int)obj));
+        Module1.fqr(array, Value(1, 1));
+        picojson.value* original = Value(4, (int)array);
+
+        picojson.value* copy = Value(0, 0);
+        Module1.fdz(copy, original);
+        Module1.fea(original);
+
+        std.de* copied = *(std.de**)((byte*)copy + 8);
+        Assert.NotEqual((int)array, (int)copied);
+        picojson.value* items = *(picojson.value**)copied;
+        Assert.Equal("text", TextOf(items));
+        std.bh* copiedObj = *(std.bh**)((byte*)(items + 1) + 8);
+        Assert.Equal(1u, Module1.fnk(copiedObj));
+        byte* root = *(byte**)((byte*)Head(copiedObj) + 4);
+        Assert.Equal("name", Native.Text(root + 16));
+        Assert.Equal("inner", TextOf((picojson.value*)(root + 40)));
+        Assert.Equal((int)root, *(int*)Head(copiedObj));
+        Assert.Equal(1, *(int*)((byte*)(items + 2) + 8));
+        Module1.fea(copy);
+    }
+
+    [Fact]
+    public void ObjectInsertAtHintKeepsKeysInOrderAndARepeatedKeyAddsNoNode()
+    {
+        std.bh* obj = NewObject();
+        std.fx* b = Insert(obj, "b", Head(obj));
+        Insert(obj, "d", Head(obj));
+        Insert(obj, "a", b);
+        Insert(obj, "c", b);
+        Insert(obj, "e", b);
+
+        Assert.Equal(new[] { "a", "b", "c", "d", "e" }, Keys(obj));
+        Assert.Equal(5u, Module1.fnk(obj));
+        Assert.Equal((int)b, (int)Insert(obj, "b", Head(obj)));
+        Assert.Equal(5u, Module1.fnk(obj));
+        Assert.Equal("a", Native.Text((byte*)*(std.fx**)Head(obj) + 16));
+        Assert.Equal("e", Native.Text((byte*)*(std.fx**)((byte*)Head(obj) + 8) + 16));
+    }
+
+    [Fact]
+    public void OrderedInsertsStayBalanced()
+    {
+        std.bh* obj = NewObject();
+        var expected = new List<string>();
+        for (int i = 0; i < 200; i++)
+        {
+            expected.Add(i.ToString("D3"));
+            Insert(obj, i.ToString("D3"), Head(obj));
+        }
+        for (int i = 0; i < 50; i++) Insert(obj, "z" + i.ToString("D2"), *(std.fx**)Head(obj));
+        for (int i = 0; i < 50; i++) expected.Add("z" + i.ToString("D2"));
+
+        Assert.Equal(expected, Keys(obj));
+        byte* root = *(byte**)((byte*)Head(obj) + 4);
+        Assert.Equal(1, root[12]);
+        Assert.True(BlackHeight((std.fx*)root) <= 9);
+    }
+
+    [Fact]
+    public void ReadingCountsLinesSkipsSpaceAndPushesBack()
+    {
+        picojson.ig* input = Input(" \t\n x\n[}");
+        Assert.Equal(1, Module1.fpr(input));
+        Module1.fqc(input);
+        Assert.Equal('x', Module1.fpt(input));
+        Assert.Equal(2, Module1.fpr(input));
+        Module1.fqd(input);
+        Assert.Equal('x', Module1.fpt(input));
+        Assert.True(Module1.fqo(input, '['));
+        Assert.Equal(3, Module1.fpr(input));
+        Assert.False(Module1.fqo(input, ']'));
+        Assert.Equal('}', Module1.fpt(input));
+        Assert.Equal(-1, Module1.fpt(input));
+        Module1.fqd(input);
+        Assert.Equal(-1, Module1.fpt(input));
+    }
+
+    [Fact]
+    public void FourHexDigitsFailOnABadDigitAndAtTheEnd()
+    {
+        picojson.ig* input = Input("00e9Fa0fx12g4");
+        Assert.Equal(0xe9, Module1.fsg(input));
+        Assert.Equal(0xfa0f, Module1.fsg(input));
+        Assert.Equal(-1, Module1.fsg(input));
+        Assert.Equal('x', Module1.fpt(input));
+        Assert.Equal(-1, Module1.fsg(input));
+        Assert.Equal('g', Module1.fpt(input));
+        Assert.Equal(-1, Module1.fsg(input));
+    }
+}

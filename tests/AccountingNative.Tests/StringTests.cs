@@ -1,0 +1,38 @@
+using Xunit;
+
+public unsafe class StringTests
+{
+    static void Assign(std.cu* s, string text)
+    {
+        fixed (byte* t = System.Text.Encoding.ASCII.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
+    }
+
+    [Fact]
+    public void OrderPutsPrefixAndSmallerByteFirst()
+    {
+        Assert.True(Module1.fmm(Native.Str("abc"), Native.Str("abd")));
+        Assert.False(Module1.fmm(Native.Str("abd"), Native.Str("abc")));
+        Assert.True(Module1.fmm(Native.Str("ab"), Native.Str("abc")));
+        Assert.False(Module1.fmm(Native.Str("abc"), Native.Str("ab")));
+        Assert.False(Module1.fmm(Native.Str("abc"), Native.Str("abc")));
+        Assert.True(Module1.fmm(Native.Str("z"), Native.Str("\u00e9")));
+    }
+
+    [Fact]
+    public void AssignFromTextStaysInlineUpTo15AndMovesToABufferPastIt()
+    {
+        std.cu* s = Native.Str("fifteen chars!!");
+        Assert.Equal(15, Native.Word(s, 20));
+        Assert.Equal("fifteen chars!!", Native.Text(s));
+
+        string longText = new string('x', 40) + "end";
+        Assign(s, longText);
+        Assert.True(Native.Word(s, 20) >= 43);
+        Assert.Equal(longText, Native.Text(s));
+
+        int capacity = Native.Word(s, 20);
+        Assign(s, "short");
+        Assert.Equal("short", Native.Text(s));
+        Assert.Equal(capacity, Native.Word(s, 20));
+    }
+}
