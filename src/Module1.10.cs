@@ -74,6 +74,23 @@ internal partial class Module1
 		return (byte)result != 0;
 	}
 
+	/// <summary>
+	/// Copy-constructs into raw storage: the word at 0 is copied, then the strings at 4, 28, 52
+	/// and 76 are built empty and assigned from source.
+	/// </summary>
+	internal unsafe static void lvo(TaxComponent* target, TaxComponent* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 76; offset += 24)
+		{
+			std.cu* member = (std.cu*)((nint)target + offset);
+			*(int*)((nint)member + 16) = 0;
+			*(int*)((nint)member + 20) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((nint)source + offset), 0u, uint.MaxValue);
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool lvp(TaxComponent* component)
 	{
@@ -140,6 +157,17 @@ internal partial class Module1
 	internal unsafe static bool lwv(TaxRate* rate)
 	{
 		return true;
+	}
+
+	/// <summary>
+	/// Destroys the strings at 76, 52, 28 and 4; the 100 bytes themselves are not freed.
+	/// </summary>
+	internal unsafe static void lxb(TaxComponent* component)
+	{
+		fgv((std.cu*)((nint)component + 76), true, 0u);
+		fgv((std.cu*)((nint)component + 52), true, 0u);
+		fgv((std.cu*)((nint)component + 28), true, 0u);
+		fgv((std.cu*)((nint)component + 4), true, 0u);
 	}
 
 	/// <summary>
@@ -417,6 +445,41 @@ internal partial class Module1
 			*(int*)vector = 0;
 			*(int*)((nint)vector + 4) = 0;
 			*(int*)((nint)vector + 8) = 0;
+		}
+	}
+
+	/// <summary>
+	/// _Reserve: when fewer than _Count slots are free, the elements move with max into a block
+	/// of mac(size + _Count) elements, and the old block is destroyed and freed.
+	/// </summary>
+	internal unsafe static void lzk(std.afb* vector, uint _Count)
+	{
+		if (mae(vector) < _Count)
+		{
+			if (mad(vector) - lym(vector) < _Count)
+			{
+				throw new InvalidOperationException("vector<T> too long");
+			}
+			uint size = lym(vector);
+			uint capacity = mac(vector, size + _Count);
+			TaxComponent* block = lzy((std.afe*)(void*)vector, capacity);
+			try
+			{
+				max(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4), block);
+			}
+			catch
+			{
+				lyx((std.afe*)(void*)vector, block, capacity);
+				throw;
+			}
+			if (*(int*)vector != 0)
+			{
+				lzm(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4));
+				lyx((std.afe*)(void*)vector, *(TaxComponent**)vector, lzq(vector));
+			}
+			*(int*)((nint)vector + 8) = (int)block + (int)(capacity * 100);
+			*(int*)((nint)vector + 4) = (int)block + (int)(size * 100);
+			*(int*)vector = (int)block;
 		}
 	}
 
@@ -1038,9 +1101,54 @@ internal partial class Module1
 		return *(TaxComponent**)iterator;
 	}
 
+	/// <summary>
+	/// Copy-constructs [_First, _Last) into raw storage at _Dest with lvo and returns one past the
+	/// last slot built. If a copy throws, the slots already built are destroyed and the exception
+	/// goes on.
+	/// </summary>
+	internal unsafe static TaxComponent* mby(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		TaxComponent* start = _Dest;
+		try
+		{
+			for (; (nuint)_First != (nuint)_Last; _First = (TaxComponent*)((nint)_First + 100), _Dest = (TaxComponent*)((nint)_Dest + 100))
+			{
+				mal(_Al, _Dest, _First);
+			}
+		}
+		catch
+		{
+			maw(start, _Dest, _Al);
+			throw;
+		}
+		return _Dest;
+	}
+
+	internal unsafe static TaxComponent* mbz(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		return mby(_First, _Last, _Dest, _Al, tag);
+	}
+
 	internal unsafe static std._Nonscalar_ptr_iterator_tag rxs(TaxComponent* first, TaxComponent* last)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
+	}
+
+	/// <summary>
+	/// Move-constructs into raw storage: the word at 0 is copied and each string is moved with
+	/// fgz, leaving the source's strings empty but still destructible.
+	/// </summary>
+	internal unsafe static void rxt(TaxComponent* target, TaxComponent* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 76; offset += 24)
+		{
+			std.cu* member = (std.cu*)((nint)target + offset);
+			*(int*)((nint)member + 16) = 0;
+			*(int*)((nint)member + 20) = 0;
+			fgv(member, false, 0u);
+			fgz(member, (std.cu*)((nint)source + offset));
+		}
 	}
 
 	internal unsafe static void mca(std.afi* _Al, TaxComponent* _Ptr)
@@ -1054,6 +1162,28 @@ internal partial class Module1
 	internal unsafe static TaxComponent* mcb(TaxComponent* value)
 	{
 		return (TaxComponent*)(nint)0;
+	}
+
+	/// <summary>
+	/// Moves [_First, _Last) into raw storage at _Dest with rxt (through mce) and returns one past
+	/// the last slot built; on an exception the built slots are destroyed and it goes on.
+	/// </summary>
+	internal unsafe static TaxComponent* mcc(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		TaxComponent* start = _Dest;
+		try
+		{
+			for (; (nuint)_First != (nuint)_Last; _First = (TaxComponent*)((nint)_First + 100), _Dest = (TaxComponent*)((nint)_Dest + 100))
+			{
+				mce(_Al, _Dest, _First);
+			}
+		}
+		catch
+		{
+			maw(start, _Dest, _Al);
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static void mcd(std.afi* allocator, TaxComponent* _Ptr)
@@ -1265,5 +1395,87 @@ internal partial class Module1
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
+	}
+
+	/// <summary>
+	/// _Reserve for the 88-byte lines: when fewer than _Count slots are free, the capacity grows
+	/// by half (or to size + _Count when that is larger), the lines are copied into the new block
+	/// with mgv, and the old lines are destroyed and their block freed. If a copy throws, the
+	/// copies made so far are destroyed, the new block is freed and the list is left as it was.
+	/// </summary>
+	internal unsafe static void mel(std.afr* vector, uint _Count)
+	{
+		uint size = (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 88);
+		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 88);
+		if (capacity - size >= _Count)
+		{
+			return;
+		}
+		if (48806446 - size < _Count)
+		{
+			throw new InvalidOperationException("vector<T> too long");
+		}
+		uint growth = capacity >> 1;
+		uint grown = (48806446 - growth < capacity) ? 0u : growth + capacity;
+		if (grown < size + _Count)
+		{
+			grown = size + _Count;
+		}
+		TimesheetLine* block = (TimesheetLine*)fdf(grown, 88u, true);
+		TimesheetLine* first = *(TimesheetLine**)vector;
+		TimesheetLine* last = *(TimesheetLine**)((nint)vector + 4);
+		TimesheetLine* current = first;
+		TimesheetLine* target = block;
+		try
+		{
+			for (; (nuint)current != (nuint)last; current = (TimesheetLine*)((nint)current + 88), target = (TimesheetLine*)((nint)target + 88))
+			{
+				mgv(target, current);
+			}
+		}
+		catch
+		{
+			for (current = block; (nuint)current != (nuint)target; current = (TimesheetLine*)((nint)current + 88))
+			{
+				fgv((std.cu*)((nint)current + 52), true, 0u);
+				fgv((std.cu*)((nint)current + 28), true, 0u);
+				fgv((std.cu*)((nint)current + 4), true, 0u);
+			}
+			fdg(block, grown, 88u);
+			throw;
+		}
+		if (first != null)
+		{
+			for (current = first; (nuint)current != (nuint)last; current = (TimesheetLine*)((nint)current + 88))
+			{
+				fgv((std.cu*)((nint)current + 52), true, 0u);
+				fgv((std.cu*)((nint)current + 28), true, 0u);
+				fgv((std.cu*)((nint)current + 4), true, 0u);
+			}
+			fdg(first, capacity, 88u);
+		}
+		*(int*)((nint)vector + 8) = (int)block + (int)(grown * 88);
+		*(int*)((nint)vector + 4) = (int)block + (int)(size * 88);
+		*(int*)vector = (int)block;
+	}
+
+	/// <summary>
+	/// Copy-constructs a line into raw storage. TimesheetLine's members are unknown, so this takes
+	/// the plainest 88-byte layout: vptr word @0, str@4, str@28, str@52 and 12 plain bytes @76.
+	/// </summary>
+	internal unsafe static void mgv(TimesheetLine* target, TimesheetLine* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 52; offset += 24)
+		{
+			std.cu* member = (std.cu*)((nint)target + offset);
+			*(int*)((nint)member + 16) = 0;
+			*(int*)((nint)member + 20) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((nint)source + offset), 0u, uint.MaxValue);
+		}
+		*(int*)((nint)target + 76) = *(int*)((nint)source + 76);
+		*(int*)((nint)target + 80) = *(int*)((nint)source + 80);
+		*(int*)((nint)target + 84) = *(int*)((nint)source + 84);
 	}
 }
