@@ -441,7 +441,7 @@ internal partial class Module1
 			}
 			// The block is freed in elements of capacity. A 1000-byte span from first to end is
 			// freed as 10 elements of 100 bytes.
-			fdg((void*)first, (uint)((*(int*)((nint)vector + 8) - first) / 100), 100u);
+			fdg((void*)first, (uint)((*(int*)((nint)vector + 8) - (int)first) / 100), 100u);
 			*(int*)vector = 0;
 			*(int*)((nint)vector + 4) = 0;
 			*(int*)((nint)vector + 8) = 0;
