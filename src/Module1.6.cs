@@ -386,6 +386,50 @@ internal partial class Module1
 	}
 
 	/// <summary>
+	/// Destroys a LeaveEarningsLine in place, its strings last first, and never frees it; kni to kno
+	/// do the same for the other line records.
+	/// </summary>
+	internal unsafe static void knh(LeaveEarningsLine* line)
+	{
+		lineRecordDestroy((byte*)line, 100);
+	}
+
+	internal unsafe static void kni(TaxLine* line)
+	{
+		lineRecordDestroy((byte*)line, 124);
+	}
+
+	internal unsafe static void knj(SuperannuationLine* line)
+	{
+		lineRecordDestroy((byte*)line, 244);
+	}
+
+	internal unsafe static void knk(ReimbursementLine* line)
+	{
+		lineRecordDestroy((byte*)line, 124);
+	}
+
+	internal unsafe static void knl(LeaveAccrualLine* line)
+	{
+		lineRecordDestroy((byte*)line, 100);
+	}
+
+	internal unsafe static void knm(DeductionLine* line)
+	{
+		lineRecordDestroy((byte*)line, 124);
+	}
+
+	internal unsafe static void knn(TimesheetEarningsLine* line)
+	{
+		lineRecordDestroy((byte*)line, 100);
+	}
+
+	internal unsafe static void kno(EarningsLine* line)
+	{
+		lineRecordDestroy((byte*)line, 124);
+	}
+
+	/// <summary>
 	/// [return: MarshalAs(UnmanagedType.U1)] marshals the result as a one-byte bool for native
 	/// callers.
 	/// </summary>
@@ -1249,5 +1293,290 @@ internal partial class Module1
 	internal unsafe static EarningsLine* krd(acw* iterator)
 	{
 		return (EarningsLine*)*(int*)iterator;
+	}
+
+	/// <summary>
+	/// _Reserve: when fewer than _Count slots are free, the lines move into a block grown by half
+	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
+	/// capacity. Past the maximum size it throws and the list stays as it was. ksg to kui do the
+	/// same for the other line lists.
+	/// </summary>
+	internal unsafe static void krx(std.zk* vector, uint _Count)
+	{
+		if (LeaveEarningsUnusedCapacity(vector) < _Count)
+		{
+			if (LeaveEarningsMaxSize(vector) - kpb(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kpb(vector);
+			uint capacity = LeaveEarningsGrowTo(vector, size + _Count);
+			LeaveEarningsLine* ptr = LeaveEarningsAllocate((std.zs*)vector, capacity);
+			LeaveEarningsLine* first = (LeaveEarningsLine*)*(int*)vector;
+			LeaveEarningsLine* last = (LeaveEarningsLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				lds(first, last, ptr, (std.zs*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 100u);
+				throw;
+			}
+			if (first != null)
+			{
+				for (LeaveEarningsLine* line = first; line != last; line = (LeaveEarningsLine*)((byte*)line + 100))
+				{
+					knh(line);
+				}
+				fdg(first, LeaveEarningsCapacity(vector), 100u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void ksg(std.zl* vector, uint _Count)
+	{
+		if (TaxUnusedCapacity(vector) < _Count)
+		{
+			if (TaxMaxSize(vector) - kpj(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kpj(vector);
+			uint capacity = TaxGrowTo(vector, size + _Count);
+			TaxLine* ptr = TaxAllocate((std.zv*)vector, capacity);
+			TaxLine* first = (TaxLine*)*(int*)vector;
+			TaxLine* last = (TaxLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				ldv(first, last, ptr, (std.zv*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 124u);
+				throw;
+			}
+			if (first != null)
+			{
+				for (TaxLine* line = first; line != last; line = (TaxLine*)((byte*)line + 124))
+				{
+					kni(line);
+				}
+				fdg(first, TaxCapacity(vector), 124u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void ksp(std.zm* vector, uint _Count)
+	{
+		if (SuperannuationUnusedCapacity(vector) < _Count)
+		{
+			if (SuperannuationMaxSize(vector) - kpr(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kpr(vector);
+			uint capacity = SuperannuationGrowTo(vector, size + _Count);
+			SuperannuationLine* ptr = SuperannuationAllocate((std.zy*)vector, capacity);
+			SuperannuationLine* first = (SuperannuationLine*)*(int*)vector;
+			SuperannuationLine* last = (SuperannuationLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				ldy(first, last, ptr, (std.zy*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 244u);
+				throw;
+			}
+			if (first != null)
+			{
+				for (SuperannuationLine* line = first; line != last; line = (SuperannuationLine*)((byte*)line + 244))
+				{
+					knj(line);
+				}
+				fdg(first, SuperannuationCapacity(vector), 244u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 244;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 244;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void ksy(std.zn* vector, uint _Count)
+	{
+		if (ReimbursementUnusedCapacity(vector) < _Count)
+		{
+			if (ReimbursementMaxSize(vector) - kpz(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kpz(vector);
+			uint capacity = ReimbursementGrowTo(vector, size + _Count);
+			ReimbursementLine* ptr = ReimbursementAllocate((std.aab*)vector, capacity);
+			ReimbursementLine* first = (ReimbursementLine*)*(int*)vector;
+			ReimbursementLine* last = (ReimbursementLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				leb(first, last, ptr, (std.aab*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 124u);
+				throw;
+			}
+			if (first != null)
+			{
+				for (ReimbursementLine* line = first; line != last; line = (ReimbursementLine*)((byte*)line + 124))
+				{
+					knk(line);
+				}
+				fdg(first, ReimbursementCapacity(vector), 124u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void kth(std.zo* vector, uint _Count)
+	{
+		if (LeaveAccrualUnusedCapacity(vector) < _Count)
+		{
+			if (LeaveAccrualMaxSize(vector) - kqh(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kqh(vector);
+			uint capacity = LeaveAccrualGrowTo(vector, size + _Count);
+			LeaveAccrualLine* ptr = LeaveAccrualAllocate((std.aae*)vector, capacity);
+			LeaveAccrualLine* first = (LeaveAccrualLine*)*(int*)vector;
+			LeaveAccrualLine* last = (LeaveAccrualLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				lee(first, last, ptr, (std.aae*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 100u);
+				throw;
+			}
+			if (first != null)
+			{
+				for (LeaveAccrualLine* line = first; line != last; line = (LeaveAccrualLine*)((byte*)line + 100))
+				{
+					knl(line);
+				}
+				fdg(first, LeaveAccrualCapacity(vector), 100u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void ktq(std.zp* vector, uint _Count)
+	{
+		if (DeductionUnusedCapacity(vector) < _Count)
+		{
+			if (DeductionMaxSize(vector) - kqp(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kqp(vector);
+			uint capacity = DeductionGrowTo(vector, size + _Count);
+			DeductionLine* ptr = DeductionAllocate((std.aah*)vector, capacity);
+			DeductionLine* first = (DeductionLine*)*(int*)vector;
+			DeductionLine* last = (DeductionLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				leh(first, last, ptr, (std.aah*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 124u);
+				throw;
+			}
+			if (first != null)
+			{
+				kla(first, last, (std.aah*)vector, kli(first, last));
+				fdg(first, DeductionCapacity(vector), 124u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void ktz(std.zq* vector, uint _Count)
+	{
+		if (TimesheetEarningsUnusedCapacity(vector) < _Count)
+		{
+			if (TimesheetEarningsMaxSize(vector) - kqx(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kqx(vector);
+			uint capacity = TimesheetEarningsGrowTo(vector, size + _Count);
+			TimesheetEarningsLine* ptr = (TimesheetEarningsLine*)fdf(capacity, 100u, true);
+			TimesheetEarningsLine* first = (TimesheetEarningsLine*)*(int*)vector;
+			TimesheetEarningsLine* last = (TimesheetEarningsLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				lek(first, last, ptr, (std.aak*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 100u);
+				throw;
+			}
+			if (first != null)
+			{
+				klb(first, last, (std.aak*)vector, klj(first, last));
+				fdg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 100), 100u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
+			*(int*)vector = (int)ptr;
+		}
+	}
+
+	internal unsafe static void kui(std.zr* vector, uint _Count)
+	{
+		if (EarningsUnusedCapacity(vector) < _Count)
+		{
+			if (EarningsMaxSize(vector) - EarningsVectorSize(vector) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = EarningsVectorSize(vector);
+			uint capacity = EarningsGrowTo(vector, size + _Count);
+			EarningsLine* ptr = (EarningsLine*)fdf(capacity, 124u, true);
+			EarningsLine* first = (EarningsLine*)*(int*)vector;
+			EarningsLine* last = (EarningsLine*)*(int*)((byte*)vector + 4);
+			try
+			{
+				len(first, last, ptr, (std.aan*)vector);
+			}
+			catch
+			{
+				fdg(ptr, capacity, 124u);
+				throw;
+			}
+			if (first != null)
+			{
+				klc(first, last, (std.aan*)vector, klk(first, last));
+				fdg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 124), 124u);
+			}
+			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
+			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
+			*(int*)vector = (int)ptr;
+		}
 	}
 }

@@ -38,7 +38,7 @@ internal partial class Module1
 				// When the target is null, no copy is made, but the line is still counted below.
 				if (target != null)
 				{
-					hms((std.ze*)target, (std.ze*)source);
+					hms(target, source);
 				}
 				constructed = true;
 			}
@@ -69,7 +69,7 @@ internal partial class Module1
 				{
 					// _Val is copied directly. Its address is outside this list's storage, so it
 					// does not depend on the list's own addresses.
-					hms((std.ze*)target, (std.ze*)_Val);
+					hms(target, _Val);
 				}
 				constructed = true;
 			}

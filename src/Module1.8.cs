@@ -6,6 +6,93 @@ using System.Windows.Forms;
 
 internal partial class Module1
 {
+	// LeaveEarningsLine, LeaveAccrualLine, TimesheetEarningsLine (100 bytes), DeductionLine,
+	// EarningsLine (124) and BenefitLine (76) are known only by size: each is taken as the plainest
+	// layout, the vptr word @0 and then strings from @4 to its end, as the other line records are.
+
+	/// <summary>
+	/// Copy-constructs a line record of size bytes (the word @0, then a string every 24 bytes from
+	/// @4) into raw storage at a. If a string copy throws, the strings built so far are destroyed
+	/// before the exception goes on.
+	/// </summary>
+	private unsafe static void lineRecordCopy(byte* a, byte* _Right, int size)
+	{
+		*(int*)a = *(int*)_Right;
+		int offset = 4;
+		try
+		{
+			for (; offset < size; offset += 24)
+			{
+				*(int*)(a + offset + 16) = 0;
+				*(int*)(a + offset + 20) = 0;
+				fgv((std.cu*)(a + offset), false, 0u);
+				fgy((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
+			}
+		}
+		catch
+		{
+			while ((offset -= 24) >= 4)
+			{
+				fgv((std.cu*)(a + offset), true, 0u);
+			}
+			throw;
+		}
+	}
+
+	/// <summary>
+	/// Move-constructs a line record of size bytes into raw storage at a; the strings of _Right
+	/// are left empty.
+	/// </summary>
+	private unsafe static void lineRecordMove(byte* a, byte* _Right, int size)
+	{
+		*(int*)a = *(int*)_Right;
+		for (int offset = 4; offset < size; offset += 24)
+		{
+			rjw((std.cu*)(a + offset), (std.cu*)(_Right + offset));
+		}
+	}
+
+	/// <summary>
+	/// Destroys the strings of a line record of size bytes, last first; the record itself is not
+	/// freed.
+	/// </summary>
+	private unsafe static void lineRecordDestroy(byte* a, int size)
+	{
+		for (int offset = size - 24; offset >= 4; offset -= 24)
+		{
+			fgv((std.cu*)(a + offset), true, 0u);
+		}
+	}
+
+	internal unsafe static void gzc(BenefitLine* a, BenefitLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 76);
+	}
+
+	internal unsafe static void hls(DeductionLine* a, DeductionLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void hms(EarningsLine* a, EarningsLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void itf(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+	}
+
+	/// <summary>
+	/// Copy-constructs a LeaveEarningsLine into raw storage at a. gzc, hls, hms, itf, lep, leq, ler
+	/// and les do the same for the other line records.
+	/// </summary>
+	internal unsafe static void iuk(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+	}
+
 	/// <summary>
 	/// The non-scalar iterator tag selects the lex overload that copies elements one at a time into
 	/// _Dest. The result is one past the last constructed element.
@@ -586,6 +673,26 @@ internal partial class Module1
 		return _Dest;
 	}
 
+	internal unsafe static void lep(TaxLine* a, TaxLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void leq(SuperannuationLine* a, SuperannuationLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 244);
+	}
+
+	internal unsafe static void ler(ReimbursementLine* a, ReimbursementLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void les(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	{
+		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+	}
+
 	/// <summary>
 	/// This ignores its argument and always returns null.
 	/// </summary>
@@ -594,9 +701,58 @@ internal partial class Module1
 		return null;
 	}
 
+	/// <summary>
+	/// Move-constructs [_First, _Last) into raw storage at _Dest and returns the end of what it
+	/// built. If a construction throws, the lines built so far are destroyed first. lex to lfj do
+	/// the same for the other line records.
+	/// </summary>
+	internal unsafe static LeaveEarningsLine* lev(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		LeaveEarningsLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (LeaveEarningsLine*)((nint)_First + 100))
+			{
+				lfk(_Al, _Dest, _First);
+				_Dest = (LeaveEarningsLine*)((nint)_Dest + 100);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (LeaveEarningsLine*)((nint)next + 100))
+			{
+				klm(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static TaxLine* lew(TaxLine* A_0)
 	{
 		return null;
+	}
+
+	internal unsafe static TaxLine* lex(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		TaxLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (TaxLine*)((nint)_First + 124))
+			{
+				lfl(_Al, _Dest, _First);
+				_Dest = (TaxLine*)((nint)_Dest + 124);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (TaxLine*)((nint)next + 124))
+			{
+				klo(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static SuperannuationLine* ley(SuperannuationLine* A_0)
@@ -604,9 +760,53 @@ internal partial class Module1
 		return null;
 	}
 
+	internal unsafe static SuperannuationLine* lez(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		SuperannuationLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (SuperannuationLine*)((nint)_First + 244))
+			{
+				lfm(_Al, _Dest, _First);
+				_Dest = (SuperannuationLine*)((nint)_Dest + 244);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (SuperannuationLine*)((nint)next + 244))
+			{
+				klq(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static ReimbursementLine* lfa(ReimbursementLine* A_0)
 	{
 		return null;
+	}
+
+	internal unsafe static ReimbursementLine* lfb(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		ReimbursementLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (ReimbursementLine*)((nint)_First + 124))
+			{
+				lfn(_Al, _Dest, _First);
+				_Dest = (ReimbursementLine*)((nint)_Dest + 124);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (ReimbursementLine*)((nint)next + 124))
+			{
+				kls(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static LeaveAccrualLine* lfc(LeaveAccrualLine* A_0)
@@ -614,9 +814,53 @@ internal partial class Module1
 		return null;
 	}
 
+	internal unsafe static LeaveAccrualLine* lfd(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		LeaveAccrualLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (LeaveAccrualLine*)((nint)_First + 100))
+			{
+				lfo(_Al, _Dest, _First);
+				_Dest = (LeaveAccrualLine*)((nint)_Dest + 100);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (LeaveAccrualLine*)((nint)next + 100))
+			{
+				klu(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static DeductionLine* lfe(DeductionLine* A_0)
 	{
 		return null;
+	}
+
+	internal unsafe static DeductionLine* lff(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		DeductionLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (DeductionLine*)((nint)_First + 124))
+			{
+				lfp(_Al, _Dest, _First);
+				_Dest = (DeductionLine*)((nint)_Dest + 124);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (DeductionLine*)((nint)next + 124))
+			{
+				klw(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static TimesheetEarningsLine* lfg(TimesheetEarningsLine* A_0)
@@ -624,9 +868,53 @@ internal partial class Module1
 		return null;
 	}
 
+	internal unsafe static TimesheetEarningsLine* lfh(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		TimesheetEarningsLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (TimesheetEarningsLine*)((nint)_First + 100))
+			{
+				lfq(_Al, _Dest, _First);
+				_Dest = (TimesheetEarningsLine*)((nint)_Dest + 100);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (TimesheetEarningsLine*)((nint)next + 100))
+			{
+				kly(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static EarningsLine* lfi(EarningsLine* A_0)
 	{
 		return null;
+	}
+
+	internal unsafe static EarningsLine* lfj(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	{
+		EarningsLine* next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (EarningsLine*)((nint)_First + 124))
+			{
+				lfr(_Al, _Dest, _First);
+				_Dest = (EarningsLine*)((nint)_Dest + 124);
+			}
+		}
+		catch
+		{
+			for (; next != _Dest; next = (EarningsLine*)((nint)next + 124))
+			{
+				kma(_Al, next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	/// <summary>
@@ -892,6 +1180,50 @@ internal partial class Module1
 	}
 
 	/// <summary>
+	/// Move-constructs a LeaveEarningsLine into raw storage at a; rwi to rwo do the same for the
+	/// other line records.
+	/// </summary>
+	internal unsafe static void rwh(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 100);
+	}
+
+	internal unsafe static void rwi(TaxLine* a, TaxLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void rwj(SuperannuationLine* a, SuperannuationLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 244);
+	}
+
+	internal unsafe static void rwk(ReimbursementLine* a, ReimbursementLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void rwl(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 100);
+	}
+
+	internal unsafe static void rwm(DeductionLine* a, DeductionLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 124);
+	}
+
+	internal unsafe static void rwn(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 100);
+	}
+
+	internal unsafe static void rwo(EarningsLine* a, EarningsLine* _Right)
+	{
+		lineRecordMove((byte*)a, (byte*)_Right, 124);
+	}
+
+	/// <summary>
 	/// This always answers false, whatever pay stub is passed.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -914,6 +1246,22 @@ internal partial class Module1
 	{
 		// This reports whether the 32-bit field at offset 44 of the PayStub is nonzero.
 		return *(int*)((nint)a + 44) != 0;
+	}
+
+	/// <summary>
+	/// Destroys a BenefitLine in place (strings @52, 28, 4) without freeing it.
+	/// </summary>
+	internal unsafe static void lgz(BenefitLine* a)
+	{
+		lineRecordDestroy((byte*)a, 76);
+	}
+
+	/// <summary>
+	/// Destroys a TimeOffLine in place (strings @76, 52, 28, 4) without freeing it.
+	/// </summary>
+	internal unsafe static void lha(TimeOffLine* a)
+	{
+		lineRecordDestroy((byte*)a, 100);
 	}
 
 	/// <summary>
@@ -1318,10 +1666,48 @@ internal partial class Module1
 			num = (uint)(*(int*)a);
 			// The capacity in elements is passed to fdg. Example: end - first = 500 means 5 slots
 			// of 100 bytes.
-			fdg(num, (uint)((*(int*)((nint)a + 8) - (int)num) / 100), 100u);
+			fdg((void*)num, (uint)((*(int*)((nint)a + 8) - (int)num) / 100), 100u);
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
+		}
+	}
+
+	/// <summary>
+	/// _Reserve: when fewer than _Count slots are free, the lines move into a block grown by half
+	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
+	/// capacity. Past the maximum size it throws and the vector stays as it was.
+	/// </summary>
+	internal unsafe static void lis(std.adr* a, uint _Count)
+	{
+		if (ljw(a) < _Count)
+		{
+			if (ljv(a) - lhq(a) < _Count)
+			{
+				throw new InvalidOperationException("vector<T> too long");
+			}
+			uint size = lhq(a);
+			uint capacity = ljt(a, size + _Count);
+			TimeOffLine* ptr = lkl((std.adz*)a, capacity);
+			TimeOffLine* first = (TimeOffLine*)(*(int*)a);
+			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)a + 4));
+			try
+			{
+				lli(a, first, last, ptr);
+			}
+			catch
+			{
+				ljp((std.adz*)a, ptr, capacity);
+				throw;
+			}
+			if (first != null)
+			{
+				lju(a, first, last);
+				ljp((std.adz*)a, first, lkm(a));
+			}
+			*(int*)((nint)a + 8) = (int)ptr + (int)capacity * 100;
+			*(int*)((nint)a + 4) = (int)ptr + (int)size * 100;
+			*(int*)a = (int)ptr;
 		}
 	}
 

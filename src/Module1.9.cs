@@ -43,6 +43,45 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// _Reserve for the benefit list, as lis is for time-off lines: when fewer than _Count slots
+    /// are free, the lines move into a block grown by half (or to size + _Count if that is more),
+    /// and the old block is destroyed and freed by its capacity. Past the maximum size it throws
+    /// and the list stays as it was.
+    /// </summary>
+    internal unsafe static void ljh(std.adu* benefitLines, uint _Count)
+    {
+        if (lkj(benefitLines) < _Count)
+        {
+            if (lki(benefitLines) - lhz(benefitLines) < _Count)
+            {
+                throw new System.InvalidOperationException("vector<T> too long");
+            }
+            uint size = lhz(benefitLines);
+            uint capacity = lkg(benefitLines, size + _Count);
+            BenefitLine* block = lkp((std.aee*)benefitLines, capacity);
+            BenefitLine* first = (BenefitLine*)(*(int*)benefitLines);
+            BenefitLine* last = (BenefitLine*)(*(int*)((byte*)benefitLines + 4));
+            try
+            {
+                llk(benefitLines, first, last, block);
+            }
+            catch
+            {
+                lkc((std.aee*)benefitLines, block, capacity);
+                throw;
+            }
+            if (first != null)
+            {
+                lkh(benefitLines, first, last);
+                lkc((std.aee*)benefitLines, first, lkq(benefitLines));
+            }
+            *(int*)((byte*)benefitLines + 8) = (int)block + (int)capacity * 76;
+            *(int*)((byte*)benefitLines + 4) = (int)block + (int)size * 76;
+            *(int*)benefitLines = (int)block;
+        }
+    }
+
+    /// <summary>
     /// Tests whether _Ptr points into the used part of the benefit list.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
@@ -992,11 +1031,46 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Copy-constructs a TimeOffLine (strings @4, 28, 52, 76) into raw storage at line.
+    /// </summary>
+    internal unsafe static void lmu(TimeOffLine* line, TimeOffLine* source)
+    {
+        lineRecordCopy((byte*)line, (byte*)source, 100);
+    }
+
+    /// <summary>
     /// Returns null whatever source holds. lmy does the same for benefit lines.
     /// </summary>
     internal unsafe static TimeOffLine* lmv(TimeOffLine* source)
     {
         return null;
+    }
+
+    /// <summary>
+    /// Move-constructs [_First, _Last) into raw storage at _Dest through rxh and returns the end of
+    /// what it built. If a construction throws, the lines built so far are destroyed first. lmz
+    /// does the same for benefit lines through rxi.
+    /// </summary>
+    internal unsafe static TimeOffLine* lmw(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        TimeOffLine* next = _Dest;
+        try
+        {
+            for (; _First != _Last; _First = (TimeOffLine*)((byte*)_First + 100))
+            {
+                lnb(_Al, _Dest, _First);
+                _Dest = (TimeOffLine*)((byte*)_Dest + 100);
+            }
+        }
+        catch
+        {
+            for (; next != _Dest; next = (TimeOffLine*)((byte*)next + 100))
+            {
+                lmp(_Al, next);
+            }
+            throw;
+        }
+        return _Dest;
     }
 
     internal unsafe static void lmx(std.aeb* _Al, TimeOffLine* _Ptr)
@@ -1007,6 +1081,28 @@ internal partial class Module1
     internal unsafe static BenefitLine* lmy(BenefitLine* source)
     {
         return null;
+    }
+
+    internal unsafe static BenefitLine* lmz(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        BenefitLine* next = _Dest;
+        try
+        {
+            for (; _First != _Last; _First = (BenefitLine*)((byte*)_First + 76))
+            {
+                lnd(_Al, _Dest, _First);
+                _Dest = (BenefitLine*)((byte*)_Dest + 76);
+            }
+        }
+        catch
+        {
+            for (; next != _Dest; next = (BenefitLine*)((byte*)next + 76))
+            {
+                lmt(_Al, next);
+            }
+            throw;
+        }
+        return _Dest;
     }
 
     internal unsafe static void lna(std.aeg* _Al, BenefitLine* _Ptr)
@@ -1111,6 +1207,20 @@ internal partial class Module1
         {
             rxi(_Ptr, source);
         }
+    }
+
+    /// <summary>
+    /// Move-constructs a TimeOffLine into raw storage at line; the strings of source are left
+    /// empty. rxi does the same for a BenefitLine.
+    /// </summary>
+    internal unsafe static void rxh(TimeOffLine* line, TimeOffLine* source)
+    {
+        lineRecordMove((byte*)line, (byte*)source, 100);
+    }
+
+    internal unsafe static void rxi(BenefitLine* line, BenefitLine* source)
+    {
+        lineRecordMove((byte*)line, (byte*)source, 76);
     }
 
     internal unsafe static void lnn(PayTemplate* payTemplate)

@@ -116,7 +116,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct yq { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ys { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct yt { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ze { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct zk { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct zl { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct zm { }
