@@ -159,11 +159,11 @@ internal partial class Module1
 		}
 		finally
 		{
-			// The flag stays false only when iuk throws. The memory at _Ptr is then released so a
-			// half-built line is not leaked.
+			// The flag stays false only when iuk throws. _Ptr then goes to the placement delete,
+			// which frees nothing: the slot belongs to the caller.
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -186,7 +186,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -212,7 +212,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -235,7 +235,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -261,7 +261,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -284,7 +284,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -310,7 +310,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -333,7 +333,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -359,7 +359,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -382,7 +382,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -408,7 +408,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -431,7 +431,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -457,7 +457,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -480,7 +480,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -506,7 +506,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -529,7 +529,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, (uint)_Ptr);
+				delete(ptr, (void*)_Ptr);
 			}
 		}
 	}
@@ -1326,11 +1326,11 @@ internal partial class Module1
 			}
 			finally
 			{
-				// If lmu throws, the flag is never set and the slot's memory is released here
-				// before the exception leaves the method.
+				// If lmu throws, the flag is never set and the slot goes to the placement delete,
+				// which frees nothing, before the exception leaves the method.
 				if (!num4)
 				{
-					delete(ptr3, (uint)ptr2);
+					delete(ptr3, (void*)ptr2);
 				}
 			}
 			*(int*)((nint)a + 4) += 100;
@@ -1362,7 +1362,7 @@ internal partial class Module1
 			{
 				if (!num4)
 				{
-					delete(ptr5, (uint)ptr4);
+					delete(ptr5, (void*)ptr4);
 				}
 			}
 			*(int*)((nint)a + 4) += 100;
@@ -1468,10 +1468,11 @@ internal partial class Module1
 			}
 			finally
 			{
-				// If gzc throws, the slot is released and last is not advanced.
+				// If gzc throws, the slot goes to the placement delete (which frees nothing) and last
+				// is not advanced.
 				if (!num4)
 				{
-					delete(ptr3, (uint)ptr2);
+					delete(ptr3, (void*)ptr2);
 				}
 			}
 			*(int*)((nint)a + 4) += 76;
@@ -1501,7 +1502,7 @@ internal partial class Module1
 			{
 				if (!num4)
 				{
-					delete(ptr5, (uint)ptr4);
+					delete(ptr5, (void*)ptr4);
 				}
 			}
 			*(int*)((nint)a + 4) += 76;
