@@ -107,18 +107,18 @@ public unsafe class JsonTests
     public void ArrayPushBackOfItsOwnElementFromABlockAbove2GBCopiesThatElement()
     {
         std.de* array = NewArray();
-        Module1.fqv(array, 20000);
-        for (int i = 0; i < 20000; i++) Module1.fqr(array, i == 7 ? StringValue("seventh") : Value(2, i));
+        Module1.fqv(array, 40000);
+        for (int i = 0; i < 40000; i++) Module1.fqr(array, i == 7 ? StringValue("seventh") : Value(2, i));
         Assert.True(*(uint*)array >= 0x80000000u, "the block should lie above 2 GB here");
-        Assert.Equal(20000u, Module1.frc(array));
+        Assert.Equal(40000u, Module1.frc(array));
 
         Module1.fqr(array, *(picojson.value**)array + 7);
 
         picojson.value* first = *(picojson.value**)array;
-        Assert.Equal(30000u, Module1.frc(array));
-        Assert.Equal("seventh", TextOf(first + 20000));
+        Assert.Equal(60000u, Module1.frc(array));
+        Assert.Equal("seventh", TextOf(first + 40000));
         Assert.Equal("seventh", TextOf(first + 7));
-        Assert.Equal(19999, *(int*)((byte*)(first + 19999) + 8));
+        Assert.Equal(39999, *(int*)((byte*)(first + 39999) + 8));
     }
 
     [Fact]

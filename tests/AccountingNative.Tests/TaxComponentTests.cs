@@ -224,7 +224,7 @@ public unsafe class TaxComponentTests
     [Fact]
     public void PushBackOfOwnElementFromABlockAbove2GB()
     {
-        const int n = 4000;
+        const int n = 8000;
         std.afb* v = NewComponents();
         var t = (std.afr*)Native.Alloc(12);
         Module1.lzk(v, n);
