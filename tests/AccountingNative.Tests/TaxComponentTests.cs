@@ -248,8 +248,8 @@ public unsafe class TaxComponentTests
         Module1.mdp(t, (TimesheetLine*)(*(int*)t + 3 * 88));
         List<string> names = Names(v), lines = Lines(t);
         Assert.Equal(n + 1, names.Count);
-        Assert.Equal(new[] { "c0", "c3999", "c2" }, new[] { names[0], names[n - 1], names[n] });
-        Assert.Equal(new[] { "t0:0", "t3999:3999", "t3:3" }, new[] { lines[0], lines[n - 1], lines[n] });
+        Assert.Equal(new[] { "c0", "c" + (n - 1), "c2" }, new[] { names[0], names[n - 1], names[n] });
+        Assert.Equal(new[] { "t0:0", $"t{n - 1}:{n - 1}", "t3:3" }, new[] { lines[0], lines[n - 1], lines[n] });
 
         Module1.lyq(v);
         Assert.Equal(0, Native.Word(v, 8));
