@@ -4,6 +4,98 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
+	internal static unsafe void fwb(Account* _Ptr, Account* _Right)
+	{
+		// Only the size of Account (388) is known, so the plainest layout that fits is taken:
+		// the XeroObject base (word @0, str@4), then 15 str from @28 on, 24 bytes apart.
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 388u; off += 24u)
+		{
+			std.cu* member = (std.cu*)((byte*)_Ptr + off);
+			*(int*)((byte*)member + 16u) = 0;
+			*(int*)((byte*)member + 20u) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
+		}
+	}
+
+	internal static unsafe void hmf(DeductionType* _Ptr, DeductionType* _Right)
+	{
+		// Only the size of DeductionType (148) is known, so the plainest layout that fits is taken:
+		// the XeroObject base (word @0, str@4), then 5 str from @28 on, 24 bytes apart.
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 148u; off += 24u)
+		{
+			std.cu* member = (std.cu*)((byte*)_Ptr + off);
+			*(int*)((byte*)member + 16u) = 0;
+			*(int*)((byte*)member + 20u) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
+		}
+	}
+
+	internal static unsafe void hnf(EarningsRate* _Ptr, EarningsRate* _Right)
+	{
+		// Only the size of EarningsRate (340) is known, so the plainest layout that fits is taken:
+		// the XeroObject base (word @0, str@4), then 13 str from @28 on, 24 bytes apart.
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 340u; off += 24u)
+		{
+			std.cu* member = (std.cu*)((byte*)_Ptr + off);
+			*(int*)((byte*)member + 16u) = 0;
+			*(int*)((byte*)member + 20u) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
+		}
+	}
+
+	internal static unsafe void ivj(LeaveType* _Ptr, LeaveType* _Right)
+	{
+		// Only the size of LeaveType (196) is known, so the plainest layout that fits is taken:
+		// the XeroObject base (word @0, str@4), then 7 str from @28 on, 24 bytes apart.
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 196u; off += 24u)
+		{
+			std.cu* member = (std.cu*)((byte*)_Ptr + off);
+			*(int*)((byte*)member + 16u) = 0;
+			*(int*)((byte*)member + 20u) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
+		}
+	}
+
+	internal static unsafe void jlg(EarningsRate* self)
+	{
+		for (int off = 316; off > 0; off -= 24)
+		{
+			fgv((std.cu*)((byte*)self + off), true, 0u);
+		}
+	}
+
+	internal static unsafe void jlh(DeductionType* self)
+	{
+		for (int off = 124; off > 0; off -= 24)
+		{
+			fgv((std.cu*)((byte*)self + off), true, 0u);
+		}
+	}
+
+	internal static unsafe void jli(LeaveType* self)
+	{
+		for (int off = 172; off > 0; off -= 24)
+		{
+			fgv((std.cu*)((byte*)self + off), true, 0u);
+		}
+	}
+
+	internal static unsafe void jlj(ReimbursementType* self)
+	{
+		for (int off = 76; off > 0; off -= 24)
+		{
+			fgv((std.cu*)((byte*)self + off), true, 0u);
+		}
+	}
+
 	internal static unsafe EarningsRate* jvi(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
@@ -329,9 +421,46 @@ internal partial class Module1
 		return;
 	}
 
+	internal static unsafe void jwi(ReimbursementType* _Ptr, ReimbursementType* _Right)
+	{
+		// Only the size of ReimbursementType (100) and its str@28 and @52 are known, so the plainest
+		// layout that fits is taken: the XeroObject base (word @0, str@4), then str@28, 52 and 76.
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 100u; off += 24u)
+		{
+			std.cu* member = (std.cu*)((byte*)_Ptr + off);
+			*(int*)((byte*)member + 16u) = 0;
+			*(int*)((byte*)member + 20u) = 0;
+			fgv(member, false, 0u);
+			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
+		}
+	}
+
 	internal static unsafe ReimbursementType* jwj(ReimbursementType* ptr)
 	{
 		return default;
+	}
+
+	internal static unsafe ReimbursementType* jwk(ReimbursementType* _First, ReimbursementType* _Last, ReimbursementType* _Dest, std.wz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		ReimbursementType* _Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (ReimbursementType*)((byte*)_First + 100u))
+			{
+				jwv(_Al, _Dest, _First);
+				_Dest = (ReimbursementType*)((byte*)_Dest + 100u);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (ReimbursementType*)((byte*)_Next + 100u))
+			{
+				jvv(_Al, _Next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal static unsafe void jwl(std.xb* _Al, ReimbursementType* _Ptr)
@@ -345,6 +474,28 @@ internal partial class Module1
 		return default;
 	}
 
+	internal static unsafe LeaveType* jwn(LeaveType* _First, LeaveType* _Last, LeaveType* _Dest, std.xe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		LeaveType* _Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (LeaveType*)((byte*)_First + 196u))
+			{
+				jwx(_Al, _Dest, _First);
+				_Dest = (LeaveType*)((byte*)_Dest + 196u);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (LeaveType*)((byte*)_Next + 196u))
+			{
+				jvz(_Al, _Next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal static unsafe void jwo(std.xg* _Al, LeaveType* _Ptr)
 	{
 		jli(_Ptr);
@@ -356,6 +507,28 @@ internal partial class Module1
 		return default;
 	}
 
+	internal static unsafe DeductionType* jwq(DeductionType* _First, DeductionType* _Last, DeductionType* _Dest, std.xj* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		DeductionType* _Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (DeductionType*)((byte*)_First + 148u))
+			{
+				jwz(_Al, _Dest, _First);
+				_Dest = (DeductionType*)((byte*)_Dest + 148u);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (DeductionType*)((byte*)_Next + 148u))
+			{
+				jwd(_Al, _Next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal static unsafe void jwr(std.xl* _Al, DeductionType* _Ptr)
 	{
 		jlh(_Ptr);
@@ -365,6 +538,28 @@ internal partial class Module1
 	internal static unsafe EarningsRate* jws(EarningsRate* ptr)
 	{
 		return default;
+	}
+
+	internal static unsafe EarningsRate* jwt(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		EarningsRate* _Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (EarningsRate*)((byte*)_First + 340u))
+			{
+				jxb(_Al, _Dest, _First);
+				_Dest = (EarningsRate*)((byte*)_Dest + 340u);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (EarningsRate*)((byte*)_Next + 340u))
+			{
+				jwh(_Al, _Next);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal static unsafe void jwu(std.xr* _Al, EarningsRate* _Ptr)
@@ -575,6 +770,42 @@ internal partial class Module1
 		}
 	}
 
+	internal static unsafe void rtd(ReimbursementType* _Ptr, ReimbursementType* _Right)
+	{
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 100u; off += 24u)
+		{
+			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
+		}
+	}
+
+	internal static unsafe void rte(LeaveType* _Ptr, LeaveType* _Right)
+	{
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 196u; off += 24u)
+		{
+			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
+		}
+	}
+
+	internal static unsafe void rtf(DeductionType* _Ptr, DeductionType* _Right)
+	{
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 148u; off += 24u)
+		{
+			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
+		}
+	}
+
+	internal static unsafe void rtg(EarningsRate* _Ptr, EarningsRate* _Right)
+	{
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 340u; off += 24u)
+		{
+			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool jxu(Payment* self)
 	{
@@ -666,6 +897,14 @@ internal partial class Module1
 	internal static unsafe bool kbc(PayrollSettings* self)
 	{
 		return false;
+	}
+
+	internal static unsafe void kbh(Account* self)
+	{
+		for (int off = 364; off > 0; off -= 24)
+		{
+			fgv((std.cu*)((byte*)self + off), true, 0u);
+		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -900,6 +1139,40 @@ internal partial class Module1
 			*(int*)self = 0;
 			*(int*)((byte*)self + 4u) = 0;
 			*(int*)((byte*)self + 8u) = 0;
+		}
+	}
+
+	internal static unsafe void kcm(std.ym* self, uint _Count)
+	{
+		// _Reserve: with fewer than _Count free slots, the elements move to a new block of the size
+		// kcy gives. If the move throws, the new block is freed and the list stays as it was.
+		if (kdb(self) < _Count)
+		{
+			if (kda(self) - kbt(self) < _Count)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			uint size = kbt(self);
+			uint capacity = kcy(self, size + _Count);
+			Account* ptr = kdd((std.yq*)self, capacity);
+			try
+			{
+				kdo(self, *(Account**)self, *(Account**)((byte*)self + 4u), ptr);
+			}
+			catch
+			{
+				kcu((std.yq*)self, ptr, capacity);
+				throw;
+			}
+			Account* first = *(Account**)self;
+			if (first != null)
+			{
+				kcz(self, first, *(Account**)((byte*)self + 4u));
+				kcu((std.yq*)self, first, kde(self));
+			}
+			*(int*)((byte*)self + 8u) = (int)ptr + (int)(capacity * 388u);
+			*(int*)((byte*)self + 4u) = (int)ptr + (int)(size * 388u);
+			*(int*)self = (int)ptr;
 		}
 	}
 
@@ -1367,6 +1640,28 @@ internal partial class Module1
 		return default;
 	}
 
+	internal static unsafe Account* kei(Account* _First, Account* _Last, Account* _Dest, std.yq* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		Account* _Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (Account*)((byte*)_First + 388u))
+			{
+				kek(_Al, _Dest, _First);
+				_Dest = (Account*)((byte*)_Dest + 388u);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (Account*)((byte*)_Next + 388u))
+			{
+				keg(_Al, _Next);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal static unsafe void kej(std.ys* _Al, Account* _Ptr)
 	{
 		kbh(_Ptr);
@@ -1419,6 +1714,15 @@ internal partial class Module1
 		{
 			rto(_Ptr, value);
 			return;
+		}
+	}
+
+	internal static unsafe void rto(Account* _Ptr, Account* _Right)
+	{
+		*(int*)_Ptr = *(int*)_Right;
+		for (uint off = 4u; off < 388u; off += 24u)
+		{
+			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
 		}
 	}
 
