@@ -178,6 +178,33 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Copy-constructs into raw storage: the strings at 4 to 100, then the list at 124 (112-byte
+    /// TrackingCategory elements) as a block of the source's size filled through grs.
+    /// </summary>
+    internal static unsafe void jck(ManualJournalLine* target, ManualJournalLine* source)
+    {
+        *(int*)(target) = *(int*)(source);
+        for (int offset = 4; offset < 124; offset += 24)
+        {
+            std.cu* member = (std.cu*)((byte*)(target) + offset);
+            *(int*)((byte*)(member) + 16) = 0;
+            *(int*)((byte*)(member) + 20) = 0;
+            fgv(member, false, 0);
+            fgy(member, (std.cu*)((byte*)(source) + offset), 0, uint.MaxValue);
+        }
+        int* list = (int*)((byte*)(target) + 124);
+        int* from = (int*)((byte*)(source) + 124);
+        list[0] = list[1] = list[2] = 0;
+        uint count = (uint)((from[1] - from[0]) / 112);
+        if (count != 0)
+        {
+            list[0] = list[1] = (int)fdf(count, 112, true);
+            list[2] = list[0] + (int)(count * 112);
+            list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
+        }
+    }
+
+    /// <summary>
     /// Copy-constructs *source into raw storage at _Ptr through jck. A null _Ptr does nothing.
     /// </summary>
     internal static unsafe void ConstructJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
@@ -271,6 +298,34 @@ internal partial class Module1
         return jcm(_First, _Last, _Ptr, (std.vh*)(vector), tag);
     }
 
+    /// <summary>
+    /// Copy-constructs [_First, _Last) into raw storage at _Dest through jck. If one throws, the
+    /// elements already built are destroyed and the exception goes on.
+    /// </summary>
+    internal static unsafe ManualJournalLine* jcm(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        ManualJournalLine* built = _Dest;
+        try
+        {
+            for (; (IntPtr)(_First) != (IntPtr)(_Last); _First = (ManualJournalLine*)((byte*)(_First) + 136))
+            {
+                ConstructJournalLine(_Al, _Dest, _First);
+                _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
+            }
+        }
+        catch
+        {
+            DestroyJournalLines(built, _Dest, _Al);
+            throw;
+        }
+        return _Dest;
+    }
+
+    internal static unsafe ManualJournalLine* jcn(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        return jcm(_First, _Last, _Dest, _Al, tag);
+    }
+
     internal static unsafe ManualJournalLine* JournalLineMoveValue(ManualJournalLine* _Val)
     {
         return _Val;
@@ -305,6 +360,27 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Destroys the list at 124 (its elements with gui, then its block), then the strings from 100
+    /// down to 4. The line's own storage is not freed.
+    /// </summary>
+    internal static unsafe void iya(ManualJournalLine* line)
+    {
+        int* list = (int*)((byte*)(line) + 124);
+        if (list[0] != 0)
+        {
+            for (int element = list[0]; element != list[1]; element += 112)
+            {
+                gui((TrackingCategory*)(element));
+            }
+            fdg((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
+        }
+        for (int offset = 100; offset > 0; offset -= 24)
+        {
+            fgv((std.cu*)((byte*)(line) + offset), true, 0);
+        }
+    }
+
+    /// <summary>
     /// Runs iya on each element in [_First, _Last) without freeing memory. An empty range does
     /// nothing.
     /// </summary>
@@ -329,6 +405,29 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return jcq(_First, _Last, _Ptr, (std.vh*)(vector), 0, tag);
+    }
+
+    /// <summary>
+    /// Move-constructs [_First, _Last) into raw storage at _Dest through rri, with the same rollback
+    /// as jcm.
+    /// </summary>
+    internal static unsafe ManualJournalLine* jcq(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        ManualJournalLine* built = _Dest;
+        try
+        {
+            for (; (IntPtr)(_First) != (IntPtr)(_Last); _First = (ManualJournalLine*)((byte*)(_First) + 136))
+            {
+                MoveConstructJournalLine(_Al, _Dest, _First);
+                _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
+            }
+        }
+        catch
+        {
+            DestroyJournalLines(built, _Dest, _Al);
+            throw;
+        }
+        return _Dest;
     }
 
     internal static unsafe std.vk* InitJournalLineValues(std.vk* values)
@@ -495,6 +594,62 @@ internal partial class Module1
         return target;
     }
 
+    /// <summary>
+    /// Assigns the TrackingCategory list source to target (112-byte elements). Elements that exist on
+    /// both sides are assigned with gqc, target's surplus is destroyed, the rest are copy-built with
+    /// grs; when target's block is too small it is replaced by one of exactly the source's size.
+    /// </summary>
+    internal static unsafe std.nv* gnv(std.nv* target, std.nv* source)
+    {
+        if (target != source)
+        {
+            int* list = (int*)(target);
+            int* from = (int*)(source);
+            uint count = (uint)((from[1] - from[0]) / 112);
+            uint size = (uint)((list[1] - list[0]) / 112);
+            std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+            if (count <= size)
+            {
+                int newLast = (int)gqc((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), tag);
+                for (int element = newLast; element != list[1]; element += 112)
+                {
+                    gui((TrackingCategory*)(element));
+                }
+                list[1] = newLast;
+            }
+            else if (count <= (uint)((list[2] - list[0]) / 112))
+            {
+                TrackingCategory* middle = (TrackingCategory*)(from[0] + (int)(size * 112));
+                gqc((TrackingCategory*)(from[0]), middle, (TrackingCategory*)(list[0]), tag);
+                list[1] = (int)grs(middle, (TrackingCategory*)(from[1]), (TrackingCategory*)(list[1]), (std.pa*)(target));
+            }
+            else
+            {
+                if (list[0] != 0)
+                {
+                    for (int element = list[0]; element != list[1]; element += 112)
+                    {
+                        gui((TrackingCategory*)(element));
+                    }
+                    fdg((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
+                }
+                list[0] = list[1] = (int)fdf(count, 112, true);
+                list[2] = list[0] + (int)(count * 112);
+                try
+                {
+                    list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(target));
+                }
+                catch
+                {
+                    fdg((void*)(list[0]), count, 112);
+                    list[0] = list[1] = list[2] = 0;
+                    throw;
+                }
+            }
+        }
+        return target;
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool JournalLineAllocatorsEqual(std.vl* left, std.vl* right)
     {
@@ -608,6 +763,20 @@ internal partial class Module1
     internal static unsafe void DestroyJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr)
     {
         iya(_Ptr);
+    }
+
+    /// <summary>
+    /// Move-constructs into raw storage: the strings through rjw, the list at 124 taken over by roa.
+    /// source is left empty but can still be destroyed.
+    /// </summary>
+    internal static unsafe void rri(ManualJournalLine* target, ManualJournalLine* source)
+    {
+        *(int*)(target) = *(int*)(source);
+        for (int offset = 4; offset < 124; offset += 24)
+        {
+            rjw((std.cu*)((byte*)(target) + offset), (std.cu*)((byte*)(source) + offset));
+        }
+        roa((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
     }
 
     /// <summary>
@@ -838,6 +1007,43 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// _Reserve: with fewer than _Count free slots, the elements are copied to a new block of the
+    /// size GrowExternalLinkCapacity gives and the old block is freed. If the copy throws, the new
+    /// block is freed and the vector stays as it was.
+    /// </summary>
+    internal static unsafe void jhz(std.vv* vector, uint _Count)
+    {
+        if (ExternalLinkVectorUnusedCapacity(vector) < _Count)
+        {
+            if (ExternalLinkVectorMaxSize(vector) - ExternalLinkVectorSize(vector) < _Count)
+            {
+                throw new InvalidOperationException("vector<T> too long");
+            }
+            uint size = ExternalLinkVectorSize(vector);
+            uint capacity = GrowExternalLinkCapacity(vector, size + _Count);
+            ExternalLink* block = AllocateExternalLinks((std.vy*)(vector), capacity);
+            try
+            {
+                UninitializedMoveExternalLinks(vector, *(ExternalLink**)(vector), *(ExternalLink**)((byte*)(vector) + 4), block);
+            }
+            catch
+            {
+                DeallocateExternalLinks((std.vy*)(vector), block, capacity);
+                throw;
+            }
+            ExternalLink* first = *(ExternalLink**)(vector);
+            if (first != null)
+            {
+                DestroyExternalLinkRange(vector, first, *(ExternalLink**)((byte*)(vector) + 4));
+                DeallocateExternalLinks((std.vy*)(vector), first, ExternalLinkVectorCapacity(vector));
+            }
+            *(int*)((byte*)(vector) + 8) = (int)(block) + (int)(capacity * 76);
+            *(int*)((byte*)(vector) + 4) = (int)(block) + (int)(size * 76);
+            *(int*)(vector) = (int)(block);
+        }
+    }
+
+    /// <summary>
     /// Size in elements. For example, last 228 bytes past first gives 3.
     /// </summary>
     internal static unsafe uint ExternalLinkVectorSize(std.vv* vector)
@@ -981,6 +1187,13 @@ internal partial class Module1
 
     internal static unsafe void OrphanExternalLinkRange(std.vv* vector, ExternalLink* first, ExternalLink* last)
     {
+    }
+
+    internal static unsafe void hnt(ExternalLink* link)
+    {
+        fgv((std.cu*)((byte*)(link) + 52), true, 0);
+        fgv((std.cu*)((byte*)(link) + 28), true, 0);
+        fgv((std.cu*)((byte*)(link) + 4), true, 0);
     }
 
     /// <summary>
@@ -1224,6 +1437,23 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Copy-constructs into raw storage. Only the size of ExternalLink (76) is known, so the plainest
+    /// layout that fits is taken: the XeroObject base (word @0, str@4), then str@28 and str@52.
+    /// </summary>
+    internal static unsafe void hom(ExternalLink* target, ExternalLink* source)
+    {
+        *(int*)(target) = *(int*)(source);
+        for (int offset = 4; offset < 76; offset += 24)
+        {
+            std.cu* member = (std.cu*)((byte*)(target) + offset);
+            *(int*)((byte*)(member) + 16) = 0;
+            *(int*)((byte*)(member) + 20) = 0;
+            fgv(member, false, 0);
+            fgy(member, (std.cu*)((byte*)(source) + offset), 0, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
     /// Copy-constructs through hom. A null _Ptr does nothing, and target is released only when hom
     /// throws.
     /// </summary>
@@ -1283,6 +1513,14 @@ internal partial class Module1
         return false;
     }
 
+    internal static unsafe ExternalLink* hob(ExternalLink* target, ExternalLink* source)
+    {
+        rlh((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
+        rlh((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
+        rlh((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
+        return target;
+    }
+
     /// <summary>
     /// Element-by-element transfer through hob, front to back. It returns one past the last element
     /// written, or _Dest for an empty range.
@@ -1311,6 +1549,29 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return jkm(_First, _Last, _Ptr, (std.vy*)(vector), tag);
+    }
+
+    /// <summary>
+    /// Copy-constructs [_First, _Last) into raw storage at _Dest through hom. If one throws, the
+    /// elements already built are destroyed and the exception goes on.
+    /// </summary>
+    internal static unsafe ExternalLink* jkm(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest, std.vy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        ExternalLink* built = _Dest;
+        try
+        {
+            for (; (IntPtr)(_First) != (IntPtr)(_Last); _First = (ExternalLink*)((byte*)(_First) + 76))
+            {
+                ConstructExternalLink(_Al, _Dest, _First);
+                _Dest = (ExternalLink*)((byte*)(_Dest) + 76);
+            }
+        }
+        catch
+        {
+            DestroyExternalLinks(built, _Dest, _Al);
+            throw;
+        }
+        return _Dest;
     }
 
     internal static unsafe ExternalLink* ExternalLinkMoveValue(ExternalLink* _Val)
