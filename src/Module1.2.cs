@@ -2,6 +2,91 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
+  // Address (268 bytes) is known only by its size: the plainest layout that fits is taken, the
+  // XeroObject base (vptr word @0, str @4) and 10 strings at 28, 52, ..., 244.
+
+  /// <summary>
+  /// Copy-constructs an Address into raw storage at a: the word at 0, then each string made empty
+  /// and assigned from source.
+  /// </summary>
+  internal static unsafe void fyc(Address* a, Address* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 244; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
+  }
+
+  // Contact (776 bytes) is known only by its size: the plainest layout that fits is taken, the
+  // XeroObject base (vptr word @0, str @4), 31 strings at 28, 52, ..., 748 and a 4-byte word at 772.
+
+  /// <summary>
+  /// Destroys a Contact in place: the strings from @748 down to @28, then the base string @4. The
+  /// memory is not freed.
+  /// </summary>
+  internal static unsafe void gaa(Contact* a)
+  {
+    for (int _Off = 748; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  /// <summary>
+  /// Contact assignment into a live Contact: every string with rlh and the word at 772. The word
+  /// at 0 is left alone.
+  /// </summary>
+  internal static unsafe Contact* gak(Contact* a, Contact* source)
+  {
+    for (int _Off = 4; _Off <= 748; _Off += 24)
+      rlh((std.cu*) ((byte*) a + _Off), (std.cu*) ((byte*) source + _Off));
+    *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
+    return a;
+  }
+
+  // LineItem (256 bytes) is known only by its size and its move constructor rnz: the plainest
+  // layout that fits is taken, the XeroObject base (vptr word @0, str @4), 9 strings at 28, ...,
+  // 220 and at 244 a vector<TrackingCategory> (std.nv, the list roa moves).
+
+  /// <summary>
+  /// Destroys a LineItem in place: the categories of the list at 244 and their block, then the
+  /// strings from @220 down to @4. The memory of the LineItem is not freed.
+  /// </summary>
+  internal static unsafe void gal(LineItem* a)
+  {
+    uint num = (uint) *(int*) ((byte*) a + 244);
+    if (0U != num)
+    {
+      TrackingCategory* end = (TrackingCategory*) *(int*) ((byte*) a + 248);
+      for (TrackingCategory* trackingCategoryPtr = (TrackingCategory*) num; trackingCategoryPtr != end; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
+        gui(trackingCategoryPtr);
+      fdg((void*) num, (uint) ((*(int*) ((byte*) a + 252) - (int) num) / 112), 112U);
+    }
+    for (int _Off = 220; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  /// <summary>
+  /// Copy-constructs a Contact into raw storage at a: the word at 0, each string made empty and then
+  /// assigned from source, and the word at 772.
+  /// </summary>
+  internal static unsafe void gau(Contact* a, Contact* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 748; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
+    *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
+  }
+
   internal static unsafe std._Nonscalar_ptr_iterator_tag rnu(PaymentTerm* _First, PaymentTerm* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
@@ -172,6 +257,54 @@ internal partial class Module1
     *(int*) a = 0;
     *(int*) ((byte*) a + 4) = 0;
     *(int*) ((byte*) a + 8) = 0;
+    return a;
+  }
+
+  /// <summary>
+  /// TrackingOption list assignment into a live list: the elements already there are assigned with
+  /// gtu and surplus ones destroyed, missing ones are copy-constructed with gtv, and a list whose
+  /// capacity is too small is freed and rebuilt at the source's size.
+  /// </summary>
+  internal static unsafe std.px* gry(std.px* a, std.px* _Right)
+  {
+    if (a == _Right)
+      return a;
+    uint num = gsl(_Right);
+    if (num == 0U)
+    {
+      gsj(a);
+    }
+    else if (num <= gsl(a))
+    {
+      TrackingOption* trackingOptionPtr = gtu((TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) a);
+      gsh(a, trackingOptionPtr, (TrackingOption*) *(int*) ((byte*) a + 4));
+      *(int*) ((byte*) a + 4) = *(int*) a + (int) num * 100;
+    }
+    else if (num <= gsm(a))
+    {
+      TrackingOption* _Mid = (TrackingOption*) (*(int*) _Right + (int) gsl(a) * 100);
+      gtu((TrackingOption*) *(int*) _Right, _Mid, (TrackingOption*) *(int*) a);
+      *(int*) ((byte*) a + 4) = (int) gtv(a, _Mid, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) ((byte*) a + 4));
+    }
+    else
+    {
+      gsg(a);
+      if (num > gsr(a))
+        throw new System.InvalidOperationException("vector<T> too long");
+      TrackingOption* trackingOptionPtr = gso((std.py*) a, num);
+      *(int*) a = (int) trackingOptionPtr;
+      *(int*) ((byte*) a + 4) = (int) trackingOptionPtr;
+      *(int*) ((byte*) a + 8) = (int) trackingOptionPtr + (int) num * 100;
+      try
+      {
+        *(int*) ((byte*) a + 4) = (int) gtv(a, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
+      }
+      catch
+      {
+        gsg(a);
+        throw;
+      }
+    }
     return a;
   }
 
@@ -777,6 +910,56 @@ internal partial class Module1
     return (void*) a;
   }
 
+  /// <summary>
+  /// Destroys a PaymentTerm in place: the strings at 100, 76, 52, 28 and 4.
+  /// </summary>
+  internal static unsafe void gue(PaymentTerm* a)
+  {
+    for (int _Off = 100; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  /// <summary>
+  /// Destroys a Phone in place: the strings at 100, 76, 52, 28 and 4.
+  /// </summary>
+  internal static unsafe void guf(Phone* a)
+  {
+    for (int _Off = 100; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  /// <summary>
+  /// Destroys an Address in place: the strings from @244 down to @4.
+  /// </summary>
+  internal static unsafe void gug(Address* a)
+  {
+    for (int _Off = 244; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  // ContactPerson (148 bytes) is known only by its size: the plainest layout that fits is taken,
+  // the XeroObject base (vptr word @0, str @4) and 5 strings at 28, 52, ..., 124.
+
+  /// <summary>
+  /// Destroys a ContactPerson in place: the strings from @124 down to @4.
+  /// </summary>
+  internal static unsafe void guh(ContactPerson* a)
+  {
+    for (int _Off = 124; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
+  /// <summary>
+  /// Destroys a TrackingCategory in place: its option list at 100 with guj, then the strings at 76,
+  /// 52, 28 and 4.
+  /// </summary>
+  internal static unsafe void gui(TrackingCategory* a)
+  {
+    guj((std.px*) ((byte*) a + 100));
+    for (int _Off = 76; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+  }
+
   internal static unsafe void guj(std.px* a)
   {
     gsg(a);
@@ -1021,6 +1204,36 @@ internal partial class Module1
     rnz(_Ptr, a);
   }
 
+  /// <summary>
+  /// Copy-constructs the categories of [_First, _Last) into raw storage at _Dest with gwt, 112
+  /// bytes apart, and returns the end of what it built. If a copy throws, the categories built so
+  /// far are destroyed and the exception passes on.
+  /// </summary>
+  internal static unsafe TrackingCategory* gvc(
+    TrackingCategory* _First,
+    TrackingCategory* _Last,
+    TrackingCategory* _Dest,
+    std.pa* _Al,
+    std._Nonscalar_ptr_iterator_tag _param4)
+  {
+    TrackingCategory* trackingCategoryPtr = _Dest;
+    try
+    {
+      for (; _First != _Last; _First = (TrackingCategory*) ((byte*) _First + 112))
+      {
+        gwt(_Dest, _First);
+        _Dest = (TrackingCategory*) ((byte*) _Dest + 112);
+      }
+    }
+    catch
+    {
+      for (; trackingCategoryPtr != _Dest; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
+        gui(trackingCategoryPtr);
+      throw;
+    }
+    return _Dest;
+  }
+
   internal static unsafe TrackingCategory* gve(
     TrackingCategory* _First,
     TrackingCategory* _Last,
@@ -1121,6 +1334,24 @@ internal partial class Module1
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
+  }
+
+  /// <summary>
+  /// Move-constructs a LineItem into raw storage at a: the word at 0, each string moved with fgz,
+  /// and the category list at 244 taken over by roa, which leaves the source's list empty.
+  /// </summary>
+  internal static unsafe void rnz(LineItem* a, LineItem* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 220; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgz(_Str, (std.cu*) ((byte*) source + _Off));
+    }
+    roa((std.nv*) ((byte*) a + 244), (std.nv*) ((byte*) source + 244));
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1347,6 +1578,19 @@ internal partial class Module1
     }
   }
 
+  /// <summary>
+  /// The second instantiation of gvc, with the same body.
+  /// </summary>
+  internal static unsafe TrackingCategory* gvv(
+    TrackingCategory* _First,
+    TrackingCategory* _Last,
+    TrackingCategory* _Dest,
+    std.pa* _Al,
+    std._Nonscalar_ptr_iterator_tag _param4)
+  {
+    return gvc(_First, _Last, _Dest, _Al, _param4);
+  }
+
   internal static unsafe TrackingOption* gvw(TrackingOption* _Src)
   {
     return _Src;
@@ -1378,6 +1622,56 @@ internal partial class Module1
   internal static unsafe void gwa(std.py* a, TrackingOption* _Ptr)
   {
     gwv(_Ptr);
+  }
+
+  /// <summary>
+  /// Copy-constructs a PaymentTerm into raw storage at a: the word at 0, then the strings at 4, 28,
+  /// 52, 76 and 100, each made empty and assigned from source.
+  /// </summary>
+  internal static unsafe void gwb(PaymentTerm* a, PaymentTerm* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 100; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
+  }
+
+  /// <summary>
+  /// Copy-constructs a Phone into raw storage at a, as gwb does for a PaymentTerm.
+  /// </summary>
+  internal static unsafe void gwc(Phone* a, Phone* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 100; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
+  }
+
+  /// <summary>
+  /// Copy-constructs a ContactPerson into raw storage at a: the word at 0 and the strings at 4 to
+  /// 124.
+  /// </summary>
+  internal static unsafe void gwd(ContactPerson* a, ContactPerson* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 124; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
   }
 
   /// <summary>
@@ -1464,6 +1758,44 @@ internal partial class Module1
     }
   }
 
+  /// <summary>
+  /// Copy-constructs the options of [_First, _Last) into raw storage at _Dest, 100 bytes apart: the
+  /// word at 0 and the strings at 4, 28, 52 and 76 of each. Returns the end of what it built; if a
+  /// copy throws, the options built so far are destroyed and the exception passes on.
+  /// </summary>
+  internal static unsafe TrackingOption* gwj(
+    TrackingOption* _First,
+    TrackingOption* _Last,
+    TrackingOption* _Dest,
+    std.py* _Al,
+    std._Nonscalar_ptr_iterator_tag _param4)
+  {
+    TrackingOption* trackingOptionPtr = _Dest;
+    try
+    {
+      for (; _First != _Last; _First = (TrackingOption*) ((byte*) _First + 100))
+      {
+        *(int*) _Dest = *(int*) _First;
+        for (int _Off = 4; _Off <= 76; _Off += 24)
+        {
+          std.cu* _Str = (std.cu*) ((byte*) _Dest + _Off);
+          *(int*) ((byte*) _Str + 16) = 0;
+          *(int*) ((byte*) _Str + 20) = 0;
+          fgv(_Str, false, 0U);
+          fgy(_Str, (std.cu*) ((byte*) _First + _Off), 0U, uint.MaxValue);
+        }
+        _Dest = (TrackingOption*) ((byte*) _Dest + 100);
+      }
+    }
+    catch
+    {
+      for (; trackingOptionPtr != _Dest; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
+        gwv(trackingOptionPtr);
+      throw;
+    }
+    return _Dest;
+  }
+
   internal static unsafe TrackingOption* gwk(TrackingOption* _Val, std.bl _param2)
   {
     return _Val;
@@ -1536,5 +1868,52 @@ internal partial class Module1
       if (!flag)
         delete((void*) trackingCategoryPtr, (void*) _Ptr);
     }
+  }
+
+  /// <summary>
+  /// Copy-constructs a TrackingCategory into raw storage at a: the word at 0, the strings at 4, 28,
+  /// 52 and 76, and at 100 a new option list of the source's size built with gtv.
+  /// </summary>
+  internal static unsafe void gwt(TrackingCategory* a, TrackingCategory* source)
+  {
+    *(int*) a = *(int*) source;
+    for (int _Off = 4; _Off <= 76; _Off += 24)
+    {
+      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
+      *(int*) ((byte*) _Str + 16) = 0;
+      *(int*) ((byte*) _Str + 20) = 0;
+      fgv(_Str, false, 0U);
+      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
+    }
+    std.px* _List = (std.px*) ((byte*) a + 100);
+    std.px* _Right = (std.px*) ((byte*) source + 100);
+    *(int*) _List = 0;
+    *(int*) ((byte*) _List + 4) = 0;
+    *(int*) ((byte*) _List + 8) = 0;
+    uint num = gsl(_Right);
+    if (num == 0U)
+      return;
+    TrackingOption* trackingOptionPtr = gso((std.py*) _List, num);
+    *(int*) _List = (int) trackingOptionPtr;
+    *(int*) ((byte*) _List + 4) = (int) trackingOptionPtr;
+    *(int*) ((byte*) _List + 8) = (int) trackingOptionPtr + (int) num * 100;
+    try
+    {
+      *(int*) ((byte*) _List + 4) = (int) gtv(_List, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
+    }
+    catch
+    {
+      gsg(_List);
+      throw;
+    }
+  }
+
+  /// <summary>
+  /// Destroys a TrackingOption in place: the strings at 76, 52, 28 and 4.
+  /// </summary>
+  internal static unsafe void gwv(TrackingOption* a)
+  {
+    for (int _Off = 76; _Off >= 4; _Off -= 24)
+      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
   }
 }
