@@ -179,7 +179,8 @@ internal partial class Module1
 
     /// <summary>
     /// Copy-constructs into raw storage: the strings at 4 to 100, then the list at 124 (112-byte
-    /// TrackingCategory elements) as a block of the source's size filled through grs.
+    /// TrackingCategory elements) as a block of the source's size filled through grs, which is freed
+    /// again if grs throws.
     /// </summary>
     internal static unsafe void jck(ManualJournalLine* target, ManualJournalLine* source)
     {
@@ -200,7 +201,16 @@ internal partial class Module1
         {
             list[0] = list[1] = (int)fdf(count, 112, true);
             list[2] = list[0] + (int)(count * 112);
-            list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
+            try
+            {
+                list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
+            }
+            catch
+            {
+                fdg((void*)(list[0]), count, 112);
+                list[0] = list[1] = list[2] = 0;
+                throw;
+            }
         }
     }
 
@@ -321,6 +331,9 @@ internal partial class Module1
         return _Dest;
     }
 
+    /// <summary>
+    /// The second instantiation of jcm, with the same body.
+    /// </summary>
     internal static unsafe ManualJournalLine* jcn(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return jcm(_First, _Last, _Dest, _Al, tag);

@@ -9,9 +9,11 @@ internal static unsafe class Recs
     internal static string Of(string tag, int off) => tag == null ? "" : tag + " member " + off + ", on the heap";
 
     /// <summary>Word @0 = 7 and every string member set to Of(tag, offset).</summary>
-    internal static byte* Make(int size, string tag, int strEnd = 0)
+    internal static byte* Make(int size, string tag, int strEnd = 0) => Fill(Alloc(size), size, tag, strEnd);
+
+    /// <summary>The same on zeroed storage at p.</summary>
+    internal static byte* Fill(byte* p, int size, string tag, int strEnd = 0)
     {
-        byte* p = Alloc(size);
         *(int*)p = 7;
         for (int off = 4; off < (strEnd == 0 ? size : strEnd); off += 24) Str(p + off, Of(tag, off));
         return p;
@@ -21,6 +23,14 @@ internal static unsafe class Recs
     internal static void Check(void* p, int size, string tag, int strEnd = 0)
     {
         for (int off = 4; off < (strEnd == 0 ? size : strEnd); off += 24) Assert.Equal(Of(tag, off), Text((byte*)p + off));
+    }
+
+    /// <summary>A zeroed record of size bytes with the strings at offs set.</summary>
+    internal static byte* With(int size, params int[] offs)
+    {
+        byte* p = Alloc(size);
+        SetStrings(p, "set", offs);
+        return p;
     }
 
     /// <summary>Makes the string at s claim 2 GB, so that copying it throws OutOfMemoryException.</summary>
@@ -191,21 +201,15 @@ public unsafe class AccountListTests
     [Fact]
     public void PaymentPaymentTermAndPayrollCalendarPredicates()
     {
-        byte* rec(int size, params int[] offs)
-        {
-            byte* p = Alloc(size);
-            SetStrings(p, "set", offs);
-            return p;
-        }
-        Assert.True(Module1.jxw((Payment*)rec(484, 28, 52, 124, 148, 172, 220)));
-        Assert.True(Module1.jxw((Payment*)rec(484, 148, 172, 220)));
-        Assert.False(Module1.jxw((Payment*)rec(484, 172, 220)));
-        Assert.False(Module1.jxw((Payment*)rec(484, 28, 52, 124, 148, 172)));
-        Assert.False(Module1.jxw((Payment*)rec(484)));
-        Assert.True(Module1.jzu((PaymentTerm*)rec(124, 28, 52, 76, 100)));
-        Assert.False(Module1.jzu((PaymentTerm*)rec(124, 28, 52, 76)));
-        Assert.True(Module1.kap((PayrollCalendar*)rec(148, 28, 52, 76, 100)));
-        Assert.False(Module1.kap((PayrollCalendar*)rec(148, 52, 76, 100)));
-        Assert.False(Module1.kap((PayrollCalendar*)rec(148)));
+        Assert.True(Module1.jxw((Payment*)Recs.With(484, 28, 52, 124, 148, 172, 220)));
+        Assert.True(Module1.jxw((Payment*)Recs.With(484, 148, 172, 220)));
+        Assert.False(Module1.jxw((Payment*)Recs.With(484, 172, 220)));
+        Assert.False(Module1.jxw((Payment*)Recs.With(484, 28, 52, 124, 148, 172)));
+        Assert.False(Module1.jxw((Payment*)Recs.With(484)));
+        Assert.True(Module1.jzu((PaymentTerm*)Recs.With(124, 28, 52, 76, 100)));
+        Assert.False(Module1.jzu((PaymentTerm*)Recs.With(124, 28, 52, 76)));
+        Assert.True(Module1.kap((PayrollCalendar*)Recs.With(148, 28, 52, 76, 100)));
+        Assert.False(Module1.kap((PayrollCalendar*)Recs.With(148, 52, 76, 100)));
+        Assert.False(Module1.kap((PayrollCalendar*)Recs.With(148)));
     }
 }
