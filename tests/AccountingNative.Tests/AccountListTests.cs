@@ -170,17 +170,17 @@ public unsafe class AccountListTests
     public void AccountListPushBackOfItsOwnElementAbove2GB()
     {
         std.ym* v = NewList();
-        Module1.kcm(v, 700u);
+        Module1.kcm(v, 1400u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         byte* blank = Alloc(S);
         Module1.kbr(v, (Account*)blank);
         Module1.kbr(v, (Account*)Recs.Make(S, "x"));
         Module1.kbr(v, (Account*)(Word(v, 0) + S));
         Recs.Check((byte*)Word(v, 4) - S, S, "x");
-        while (Module1.kbt(v) < 700u) Module1.kbr(v, (Account*)blank);
+        while (Module1.kbt(v) < 1400u) Module1.kbr(v, (Account*)blank);
         Module1.kbr(v, (Account*)(Word(v, 0) + S));
-        Assert.Equal(701u, Module1.kbt(v));
-        Assert.Equal(1050u, Module1.kde(v));
+        Assert.Equal(1401u, Module1.kbt(v));
+        Assert.Equal(2100u, Module1.kde(v));
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         Recs.Check((byte*)Word(v, 4) - S, S, "x");
         Recs.Check((byte*)Word(v, 0) + S, S, "x");

@@ -148,15 +148,15 @@ public unsafe class JournalLineTests
     public void ExternalLinkPushBackOfItsOwnElementAbove2GB()
     {
         std.vv* v = Links();
-        Module1.jhz(v, 4000u);
+        Module1.jhz(v, 7000u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         ExternalLink* blank = (ExternalLink*)Alloc(X);
         Module1.PushBackExternalLink(v, blank);
         Module1.PushBackExternalLink(v, (ExternalLink*)Recs.Make(X, "y"));
-        while (Module1.ExternalLinkVectorSize(v) < 4000u) Module1.PushBackExternalLink(v, blank);
+        while (Module1.ExternalLinkVectorSize(v) < 7000u) Module1.PushBackExternalLink(v, blank);
         Module1.PushBackExternalLink(v, (ExternalLink*)(Word(v, 0) + X));
-        Assert.Equal(4001u, Module1.ExternalLinkVectorSize(v));
-        Assert.Equal(6000u, Module1.ExternalLinkVectorCapacity(v));
+        Assert.Equal(7001u, Module1.ExternalLinkVectorSize(v));
+        Assert.Equal(10500u, Module1.ExternalLinkVectorCapacity(v));
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         Recs.Check((byte*)Word(v, 4) - X, X, "y");
     }
