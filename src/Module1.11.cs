@@ -6,6 +6,51 @@ using std;
 internal partial class Module1
 {
 	/// <summary>
+	/// _Reserve for the string list: when fewer than _Count slots are free, the strings move into a
+	/// block grown by half (at least to size + _Count), and the old block is freed by its capacity.
+	/// </summary>
+	internal unsafe static void mkg(afs *a, uint _Count)
+	{
+		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 24U >= _Count)
+		{
+			return;
+		}
+		uint _Size = (uint)(*(int*)((IntPtr)a + 4) - *(int*)a) / 24U;
+		if (178956970U - _Size < _Count)
+		{
+			throw new InvalidOperationException("vector<T> too long");
+		}
+		uint _Oldcap = (uint)(*(int*)((IntPtr)a + 8) - *(int*)a) / 24U;
+		uint _Newcap = (178956970U - _Oldcap / 2U < _Oldcap) ? 0U : _Oldcap + _Oldcap / 2U;
+		if (_Newcap < _Size + _Count)
+		{
+			_Newcap = _Size + _Count;
+		}
+		cu *_Ptr = (cu*)Module1.fdf(_Newcap, 24U, true);
+		try
+		{
+			Module1.mkx((cu*)(*(int*)a), (cu*)(*(int*)((IntPtr)a + 4)), _Ptr, (aga*)a);
+		}
+		catch
+		{
+			Module1.fdg(_Ptr, _Newcap, 24U);
+			throw;
+		}
+		cu *ptr = (cu*)(*(int*)a);
+		if (ptr != null)
+		{
+			for (cu *ptr2 = ptr; ptr2 != (cu*)(*(int*)((IntPtr)a + 4)); ptr2 = (cu*)((IntPtr)ptr2 + 24))
+			{
+				fgv(ptr2, true, 0U);
+			}
+			Module1.fdg(ptr, _Oldcap, 24U);
+		}
+		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 24U);
+		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 24U);
+		*(int*)a = (int)_Ptr;
+	}
+
+	/// <summary>
 	/// This copy-constructs the cu at _Ptr from b. A null _Ptr is allowed and does nothing.
 	/// </summary>
 	internal unsafe static void mkw(agf *a, cu *_Ptr, cu *b)
@@ -48,6 +93,32 @@ internal partial class Module1
 	internal unsafe static cu *mky(cu *A_0)
 	{
 		return null;
+	}
+
+	/// <summary>
+	/// Moves the strings of [_First, _Last) into raw storage at _Dest as rjw does; if one throws,
+	/// the strings built so far are destroyed and the exception goes on.
+	/// </summary>
+	internal unsafe static cu *mkz(cu *_First, cu *_Last, cu *_Dest, aga *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	{
+		cu *_Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (cu*)((IntPtr)_First + 24))
+			{
+				rjw(_Dest, _First);
+				_Dest = (cu*)((IntPtr)_Dest + 24);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (cu*)((IntPtr)_Next + 24))
+			{
+				fgv(_Next, true, 0U);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static void mla(aga *a, cu *_Ptr, cu *b)
@@ -166,7 +237,7 @@ internal partial class Module1
 		// The value may lie inside this list, and mmm can move the storage, so only its index is
 		// kept across the growth. Example: _Val at first + 300 gives index 3, and the copy is then
 		// taken from the new first + 300.
-		long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)100);
+		long num = (uint)((int)_Val - *(int*)a) / 100U;
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
 			Module1.mmm(a, 1U);
@@ -210,6 +281,40 @@ internal partial class Module1
 	{
 		*(int*)b = *(int*)a;
 		return b;
+	}
+
+	/// <summary>
+	/// Copy-constructs a TrackingOption into raw storage: the word at 0, then the strings at 4, 28,
+	/// 52 and 76.
+	/// </summary>
+	internal unsafe static void gxp(TrackingOption *a, TrackingOption *b)
+	{
+		*(int*)a = *(int*)b;
+		for (int i = 4; i <= 76; i += 24)
+		{
+			cu *ptr = (cu*)((IntPtr)a + i);
+			*(int*)((IntPtr)ptr + 16) = 0;
+			*(int*)((IntPtr)ptr + 20) = 0;
+			fgv(ptr, false, 0U);
+			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
+		}
+	}
+
+	/// <summary>
+	/// Move-constructs a TrackingOption into raw storage: each string is taken over as in mla, and
+	/// b is left with empty strings.
+	/// </summary>
+	internal unsafe static void ror(TrackingOption *a, TrackingOption *b)
+	{
+		*(int*)a = *(int*)b;
+		for (int i = 4; i <= 76; i += 24)
+		{
+			cu *ptr = (cu*)((IntPtr)a + i);
+			*(int*)((IntPtr)ptr + 16) = 0;
+			*(int*)((IntPtr)ptr + 20) = 0;
+			fgv(ptr, false, 0U);
+			fgz(ptr, (cu*)((IntPtr)b + i));
+		}
 	}
 
 	internal unsafe static void ryn(px *a, TrackingOption *_Val)
@@ -293,6 +398,49 @@ internal partial class Module1
 
 	internal unsafe static void mmk(px *a, TrackingOption *A_0, TrackingOption *A_1)
 	{
+	}
+
+	/// <summary>
+	/// _Reserve: when fewer than _Count slots are free (mms), the options move through mmx into a
+	/// block of mmr's size, and the old ones are destroyed and their block freed by its capacity.
+	/// </summary>
+	internal unsafe static void mmm(px *a, uint _Count)
+	{
+		if (Module1.mms(a) >= _Count)
+		{
+			return;
+		}
+		uint _Size = (uint)(*(int*)((IntPtr)a + 4) - *(int*)a) / 100U;
+		if (42949672U - _Size < _Count)
+		{
+			throw new InvalidOperationException("vector<T> too long");
+		}
+		uint _Newcap = Module1.mmr(a, _Size + _Count);
+		TrackingOption *_Ptr = (TrackingOption*)Module1.fdf(_Newcap, 100U, true);
+		try
+		{
+			Module1.mmx(a, (TrackingOption*)(*(int*)a), (TrackingOption*)(*(int*)((IntPtr)a + 4)), _Ptr);
+		}
+		catch
+		{
+			Module1.fdg(_Ptr, _Newcap, 100U);
+			throw;
+		}
+		TrackingOption *ptr = (TrackingOption*)(*(int*)a);
+		if (ptr != null)
+		{
+			for (TrackingOption *ptr2 = ptr; ptr2 != (TrackingOption*)(*(int*)((IntPtr)a + 4)); ptr2 = (TrackingOption*)((IntPtr)ptr2 + 100))
+			{
+				for (int i = 76; i >= 4; i -= 24)
+				{
+					fgv((cu*)((IntPtr)ptr2 + i), true, 0U);
+				}
+			}
+			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 100U, 100U);
+		}
+		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 100U);
+		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 100U);
+		*(int*)a = (int)_Ptr;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -422,6 +570,35 @@ internal partial class Module1
 	internal unsafe static TrackingOption *mne(TrackingOption *A_0)
 	{
 		return null;
+	}
+
+	/// <summary>
+	/// Moves the options of [_First, _Last) into raw storage at _Dest through ror; if one throws,
+	/// the options built so far are destroyed and the exception goes on.
+	/// </summary>
+	internal unsafe static TrackingOption *mnf(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	{
+		TrackingOption *_Next = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (TrackingOption*)((IntPtr)_First + 100))
+			{
+				ror(_Dest, _First);
+				_Dest = (TrackingOption*)((IntPtr)_Dest + 100);
+			}
+		}
+		catch
+		{
+			for (; _Next != _Dest; _Next = (TrackingOption*)((IntPtr)_Next + 100))
+			{
+				for (int i = 76; i >= 4; i -= 24)
+				{
+					fgv((cu*)((IntPtr)_Next + i), true, 0U);
+				}
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -564,6 +741,49 @@ internal partial class Module1
 	internal unsafe static cu *fud(cu *a, uint _Off, uint _N0, cu *_Right)
 	{
 		return Module1.fud(a, _Off, _N0, _Right, 0U, uint.MaxValue);
+	}
+
+	/// <summary>
+	/// replace(_Off, _N0, _Right, _Roff, _Count): the characters [_Off, _Off + _N0) give way to
+	/// _Count characters of _Right from _Roff, both counts clipped to what the strings hold. The
+	/// result is put together in a separate buffer first, so _Right may be this string.
+	/// </summary>
+	internal unsafe static cu *fud(cu *a, uint _Off, uint _N0, cu *_Right, uint _Roff, uint _Count)
+	{
+		uint _Size = (uint)(*(int*)((IntPtr)a + 16));
+		uint _Rsize = (uint)(*(int*)((IntPtr)_Right + 16));
+		if (_Size < _Off || _Rsize < _Roff)
+		{
+			throw new ArgumentOutOfRangeException("_Off", "invalid string position");
+		}
+		if (_Size - _Off < _N0)
+		{
+			_N0 = _Size - _Off;
+		}
+		if (_Rsize - _Roff < _Count)
+		{
+			_Count = _Rsize - _Roff;
+		}
+		if (4294967294U - _Count <= _Size - _N0)
+		{
+			throw new InvalidOperationException("string too long");
+		}
+		uint _Newsize = _Size - _N0 + _Count;
+		sbyte *_Data = (uint)(*(int*)((IntPtr)a + 20)) >= 16U ? (sbyte*)(*(int*)a) : (sbyte*)a;
+		sbyte *_Rdata = (uint)(*(int*)((IntPtr)_Right + 20)) >= 16U ? (sbyte*)(*(int*)_Right) : (sbyte*)_Right;
+		sbyte *_Ptr = (sbyte*)Module1.fdf(_Newsize + 1U, 1U, true);
+		try
+		{
+			Module1.memmove(_Ptr, _Data, _Off);
+			Module1.memmove(_Ptr + _Off, _Rdata + _Roff, _Count);
+			Module1.memmove(_Ptr + _Off + _Count, _Data + _Off + _N0, _Size - _Off - _N0);
+			fgy(a, _Ptr, _Newsize);
+		}
+		finally
+		{
+			Module1.fdg(_Ptr, _Newsize + 1U, 1U);
+		}
+		return a;
 	}
 
 	internal unsafe static ags *mql(ags *a, agt *_Al)
@@ -856,6 +1076,34 @@ internal partial class Module1
 		Module1.nbt((afs *)((IntPtr)a + 84));
 	}
 
+	/// <summary>
+	/// Copy-constructs a LinkedTransaction into raw storage: the word at 0 and every string.
+	/// </summary>
+	internal unsafe static void ixf(LinkedTransaction *a, LinkedTransaction *b)
+	{
+		// Only the 244-byte size is known: taken as XeroObject and nine strings at 28 … 220.
+		*(int*)a = *(int*)b;
+		for (int i = 4; i <= 220; i += 24)
+		{
+			cu *ptr = (cu*)((IntPtr)a + i);
+			*(int*)((IntPtr)ptr + 16) = 0;
+			*(int*)((IntPtr)ptr + 20) = 0;
+			fgv(ptr, false, 0U);
+			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
+		}
+	}
+
+	/// <summary>
+	/// Destroys a LinkedTransaction in place, strings from 220 down to 4; nothing is freed.
+	/// </summary>
+	internal unsafe static void phw(LinkedTransaction *a)
+	{
+		for (int i = 220; i >= 4; i -= 24)
+		{
+			fgv((cu*)((IntPtr)a + i), true, 0U);
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool msv(aha *a, aha *_Right)
 	{
@@ -902,7 +1150,7 @@ internal partial class Module1
 		{
 			// The same aliasing rule as mmd, with 244-byte LinkedTransaction elements. Example:
 			// first + 488 gives index 2.
-			long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)244);
+			long num = (uint)((int)_Val - *(int*)a) / 244U;
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
 				Module1.nde(a, 1U);
@@ -995,6 +1243,39 @@ internal partial class Module1
 		return a;
 	}
 
+	/// <summary>
+	/// Copy-constructs a PayStub into raw storage: the word at 0, every string and the last three
+	/// words.
+	/// </summary>
+	internal unsafe static void lgr(PayStub *a, PayStub *b)
+	{
+		// Only the 400-byte size is known: taken as XeroObject, fifteen strings at 28 … 364 and three
+		// plain words at 388, 392 and 396.
+		*(int*)a = *(int*)b;
+		for (int i = 4; i <= 364; i += 24)
+		{
+			cu *ptr = (cu*)((IntPtr)a + i);
+			*(int*)((IntPtr)ptr + 16) = 0;
+			*(int*)((IntPtr)ptr + 20) = 0;
+			fgv(ptr, false, 0U);
+			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
+		}
+		*(int*)((IntPtr)a + 388) = *(int*)((IntPtr)b + 388);
+		*(int*)((IntPtr)a + 392) = *(int*)((IntPtr)b + 392);
+		*(int*)((IntPtr)a + 396) = *(int*)((IntPtr)b + 396);
+	}
+
+	/// <summary>
+	/// Destroys a PayStub in place, strings from 364 down to 4; nothing is freed.
+	/// </summary>
+	internal unsafe static void phx(PayStub *a)
+	{
+		for (int i = 364; i >= 4; i -= 24)
+		{
+			fgv((cu*)((IntPtr)a + i), true, 0U);
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool mtg(ahd *a, ahd *_Right)
 	{
@@ -1041,7 +1322,7 @@ internal partial class Module1
 		{
 			// The same aliasing rule as mmd, with 400-byte PayStub elements. Example: first + 800
 			// gives index 2.
-			long num = ((long)_Val - (long)(*(int*)a)) / (long)((ulong)400);
+			long num = (uint)((int)_Val - *(int*)a) / 400U;
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
 				Module1.ndw(a, 1U);
@@ -1134,6 +1415,18 @@ internal partial class Module1
 		return a;
 	}
 
+	/// <summary>
+	/// Destroys a PaySchedule in place, strings from 124 down to 4 (the layout knq copies);
+	/// nothing is freed.
+	/// </summary>
+	internal unsafe static void phy(PaySchedule *a)
+	{
+		for (int i = 124; i >= 4; i -= 24)
+		{
+			fgv((cu*)((IntPtr)a + i), true, 0U);
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool mtr(ahg *a, ahg *_Right)
 	{
@@ -1172,5 +1465,169 @@ internal partial class Module1
 			while (ptr2 != ptr);
 		}
 		*(int*)((IntPtr)a + 4) = *(int*)a;
+	}
+
+	/// <summary>
+	/// This clears the name list: each string is destroyed and last returns to first, with the
+	/// storage kept.
+	/// </summary>
+	internal unsafe static void nbt(afs *a)
+	{
+		cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
+		for (cu *ptr2 = (cu*)(*(int*)a); ptr2 != ptr; ptr2 = (cu*)((IntPtr)ptr2 + 24))
+		{
+			fgv(ptr2, true, 0U);
+		}
+		*(int*)((IntPtr)a + 4) = *(int*)a;
+	}
+
+	/// <summary>
+	/// _Tidy: each 244-byte element goes through phw, the block is freed by its capacity and the
+	/// three words are zeroed.
+	/// </summary>
+	internal unsafe static void ndd(ahc *a)
+	{
+		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
+		if (ptr != null)
+		{
+			for (LinkedTransaction *ptr2 = ptr; ptr2 != (LinkedTransaction*)(*(int*)((IntPtr)a + 4)); ptr2 = (LinkedTransaction*)((IntPtr)ptr2 + 244))
+			{
+				Module1.phw(ptr2);
+			}
+			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 244U, 244U);
+			*(int*)a = 0;
+			*(int*)((IntPtr)a + 4) = 0;
+			*(int*)((IntPtr)a + 8) = 0;
+		}
+	}
+
+	/// <summary>
+	/// _Reserve: when fewer than _Count slots are free, the transactions are copied into a block
+	/// grown by half (at least to size + _Count), and the old ones are destroyed and their block
+	/// freed by its capacity.
+	/// </summary>
+	internal unsafe static void nde(ahc *a, uint _Count)
+	{
+		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 244U >= _Count)
+		{
+			return;
+		}
+		uint _Size = Module1.mtb(a);
+		if (17602324U - _Size < _Count)
+		{
+			throw new InvalidOperationException("vector<T> too long");
+		}
+		uint _Oldcap = (uint)(*(int*)((IntPtr)a + 8) - *(int*)a) / 244U;
+		uint _Newcap = (17602324U - _Oldcap / 2U < _Oldcap) ? 0U : _Oldcap + _Oldcap / 2U;
+		if (_Newcap < _Size + _Count)
+		{
+			_Newcap = _Size + _Count;
+		}
+		LinkedTransaction *_Ptr = (LinkedTransaction*)Module1.fdf(_Newcap, 244U, true);
+		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
+		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
+		LinkedTransaction *ptr3 = _Ptr;
+		try
+		{
+			for (LinkedTransaction *ptr4 = ptr; ptr4 != ptr2; ptr4 = (LinkedTransaction*)((IntPtr)ptr4 + 244))
+			{
+				Module1.ixf(ptr3, ptr4);
+				ptr3 = (LinkedTransaction*)((IntPtr)ptr3 + 244);
+			}
+		}
+		catch
+		{
+			for (LinkedTransaction *ptr5 = _Ptr; ptr5 != ptr3; ptr5 = (LinkedTransaction*)((IntPtr)ptr5 + 244))
+			{
+				Module1.phw(ptr5);
+			}
+			Module1.fdg(_Ptr, _Newcap, 244U);
+			throw;
+		}
+		if (ptr != null)
+		{
+			for (LinkedTransaction *ptr6 = ptr; ptr6 != ptr2; ptr6 = (LinkedTransaction*)((IntPtr)ptr6 + 244))
+			{
+				Module1.phw(ptr6);
+			}
+			Module1.fdg(ptr, _Oldcap, 244U);
+		}
+		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 244U);
+		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 244U);
+		*(int*)a = (int)_Ptr;
+	}
+
+	/// <summary>
+	/// _Tidy: each 400-byte element goes through phx, the block is freed by its capacity and the
+	/// three words are zeroed.
+	/// </summary>
+	internal unsafe static void ndv(ahf *a)
+	{
+		PayStub *ptr = (PayStub*)(*(int*)a);
+		if (ptr != null)
+		{
+			for (PayStub *ptr2 = ptr; ptr2 != (PayStub*)(*(int*)((IntPtr)a + 4)); ptr2 = (PayStub*)((IntPtr)ptr2 + 400))
+			{
+				Module1.phx(ptr2);
+			}
+			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 400U, 400U);
+			*(int*)a = 0;
+			*(int*)((IntPtr)a + 4) = 0;
+			*(int*)((IntPtr)a + 8) = 0;
+		}
+	}
+
+	/// <summary>
+	/// _Reserve for the PayStub list, as nde does with 400-byte elements.
+	/// </summary>
+	internal unsafe static void ndw(ahf *a, uint _Count)
+	{
+		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 400U >= _Count)
+		{
+			return;
+		}
+		uint _Size = Module1.mtm(a);
+		if (10737418U - _Size < _Count)
+		{
+			throw new InvalidOperationException("vector<T> too long");
+		}
+		uint _Oldcap = (uint)(*(int*)((IntPtr)a + 8) - *(int*)a) / 400U;
+		uint _Newcap = (10737418U - _Oldcap / 2U < _Oldcap) ? 0U : _Oldcap + _Oldcap / 2U;
+		if (_Newcap < _Size + _Count)
+		{
+			_Newcap = _Size + _Count;
+		}
+		PayStub *_Ptr = (PayStub*)Module1.fdf(_Newcap, 400U, true);
+		PayStub *ptr = (PayStub*)(*(int*)a);
+		PayStub *ptr2 = (PayStub*)(*(int*)((IntPtr)a + 4));
+		PayStub *ptr3 = _Ptr;
+		try
+		{
+			for (PayStub *ptr4 = ptr; ptr4 != ptr2; ptr4 = (PayStub*)((IntPtr)ptr4 + 400))
+			{
+				Module1.lgr(ptr3, ptr4);
+				ptr3 = (PayStub*)((IntPtr)ptr3 + 400);
+			}
+		}
+		catch
+		{
+			for (PayStub *ptr5 = _Ptr; ptr5 != ptr3; ptr5 = (PayStub*)((IntPtr)ptr5 + 400))
+			{
+				Module1.phx(ptr5);
+			}
+			Module1.fdg(_Ptr, _Newcap, 400U);
+			throw;
+		}
+		if (ptr != null)
+		{
+			for (PayStub *ptr6 = ptr; ptr6 != ptr2; ptr6 = (PayStub*)((IntPtr)ptr6 + 400))
+			{
+				Module1.phx(ptr6);
+			}
+			Module1.fdg(ptr, _Oldcap, 400U);
+		}
+		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 400U);
+		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 400U);
+		*(int*)a = (int)_Ptr;
 	}
 }
