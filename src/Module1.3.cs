@@ -4,6 +4,195 @@ using Connect_F2X_Pro;
 
 internal partial class Module1
 {
+	// The container at CreditNote+924 (std.nt, 12 bytes) has no known element type: the plainest
+	// reading is taken, a vector (first @0, last @4, end of storage @8) of 24-byte std::strings.
+
+	/// <summary>
+	/// Assigns the string list _Right to the live list target: the strings already there are
+	/// assigned with rlh and surplus ones destroyed, missing ones are built in raw storage after
+	/// them, and a list whose capacity is too small is freed and rebuilt at the size of _Right. If a
+	/// build throws, what it built is destroyed (and a rebuilt block freed) before the exception
+	/// passes on.
+	/// </summary>
+	internal unsafe static std.nt* gcl(std.nt* target, std.nt* _Right)
+	{
+		if (target == _Right)
+		{
+			return target;
+		}
+		uint count = (uint)((*(int*)((byte*)_Right + (nint)4) - *(int*)_Right) / 24);
+		uint size = (uint)((*(int*)((byte*)target + (nint)4) - *(int*)target) / 24);
+		std.cu* source = (std.cu*)(void*)(*(int*)_Right);
+		std.cu* sourceLast = (std.cu*)(void*)(*(int*)((byte*)_Right + (nint)4));
+		bool rebuilt = count > (uint)((*(int*)((byte*)target + (nint)8) - *(int*)target) / 24);
+		if (rebuilt)
+		{
+			// Not enough capacity: every string is destroyed and the old block freed first.
+			for (std.cu* text = (std.cu*)(void*)(*(int*)target); text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
+			{
+				fgv(text, true, 0u);
+			}
+			if (*(int*)target != 0)
+			{
+				fdg((void*)(*(int*)target), (uint)((*(int*)((byte*)target + (nint)8) - *(int*)target) / 24), 24u);
+			}
+			*(int*)target = 0;
+			*(int*)((byte*)target + (nint)4) = 0;
+			*(int*)((byte*)target + (nint)8) = 0;
+			if (count > uint.MaxValue / 24u)
+			{
+				throw new System.InvalidOperationException("vector<T> too long");
+			}
+			void* block = fdf(count, 24u, true);
+			*(int*)target = (int)block;
+			*(int*)((byte*)target + (nint)4) = (int)block;
+			*(int*)((byte*)target + (nint)8) = (int)block + (int)count * 24;
+			size = 0u;
+		}
+		std.cu* destination = (std.cu*)(void*)(*(int*)target);
+		for (uint i = 0u; i < count && i < size; i++)
+		{
+			rlh(destination, source);
+			destination = (std.cu*)((byte*)destination + 24);
+			source = (std.cu*)((byte*)source + 24);
+		}
+		// Strings past the new size are destroyed; none are left when the list grows.
+		for (std.cu* text = destination; text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
+		{
+			fgv(text, true, 0u);
+		}
+		std.cu* built = destination;
+		try
+		{
+			for (; source != sourceLast; source = (std.cu*)((byte*)source + 24))
+			{
+				*(int*)((byte*)destination + (nint)16) = 0;
+				*(int*)((byte*)destination + (nint)20) = 0;
+				fgv(destination, false, 0u);
+				fgy(destination, source, 0u, uint.MaxValue);
+				destination = (std.cu*)((byte*)destination + 24);
+			}
+		}
+		catch
+		{
+			for (; built != destination; built = (std.cu*)((byte*)built + 24))
+			{
+				fgv(built, true, 0u);
+			}
+			if (rebuilt)
+			{
+				fdg((void*)(*(int*)target), count, 24u);
+				*(int*)target = 0;
+				*(int*)((byte*)target + (nint)4) = 0;
+				*(int*)((byte*)target + (nint)8) = 0;
+			}
+			throw;
+		}
+		*(int*)((byte*)target + (nint)4) = (int)destination;
+		return target;
+	}
+
+	/// <summary>
+	/// Copy-constructs a credit note into raw storage at target: the word at 0, every string of iho's
+	/// list (4 to 52, 852 to 900, 936 to 1176) made empty and assigned from source, the Contact at 76
+	/// with gau, and the list at 924 made empty and then assigned with gcl.
+	/// </summary>
+	internal unsafe static void hjb(CreditNote* target, CreditNote* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+		}
+		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		std.nt* list = (std.nt*)((byte*)target + (nint)924);
+		*(int*)list = 0;
+		*(int*)((byte*)list + (nint)4) = 0;
+		*(int*)((byte*)list + (nint)8) = 0;
+		gcl(list, (std.nt*)((byte*)source + (nint)924));
+	}
+
+	/// <summary>
+	/// Destroys a payment in place: its 20 strings from 460 down to 4. The memory is not freed.
+	/// </summary>
+	internal unsafe static void hwd(Payment* payment)
+	{
+		for (int offset = 460; offset >= 4; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)payment + offset), true, 0u);
+		}
+	}
+
+	/// <summary>
+	/// Destroys a credit note in place: the strings from 1176 down to 936, the list at 924 (its
+	/// strings and block), the strings at 900, 876 and 852, the Contact at 76 with gaa, and the
+	/// strings at 52, 28 and 4. The memory is not freed.
+	/// </summary>
+	internal unsafe static void hwe(CreditNote* creditNote)
+	{
+		for (int offset = 1176; offset >= 936; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
+		}
+		int first = *(int*)((byte*)creditNote + (nint)924);
+		if (first != 0)
+		{
+			for (std.cu* text = (std.cu*)(void*)first; text != (std.cu*)(void*)(*(int*)((byte*)creditNote + (nint)928)); text = (std.cu*)((byte*)text + 24))
+			{
+				fgv(text, true, 0u);
+			}
+			fdg((void*)first, (uint)((*(int*)((byte*)creditNote + (nint)932) - first) / 24), 24u);
+		}
+		for (int offset = 900; offset >= 852; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
+		}
+		gaa((Contact*)((byte*)creditNote + (nint)76));
+		for (int offset = 52; offset >= 4; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
+		}
+	}
+
+	// Prepayment (1248 bytes) is known by its size and its strings at 28, 1176, 1200 and 1224: the
+	// plainest layout that fits is taken, a credit note's (strings at 4 to 52, Contact at 76,
+	// strings at 852 to 900, string list at 924, strings at 936 to 1176) and two strings at 1200
+	// and 1224.
+
+	/// <summary>
+	/// Destroys a prepayment in place, as hwe does a credit note, with the strings at 1224 and 1200
+	/// first. The memory is not freed.
+	/// </summary>
+	internal unsafe static void hwf(Prepayment* prepayment)
+	{
+		for (int offset = 1224; offset >= 936; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
+		}
+		int first = *(int*)((byte*)prepayment + (nint)924);
+		if (first != 0)
+		{
+			for (std.cu* text = (std.cu*)(void*)first; text != (std.cu*)(void*)(*(int*)((byte*)prepayment + (nint)928)); text = (std.cu*)((byte*)text + 24))
+			{
+				fgv(text, true, 0u);
+			}
+			fdg((void*)first, (uint)((*(int*)((byte*)prepayment + (nint)932) - first) / 24), 24u);
+		}
+		for (int offset = 900; offset >= 852; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
+		}
+		gaa((Contact*)((byte*)prepayment + (nint)76));
+		for (int offset = 52; offset >= 4; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
+		}
+	}
+
 	/// <summary>
 	/// Copies a credit note field by field into target. Each rlh call copies one field at the given
 	/// byte offset, and gak copies the contact block at offset 76; offsets must stay in step with
@@ -287,6 +476,46 @@ internal partial class Module1
 		return ijg(_First, _Last, _Dest, _Al, 0, _Tag);
 	}
 
+	/// <summary>
+	/// Copy-constructs a prepayment into raw storage at target, as hjb does a credit note, with the
+	/// strings at 1200 and 1224 as well.
+	/// </summary>
+	internal unsafe static void iiq(Prepayment* target, Prepayment* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 1224; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+		}
+		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		std.nt* list = (std.nt*)((byte*)target + (nint)924);
+		*(int*)list = 0;
+		*(int*)((byte*)list + (nint)4) = 0;
+		*(int*)((byte*)list + (nint)8) = 0;
+		gcl(list, (std.nt*)((byte*)source + (nint)924));
+	}
+
+	/// <summary>
+	/// Copy-constructs a payment into raw storage at target: the word at 0 and ihp's 20 strings, each
+	/// made empty and assigned from source.
+	/// </summary>
+	internal unsafe static void iir(Payment* target, Payment* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 460; offset += 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+		}
+	}
+
 	internal unsafe static CreditNote* iis(std.sh* iterator)
 	{
 		// The iterator holds the element address as a 4-byte value, so this assumes 32-bit
@@ -299,6 +528,76 @@ internal partial class Module1
 		return (Payment*)(void*)(*(int*)iterator);
 	}
 
+	/// <summary>
+	/// Copy-constructs the credit notes of [_First, _Last) into raw storage at _Dest with hjb, 1200
+	/// bytes apart, and returns the end of what it built. If a copy throws, the credit notes built
+	/// so far are destroyed and the exception passes on.
+	/// </summary>
+	internal unsafe static CreditNote* iiu(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		CreditNote* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (CreditNote*)((byte*)_First + 1200))
+			{
+				hjb(_Dest, _First);
+				_Dest = (CreditNote*)((byte*)_Dest + 1200);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (CreditNote*)((byte*)built + 1200))
+			{
+				hwe(built);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
+	/// <summary>
+	/// The second instantiation of iiu, with the same body.
+	/// </summary>
+	internal unsafe static CreditNote* iiv(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		return iiu(_First, _Last, _Dest, _Al, tag);
+	}
+
+	/// <summary>
+	/// Copy-constructs the payments of [_First, _Last) into raw storage at _Dest with iir, 484 bytes
+	/// apart, and returns the end of what it built. If a copy throws, the payments built so far are
+	/// destroyed and the exception passes on.
+	/// </summary>
+	internal unsafe static Payment* iiw(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		Payment* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (Payment*)((byte*)_First + 484))
+			{
+				iir(_Dest, _First);
+				_Dest = (Payment*)((byte*)_Dest + 484);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (Payment*)((byte*)built + 484))
+			{
+				hwd(built);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
+	/// <summary>
+	/// The second instantiation of iiw, with the same body.
+	/// </summary>
+	internal unsafe static Payment* iix(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		return iiw(_First, _Last, _Dest, _Al, tag);
+	}
+
 	internal unsafe static std._Nonscalar_ptr_iterator_tag rqf(CreditNote* first, CreditNote* last)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
@@ -309,6 +608,69 @@ internal partial class Module1
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
+	}
+
+	/// <summary>
+	/// Move-constructs a prepayment into raw storage at target: the word at 0, every string moved
+	/// with fgz, the Contact at 76 copied with gau, and the list at 924 taken over (the source's is
+	/// left empty).
+	/// </summary>
+	internal unsafe static void rqi(Prepayment* target, Prepayment* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 1224; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgz(text, (std.cu*)((byte*)source + offset));
+		}
+		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		for (int offset = 924; offset <= 932; offset += 4)
+		{
+			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
+			*(int*)((byte*)source + offset) = 0;
+		}
+	}
+
+	/// <summary>
+	/// Move-constructs a credit note into raw storage at target, as rqi does a prepayment.
+	/// </summary>
+	internal unsafe static void rqj(CreditNote* target, CreditNote* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgz(text, (std.cu*)((byte*)source + offset));
+		}
+		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		for (int offset = 924; offset <= 932; offset += 4)
+		{
+			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
+			*(int*)((byte*)source + offset) = 0;
+		}
+	}
+
+	/// <summary>
+	/// Move-constructs a payment into raw storage at target: the word at 0 and its 20 strings moved
+	/// with fgz.
+	/// </summary>
+	internal unsafe static void rqk(Payment* target, Payment* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 460; offset += 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgz(text, (std.cu*)((byte*)source + offset));
+		}
 	}
 
 	internal unsafe static void iiy(std.tc* _Al, CreditNote* _Ptr)
@@ -326,6 +688,33 @@ internal partial class Module1
 		return (Prepayment*)0;
 	}
 
+	/// <summary>
+	/// Moves the prepayments of [_First, _Last) into raw storage at _Dest with rqi, 1248 bytes apart,
+	/// and returns the end of what it built. If a move throws, the prepayments built so far are
+	/// destroyed and the exception passes on.
+	/// </summary>
+	internal unsafe static Prepayment* ijb(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		Prepayment* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (Prepayment*)((byte*)_First + 1248))
+			{
+				rqi(_Dest, _First);
+				_Dest = (Prepayment*)((byte*)_Dest + 1248);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (Prepayment*)((byte*)built + 1248))
+			{
+				hwf(built);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static void ijc(std.sx* _Al, Prepayment* _Ptr)
 	{
 		hwf(_Ptr);
@@ -336,9 +725,63 @@ internal partial class Module1
 		return (CreditNote*)0;
 	}
 
+	/// <summary>
+	/// Moves the credit notes of [_First, _Last) into raw storage at _Dest with rqj, 1200 bytes
+	/// apart, and returns the end of what it built. If a move throws, the credit notes built so far
+	/// are destroyed and the exception passes on.
+	/// </summary>
+	internal unsafe static CreditNote* ije(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		CreditNote* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (CreditNote*)((byte*)_First + 1200))
+			{
+				rqj(_Dest, _First);
+				_Dest = (CreditNote*)((byte*)_Dest + 1200);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (CreditNote*)((byte*)built + 1200))
+			{
+				hwe(built);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
 	internal unsafe static Payment* ijf(Payment* pointer)
 	{
 		return (Payment*)0;
+	}
+
+	/// <summary>
+	/// Moves the payments of [_First, _Last) into raw storage at _Dest with rqk, 484 bytes apart, and
+	/// returns the end of what it built. If a move throws, the payments built so far are destroyed
+	/// and the exception passes on.
+	/// </summary>
+	internal unsafe static Payment* ijg(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		Payment* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (Payment*)((byte*)_First + 484))
+			{
+				rqk(_Dest, _First);
+				_Dest = (Payment*)((byte*)_Dest + 484);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (Payment*)((byte*)built + 484))
+			{
+				hwd(built);
+			}
+			throw;
+		}
+		return _Dest;
 	}
 
 	internal unsafe static void ijh(std.tc* allocator, CreditNote* _Ptr)
@@ -543,6 +986,21 @@ internal partial class Module1
 	internal unsafe static bool ilj(Journal* journal)
 	{
 		return false;
+	}
+
+	// JournalLine (280 bytes) is known only by its size: the plainest layout that fits is taken, the
+	// XeroObject base (vptr word @0, str @4), 10 strings at 28, ..., 244 and three plain 4-byte
+	// words at 268, 272 and 276.
+
+	/// <summary>
+	/// Destroys a journal line in place: its strings from 244 down to 4. The memory is not freed.
+	/// </summary>
+	internal unsafe static void ilo(JournalLine* line)
+	{
+		for (int offset = 244; offset >= 4; offset -= 24)
+		{
+			fgv((std.cu*)((byte*)line + offset), true, 0u);
+		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -789,6 +1247,45 @@ internal partial class Module1
 			*(int*)((byte*)vector + (nint)4) = 0;
 			*(int*)((byte*)vector + (nint)8) = 0;
 		}
+	}
+
+	/// <summary>
+	/// Makes room for _Count more lines. When fewer slots are free, the capacity grows by the iod
+	/// rule to at least size + _Count, the lines are copied into the new block and destroyed in the
+	/// old one, and the old block is freed. Too many lines throw length_error; if a copy throws, the
+	/// new block is freed and the list is left as it was.
+	/// </summary>
+	internal unsafe static void ink(std.tz* vector, uint _Count)
+	{
+		if (iof(vector) >= _Count)
+		{
+			return;
+		}
+		if (ioe(vector) - imm(vector) < _Count)
+		{
+			throw new System.InvalidOperationException("vector<T> too long");
+		}
+		uint size = imm(vector);
+		uint capacity = iod(vector, size + _Count);
+		JournalLine* block = inz((std.uc*)vector, capacity);
+		try
+		{
+			ioy(vector, (JournalLine*)(void*)(*(int*)vector), (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)), block);
+		}
+		catch
+		{
+			imx((std.uc*)vector, block, capacity);
+			throw;
+		}
+		int first = *(int*)vector;
+		if (first != 0)
+		{
+			inm(vector, (JournalLine*)(void*)first, (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)));
+			imx((std.uc*)vector, (JournalLine*)(void*)first, (uint)((*(int*)((byte*)vector + (nint)8) - first) / 280));
+		}
+		*(int*)((byte*)vector + (nint)8) = (int)block + (int)capacity * 280;
+		*(int*)((byte*)vector + (nint)4) = (int)block + (int)size * 280;
+		*(int*)vector = (int)block;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1197,5 +1694,79 @@ internal partial class Module1
 	internal unsafe static bool ipf(std.uc* _Left, std.uc* _Right)
 	{
 		return true;
+	}
+
+	/// <summary>
+	/// Assigns the journal line source to the live line target: its strings with rlh and the three
+	/// words at 268 to 276. The word at 0 is left alone.
+	/// </summary>
+	internal unsafe static JournalLine* ipn(JournalLine* target, JournalLine* source)
+	{
+		for (int offset = 4; offset <= 244; offset += 24)
+		{
+			rlh((std.cu*)((byte*)target + offset), (std.cu*)((byte*)source + offset));
+		}
+		for (int offset = 268; offset <= 276; offset += 4)
+		{
+			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
+		}
+		return target;
+	}
+
+	/// <summary>
+	/// Copy-constructs a journal line into raw storage at target: the word at 0, its strings made
+	/// empty and assigned from source, and the three words at 268 to 276.
+	/// </summary>
+	internal unsafe static void ipy(JournalLine* target, JournalLine* source)
+	{
+		*(int*)target = *(int*)source;
+		for (int offset = 4; offset <= 244; offset += 24)
+		{
+			std.cu* text = (std.cu*)((byte*)target + offset);
+			*(int*)((byte*)text + (nint)16) = 0;
+			*(int*)((byte*)text + (nint)20) = 0;
+			fgv(text, false, 0u);
+			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+		}
+		for (int offset = 268; offset <= 276; offset += 4)
+		{
+			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
+		}
+	}
+
+	/// <summary>
+	/// Copy-constructs the journal lines of [_First, _Last) into raw storage at _Dest with ipy, 280
+	/// bytes apart, and returns the end of what it built. If a copy throws, the lines built so far
+	/// are destroyed and the exception passes on.
+	/// </summary>
+	internal unsafe static JournalLine* iqa(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		JournalLine* built = _Dest;
+		try
+		{
+			for (; _First != _Last; _First = (JournalLine*)((byte*)_First + 280))
+			{
+				ipy(_Dest, _First);
+				_Dest = (JournalLine*)((byte*)_Dest + 280);
+			}
+		}
+		catch
+		{
+			for (; built != _Dest; built = (JournalLine*)((byte*)built + 280))
+			{
+				ilo(built);
+			}
+			throw;
+		}
+		return _Dest;
+	}
+
+	/// <summary>
+	/// The move loop of the journal-line list: a journal line has no move constructor, so each line
+	/// is copied as iqa does, with the same rollback.
+	/// </summary>
+	internal unsafe static JournalLine* iqe(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		return iqa(_First, _Last, _Dest, _Al, tag);
 	}
 }
