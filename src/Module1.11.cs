@@ -1502,9 +1502,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Reserve: when fewer than _Count slots are free, the transactions are copied into a block
-	/// grown by half (at least to size + _Count), and the old ones are destroyed and their block
-	/// freed by its capacity.
+	/// _Reserve: when fewer than _Count slots are free, the transactions move through oks into a
+	/// block grown by half (at least to size + _Count), and the old ones are destroyed (ojd) and
+	/// their block freed by its capacity.
 	/// </summary>
 	internal unsafe static void nde(ahc *a, uint _Count)
 	{
@@ -1526,30 +1526,18 @@ internal partial class Module1
 		LinkedTransaction *_Ptr = (LinkedTransaction*)Module1.fdf(_Newcap, 244U, true);
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
 		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
-		LinkedTransaction *ptr3 = _Ptr;
 		try
 		{
-			for (LinkedTransaction *ptr4 = ptr; ptr4 != ptr2; ptr4 = (LinkedTransaction*)((IntPtr)ptr4 + 244))
-			{
-				Module1.ixf(ptr3, ptr4);
-				ptr3 = (LinkedTransaction*)((IntPtr)ptr3 + 244);
-			}
+			Module1.oks(a, ptr, ptr2, _Ptr);
 		}
 		catch
 		{
-			for (LinkedTransaction *ptr5 = _Ptr; ptr5 != ptr3; ptr5 = (LinkedTransaction*)((IntPtr)ptr5 + 244))
-			{
-				Module1.phw(ptr5);
-			}
 			Module1.fdg(_Ptr, _Newcap, 244U);
 			throw;
 		}
 		if (ptr != null)
 		{
-			for (LinkedTransaction *ptr6 = ptr; ptr6 != ptr2; ptr6 = (LinkedTransaction*)((IntPtr)ptr6 + 244))
-			{
-				Module1.phw(ptr6);
-			}
+			Module1.ojd(ptr, ptr2, (aki*)a);
 			Module1.fdg(ptr, _Oldcap, 244U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 244U);
@@ -1600,30 +1588,18 @@ internal partial class Module1
 		PayStub *_Ptr = (PayStub*)Module1.fdf(_Newcap, 400U, true);
 		PayStub *ptr = (PayStub*)(*(int*)a);
 		PayStub *ptr2 = (PayStub*)(*(int*)((IntPtr)a + 4));
-		PayStub *ptr3 = _Ptr;
 		try
 		{
-			for (PayStub *ptr4 = ptr; ptr4 != ptr2; ptr4 = (PayStub*)((IntPtr)ptr4 + 400))
-			{
-				Module1.lgr(ptr3, ptr4);
-				ptr3 = (PayStub*)((IntPtr)ptr3 + 400);
-			}
+			Module1.okt(a, ptr, ptr2, _Ptr);
 		}
 		catch
 		{
-			for (PayStub *ptr5 = _Ptr; ptr5 != ptr3; ptr5 = (PayStub*)((IntPtr)ptr5 + 400))
-			{
-				Module1.phx(ptr5);
-			}
 			Module1.fdg(_Ptr, _Newcap, 400U);
 			throw;
 		}
 		if (ptr != null)
 		{
-			for (PayStub *ptr6 = ptr; ptr6 != ptr2; ptr6 = (PayStub*)((IntPtr)ptr6 + 400))
-			{
-				Module1.phx(ptr6);
-			}
+			Module1.ojf(ptr, ptr2, (akn*)a);
 			Module1.fdg(ptr, _Oldcap, 400U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 400U);

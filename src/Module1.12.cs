@@ -1891,4 +1891,368 @@ internal unsafe partial class Module1
         *(int*)((byte*)a + 8) = 0;
         return (aow*)a;
     }
+
+    /// <summary>
+    /// Copy-constructs a BankTransaction into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void fzz(BankTransaction* a, BankTransaction* b)
+    {
+        // Only the 1156-byte size is known: taken as XeroObject and forty-seven strings at 28 …
+        // 1132.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 1132; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a BrandingTheme into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void gaw(BrandingTheme* a, BrandingTheme* b)
+    {
+        // Only the 124-byte size is known: taken as XeroObject and four strings at 28 … 100.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 100; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a Currency into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void hlb(Currency* a, Currency* b)
+    {
+        // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 52; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs an Employee into raw storage: the word at 0, every string and the last word.
+    /// </summary>
+    internal static void hns(Employee* a, Employee* b)
+    {
+        // Only the 200-byte size is known: taken as XeroObject and seven strings at 28 … 172, then
+        // one plain word at 196.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 172; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 196) = *(int*)((byte*)b + 196);
+    }
+
+    /// <summary>
+    /// Copy-constructs an ExpenseClaim into raw storage: the word at 0, every string and the last
+    /// words.
+    /// </summary>
+    internal static void hov(ExpenseClaim* a, ExpenseClaim* b)
+    {
+        // Only the 428-byte size is known: taken as XeroObject and sixteen strings at 28 … 388,
+        // then four plain words at 412 … 424.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 388; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 412) = *(int*)((byte*)b + 412);
+        *(int*)((byte*)a + 416) = *(int*)((byte*)b + 416);
+        *(int*)((byte*)a + 420) = *(int*)((byte*)b + 420);
+        *(int*)((byte*)a + 424) = *(int*)((byte*)b + 424);
+    }
+
+    /// <summary>
+    /// Destroys a User in place, strings from 172 down to 4 (the layout hpi copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static void how(User* a)
+    {
+        for (int i = 172; i >= 4; i -= 24)
+        {
+            fgv((cu*)((byte*)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a User into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void hpi(User* a, User* b)
+    {
+        // Only the 196-byte size is known: taken as XeroObject and seven strings at 28 … 172.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 172; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs an Invoice into raw storage: the word at 0, every string and the last words.
+    /// </summary>
+    internal static void hvv(Invoice* a, Invoice* b)
+    {
+        // Only the 1392-byte size is known: taken as XeroObject and fifty-six strings at 28 … 1348,
+        // then five plain words at 1372 … 1388.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 1348; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 1372) = *(int*)((byte*)b + 1372);
+        *(int*)((byte*)a + 1376) = *(int*)((byte*)b + 1376);
+        *(int*)((byte*)a + 1380) = *(int*)((byte*)b + 1380);
+        *(int*)((byte*)a + 1384) = *(int*)((byte*)b + 1384);
+        *(int*)((byte*)a + 1388) = *(int*)((byte*)b + 1388);
+    }
+
+    /// <summary>
+    /// Copy-constructs an Item into raw storage: the word at 0, every string and the last words.
+    /// </summary>
+    internal static void ika(Item* a, Item* b)
+    {
+        // Only the 324-byte size is known (ikf reads the string at 52): taken as XeroObject and
+        // twelve strings at 28 … 292, then two plain words at 316 and 320.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 292; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 316) = *(int*)((byte*)b + 316);
+        *(int*)((byte*)a + 320) = *(int*)((byte*)b + 320);
+    }
+
+    /// <summary>
+    /// Copy-constructs a Journal into raw storage: the word at 0, every string and the last words.
+    /// </summary>
+    internal static void ilg(Journal* a, Journal* b)
+    {
+        // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
+        // three plain words at 148, 152 and 156.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 124; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
+        *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
+        *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
+    }
+
+    /// <summary>
+    /// Copy-constructs a ManualJournal into raw storage: the word at 0, every string and the last
+    /// words.
+    /// </summary>
+    internal static void ixs(ManualJournal* a, ManualJournal* b)
+    {
+        // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
+        // three plain words at 148, 152 and 156.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 124; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
+        *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
+        *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
+    }
+
+    /// <summary>
+    /// Copy-constructs an Organisation into raw storage: the word at 0, every string and the last
+    /// words.
+    /// </summary>
+    internal static void jej(Organisation* a, Organisation* b)
+    {
+        // Only the 568-byte size is known: taken as XeroObject and twenty-two strings at 28 … 532,
+        // then three plain words at 556, 560 and 564.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 532; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 556) = *(int*)((byte*)b + 556);
+        *(int*)((byte*)a + 560) = *(int*)((byte*)b + 560);
+        *(int*)((byte*)a + 564) = *(int*)((byte*)b + 564);
+    }
+
+    /// <summary>
+    /// Copy-constructs a PayItem into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void jky(PayItem* a, PayItem* b)
+    {
+        // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 52; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a PayrollCalendar into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void kam(PayrollCalendar* a, PayrollCalendar* b)
+    {
+        // Only the 148-byte size is known (kap reads the strings at 28 … 100): taken as XeroObject
+        // and five strings at 28 … 124.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 124; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a PaySchedule into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void knq(PaySchedule* a, PaySchedule* b)
+    {
+        // Only the 148-byte size is known (knt reads the strings at 28 … 100): taken as XeroObject
+        // and five strings at 28 … 124.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 124; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a PurchaseOrder into raw storage: the word at 0, every string and the last
+    /// words.
+    /// </summary>
+    internal static void lqb(PurchaseOrder* a, PurchaseOrder* b)
+    {
+        // Only the 1344-byte size is known: taken as XeroObject and fifty-four strings at 28 …
+        // 1300, then five plain words at 1324 … 1340.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 1300; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 1324) = *(int*)((byte*)b + 1324);
+        *(int*)((byte*)a + 1328) = *(int*)((byte*)b + 1328);
+        *(int*)((byte*)a + 1332) = *(int*)((byte*)b + 1332);
+        *(int*)((byte*)a + 1336) = *(int*)((byte*)b + 1336);
+        *(int*)((byte*)a + 1340) = *(int*)((byte*)b + 1340);
+    }
+
+    /// <summary>
+    /// Copy-constructs a SuperFund into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void luo(SuperFund* a, SuperFund* b)
+    {
+        // Only the 268-byte size is known: taken as XeroObject and ten strings at 28 … 244.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 244; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs a TaxRate into raw storage: the word at 0, every string and the last words.
+    /// </summary>
+    internal static void lwt(TaxRate* a, TaxRate* b)
+    {
+        // Only the 304-byte size is known: taken as XeroObject and eleven strings at 28 … 268, then
+        // three plain words at 292, 296 and 300.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 268; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+        *(int*)((byte*)a + 292) = *(int*)((byte*)b + 292);
+        *(int*)((byte*)a + 296) = *(int*)((byte*)b + 296);
+        *(int*)((byte*)a + 300) = *(int*)((byte*)b + 300);
+    }
+
+    /// <summary>
+    /// Copy-constructs a WorkLocation into raw storage: the word at 0 and every string.
+    /// </summary>
+    internal static void moz(WorkLocation* a, WorkLocation* b)
+    {
+        // Only the 220-byte size is known (mpc reads the strings at 28 … 124): taken as XeroObject
+        // and eight strings at 28 … 196.
+        *(int*)a = *(int*)b;
+        for (int i = 4; i <= 196; i += 24)
+        {
+            cu* ptr = (cu*)((byte*)a + i);
+            *(int*)((byte*)ptr + 16) = 0;
+            *(int*)((byte*)ptr + 20) = 0;
+            fgv(ptr, false, 0U);
+            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
+        }
+    }
 }

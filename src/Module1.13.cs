@@ -1415,4 +1415,602 @@ internal partial class Module1
     {
         return _Arg;
     }
+
+    /// <summary>
+    /// Destroys a BrandingTheme in place, strings from 100 down to 4 (the layout gaw copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void gac(BrandingTheme* a)
+    {
+        for (int i = 100; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// The _Uninitialized_move loops behind oks … olm. None of these records has a move
+    /// constructor,
+    /// so each builds copies of [_First, _Last) in raw storage at _Dest with the record's copy
+    /// constructor; if one throws, the copies built so far go to the range destroy of the record
+    /// (ojd … okr) and the exception goes on. Each returns the end of the copies.
+    /// </summary>
+    internal static unsafe LinkedTransaction* pbo(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std.aki* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        LinkedTransaction* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (LinkedTransaction*)((nint)_First + 244), _Dest = (LinkedTransaction*)((nint)_Dest + 244))
+            {
+                ixf(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojd(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe PayStub* pbq(PayStub* _First, PayStub* _Last, PayStub* _Dest, std.akn* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        PayStub* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (PayStub*)((nint)_First + 400), _Dest = (PayStub*)((nint)_Dest + 400))
+            {
+                lgr(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojf(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe PaySchedule* pbs(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std.aks* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        PaySchedule* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (PaySchedule*)((nint)_First + 148), _Dest = (PaySchedule*)((nint)_Dest + 148))
+            {
+                knq(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojh(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe WorkLocation* pbu(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std.akx* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        WorkLocation* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (WorkLocation*)((nint)_First + 220), _Dest = (WorkLocation*)((nint)_Dest + 220))
+            {
+                moz(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojj(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe SuperFund* pbw(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std.alc* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        SuperFund* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (SuperFund*)((nint)_First + 268), _Dest = (SuperFund*)((nint)_Dest + 268))
+            {
+                luo(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojl(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe PayrollCalendar* pby(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std.alh* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        PayrollCalendar* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (PayrollCalendar*)((nint)_First + 148), _Dest = (PayrollCalendar*)((nint)_Dest + 148))
+            {
+                kam(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojn(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe PayItem* pca(PayItem* _First, PayItem* _Last, PayItem* _Dest, std.alm* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        PayItem* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (PayItem*)((nint)_First + 76), _Dest = (PayItem*)((nint)_Dest + 76))
+            {
+                jky(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojp(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe User* pcc(User* _First, User* _Last, User* _Dest, std.alr* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        User* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (User*)((nint)_First + 196), _Dest = (User*)((nint)_Dest + 196))
+            {
+                hpi(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojr(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe TaxRate* pce(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std.alw* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        TaxRate* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (TaxRate*)((nint)_First + 304), _Dest = (TaxRate*)((nint)_Dest + 304))
+            {
+                lwt(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojt(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Organisation* pcg(Organisation* _First, Organisation* _Last, Organisation* _Dest, std.amb* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Organisation* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Organisation*)((nint)_First + 568), _Dest = (Organisation*)((nint)_Dest + 568))
+            {
+                jej(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojv(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe ManualJournal* pci(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std.amg* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        ManualJournal* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (ManualJournal*)((nint)_First + 160), _Dest = (ManualJournal*)((nint)_Dest + 160))
+            {
+                ixs(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojx(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Journal* pck(Journal* _First, Journal* _Last, Journal* _Dest, std.aml* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Journal* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Journal*)((nint)_First + 160), _Dest = (Journal*)((nint)_Dest + 160))
+            {
+                ilg(_Dest, _First);
+            }
+        }
+        catch
+        {
+            ojz(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Item* pcm(Item* _First, Item* _Last, Item* _Dest, std.amq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Item* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Item*)((nint)_First + 324), _Dest = (Item*)((nint)_Dest + 324))
+            {
+                ika(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okb(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe PurchaseOrder* pco(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std.amv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        PurchaseOrder* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (PurchaseOrder*)((nint)_First + 1344), _Dest = (PurchaseOrder*)((nint)_Dest + 1344))
+            {
+                lqb(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okd(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Invoice* pcq(Invoice* _First, Invoice* _Last, Invoice* _Dest, std.ana* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Invoice* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Invoice*)((nint)_First + 1392), _Dest = (Invoice*)((nint)_Dest + 1392))
+            {
+                hvv(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okf(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe ExpenseClaim* pcs(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std.ang* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        ExpenseClaim* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (ExpenseClaim*)((nint)_First + 428), _Dest = (ExpenseClaim*)((nint)_Dest + 428))
+            {
+                hov(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okh(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Employee* pcu(Employee* _First, Employee* _Last, Employee* _Dest, std.anl* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Employee* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Employee*)((nint)_First + 200), _Dest = (Employee*)((nint)_Dest + 200))
+            {
+                hns(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okj(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Currency* pcw(Currency* _First, Currency* _Last, Currency* _Dest, std.anq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Currency* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Currency*)((nint)_First + 76), _Dest = (Currency*)((nint)_Dest + 76))
+            {
+                hlb(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okl(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe Contact* pcy(Contact* _First, Contact* _Last, Contact* _Dest, std.anv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        Contact* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (Contact*)((nint)_First + 776), _Dest = (Contact*)((nint)_Dest + 776))
+            {
+                gau(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okn(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe BrandingTheme* pda(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std.aoa* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        BrandingTheme* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (BrandingTheme*)((nint)_First + 124), _Dest = (BrandingTheme*)((nint)_Dest + 124))
+            {
+                gaw(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okp(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    internal static unsafe BankTransaction* pdc(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std.aof* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        BankTransaction* next = _Dest;
+        try
+        {
+            for (; (nint)_First != (nint)_Last; _First = (BankTransaction*)((nint)_First + 1156), _Dest = (BankTransaction*)((nint)_Dest + 1156))
+            {
+                fzz(_Dest, _First);
+            }
+        }
+        catch
+        {
+            okr(next, _Dest, _Al);
+            throw;
+        }
+
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Destroys a WorkLocation in place, strings from 196 down to 4 (the layout moz copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void phz(WorkLocation* a)
+    {
+        for (int i = 196; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a SuperFund in place, strings from 244 down to 4 (the layout luo copies); nothing
+    /// is freed.
+    /// </summary>
+    internal static unsafe void pia(SuperFund* a)
+    {
+        for (int i = 244; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a PayrollCalendar in place, strings from 124 down to 4 (the layout kam copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pib(PayrollCalendar* a)
+    {
+        for (int i = 124; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a PayItem in place, strings from 52 down to 4 (the layout jky copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static unsafe void pic(PayItem* a)
+    {
+        for (int i = 52; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a TaxRate in place, strings from 268 down to 4 (the layout lwt copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static unsafe void pid(TaxRate* a)
+    {
+        for (int i = 268; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys an Organisation in place, strings from 532 down to 4 (the layout jej copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pie(Organisation* a)
+    {
+        for (int i = 532; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a ManualJournal in place, strings from 124 down to 4 (the layout ixs copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pif(ManualJournal* a)
+    {
+        for (int i = 124; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a Journal in place, strings from 124 down to 4 (the layout ilg copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static unsafe void pig(Journal* a)
+    {
+        for (int i = 124; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys an Item in place, strings from 292 down to 4 (the layout ika copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static unsafe void pih(Item* a)
+    {
+        for (int i = 292; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a PurchaseOrder in place, strings from 1300 down to 4 (the layout lqb copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pii(PurchaseOrder* a)
+    {
+        for (int i = 1300; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys an Invoice in place, strings from 1348 down to 4 (the layout hvv copies); nothing
+    /// is freed.
+    /// </summary>
+    internal static unsafe void pij(Invoice* a)
+    {
+        for (int i = 1348; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys an ExpenseClaim in place, strings from 388 down to 4 (the layout hov copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pik(ExpenseClaim* a)
+    {
+        for (int i = 388; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys an Employee in place, strings from 172 down to 4 (the layout hns copies); nothing
+    /// is freed.
+    /// </summary>
+    internal static unsafe void pil(Employee* a)
+    {
+        for (int i = 172; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a Currency in place, strings from 52 down to 4 (the layout hlb copies); nothing is
+    /// freed.
+    /// </summary>
+    internal static unsafe void pim(Currency* a)
+    {
+        for (int i = 52; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
+
+    /// <summary>
+    /// Destroys a BankTransaction in place, strings from 1132 down to 4 (the layout fzz copies);
+    /// nothing is freed.
+    /// </summary>
+    internal static unsafe void pin(BankTransaction* a)
+    {
+        for (int i = 1132; i >= 4; i -= 24)
+        {
+            fgv((std.cu*)((nint)a + i), true, 0U);
+        }
+    }
 }
