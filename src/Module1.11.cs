@@ -764,7 +764,7 @@ internal partial class Module1
 		{
 			_Count = _Rsize - _Roff;
 		}
-		if (4294967294U - _Count <= _Size - _N0)
+		if (uint.MaxValue - _Count <= _Size - _N0)
 		{
 			throw new InvalidOperationException("string too long");
 		}
