@@ -144,10 +144,10 @@ public unsafe class XeroObjectListTests
         var px = Module1.gww((px*)Native.Alloc(12));
         var lt = Module1.mtf((ahc*)Native.Alloc(12));
         var ps = Module1.mtq((ahf*)Native.Alloc(12));
-        Module1.mmm(px, 3000);
-        Module1.nde(lt, 2000);
-        Module1.ndw(ps, 1000);
-        foreach (int blk in new[] { W(px, 0), W(lt, 0), W(ps, 0) }) Assert.True((uint)blk >= 0x80000000u);
+        Module1.mmm(px, 6000);
+        Module1.nde(lt, 2500);
+        Module1.ndw(ps, 1500);
+        foreach (int blk in new[] { W(px, 0), W(lt, 0), W(ps, 0) }) Assert.True((uint)blk >= 0x80000000u, "the block should lie above 2 GB");
         for (int i = 0; i < 3; i++)
         {
             Module1.mmd(px, (TrackingOption*)Rec(100, "" + i, 4, 76));
