@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+using M = Module1;
+
+/// <summary>
+/// Module1.3: credit notes (with their Contact and string list at +924), payments, prepayments,
+/// purchase and sales details, the journal-line list and the Item and Journal predicates. The
+/// piece's own record types are reached through its iterator dereferences (iis, imj).
+/// </summary>
+public unsafe class CreditNoteTests
+{
+    const string Long = "a text long enough for a heap buffer ";
+
+    static std.sh* W(byte* p) { var w = (std.sh*)Native.Alloc(4); *(byte**)w = p; return w; }
+    static std.ua* U(byte* p) => (std.ua*)W(p);
+
+    // A credit note's strings: iho's list, then its Contact's (76 + 4, 28, ..., 748).
+    static readonly int[] NoteStrings = new[] { 4, 28, 52, 852, 876, 900 }
+        .Concat(Enumerable.Range(0, 11).Select(i => 936 + 24 * i)).Concat(Enumerable.Range(0, 32).Select(i => 80 + 24 * i)).ToArray();
+    static readonly int[] PrepaymentStrings = NoteStrings.Concat(new[] { 1200, 1224 }).ToArray();
+    static readonly int[] PaymentStrings = Enumerable.Range(0, 20).Select(i => 4 + 24 * i).ToArray();
+    static readonly int[] LineStrings = Enumerable.Range(0, 11).Select(i => 4 + 24 * i).ToArray();
+    static readonly int[] DetailStrings = { 4, 28, 52, 76 };
+
+    static string TextAt(int off, string tag) => (off % 48 == 4 ? Long : "") + tag + off;
+
+    /// <summary>
+    /// A record in raw memory: word @0 0x4E, each string tag + offset (some on the heap); with a list
+    /// count, the Contact word @848 = tag length and that many strings at +924, assigned by gcl.
+    /// </summary>
+    static byte* Record(int size, int[] strings, string tag, int list = -1)
+    {
+        byte* r = Native.Alloc(size);
+        *(int*)r = 0x4E;
+        foreach (int off in strings) Native.Str(r + off, TextAt(off, tag));
+        if (list < 0) return r;
+        *(int*)(r + 848) = tag.Length;
+        byte* block = Native.Alloc(24 * list + 1);
+        for (int i = 0; i < list; i++) Native.Str(block + 24 * i, Long + tag + "#" + i);
+        int* v = (int*)Native.Alloc(12);
+        v[0] = (int)block;
+        v[1] = v[2] = (int)(block + 24 * list);
+        M.gcl((std.nt*)(r + 924), (std.nt*)v);
+        return r;
+    }
+
+    static void Check(byte* r, int[] strings, string tag, int list = -1)
+    {
+        foreach (int off in strings) Assert.Equal(TextAt(off, tag), Native.Text(r + off));
+        if (list < 0) return;
+        Assert.Equal(tag.Length, Native.Word(r, 848));
+        var texts = new List<string>();
+        for (int p = Native.Word(r, 924); p != Native.Word(r, 928); p += 24) texts.Add(Native.Text((byte*)p));
+        Assert.Equal(Enumerable.Range(0, list).Select(i => Long + tag + "#" + i), texts);
+    }
+
+    /// <summary>Every string destroyed: size 0, inline capacity 15.</summary>
+    static void Destroyed(byte* r, int[] strings)
+    {
+        foreach (int off in strings) Assert.Equal(new[] { 0, 15 }, new[] { Native.Word(r, off + 16), Native.Word(r, off + 20) });
+    }
+
+    static byte* Note(string tag, int list) => Record(1200, NoteStrings, tag, list);
+
+    [Fact]
+    public void CreditNoteAssignmentWithContactAndList()
+    {
+        byte* t = Note("old", 1);
+        *(int*)t = 1;
+        var target = M.iis(W(t));
+        byte* s = Note("new", 3);
+        Assert.True(M.iho(target, M.iis(W(s))) == target);
+        Check(t, NoteStrings, "new", 3);
+        Check(s, NoteStrings, "new", 3);
+        int block = Native.Word(t, 924);
+        // The list at +924 assigned shorter, longer within its capacity, then empty: same block.
+        foreach (var (tag, n) in new[] { ("s", 2), ("w", 3), ("e", 0) })
+        {
+            M.iho(target, M.iis(W(Note(tag, n))));
+            Check(t, NoteStrings, tag, n);
+        }
+        Assert.Equal(new[] { 1, block, block + 72 }, new[] { Native.Word(t, 0), Native.Word(t, 924), Native.Word(t, 932) });
+    }
+
+    [Fact]
+    public void CreditNoteCopyMoveAndDeletingDestructor()
+    {
+        byte* s = Note("cn", 2), c = Native.Alloc(1200), m = Native.Alloc(1200);
+        M.ihu(null, M.iis(W(c)), M.iis(W(s)));
+        Check(c, NoteStrings, "cn", 2);
+        Assert.Equal(0x4E, Native.Word(c, 0));
+        Assert.NotEqual(Native.Word(s, 4), Native.Word(c, 4));
+        Assert.NotEqual(Native.Word(s, 924), Native.Word(c, 924));
+        M.ijl(null, M.iis(W(m)), M.iis(W(s)));
+        Check(m, NoteStrings, "cn", 2);
+        // The moved-from note keeps no strings and no list, and stays destructible.
+        Assert.Equal(new[] { 0, 0 }, new[] { Native.Word(s, 4 + 16), Native.Word(s, 924) });
+        Assert.True(M.ijn(M.iis(W(c)), 0) == c);
+        Destroyed(c, NoteStrings);
+        M.ijn(M.iis(W(s)), 1);
+        M.ijn(M.iis(W(m)), 1);
+    }
+
+    [Fact]
+    public void CreditNoteRangeCopyRollsBack()
+    {
+        byte* src = Native.Alloc(3600), d = Native.Alloc(3600), e = Native.Alloc(3600);
+        for (int i = 0; i < 3; i++) M.ihu(null, M.iis(W(src + 1200 * i)), M.iis(W(Note("r" + i, i))));
+        Assert.True((byte*)M.ihx(M.iis(W(src)), M.iis(W(src + 3600)), M.iis(W(d)), null) == d + 3600);
+        for (int i = 0; i < 3; i++) Check(d + 1200 * i, NoteStrings, "r" + i, i);
+        // A string of note 2 too long to copy: notes 0 and 1, already built, are destroyed again.
+        *(int*)(src + 2400 + 1176 + 16) = -1;
+        Assert.Throws<InvalidOperationException>(() => { M.ihx(M.iis(W(src)), M.iis(W(src + 3600)), M.iis(W(e)), null); });
+        Destroyed(e, NoteStrings);
+        Destroyed(e + 1200, NoteStrings);
+    }
+
+    [Fact]
+    public void PaymentAssignCopyMoveDelete()
+    {
+        byte* s = Record(484, PaymentStrings, "pay"), t = Record(484, PaymentStrings, "old");
+        byte* c = Native.Alloc(484), m = Native.Alloc(484);
+        *(int*)t = 1;
+        Assert.True((byte*)M.ihp((Payment*)t, (Payment*)s) == t);
+        Check(t, PaymentStrings, "pay");
+        Assert.Equal(1, Native.Word(t, 0));
+        M.iib(null, (Payment*)c, (Payment*)s);
+        Check(c, PaymentStrings, "pay");
+        M.ijm(null, (Payment*)m, (Payment*)s);
+        Check(m, PaymentStrings, "pay");
+        Assert.Equal("", Native.Text(s + 460));
+        Assert.True(M.ijo((Payment*)c, 0) == c);
+        Destroyed(c, PaymentStrings);
+        M.ijo((Payment*)m, 1);
+    }
+
+    [Fact]
+    public void PrepaymentCopyMoveDelete()
+    {
+        byte* s = Record(1248, PrepaymentStrings, "pre", 2), c = Native.Alloc(1248), m = Native.Alloc(1248);
+        M.ihs(null, (Prepayment*)c, (Prepayment*)s);
+        Check(c, PrepaymentStrings, "pre", 2);
+        M.ijj(null, (Prepayment*)m, (Prepayment*)s);
+        Check(m, PrepaymentStrings, "pre", 2);
+        Assert.Equal(new[] { 0, 0 }, new[] { Native.Word(s, 1224 + 16), Native.Word(s, 924) });
+        Assert.True(M.ijp((Prepayment*)c, 0) == c);
+        Destroyed(c, PrepaymentStrings);
+        M.ijp((Prepayment*)m, 1);
+    }
+
+    [Fact]
+    public void PurchaseAndSalesDetailsAssignment()
+    {
+        byte* t = Record(100, DetailStrings, "old"), u = Record(100, DetailStrings, "old");
+        Assert.True((byte*)M.ikk((PurchaseDetails*)t, (PurchaseDetails*)Record(100, DetailStrings, "buy")) == t);
+        Assert.True((byte*)M.ikl((SalesDetails*)u, (SalesDetails*)Record(100, DetailStrings, "sell")) == u);
+        Check(t, DetailStrings, "buy");
+        Check(u, DetailStrings, "sell");
+    }
+
+    /// <summary>A journal line: strings @4..244 (tag + offset), words @268 = tag length, @276 = its negation.</summary>
+    static byte* Line(string tag)
+    {
+        byte* l = Record(280, LineStrings, tag);
+        *(int*)(l + 268) = tag.Length;
+        *(int*)(l + 276) = -tag.Length;
+        return l;
+    }
+
+    /// <summary>Walks the list with its const_iterator: begin imo, end imn, != imh, ++ imu, * inw.</summary>
+    static List<string> Lines(std.tz* v)
+    {
+        var tags = new List<string>();
+        std.ty it, end;
+        M.imo(v, &it);
+        M.imn(v, &end);
+        for (; M.imh(&it, &end); M.imu(&it))
+        {
+            byte* l = (byte*)M.inw(&it);
+            string tag = Native.Text(l + 28);
+            tag = tag.Substring(0, tag.Length - 2);
+            Check(l, LineStrings, tag);
+            Assert.Equal(new[] { tag.Length, -tag.Length }, new[] { Native.Word(l, 268), Native.Word(l, 276) });
+            tags.Add(tag);
+        }
+        return tags;
+    }
+
+    static std.tz* Lines(params string[] tags)
+    {
+        var v = M.imr((std.tz*)Native.Alloc(12));
+        foreach (string t in tags) M.imk(v, M.imj(U(Line(t))));
+        return v;
+    }
+
+    [Fact]
+    public void JournalLineList()
+    {
+        std.tz* v = Lines();
+        Assert.True(M.inp(v));
+        v = Lines("a", "b", "c");
+        Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
+        // Full: its own line 1 is copied after the growth.
+        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280)));
+        Assert.Equal(new[] { 4u, 4u }, new[] { M.imm(v), M.inq(v) });
+        Assert.Equal(new[] { "a", "b", "c", "b" }, Lines(v));
+        Assert.False(M.inp(v));
+        // iop assigns lines 0 and 1 over the live lines 2 and 3.
+        byte* first = (byte*)Native.Word(v, 0);
+        Assert.True((byte*)M.iop(M.imj(U(first)), M.imj(U(first + 560)), M.imj(U(first + 560))) == first + 1120);
+        Assert.Equal(new[] { "a", "b", "a", "b" }, Lines(v));
+        M.ino(v);
+        Assert.True(M.inp(v));
+        Assert.Equal(new[] { 0u, 4u }, new[] { M.imm(v), M.inq(v) });
+        M.imq(v);
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(v, 0), Native.Word(v, 4), Native.Word(v, 8) });
+    }
+
+    [Fact]
+    public void JournalLineGrowthAndItsCap()
+    {
+        std.tz* v = Lines();
+        var caps = new List<uint>();
+        for (int i = 0; i < 7; i++)
+        {
+            M.imk(v, M.imj(U(Line("g" + i))));
+            caps.Add(M.inq(v));
+        }
+        Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9 }, caps);
+        // A reserve past the 1.5x step gets exactly what it asks; past max_size it throws.
+        M.ink(v, 93);
+        Assert.Equal(100u, M.inq(v));
+        Assert.Throws<InvalidOperationException>(() => M.ink(v, 15339168u - 6));
+        Assert.Equal(Enumerable.Range(0, 7).Select(i => "g" + i), Lines(v));
+    }
+
+    [Fact]
+    public void PushBackOfItsOwnLineInABlockAbove2GB()
+    {
+        std.tz* v = Lines();
+        M.ink(v, 940);
+        Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
+        for (int i = 0; i < 940; i++) M.imk(v, M.imj(U(Line("h" + i))));
+        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280 * 600)));
+        Assert.Equal(1410u, M.inq(v));
+        List<string> tags = Lines(v);
+        Assert.Equal(new[] { 941, 600, 600 }, new[] { tags.Count, int.Parse(tags[940].Substring(1)), int.Parse(tags[600].Substring(1)) });
+    }
+
+    [Fact]
+    public void JournalLineCopiesRollBack()
+    {
+        std.tz* v = Lines("a", "b");
+        byte* bad = Line("x");
+        *(int*)(bad + 28 + 16) = -1;
+        // push_back grows, the copy throws: nothing is added.
+        Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(bad))));
+        M.imk(v, M.imj(U(Line("c"))));
+        Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
+        // A line of the list that can't be copied while it grows: the list is left as it was.
+        int first = Native.Word(v, 0);
+        *(int*)(first + 280 + 28 + 16) = -1;
+        Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(Line("d")))));
+        *(int*)(first + 280 + 28 + 16) = 3;
+        Assert.Equal(new[] { first, 3 * 280 }, new[] { Native.Word(v, 0), Native.Word(v, 8) - first });
+        Assert.Equal(new[] { "a", "b", "c" }, Lines(v));
+    }
+
+    [Fact]
+    public void ItemAndJournalPredicates()
+    {
+        byte* item = Native.Alloc(324), journal = Native.Alloc(160);
+        Assert.False(M.ikf((Item*)item));
+        Native.Str(item + 52, "code");
+        Assert.True(M.ikf((Item*)item));
+        Assert.False(M.ilj((Journal*)journal));
+        Native.SetStrings(journal, "set", 4, 28, 52, 76, 100, 124);
+        Assert.False(M.ilj((Journal*)journal));
+    }
+}
