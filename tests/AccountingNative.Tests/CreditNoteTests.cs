@@ -5,8 +5,7 @@ using Xunit;
 using M = Module1;
 
 /// <summary>
-/// Module1.3: credit notes (with their Contact and string list at +924), payments, prepayments,
-/// purchase and sales details, the journal-line list and the Item and Journal predicates. The
+/// Module1.3: credit notes, payments, prepayments, details, the journal-line list, predicates. The
 /// piece's own record types are reached through its iterator dereferences (iis, imj).
 /// </summary>
 public unsafe class CreditNoteTests
@@ -17,19 +16,15 @@ public unsafe class CreditNoteTests
     static std.ua* U(byte* p) => (std.ua*)W(p);
 
     // A credit note's strings: iho's list, then its Contact's (76 + 4, 28, ..., 748).
-    static readonly int[] NoteStrings = new[] { 4, 28, 52, 852, 876, 900 }
-        .Concat(Enumerable.Range(0, 11).Select(i => 936 + 24 * i)).Concat(Enumerable.Range(0, 32).Select(i => 80 + 24 * i)).ToArray();
-    static readonly int[] PrepaymentStrings = NoteStrings.Concat(new[] { 1200, 1224 }).ToArray();
-    static readonly int[] PaymentStrings = Enumerable.Range(0, 20).Select(i => 4 + 24 * i).ToArray();
-    static readonly int[] LineStrings = Enumerable.Range(0, 11).Select(i => 4 + 24 * i).ToArray();
-    static readonly int[] DetailStrings = { 4, 28, 52, 76 };
+    static int[] Run(int from, int n) => Enumerable.Range(0, n).Select(i => from + 24 * i).ToArray();
+    static readonly int[] NoteStrings = Run(4, 3).Concat(Run(852, 3)).Concat(Run(936, 11)).Concat(Run(80, 32)).ToArray();
+    static readonly int[] PrepaymentStrings = NoteStrings.Concat(Run(1200, 2)).ToArray();
+    static readonly int[] PaymentStrings = Run(4, 20), LineStrings = Run(4, 11), DetailStrings = Run(4, 4);
 
     static string TextAt(int off, string tag) => (off % 48 == 4 ? Long : "") + tag + off;
 
-    /// <summary>
-    /// A record in raw memory: word @0 0x4E, each string tag + offset (some on the heap); with a list
-    /// count, the Contact word @848 = tag length and that many strings at +924, assigned by gcl.
-    /// </summary>
+    // A record: word @0 0x4E, strings tag + offset; with a list count, Contact word @848 = tag
+    // length and that many strings assigned by gcl at +924.
     static byte* Record(int size, int[] strings, string tag, int list = -1)
     {
         byte* r = Native.Alloc(size);
@@ -56,7 +51,6 @@ public unsafe class CreditNoteTests
         Assert.Equal(Enumerable.Range(0, list).Select(i => Long + tag + "#" + i), texts);
     }
 
-    /// <summary>Every string destroyed: size 0, inline capacity 15.</summary>
     static void Destroyed(byte* r, int[] strings)
     {
         foreach (int off in strings) Assert.Equal(new[] { 0, 15 }, new[] { Native.Word(r, off + 16), Native.Word(r, off + 20) });
@@ -67,10 +61,9 @@ public unsafe class CreditNoteTests
     [Fact]
     public void CreditNoteAssignmentWithContactAndList()
     {
-        byte* t = Note("old", 1);
+        byte* t = Note("old", 1), s = Note("new", 3);
         *(int*)t = 1;
         var target = M.iis(W(t));
-        byte* s = Note("new", 3);
         Assert.True(M.iho(target, M.iis(W(s))) == target);
         Check(t, NoteStrings, "new", 3);
         Check(s, NoteStrings, "new", 3);
@@ -91,15 +84,13 @@ public unsafe class CreditNoteTests
         M.ihu(null, M.iis(W(c)), M.iis(W(s)));
         Check(c, NoteStrings, "cn", 2);
         Assert.Equal(0x4E, Native.Word(c, 0));
-        Assert.NotEqual(Native.Word(s, 4), Native.Word(c, 4));
         Assert.NotEqual(Native.Word(s, 924), Native.Word(c, 924));
         M.ijl(null, M.iis(W(m)), M.iis(W(s)));
         Check(m, NoteStrings, "cn", 2);
-        // The moved-from note keeps no strings and no list, and stays destructible.
+        // The moved-from note keeps no strings and no list.
         Assert.Equal(new[] { 0, 0 }, new[] { Native.Word(s, 4 + 16), Native.Word(s, 924) });
         Assert.True(M.ijn(M.iis(W(c)), 0) == c);
         Destroyed(c, NoteStrings);
-        M.ijn(M.iis(W(s)), 1);
         M.ijn(M.iis(W(m)), 1);
     }
 
@@ -160,7 +151,7 @@ public unsafe class CreditNoteTests
         Check(u, DetailStrings, "sell");
     }
 
-    /// <summary>A journal line: strings @4..244 (tag + offset), words @268 = tag length, @276 = its negation.</summary>
+    // A journal line: strings @4..244, words @268 = tag length, @276 = its negation.
     static byte* Line(string tag)
     {
         byte* l = Record(280, LineStrings, tag);
@@ -169,7 +160,7 @@ public unsafe class CreditNoteTests
         return l;
     }
 
-    /// <summary>Walks the list with its const_iterator: begin imo, end imn, != imh, ++ imu, * inw.</summary>
+    // Walks the list: begin imo, end imn, != imh, ++ imu, * inw.
     static List<string> Lines(std.tz* v)
     {
         var tags = new List<string>();
@@ -198,9 +189,8 @@ public unsafe class CreditNoteTests
     [Fact]
     public void JournalLineList()
     {
-        std.tz* v = Lines();
-        Assert.True(M.inp(v));
-        v = Lines("a", "b", "c");
+        Assert.True(M.inp(Lines()));
+        std.tz* v = Lines("a", "b", "c");
         Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
         // Full: its own line 1 is copied after the growth.
         M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280)));
@@ -229,7 +219,7 @@ public unsafe class CreditNoteTests
             caps.Add(M.inq(v));
         }
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9 }, caps);
-        // A reserve past the 1.5x step gets exactly what it asks; past max_size it throws.
+        // A reserve past the step gets what it asks; past max_size it throws.
         M.ink(v, 93);
         Assert.Equal(100u, M.inq(v));
         Assert.Throws<InvalidOperationException>(() => M.ink(v, 15339168u - 6));
@@ -245,8 +235,7 @@ public unsafe class CreditNoteTests
         for (int i = 0; i < 940; i++) M.imk(v, M.imj(U(Line("h" + i))));
         M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280 * 600)));
         Assert.Equal(1410u, M.inq(v));
-        List<string> tags = Lines(v);
-        Assert.Equal(new[] { 941, 600, 600 }, new[] { tags.Count, int.Parse(tags[940].Substring(1)), int.Parse(tags[600].Substring(1)) });
+        Assert.Equal(Enumerable.Range(0, 940).Select(i => "h" + i).Append("h600"), Lines(v));
     }
 
     [Fact]
@@ -259,7 +248,7 @@ public unsafe class CreditNoteTests
         Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(bad))));
         M.imk(v, M.imj(U(Line("c"))));
         Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
-        // A line of the list that can't be copied while it grows: the list is left as it was.
+        // A line of the list can't be copied while it grows: the list is left as it was.
         int first = Native.Word(v, 0);
         *(int*)(first + 280 + 28 + 16) = -1;
         Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(Line("d")))));

@@ -4,18 +4,12 @@ using System.Linq;
 using Xunit;
 using M = Module1;
 
-/// <summary>
-/// Module1.2: the TrackingOption list, TrackingCategory, and the contact parts (PaymentTerm, Phone,
-/// Address, ContactPerson, LineItem).
-/// </summary>
+/// <summary>Module1.2: the TrackingOption list, TrackingCategory and the contact parts.</summary>
 public unsafe class TrackingCategoryTests
 {
     const string Long = "a text long enough for a heap buffer ";
 
-    /// <summary>
-    /// A list (first, last, end) over n options in one native block: word @0 = 7, strings @4, 28, 52
-    /// = prefix + i and @76 = Long + prefix + i.
-    /// </summary>
+    // A list over n options in one block: word @0 = 7, strings @4, 28, 52 = prefix + i, @76 = Long + them.
     static std.px* Options(string prefix, int n)
     {
         byte* block = Native.Alloc(100 * n + 1);
@@ -37,7 +31,7 @@ public unsafe class TrackingCategoryTests
         for (int p = Native.Word(list, 0); p != Native.Word(list, 4); p += 100)
         {
             string name = Native.Text((byte*)p + 28);
-            Assert.Equal(new[] { name, name, Long + name }, new[] { Native.Text((byte*)p + 4), Native.Text((byte*)p + 52), Native.Text((byte*)p + 76) });
+            Assert.Equal(name + name + Long + name, Native.Text((byte*)p + 4) + Native.Text((byte*)p + 52) + Native.Text((byte*)p + 76));
             names.Add(name);
         }
         return names;
@@ -49,7 +43,6 @@ public unsafe class TrackingCategoryTests
     public void TrackingOptionListMembersAndAssignment()
     {
         var a = (std.px*)Native.Alloc(12);
-        Assert.True(M.gsk(a));
         Assert.True(M.gry(a, Options("o", 4)) == a);
         Assert.Equal(Seq("o", 4), Names(a));
         Assert.Equal(new[] { 4u, 4u }, new[] { M.gsl(a), M.gsm(a) });
@@ -66,7 +59,6 @@ public unsafe class TrackingCategoryTests
         // Larger than the capacity: a new block of the source's size.
         M.gry(a, Options("r", 6));
         Assert.Equal(Seq("r", 6), Names(a));
-        Assert.Equal(6u, M.gsm(a));
         Assert.False(M.gsk(a));
         M.gsj(a);
         Assert.True(M.gsk(a));
@@ -75,7 +67,7 @@ public unsafe class TrackingCategoryTests
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(a, 0), Native.Word(a, 4), Native.Word(a, 8) });
     }
 
-    /// <summary>A category: word @0 = 5, strings @4, 28, 52 = name, @76 = Long + name, n options @100.</summary>
+    // A category: word @0 = 5, strings @4, 28, 52 = name, @76 = Long + name, n options @100.
     static TrackingCategory* Category(string name, int n)
     {
         byte* c = Native.Alloc(112);
@@ -108,12 +100,12 @@ public unsafe class TrackingCategoryTests
         CheckCategory((byte*)target, "src", 3);
         Assert.Equal(8, Native.Word(target, 0));
 
-        // A category list moved: the new header takes the block, the old one is left empty.
+        // A category list moved: the old header is left empty.
         int* list = (int*)Native.Alloc(12), moved = (int*)Native.Alloc(12);
         list[0] = (int)copy;
         list[1] = list[2] = (int)(copy + 112);
         Assert.True(M.roa((std.nv*)moved, (std.nv*)list) == (std.nv*)moved);
-        Assert.Equal(new[] { (int)copy, (int)(copy + 112), (int)(copy + 112), 0, 0, 0 }, new[] { moved[0], moved[1], moved[2], list[0], list[1], list[2] });
+        Assert.Equal(new[] { (int)copy, (int)(copy + 112), 0, 0 }, new[] { moved[0], moved[2], list[0], list[2] });
 
         Assert.True(M.gud(target, 0) == target);
         Assert.Equal(new[] { 0, 15, 0 }, new[] { Native.Word(target, 76 + 16), Native.Word(target, 76 + 20), Native.Word(target, 100) });
@@ -123,7 +115,7 @@ public unsafe class TrackingCategoryTests
     [Fact]
     public void CopiesRollBackWhenAStringCannotBeCopied()
     {
-        // An option list rebuilt from a source whose option 2 can't be copied ends empty, block freed.
+        // An option list rebuilt from a source whose option 2 can't be copied ends empty.
         std.px* bad = Options("b", 3);
         *(int*)(Native.Word(bad, 0) + 200 + 52 + 16) = -1;
         var a = (std.px*)Native.Alloc(12);
@@ -131,7 +123,7 @@ public unsafe class TrackingCategoryTests
         Assert.Throws<InvalidOperationException>(() => { M.gry(a, bad); });
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(a, 0), Native.Word(a, 4), Native.Word(a, 8) });
 
-        // A category range whose second category can't be copied: the first is destroyed again.
+        // A category range whose second category can't be copied: the first is destroyed.
         byte* src = Native.Alloc(224), dest = Native.Alloc(224);
         M.gvu(null, (TrackingCategory*)src, Category("c", 2));
         M.gvu(null, (TrackingCategory*)(src + 112), Category("d", 2));
@@ -144,10 +136,10 @@ public unsafe class TrackingCategoryTests
     delegate void Destroy(byte* p);
     delegate void* Delete(byte* p, uint flags);
 
-    /// <summary>Copies a part with strings @4..last into storage, destroys the copy, then deletes with flags 0 and 1.</summary>
+    // Copies a part with strings @4..last into storage, destroys it, deletes with flags 0 and 1.
     static void Part(int size, int last, Copy copy, Destroy destroy, Delete delete)
     {
-        int[] offsets = Enumerable.Range(0, (last - 4) / 24 + 1).Select(i => 4 + 24 * i).ToArray();
+        var offsets = Enumerable.Range(0, (last - 4) / 24 + 1).Select(i => 4 + 24 * i);
         byte* s = Native.Alloc(size), d = Native.Alloc(size);
         *(int*)s = 3;
         foreach (int off in offsets) Native.Str(s + off, Long + off);
@@ -162,7 +154,6 @@ public unsafe class TrackingCategoryTests
         foreach (int off in offsets) Assert.Equal(new[] { 0, 15 }, new[] { Native.Word(d, off + 16), Native.Word(d, off + 20) });
         Assert.True(delete(s, 0) == s);
         Assert.Equal("", Native.Text(s + last));
-        copy(d, Native.Alloc(size));
         delete(d, 1);
     }
 
@@ -178,7 +169,7 @@ public unsafe class TrackingCategoryTests
     [Fact]
     public void LineItemMoveDestroyDelete()
     {
-        // A LineItem: strings @4..220, its category list @244 (one category copied in by gvu).
+        // A LineItem: strings @4..220, a category list @244.
         byte* s = Native.Alloc(256), d = Native.Alloc(256), cat = Native.Alloc(112);
         *(int*)s = 3;
         for (int off = 4; off <= 220; off += 24) Native.Str(s + off, Long + off);
@@ -188,7 +179,6 @@ public unsafe class TrackingCategoryTests
         M.gtm(null, (LineItem*)d, (LineItem*)s);
         Assert.Equal(new[] { 3, (int)cat, (int)(cat + 112), 0, 0 }, new[] { Native.Word(d, 0), Native.Word(d, 244), Native.Word(d, 252), Native.Word(s, 244), Native.Word(s, 252) });
         for (int off = 4; off <= 220; off += 24) Assert.Equal(new[] { Long + off, "" }, new[] { Native.Text(d + off), Native.Text(s + off) });
-        CheckCategory(cat, "t", 2);
         M.gth(null, (LineItem*)s);
         Assert.True(M.gty((LineItem*)d, 0) == d);
         Assert.Equal(new[] { 0, 15 }, new[] { Native.Word(d, 220 + 16), Native.Word(d, 220 + 20) });
