@@ -410,33 +410,27 @@ internal partial class Module1
 		{
 			return;
 		}
-		uint _Size = (uint)(*(int*)((IntPtr)a + 4) - *(int*)a) / 100U;
+		uint _Size = Module1.gsl(a);
 		if (42949672U - _Size < _Count)
 		{
 			throw new InvalidOperationException("vector<T> too long");
 		}
 		uint _Newcap = Module1.mmr(a, _Size + _Count);
-		TrackingOption *_Ptr = (TrackingOption*)Module1.fdf(_Newcap, 100U, true);
+		TrackingOption *_Ptr = Module1.gso((py*)a, _Newcap);
 		try
 		{
 			Module1.mmx(a, (TrackingOption*)(*(int*)a), (TrackingOption*)(*(int*)((IntPtr)a + 4)), _Ptr);
 		}
 		catch
 		{
-			Module1.fdg(_Ptr, _Newcap, 100U);
+			Module1.grz((py*)a, _Ptr, _Newcap);
 			throw;
 		}
 		TrackingOption *ptr = (TrackingOption*)(*(int*)a);
 		if (ptr != null)
 		{
-			for (TrackingOption *ptr2 = ptr; ptr2 != (TrackingOption*)(*(int*)((IntPtr)a + 4)); ptr2 = (TrackingOption*)((IntPtr)ptr2 + 100))
-			{
-				for (int i = 76; i >= 4; i -= 24)
-				{
-					fgv((cu*)((IntPtr)ptr2 + i), true, 0U);
-				}
-			}
-			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 100U, 100U);
+			Module1.gsh(a, ptr, (TrackingOption*)(*(int*)((IntPtr)a + 4)));
+			Module1.grz((py*)a, ptr, Module1.gsm(a));
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 100U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 100U);
@@ -591,10 +585,7 @@ internal partial class Module1
 		{
 			for (; _Next != _Dest; _Next = (TrackingOption*)((IntPtr)_Next + 100))
 			{
-				for (int i = 76; i >= 4; i -= 24)
-				{
-					fgv((cu*)((IntPtr)_Next + i), true, 0U);
-				}
+				Module1.gwv(_Next);
 			}
 			throw;
 		}
