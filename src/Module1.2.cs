@@ -1759,9 +1759,9 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Copy-constructs the options of [_First, _Last) into raw storage at _Dest, 100 bytes apart: the
-  /// word at 0 and the strings at 4, 28, 52 and 76 of each. Returns the end of what it built; if a
-  /// copy throws, the options built so far are destroyed and the exception passes on.
+  /// Copy-constructs the options of [_First, _Last) into raw storage at _Dest with gxp, 100 bytes
+  /// apart, and returns the end of what it built. If a copy throws, the options built so far are
+  /// destroyed and the exception passes on.
   /// </summary>
   internal static unsafe TrackingOption* gwj(
     TrackingOption* _First,
@@ -1775,15 +1775,7 @@ internal partial class Module1
     {
       for (; _First != _Last; _First = (TrackingOption*) ((byte*) _First + 100))
       {
-        *(int*) _Dest = *(int*) _First;
-        for (int _Off = 4; _Off <= 76; _Off += 24)
-        {
-          std.cu* _Str = (std.cu*) ((byte*) _Dest + _Off);
-          *(int*) ((byte*) _Str + 16) = 0;
-          *(int*) ((byte*) _Str + 20) = 0;
-          fgv(_Str, false, 0U);
-          fgy(_Str, (std.cu*) ((byte*) _First + _Off), 0U, uint.MaxValue);
-        }
+        gxp(_Dest, _First);
         _Dest = (TrackingOption*) ((byte*) _Dest + 100);
       }
     }

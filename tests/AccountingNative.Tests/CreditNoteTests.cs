@@ -230,12 +230,12 @@ public unsafe class CreditNoteTests
     public void PushBackOfItsOwnLineInABlockAbove2GB()
     {
         std.tz* v = Lines();
-        M.ink(v, 940);
+        M.ink(v, 1900);
         Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
-        for (int i = 0; i < 940; i++) M.imk(v, M.imj(U(Line("h" + i))));
-        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280 * 600)));
-        Assert.Equal(1410u, M.inq(v));
-        Assert.Equal(Enumerable.Range(0, 940).Select(i => "h" + i).Append("h600"), Lines(v));
+        for (int i = 0; i < 1900; i++) M.imk(v, M.imj(U(Line("h" + i))));
+        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280 * 1200)));
+        Assert.Equal(2850u, M.inq(v));
+        Assert.Equal(Enumerable.Range(0, 1900).Select(i => "h" + i).Append("h1200"), Lines(v));
     }
 
     [Fact]
