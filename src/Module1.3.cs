@@ -169,28 +169,9 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void hwf(Prepayment* prepayment)
 	{
-		for (int offset = 1224; offset >= 936; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
-		}
-		int first = *(int*)((byte*)prepayment + (nint)924);
-		if (first != 0)
-		{
-			for (std.cu* text = (std.cu*)(void*)first; text != (std.cu*)(void*)(*(int*)((byte*)prepayment + (nint)928)); text = (std.cu*)((byte*)text + 24))
-			{
-				fgv(text, true, 0u);
-			}
-			fdg((void*)first, (uint)((*(int*)((byte*)prepayment + (nint)932) - first) / 24), 24u);
-		}
-		for (int offset = 900; offset >= 852; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
-		}
-		gaa((Contact*)((byte*)prepayment + (nint)76));
-		for (int offset = 52; offset >= 4; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)prepayment + offset), true, 0u);
-		}
+		fgv((std.cu*)((byte*)prepayment + 1224), true, 0u);
+		fgv((std.cu*)((byte*)prepayment + 1200), true, 0u);
+		hwe((CreditNote*)prepayment);
 	}
 
 	/// <summary>
@@ -482,8 +463,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void iiq(Prepayment* target, Prepayment* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 1224; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
+		hjb((CreditNote*)target, (CreditNote*)source);
+		for (int offset = 1200; offset <= 1224; offset += 24)
 		{
 			std.cu* text = (std.cu*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
@@ -491,12 +472,6 @@ internal partial class Module1
 			fgv(text, false, 0u);
 			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
 		}
-		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
-		std.nt* list = (std.nt*)((byte*)target + (nint)924);
-		*(int*)list = 0;
-		*(int*)((byte*)list + (nint)4) = 0;
-		*(int*)((byte*)list + (nint)8) = 0;
-		gcl(list, (std.nt*)((byte*)source + (nint)924));
 	}
 
 	/// <summary>
@@ -611,31 +586,20 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Move-constructs a prepayment into raw storage at target: the word at 0, every string moved
-	/// with fgz, the Contact at 76 copied with gau, and the list at 924 taken over (the source's is
-	/// left empty).
+	/// Move-constructs a prepayment into raw storage at target: its credit-note part with rqj (the
+	/// Contact at 76 copied, the list at 924 taken over), then the strings at 1200 and 1224 moved.
 	/// </summary>
 	internal unsafe static void rqi(Prepayment* target, Prepayment* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 1224; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
-		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
-			*(int*)((byte*)text + (nint)16) = 0;
-			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgz(text, (std.cu*)((byte*)source + offset));
-		}
-		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
-		for (int offset = 924; offset <= 932; offset += 4)
-		{
-			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
-			*(int*)((byte*)source + offset) = 0;
-		}
+		rqj((CreditNote*)target, (CreditNote*)source);
+		rjw((std.cu*)((byte*)target + 1200), (std.cu*)((byte*)source + 1200));
+		rjw((std.cu*)((byte*)target + 1224), (std.cu*)((byte*)source + 1224));
 	}
 
 	/// <summary>
-	/// Move-constructs a credit note into raw storage at target, as rqi does a prepayment.
+	/// Move-constructs a credit note into raw storage at target: the word at 0, every string moved
+	/// with fgz, the Contact at 76 copied with gau, and the list at 924 taken over (the source's is
+	/// left empty).
 	/// </summary>
 	internal unsafe static void rqj(CreditNote* target, CreditNote* source)
 	{
