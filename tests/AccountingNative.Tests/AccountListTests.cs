@@ -170,6 +170,7 @@ public unsafe class AccountListTests
     public void AccountListPushBackOfItsOwnElementAbove2GB()
     {
         std.ym* v = NewList();
+        Native.TakeLowBlocks(1400 * S);
         Module1.kcm(v, 1400u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         byte* blank = Alloc(S);

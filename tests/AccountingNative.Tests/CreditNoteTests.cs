@@ -230,6 +230,7 @@ public unsafe class CreditNoteTests
     public void PushBackOfItsOwnLineInABlockAbove2GB()
     {
         std.tz* v = Lines();
+        Native.TakeLowBlocks(1900 * 280);
         M.ink(v, 1900);
         Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
         for (int i = 0; i < 1900; i++) M.imk(v, M.imj(U(Line("h" + i))));

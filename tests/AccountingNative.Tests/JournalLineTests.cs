@@ -148,6 +148,7 @@ public unsafe class JournalLineTests
     public void ExternalLinkPushBackOfItsOwnElementAbove2GB()
     {
         std.vv* v = Links();
+        Native.TakeLowBlocks(7000 * X);
         Module1.jhz(v, 7000u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         ExternalLink* blank = (ExternalLink*)Alloc(X);

@@ -107,6 +107,7 @@ public unsafe class JsonTests
     public void ArrayPushBackOfItsOwnElementFromABlockAbove2GBCopiesThatElement()
     {
         std.de* array = NewArray();
+        Native.TakeLowBlocks(40000 * 16);
         Module1.fqv(array, 40000);
         for (int i = 0; i < 40000; i++) Module1.fqr(array, i == 7 ? StringValue("seventh") : Value(2, i));
         Assert.True(*(uint*)array >= 0x80000000u, "the block should lie above 2 GB here");

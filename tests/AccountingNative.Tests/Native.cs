@@ -2,6 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 
+// The heap tests below need the heap to themselves (TakeLowBlocks).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Test helpers: raw native memory, and std::strings made and read through Module1's own
 /// methods (fgv, foy) as the native callers do.
@@ -16,6 +19,18 @@ internal static unsafe class Native
         byte* p = (byte*)Marshal.AllocHGlobal(n);
         for (int i = 0; i < n; i++) p[i] = 0;
         return p;
+    }
+
+    /// <summary>Takes the free heap blocks below 2 GB that could serve a request of n bytes (holes
+    /// that earlier tests left), so that the next request of n bytes or more is mapped above 2 GB,
+    /// where the aliasing tests need their list's block.</summary>
+    internal static void TakeLowBlocks(int n)
+    {
+        for (int i = 0; i < 100; i++)
+        {
+            IntPtr p = Marshal.AllocHGlobal(n);
+            if ((uint)(int)p >= 0x80000000u) { Marshal.FreeHGlobal(p); return; }
+        }
     }
 
     /// <summary>Builds the empty string into raw storage at p, then assigns text.</summary>

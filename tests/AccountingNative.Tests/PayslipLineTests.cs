@@ -195,6 +195,7 @@ public unsafe class PayslipLineTests
         Kind k = Kinds[kind];
         byte* v = NewList(k);
         int n = 600000 / k.S + 1; // past the largest mmap threshold of a 32-bit heap (512 KB)
+        Native.TakeLowBlocks(n * k.S);
         k.Reserve(v, (uint)n);
         Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
         byte* src = Native.Alloc(k.S);

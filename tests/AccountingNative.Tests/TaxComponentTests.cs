@@ -227,6 +227,7 @@ public unsafe class TaxComponentTests
         const int n = 8000;
         std.afb* v = NewComponents();
         var t = (std.afr*)Native.Alloc(12);
+        Native.TakeLowBlocks(n * 88);
         Module1.lzk(v, n);
         Module1.mel(t, n);
         TaxComponent* c = Component("");

@@ -144,6 +144,7 @@ public unsafe class XeroObjectListTests
         var px = Module1.gww((px*)Native.Alloc(12));
         var lt = Module1.mtf((ahc*)Native.Alloc(12));
         var ps = Module1.mtq((ahf*)Native.Alloc(12));
+        Native.TakeLowBlocks(600000);
         Module1.mmm(px, 6000);
         Module1.nde(lt, 2500);
         Module1.ndw(ps, 1500);
