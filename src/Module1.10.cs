@@ -80,15 +80,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void lvo(TaxComponent* target, TaxComponent* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 76; offset += 24)
-		{
-			std.cu* member = (std.cu*)((nint)target + offset);
-			*(int*)((nint)member + 16) = 0;
-			*(int*)((nint)member + 20) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((nint)source + offset), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)target, (byte*)source, 100);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1140,15 +1132,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void rxt(TaxComponent* target, TaxComponent* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 76; offset += 24)
-		{
-			std.cu* member = (std.cu*)((nint)target + offset);
-			*(int*)((nint)member + 16) = 0;
-			*(int*)((nint)member + 20) = 0;
-			fgv(member, false, 0u);
-			fgz(member, (std.cu*)((nint)source + offset));
-		}
+		recordMove((byte*)target, (byte*)source, 100);
 	}
 
 	internal unsafe static void mca(std.afi* _Al, TaxComponent* _Ptr)
@@ -1465,15 +1449,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void mgv(TimesheetLine* target, TimesheetLine* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 52; offset += 24)
-		{
-			std.cu* member = (std.cu*)((nint)target + offset);
-			*(int*)((nint)member + 16) = 0;
-			*(int*)((nint)member + 20) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((nint)source + offset), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)target, (byte*)source, 76);
 		*(int*)((nint)target + 76) = *(int*)((nint)source + 76);
 		*(int*)((nint)target + 80) = *(int*)((nint)source + 80);
 		*(int*)((nint)target + 84) = *(int*)((nint)source + 84);

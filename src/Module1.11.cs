@@ -289,15 +289,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void gxp(TrackingOption *a, TrackingOption *b)
 	{
-		*(int*)a = *(int*)b;
-		for (int i = 4; i <= 76; i += 24)
-		{
-			cu *ptr = (cu*)((IntPtr)a + i);
-			*(int*)((IntPtr)ptr + 16) = 0;
-			*(int*)((IntPtr)ptr + 20) = 0;
-			fgv(ptr, false, 0U);
-			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
-		}
+		recordCopy((byte*)a, (byte*)b, 100);
 	}
 
 	/// <summary>
@@ -306,15 +298,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ror(TrackingOption *a, TrackingOption *b)
 	{
-		*(int*)a = *(int*)b;
-		for (int i = 4; i <= 76; i += 24)
-		{
-			cu *ptr = (cu*)((IntPtr)a + i);
-			*(int*)((IntPtr)ptr + 16) = 0;
-			*(int*)((IntPtr)ptr + 20) = 0;
-			fgv(ptr, false, 0U);
-			fgz(ptr, (cu*)((IntPtr)b + i));
-		}
+		recordMove((byte*)a, (byte*)b, 100);
 	}
 
 	internal unsafe static void ryn(px *a, TrackingOption *_Val)
@@ -1073,15 +1057,7 @@ internal partial class Module1
 	internal unsafe static void ixf(LinkedTransaction *a, LinkedTransaction *b)
 	{
 		// Only the 244-byte size is known: taken as XeroObject and nine strings at 28 … 220.
-		*(int*)a = *(int*)b;
-		for (int i = 4; i <= 220; i += 24)
-		{
-			cu *ptr = (cu*)((IntPtr)a + i);
-			*(int*)((IntPtr)ptr + 16) = 0;
-			*(int*)((IntPtr)ptr + 20) = 0;
-			fgv(ptr, false, 0U);
-			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
-		}
+		recordCopy((byte*)a, (byte*)b, 244);
 	}
 
 	/// <summary>
@@ -1089,10 +1065,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void phw(LinkedTransaction *a)
 	{
-		for (int i = 220; i >= 4; i -= 24)
-		{
-			fgv((cu*)((IntPtr)a + i), true, 0U);
-		}
+		recordDestroy((byte*)a, 244);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1242,15 +1215,7 @@ internal partial class Module1
 	{
 		// Only the 400-byte size is known: taken as XeroObject, fifteen strings at 28 … 364 and three
 		// plain words at 388, 392 and 396.
-		*(int*)a = *(int*)b;
-		for (int i = 4; i <= 364; i += 24)
-		{
-			cu *ptr = (cu*)((IntPtr)a + i);
-			*(int*)((IntPtr)ptr + 16) = 0;
-			*(int*)((IntPtr)ptr + 20) = 0;
-			fgv(ptr, false, 0U);
-			fgy(ptr, (cu*)((IntPtr)b + i), 0U, uint.MaxValue);
-		}
+		recordCopy((byte*)a, (byte*)b, 388);
 		*(int*)((IntPtr)a + 388) = *(int*)((IntPtr)b + 388);
 		*(int*)((IntPtr)a + 392) = *(int*)((IntPtr)b + 392);
 		*(int*)((IntPtr)a + 396) = *(int*)((IntPtr)b + 396);
@@ -1261,10 +1226,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void phx(PayStub *a)
 	{
-		for (int i = 364; i >= 4; i -= 24)
-		{
-			fgv((cu*)((IntPtr)a + i), true, 0U);
-		}
+		recordDestroy((byte*)a, 388);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1412,10 +1374,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void phy(PaySchedule *a)
 	{
-		for (int i = 124; i >= 4; i -= 24)
-		{
-			fgv((cu*)((IntPtr)a + i), true, 0U);
-		}
+		recordDestroy((byte*)a, 148);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -1899,15 +1899,7 @@ internal unsafe partial class Module1
     {
         // Only the 1156-byte size is known: taken as XeroObject and forty-seven strings at 28 …
         // 1132.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 1132; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 1156);
     }
 
     /// <summary>
@@ -1916,15 +1908,7 @@ internal unsafe partial class Module1
     internal static void gaw(BrandingTheme* a, BrandingTheme* b)
     {
         // Only the 124-byte size is known: taken as XeroObject and four strings at 28 … 100.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 100; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 124);
     }
 
     /// <summary>
@@ -1933,15 +1917,7 @@ internal unsafe partial class Module1
     internal static void hlb(Currency* a, Currency* b)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 52; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 76);
     }
 
     /// <summary>
@@ -1951,15 +1927,7 @@ internal unsafe partial class Module1
     {
         // Only the 200-byte size is known: taken as XeroObject and seven strings at 28 … 172, then
         // one plain word at 196.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 172; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 196);
         *(int*)((byte*)a + 196) = *(int*)((byte*)b + 196);
     }
 
@@ -1971,15 +1939,7 @@ internal unsafe partial class Module1
     {
         // Only the 428-byte size is known: taken as XeroObject and sixteen strings at 28 … 388,
         // then four plain words at 412 … 424.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 388; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 412);
         *(int*)((byte*)a + 412) = *(int*)((byte*)b + 412);
         *(int*)((byte*)a + 416) = *(int*)((byte*)b + 416);
         *(int*)((byte*)a + 420) = *(int*)((byte*)b + 420);
@@ -1992,10 +1952,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void how(User* a)
     {
-        for (int i = 172; i >= 4; i -= 24)
-        {
-            fgv((cu*)((byte*)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 196);
     }
 
     /// <summary>
@@ -2004,15 +1961,7 @@ internal unsafe partial class Module1
     internal static void hpi(User* a, User* b)
     {
         // Only the 196-byte size is known: taken as XeroObject and seven strings at 28 … 172.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 172; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 196);
     }
 
     /// <summary>
@@ -2022,15 +1971,7 @@ internal unsafe partial class Module1
     {
         // Only the 1392-byte size is known: taken as XeroObject and fifty-six strings at 28 … 1348,
         // then five plain words at 1372 … 1388.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 1348; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 1372);
         *(int*)((byte*)a + 1372) = *(int*)((byte*)b + 1372);
         *(int*)((byte*)a + 1376) = *(int*)((byte*)b + 1376);
         *(int*)((byte*)a + 1380) = *(int*)((byte*)b + 1380);
@@ -2045,15 +1986,7 @@ internal unsafe partial class Module1
     {
         // Only the 324-byte size is known (ikf reads the string at 52): taken as XeroObject and
         // twelve strings at 28 … 292, then two plain words at 316 and 320.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 292; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 316);
         *(int*)((byte*)a + 316) = *(int*)((byte*)b + 316);
         *(int*)((byte*)a + 320) = *(int*)((byte*)b + 320);
     }
@@ -2065,15 +1998,7 @@ internal unsafe partial class Module1
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 124; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 148);
         *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
         *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
         *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
@@ -2087,15 +2012,7 @@ internal unsafe partial class Module1
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 124; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 148);
         *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
         *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
         *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
@@ -2109,15 +2026,7 @@ internal unsafe partial class Module1
     {
         // Only the 568-byte size is known: taken as XeroObject and twenty-two strings at 28 … 532,
         // then three plain words at 556, 560 and 564.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 532; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 556);
         *(int*)((byte*)a + 556) = *(int*)((byte*)b + 556);
         *(int*)((byte*)a + 560) = *(int*)((byte*)b + 560);
         *(int*)((byte*)a + 564) = *(int*)((byte*)b + 564);
@@ -2129,15 +2038,7 @@ internal unsafe partial class Module1
     internal static void jky(PayItem* a, PayItem* b)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 52; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 76);
     }
 
     /// <summary>
@@ -2147,15 +2048,7 @@ internal unsafe partial class Module1
     {
         // Only the 148-byte size is known (kap reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 124; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 148);
     }
 
     /// <summary>
@@ -2165,15 +2058,7 @@ internal unsafe partial class Module1
     {
         // Only the 148-byte size is known (knt reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 124; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 148);
     }
 
     /// <summary>
@@ -2184,15 +2069,7 @@ internal unsafe partial class Module1
     {
         // Only the 1344-byte size is known: taken as XeroObject and fifty-four strings at 28 …
         // 1300, then five plain words at 1324 … 1340.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 1300; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 1324);
         *(int*)((byte*)a + 1324) = *(int*)((byte*)b + 1324);
         *(int*)((byte*)a + 1328) = *(int*)((byte*)b + 1328);
         *(int*)((byte*)a + 1332) = *(int*)((byte*)b + 1332);
@@ -2206,15 +2083,7 @@ internal unsafe partial class Module1
     internal static void luo(SuperFund* a, SuperFund* b)
     {
         // Only the 268-byte size is known: taken as XeroObject and ten strings at 28 … 244.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 244; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 268);
     }
 
     /// <summary>
@@ -2224,15 +2093,7 @@ internal unsafe partial class Module1
     {
         // Only the 304-byte size is known: taken as XeroObject and eleven strings at 28 … 268, then
         // three plain words at 292, 296 and 300.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 268; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 292);
         *(int*)((byte*)a + 292) = *(int*)((byte*)b + 292);
         *(int*)((byte*)a + 296) = *(int*)((byte*)b + 296);
         *(int*)((byte*)a + 300) = *(int*)((byte*)b + 300);
@@ -2245,14 +2106,6 @@ internal unsafe partial class Module1
     {
         // Only the 220-byte size is known (mpc reads the strings at 28 … 124): taken as XeroObject
         // and eight strings at 28 … 196.
-        *(int*)a = *(int*)b;
-        for (int i = 4; i <= 196; i += 24)
-        {
-            cu* ptr = (cu*)((byte*)a + i);
-            *(int*)((byte*)ptr + 16) = 0;
-            *(int*)((byte*)ptr + 20) = 0;
-            fgv(ptr, false, 0U);
-            fgy(ptr, (cu*)((byte*)b + i), 0U, uint.MaxValue);
-        }
+        recordCopy((byte*)a, (byte*)b, 220);
     }
 }

@@ -1422,10 +1422,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void gac(BrandingTheme* a)
     {
-        for (int i = 100; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 124);
     }
 
     /// <summary>
@@ -1840,10 +1837,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void phz(WorkLocation* a)
     {
-        for (int i = 196; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 220);
     }
 
     /// <summary>
@@ -1852,10 +1846,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pia(SuperFund* a)
     {
-        for (int i = 244; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 268);
     }
 
     /// <summary>
@@ -1864,10 +1855,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pib(PayrollCalendar* a)
     {
-        for (int i = 124; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 148);
     }
 
     /// <summary>
@@ -1876,10 +1864,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pic(PayItem* a)
     {
-        for (int i = 52; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 76);
     }
 
     /// <summary>
@@ -1888,10 +1873,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pid(TaxRate* a)
     {
-        for (int i = 268; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 292);
     }
 
     /// <summary>
@@ -1900,10 +1882,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pie(Organisation* a)
     {
-        for (int i = 532; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 556);
     }
 
     /// <summary>
@@ -1912,10 +1891,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pif(ManualJournal* a)
     {
-        for (int i = 124; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 148);
     }
 
     /// <summary>
@@ -1924,10 +1900,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pig(Journal* a)
     {
-        for (int i = 124; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 148);
     }
 
     /// <summary>
@@ -1936,10 +1909,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pih(Item* a)
     {
-        for (int i = 292; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 316);
     }
 
     /// <summary>
@@ -1948,10 +1918,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pii(PurchaseOrder* a)
     {
-        for (int i = 1300; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 1324);
     }
 
     /// <summary>
@@ -1960,10 +1927,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pij(Invoice* a)
     {
-        for (int i = 1348; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 1372);
     }
 
     /// <summary>
@@ -1972,10 +1936,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pik(ExpenseClaim* a)
     {
-        for (int i = 388; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 412);
     }
 
     /// <summary>
@@ -1984,10 +1945,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pil(Employee* a)
     {
-        for (int i = 172; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 196);
     }
 
     /// <summary>
@@ -1996,10 +1954,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pim(Currency* a)
     {
-        for (int i = 52; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 76);
     }
 
     /// <summary>
@@ -2008,9 +1963,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void pin(BankTransaction* a)
     {
-        for (int i = 1132; i >= 4; i -= 24)
-        {
-            fgv((std.cu*)((nint)a + i), true, 0U);
-        }
+        recordDestroy((byte*)a, 1156);
     }
 }

@@ -11,15 +11,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void fyc(Address* a, Address* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 244; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 268);
   }
 
   // Contact (776 bytes) is known only by its size: the plainest layout that fits is taken, the
@@ -31,8 +23,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gaa(Contact* a)
   {
-    for (int _Off = 748; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 772);
   }
 
   /// <summary>
@@ -65,8 +56,7 @@ internal partial class Module1
         gui(trackingCategoryPtr);
       fdg((void*) num, (uint) ((*(int*) ((byte*) a + 252) - (int) num) / 112), 112U);
     }
-    for (int _Off = 220; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 244);
   }
 
   /// <summary>
@@ -75,15 +65,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gau(Contact* a, Contact* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 748; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 772);
     *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
   }
 
@@ -915,8 +897,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gue(PaymentTerm* a)
   {
-    for (int _Off = 100; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 124);
   }
 
   /// <summary>
@@ -924,8 +905,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void guf(Phone* a)
   {
-    for (int _Off = 100; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 124);
   }
 
   /// <summary>
@@ -933,8 +913,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gug(Address* a)
   {
-    for (int _Off = 244; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 268);
   }
 
   // ContactPerson (148 bytes) is known only by its size: the plainest layout that fits is taken,
@@ -945,8 +924,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void guh(ContactPerson* a)
   {
-    for (int _Off = 124; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 148);
   }
 
   /// <summary>
@@ -956,8 +934,7 @@ internal partial class Module1
   internal static unsafe void gui(TrackingCategory* a)
   {
     guj((std.px*) ((byte*) a + 100));
-    for (int _Off = 76; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 100);
   }
 
   internal static unsafe void guj(std.px* a)
@@ -1342,15 +1319,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void rnz(LineItem* a, LineItem* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 220; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgz(_Str, (std.cu*) ((byte*) source + _Off));
-    }
+    recordMove((byte*) a, (byte*) source, 244);
     roa((std.nv*) ((byte*) a + 244), (std.nv*) ((byte*) source + 244));
   }
 
@@ -1630,15 +1599,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gwb(PaymentTerm* a, PaymentTerm* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 100; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 124);
   }
 
   /// <summary>
@@ -1646,15 +1607,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gwc(Phone* a, Phone* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 100; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 124);
   }
 
   /// <summary>
@@ -1663,15 +1616,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gwd(ContactPerson* a, ContactPerson* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 124; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 148);
   }
 
   /// <summary>
@@ -1868,15 +1813,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gwt(TrackingCategory* a, TrackingCategory* source)
   {
-    *(int*) a = *(int*) source;
-    for (int _Off = 4; _Off <= 76; _Off += 24)
-    {
-      std.cu* _Str = (std.cu*) ((byte*) a + _Off);
-      *(int*) ((byte*) _Str + 16) = 0;
-      *(int*) ((byte*) _Str + 20) = 0;
-      fgv(_Str, false, 0U);
-      fgy(_Str, (std.cu*) ((byte*) source + _Off), 0U, uint.MaxValue);
-    }
+    recordCopy((byte*) a, (byte*) source, 100);
     std.px* _List = (std.px*) ((byte*) a + 100);
     std.px* _Right = (std.px*) ((byte*) source + 100);
     *(int*) _List = 0;
@@ -1905,7 +1842,6 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void gwv(TrackingOption* a)
   {
-    for (int _Off = 76; _Off >= 4; _Off -= 24)
-      fgv((std.cu*) ((byte*) a + _Off), true, 0U);
+    recordDestroy((byte*) a, 100);
   }
 }

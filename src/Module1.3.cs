@@ -121,10 +121,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void hwd(Payment* payment)
 	{
-		for (int offset = 460; offset >= 4; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)payment + offset), true, 0u);
-		}
+		recordDestroy((byte*)payment, 484);
 	}
 
 	/// <summary>
@@ -152,10 +149,7 @@ internal partial class Module1
 			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
 		}
 		gaa((Contact*)((byte*)creditNote + (nint)76));
-		for (int offset = 52; offset >= 4; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
-		}
+		recordDestroy((byte*)creditNote, 76);
 	}
 
 	// Prepayment (1248 bytes) is known by its size and its strings at 28, 1176, 1200 and 1224: the
@@ -480,15 +474,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void iir(Payment* target, Payment* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 460; offset += 24)
-		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
-			*(int*)((byte*)text + (nint)16) = 0;
-			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)target, (byte*)source, 484);
 	}
 
 	internal unsafe static CreditNote* iis(std.sh* iterator)
@@ -626,15 +612,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void rqk(Payment* target, Payment* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 460; offset += 24)
-		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
-			*(int*)((byte*)text + (nint)16) = 0;
-			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgz(text, (std.cu*)((byte*)source + offset));
-		}
+		recordMove((byte*)target, (byte*)source, 484);
 	}
 
 	internal unsafe static void iiy(std.tc* _Al, CreditNote* _Ptr)
@@ -961,10 +939,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ilo(JournalLine* line)
 	{
-		for (int offset = 244; offset >= 4; offset -= 24)
-		{
-			fgv((std.cu*)((byte*)line + offset), true, 0u);
-		}
+		recordDestroy((byte*)line, 268);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1683,15 +1658,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ipy(JournalLine* target, JournalLine* source)
 	{
-		*(int*)target = *(int*)source;
-		for (int offset = 4; offset <= 244; offset += 24)
-		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
-			*(int*)((byte*)text + (nint)16) = 0;
-			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)target, (byte*)source, 268);
 		for (int offset = 268; offset <= 276; offset += 4)
 		{
 			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);

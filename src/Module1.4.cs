@@ -184,15 +184,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void jck(ManualJournalLine* target, ManualJournalLine* source)
     {
-        *(int*)(target) = *(int*)(source);
-        for (int offset = 4; offset < 124; offset += 24)
-        {
-            std.cu* member = (std.cu*)((byte*)(target) + offset);
-            *(int*)((byte*)(member) + 16) = 0;
-            *(int*)((byte*)(member) + 20) = 0;
-            fgv(member, false, 0);
-            fgy(member, (std.cu*)((byte*)(source) + offset), 0, uint.MaxValue);
-        }
+        recordCopy((byte*)target, (byte*)source, 124);
         int* list = (int*)((byte*)(target) + 124);
         int* from = (int*)((byte*)(source) + 124);
         list[0] = list[1] = list[2] = 0;
@@ -387,10 +379,7 @@ internal partial class Module1
             }
             fdg((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
         }
-        for (int offset = 100; offset > 0; offset -= 24)
-        {
-            fgv((std.cu*)((byte*)(line) + offset), true, 0);
-        }
+        recordDestroy((byte*)line, 124);
     }
 
     /// <summary>
@@ -784,11 +773,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void rri(ManualJournalLine* target, ManualJournalLine* source)
     {
-        *(int*)(target) = *(int*)(source);
-        for (int offset = 4; offset < 124; offset += 24)
-        {
-            rjw((std.cu*)((byte*)(target) + offset), (std.cu*)((byte*)(source) + offset));
-        }
+        recordMove((byte*)target, (byte*)source, 124);
         roa((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
     }
 
@@ -1455,15 +1440,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void hom(ExternalLink* target, ExternalLink* source)
     {
-        *(int*)(target) = *(int*)(source);
-        for (int offset = 4; offset < 76; offset += 24)
-        {
-            std.cu* member = (std.cu*)((byte*)(target) + offset);
-            *(int*)((byte*)(member) + 16) = 0;
-            *(int*)((byte*)(member) + 20) = 0;
-            fgv(member, false, 0);
-            fgy(member, (std.cu*)((byte*)(source) + offset), 0, uint.MaxValue);
-        }
+        recordCopy((byte*)target, (byte*)source, 76);
     }
 
     /// <summary>

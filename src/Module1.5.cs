@@ -8,92 +8,48 @@ internal partial class Module1
 	{
 		// Only the size of Account (388) is known, so the plainest layout that fits is taken:
 		// the XeroObject base (word @0, str@4), then 15 str from @28 on, 24 bytes apart.
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 388u; off += 24u)
-		{
-			std.cu* member = (std.cu*)((byte*)_Ptr + off);
-			*(int*)((byte*)member + 16u) = 0;
-			*(int*)((byte*)member + 20u) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)_Ptr, (byte*)_Right, 388);
 	}
 
 	internal static unsafe void hmf(DeductionType* _Ptr, DeductionType* _Right)
 	{
 		// Only the size of DeductionType (148) is known, so the plainest layout that fits is taken:
 		// the XeroObject base (word @0, str@4), then 5 str from @28 on, 24 bytes apart.
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 148u; off += 24u)
-		{
-			std.cu* member = (std.cu*)((byte*)_Ptr + off);
-			*(int*)((byte*)member + 16u) = 0;
-			*(int*)((byte*)member + 20u) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)_Ptr, (byte*)_Right, 148);
 	}
 
 	internal static unsafe void hnf(EarningsRate* _Ptr, EarningsRate* _Right)
 	{
 		// Only the size of EarningsRate (340) is known, so the plainest layout that fits is taken:
 		// the XeroObject base (word @0, str@4), then 13 str from @28 on, 24 bytes apart.
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 340u; off += 24u)
-		{
-			std.cu* member = (std.cu*)((byte*)_Ptr + off);
-			*(int*)((byte*)member + 16u) = 0;
-			*(int*)((byte*)member + 20u) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)_Ptr, (byte*)_Right, 340);
 	}
 
 	internal static unsafe void ivj(LeaveType* _Ptr, LeaveType* _Right)
 	{
 		// Only the size of LeaveType (196) is known, so the plainest layout that fits is taken:
 		// the XeroObject base (word @0, str@4), then 7 str from @28 on, 24 bytes apart.
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 196u; off += 24u)
-		{
-			std.cu* member = (std.cu*)((byte*)_Ptr + off);
-			*(int*)((byte*)member + 16u) = 0;
-			*(int*)((byte*)member + 20u) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)_Ptr, (byte*)_Right, 196);
 	}
 
 	internal static unsafe void jlg(EarningsRate* self)
 	{
-		for (int off = 316; off > 0; off -= 24)
-		{
-			fgv((std.cu*)((byte*)self + off), true, 0u);
-		}
+		recordDestroy((byte*)self, 340);
 	}
 
 	internal static unsafe void jlh(DeductionType* self)
 	{
-		for (int off = 124; off > 0; off -= 24)
-		{
-			fgv((std.cu*)((byte*)self + off), true, 0u);
-		}
+		recordDestroy((byte*)self, 148);
 	}
 
 	internal static unsafe void jli(LeaveType* self)
 	{
-		for (int off = 172; off > 0; off -= 24)
-		{
-			fgv((std.cu*)((byte*)self + off), true, 0u);
-		}
+		recordDestroy((byte*)self, 196);
 	}
 
 	internal static unsafe void jlj(ReimbursementType* self)
 	{
-		for (int off = 76; off > 0; off -= 24)
-		{
-			fgv((std.cu*)((byte*)self + off), true, 0u);
-		}
+		recordDestroy((byte*)self, 100);
 	}
 
 	internal static unsafe EarningsRate* jvi(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al)
@@ -425,15 +381,7 @@ internal partial class Module1
 	{
 		// Only the size of ReimbursementType (100) and its str@28 and @52 are known, so the plainest
 		// layout that fits is taken: the XeroObject base (word @0, str@4), then str@28, 52 and 76.
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 100u; off += 24u)
-		{
-			std.cu* member = (std.cu*)((byte*)_Ptr + off);
-			*(int*)((byte*)member + 16u) = 0;
-			*(int*)((byte*)member + 20u) = 0;
-			fgv(member, false, 0u);
-			fgy(member, (std.cu*)((byte*)_Right + off), 0u, uint.MaxValue);
-		}
+		recordCopy((byte*)_Ptr, (byte*)_Right, 100);
 	}
 
 	internal static unsafe ReimbursementType* jwj(ReimbursementType* ptr)
@@ -772,38 +720,22 @@ internal partial class Module1
 
 	internal static unsafe void rtd(ReimbursementType* _Ptr, ReimbursementType* _Right)
 	{
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 100u; off += 24u)
-		{
-			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
-		}
+		recordMove((byte*)_Ptr, (byte*)_Right, 100);
 	}
 
 	internal static unsafe void rte(LeaveType* _Ptr, LeaveType* _Right)
 	{
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 196u; off += 24u)
-		{
-			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
-		}
+		recordMove((byte*)_Ptr, (byte*)_Right, 196);
 	}
 
 	internal static unsafe void rtf(DeductionType* _Ptr, DeductionType* _Right)
 	{
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 148u; off += 24u)
-		{
-			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
-		}
+		recordMove((byte*)_Ptr, (byte*)_Right, 148);
 	}
 
 	internal static unsafe void rtg(EarningsRate* _Ptr, EarningsRate* _Right)
 	{
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 340u; off += 24u)
-		{
-			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
-		}
+		recordMove((byte*)_Ptr, (byte*)_Right, 340);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -901,10 +833,7 @@ internal partial class Module1
 
 	internal static unsafe void kbh(Account* self)
 	{
-		for (int off = 364; off > 0; off -= 24)
-		{
-			fgv((std.cu*)((byte*)self + off), true, 0u);
-		}
+		recordDestroy((byte*)self, 388);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1719,11 +1648,7 @@ internal partial class Module1
 
 	internal static unsafe void rto(Account* _Ptr, Account* _Right)
 	{
-		*(int*)_Ptr = *(int*)_Right;
-		for (uint off = 4u; off < 388u; off += 24u)
-		{
-			rjw((std.cu*)((byte*)_Ptr + off), (std.cu*)((byte*)_Right + off));
-		}
+		recordMove((byte*)_Ptr, (byte*)_Right, 388);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -391,42 +391,42 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void knh(LeaveEarningsLine* line)
 	{
-		lineRecordDestroy((byte*)line, 100);
+		recordDestroy((byte*)line, 100);
 	}
 
 	internal unsafe static void kni(TaxLine* line)
 	{
-		lineRecordDestroy((byte*)line, 124);
+		recordDestroy((byte*)line, 124);
 	}
 
 	internal unsafe static void knj(SuperannuationLine* line)
 	{
-		lineRecordDestroy((byte*)line, 244);
+		recordDestroy((byte*)line, 244);
 	}
 
 	internal unsafe static void knk(ReimbursementLine* line)
 	{
-		lineRecordDestroy((byte*)line, 124);
+		recordDestroy((byte*)line, 124);
 	}
 
 	internal unsafe static void knl(LeaveAccrualLine* line)
 	{
-		lineRecordDestroy((byte*)line, 100);
+		recordDestroy((byte*)line, 100);
 	}
 
 	internal unsafe static void knm(DeductionLine* line)
 	{
-		lineRecordDestroy((byte*)line, 124);
+		recordDestroy((byte*)line, 124);
 	}
 
 	internal unsafe static void knn(TimesheetEarningsLine* line)
 	{
-		lineRecordDestroy((byte*)line, 100);
+		recordDestroy((byte*)line, 100);
 	}
 
 	internal unsafe static void kno(EarningsLine* line)
 	{
-		lineRecordDestroy((byte*)line, 124);
+		recordDestroy((byte*)line, 124);
 	}
 
 	/// <summary>

@@ -10,78 +10,24 @@ internal partial class Module1
 	// EarningsLine (124) and BenefitLine (76) are known only by size: each is taken as the plainest
 	// layout, the vptr word @0 and then strings from @4 to its end, as the other line records are.
 
-	/// <summary>
-	/// Copy-constructs a line record of size bytes (the word @0, then a string every 24 bytes from
-	/// @4) into raw storage at a. If a string copy throws, the strings built so far are destroyed
-	/// before the exception goes on.
-	/// </summary>
-	private unsafe static void lineRecordCopy(byte* a, byte* _Right, int size)
-	{
-		*(int*)a = *(int*)_Right;
-		int offset = 4;
-		try
-		{
-			for (; offset < size; offset += 24)
-			{
-				*(int*)(a + offset + 16) = 0;
-				*(int*)(a + offset + 20) = 0;
-				fgv((std.cu*)(a + offset), false, 0u);
-				fgy((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
-			}
-		}
-		catch
-		{
-			while ((offset -= 24) >= 4)
-			{
-				fgv((std.cu*)(a + offset), true, 0u);
-			}
-			throw;
-		}
-	}
-
-	/// <summary>
-	/// Move-constructs a line record of size bytes into raw storage at a; the strings of _Right
-	/// are left empty.
-	/// </summary>
-	private unsafe static void lineRecordMove(byte* a, byte* _Right, int size)
-	{
-		*(int*)a = *(int*)_Right;
-		for (int offset = 4; offset < size; offset += 24)
-		{
-			rjw((std.cu*)(a + offset), (std.cu*)(_Right + offset));
-		}
-	}
-
-	/// <summary>
-	/// Destroys the strings of a line record of size bytes, last first; the record itself is not
-	/// freed.
-	/// </summary>
-	private unsafe static void lineRecordDestroy(byte* a, int size)
-	{
-		for (int offset = size - 24; offset >= 4; offset -= 24)
-		{
-			fgv((std.cu*)(a + offset), true, 0u);
-		}
-	}
-
 	internal unsafe static void gzc(BenefitLine* a, BenefitLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 76);
+		recordCopy((byte*)a, (byte*)_Right, 76);
 	}
 
 	internal unsafe static void hls(DeductionLine* a, DeductionLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+		recordCopy((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void hms(EarningsLine* a, EarningsLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+		recordCopy((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void itf(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+		recordCopy((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
@@ -90,7 +36,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void iuk(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+		recordCopy((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
@@ -675,22 +621,22 @@ internal partial class Module1
 
 	internal unsafe static void lep(TaxLine* a, TaxLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+		recordCopy((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void leq(SuperannuationLine* a, SuperannuationLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 244);
+		recordCopy((byte*)a, (byte*)_Right, 244);
 	}
 
 	internal unsafe static void ler(ReimbursementLine* a, ReimbursementLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 124);
+		recordCopy((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void les(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
 	{
-		lineRecordCopy((byte*)a, (byte*)_Right, 100);
+		recordCopy((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
@@ -1185,42 +1131,42 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void rwh(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 100);
+		recordMove((byte*)a, (byte*)_Right, 100);
 	}
 
 	internal unsafe static void rwi(TaxLine* a, TaxLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 124);
+		recordMove((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void rwj(SuperannuationLine* a, SuperannuationLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 244);
+		recordMove((byte*)a, (byte*)_Right, 244);
 	}
 
 	internal unsafe static void rwk(ReimbursementLine* a, ReimbursementLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 124);
+		recordMove((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void rwl(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 100);
+		recordMove((byte*)a, (byte*)_Right, 100);
 	}
 
 	internal unsafe static void rwm(DeductionLine* a, DeductionLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 124);
+		recordMove((byte*)a, (byte*)_Right, 124);
 	}
 
 	internal unsafe static void rwn(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 100);
+		recordMove((byte*)a, (byte*)_Right, 100);
 	}
 
 	internal unsafe static void rwo(EarningsLine* a, EarningsLine* _Right)
 	{
-		lineRecordMove((byte*)a, (byte*)_Right, 124);
+		recordMove((byte*)a, (byte*)_Right, 124);
 	}
 
 	/// <summary>
@@ -1253,7 +1199,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void lgz(BenefitLine* a)
 	{
-		lineRecordDestroy((byte*)a, 76);
+		recordDestroy((byte*)a, 76);
 	}
 
 	/// <summary>
@@ -1261,7 +1207,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void lha(TimeOffLine* a)
 	{
-		lineRecordDestroy((byte*)a, 100);
+		recordDestroy((byte*)a, 100);
 	}
 
 	/// <summary>

@@ -1035,7 +1035,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void lmu(TimeOffLine* line, TimeOffLine* source)
     {
-        lineRecordCopy((byte*)line, (byte*)source, 100);
+        recordCopy((byte*)line, (byte*)source, 100);
     }
 
     /// <summary>
@@ -1215,12 +1215,12 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void rxh(TimeOffLine* line, TimeOffLine* source)
     {
-        lineRecordMove((byte*)line, (byte*)source, 100);
+        recordMove((byte*)line, (byte*)source, 100);
     }
 
     internal unsafe static void rxi(BenefitLine* line, BenefitLine* source)
     {
-        lineRecordMove((byte*)line, (byte*)source, 76);
+        recordMove((byte*)line, (byte*)source, 76);
     }
 
     internal unsafe static void lnn(PayTemplate* payTemplate)

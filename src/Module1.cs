@@ -1753,6 +1753,58 @@ internal partial class Module1
         fgz(a, _Right);
     }
 
+    /// <summary>
+    /// Copy-constructs a record whose strings end at byte size (the word @0, then a string every 24
+    /// bytes from @4) into raw storage at a. If a string copy throws, the strings built so far are
+    /// destroyed before the exception goes on.
+    /// </summary>
+    internal static unsafe void recordCopy(byte* a, byte* _Right, int size)
+    {
+        *(int*)a = *(int*)_Right;
+        int offset = 4;
+        try
+        {
+            for (; offset < size; offset += 24)
+            {
+                *(int*)(a + offset + 16) = 0;
+                *(int*)(a + offset + 20) = 0;
+                fgv((std.cu*)(a + offset), false, 0u);
+                fgy((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
+            }
+        }
+        catch
+        {
+            while ((offset -= 24) >= 4)
+            {
+                fgv((std.cu*)(a + offset), true, 0u);
+            }
+            throw;
+        }
+    }
+
+    /// <summary>
+    /// Move-constructs such a record into raw storage at a; the strings of _Right are left empty.
+    /// </summary>
+    internal static unsafe void recordMove(byte* a, byte* _Right, int size)
+    {
+        *(int*)a = *(int*)_Right;
+        for (int offset = 4; offset < size; offset += 24)
+        {
+            rjw((std.cu*)(a + offset), (std.cu*)(_Right + offset));
+        }
+    }
+
+    /// <summary>
+    /// Destroys the strings of such a record, last first; the record itself is not freed.
+    /// </summary>
+    internal static unsafe void recordDestroy(byte* a, int size)
+    {
+        for (int offset = size - 24; offset >= 4; offset -= 24)
+        {
+            fgv((std.cu*)(a + offset), true, 0u);
+        }
+    }
+
     internal static unsafe void flm(std.bs* a)
     {
         *(int*)a = 0;
