@@ -25,7 +25,15 @@ internal partial class Module1
 
     internal static unsafe void memmove(sbyte* dst, sbyte* src, uint n)
     {
-        Buffer.MemoryCopy(src, dst, n, n);
+        // Mono's MemoryCopy copies forward, which overwrites an overlapping source below dst.
+        if (dst > src && dst < src + n)
+        {
+            for (uint i = n; i-- > 0;) dst[i] = src[i];
+        }
+        else
+        {
+            Buffer.MemoryCopy(src, dst, n, n);
+        }
     }
 
     internal static unsafe long _time64(long* t)

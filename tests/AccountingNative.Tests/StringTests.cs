@@ -35,4 +35,13 @@ public unsafe class StringTests
         Assert.Equal("short", Native.Text(s));
         Assert.Equal(capacity, Native.Word(s, 20));
     }
+
+    [Fact]
+    public void CharCopyOntoAnOverlapAboveTheSourceKeepsEveryByte()
+    {
+        sbyte* p = (sbyte*)Native.Alloc(64);
+        for (int i = 0; i < 64; i++) p[i] = (sbyte)i;
+        Assert.True(Module1.mrg(p, p + 40, p + 3) == p + 43);
+        for (int i = 0; i < 40; i++) Assert.Equal(i, p[i + 3]);
+    }
 }
