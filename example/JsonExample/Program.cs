@@ -108,7 +108,10 @@ internal static unsafe class Program
 
     private static bool ParseString(picojson.ig* input, picojson.value* v)
     {
-        var text = new StringBuilder();
+        // The input's bytes are kept as they are (UTF-8); \u escapes are gathered as UTF-16 units
+        // and encoded together, so a surrogate pair stays whole.
+        var bytes = new MemoryStream();
+        var units = new StringBuilder();
         while (true)
         {
             int ch = Module1.fpt(input);
@@ -122,19 +125,20 @@ internal static unsafe class Program
                 {
                     int unit = Module1.fsg(input);
                     if (unit == -1) return false;
-                    text.Append((char)unit);
+                    units.Append((char)unit);
                     continue;
                 }
 
                 if (ch == -1 || at < 0) return false;
-                text.Append("\"\\/\b\f\n\r\t"[at]);
-                continue;
+                ch = "\"\\/\b\f\n\r\t"[at];
             }
 
-            text.Append((char)ch);
+            Flush(units, bytes);
+            bytes.WriteByte((byte)ch);
         }
 
-        byte[] utf8 = Encoding.UTF8.GetBytes(text.ToString());
+        Flush(units, bytes);
+        byte[] utf8 = bytes.ToArray();
         std.cu* s = (std.cu*)Module1.fdf(1, 24, true);
         *(int*)((byte*)s + 16) = 0;
         *(int*)((byte*)s + 20) = 0;
@@ -143,6 +147,14 @@ internal static unsafe class Program
         *(int*)v = 3;
         *(int*)((byte*)v + 8) = (int)s;
         return true;
+    }
+
+    // Writes the gathered \u code units to the bytes as UTF-8 and empties them.
+    private static void Flush(StringBuilder units, MemoryStream bytes)
+    {
+        byte[] utf8 = Encoding.UTF8.GetBytes(units.ToString());
+        bytes.Write(utf8, 0, utf8.Length);
+        units.Clear();
     }
 
     private static bool ParseArray(picojson.ig* input, picojson.value* v)
@@ -252,6 +264,9 @@ internal static unsafe class Program
     {
         int size = *(int*)(s + 16);
         byte* data = *(uint*)(s + 20) >= 16 ? *(byte**)s : s;
-        text.Append('"').Append(Encoding.UTF8.GetString(data, size).Replace("\\", "\\\\").Replace("\"", "\\\"")).Append('"');
+        text.Append('"');
+        foreach (char c in Encoding.UTF8.GetString(data, size))
+            text.Append(c == '"' || c == '\\' ? "\\" + c : c < ' ' ? "\\u" + ((int)c).ToString("x4") : c.ToString());
+        text.Append('"');
     }
 }
