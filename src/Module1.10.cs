@@ -6,19 +6,19 @@ using System.Security;
 internal partial class Module1
 {
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool luc(SuperannuationLine* line)
+	internal unsafe static bool SuperannuationLineDefaultFlag(SuperannuationLine* line)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lud(SuperannuationLine* line)
+	internal unsafe static bool SuperannuationLineEnabledFlag(SuperannuationLine* line)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lue(SuperannuationLine* line)
+	internal unsafe static bool SuperannuationLineFieldsEmpty(SuperannuationLine* line)
 	{
 		int result;
 		// True only when all nine int fields from offset 44 to 236, spaced 24 bytes apart, are
@@ -35,31 +35,31 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lup(SuperFund* fund)
+	internal unsafe static bool SuperFundDefaultFlag(SuperFund* fund)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool luq(SuperFund* fund)
+	internal unsafe static bool SuperFundEnabledFlag(SuperFund* fund)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lvc(SuperFundProduct* product)
+	internal unsafe static bool SuperFundProductDefaultFlag(SuperFundProduct* product)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lvd(SuperFundProduct* product)
+	internal unsafe static bool SuperFundProductEnabledFlag(SuperFundProduct* product)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lve(SuperFundProduct* product)
+	internal unsafe static bool SuperFundProductFieldsEmpty(SuperFundProduct* product)
 	{
 		int result;
 		// True only when the int fields at offsets 44, 68 and 116 are all zero.
@@ -78,25 +78,25 @@ internal partial class Module1
 	/// Copy-constructs into raw storage: the word at 0 is copied, then the strings at 4, 28, 52
 	/// and 76 are built empty and assigned from source.
 	/// </summary>
-	internal unsafe static void lvo(TaxComponent* target, TaxComponent* source)
+	internal unsafe static void CopyConstructTaxComponent(TaxComponent* target, TaxComponent* source)
 	{
-		recordCopy((byte*)target, (byte*)source, 100);
+		CopyConstructRecord((byte*)target, (byte*)source, 100);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lvp(TaxComponent* component)
-	{
-		return false;
-	}
-
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lvq(TaxComponent* component)
+	internal unsafe static bool TaxComponentDefaultFlag(TaxComponent* component)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lvr(TaxComponent* component)
+	internal unsafe static bool TaxComponentSecondaryFlag(TaxComponent* component)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool TaxComponentFieldsEmpty(TaxComponent* component)
 	{
 		int result;
 		// True only when the int fields at offsets 44, 68 and 92 are all zero.
@@ -112,19 +112,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lwh(TaxLine* line)
+	internal unsafe static bool TaxLineDefaultFlag(TaxLine* line)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lwi(TaxLine* line)
+	internal unsafe static bool TaxLineEnabledFlag(TaxLine* line)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lwj(TaxLine* line)
+	internal unsafe static bool TaxLineFieldsEmpty(TaxLine* line)
 	{
 		int result;
 		// True only when the int fields at offsets 44, 68, 92 and 116 are all zero.
@@ -140,13 +140,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lwu(TaxRate* rate)
+	internal unsafe static bool TaxRateDefaultFlag(TaxRate* rate)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lwv(TaxRate* rate)
+	internal unsafe static bool TaxRateEnabledFlag(TaxRate* rate)
 	{
 		return true;
 	}
@@ -154,19 +154,19 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys the strings at 76, 52, 28 and 4; the 100 bytes themselves are not freed.
 	/// </summary>
-	internal unsafe static void lxb(TaxComponent* component)
+	internal unsafe static void DestroyTaxComponent(TaxComponent* component)
 	{
-		fgv((std.cu*)((nint)component + 76), true, 0u);
-		fgv((std.cu*)((nint)component + 52), true, 0u);
-		fgv((std.cu*)((nint)component + 28), true, 0u);
-		fgv((std.cu*)((nint)component + 4), true, 0u);
+		StringTidy((std.cu*)((nint)component + 76), true, 0u);
+		StringTidy((std.cu*)((nint)component + 52), true, 0u);
+		StringTidy((std.cu*)((nint)component + 28), true, 0u);
+		StringTidy((std.cu*)((nint)component + 4), true, 0u);
 	}
 
 	/// <summary>
 	/// Iterators are compared only by the address they hold.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lyh(std.afa* iterator, std.afa* _Right)
+	internal unsafe static bool TaxComponentConstIteratorDiffers(std.afa* iterator, std.afa* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? true : false;
 	}
@@ -174,18 +174,18 @@ internal partial class Module1
 	/// <summary>
 	/// Steps by one 100-byte TaxComponent, because the iterator holds a raw element address.
 	/// </summary>
-	internal unsafe static std.afc* lyi(std.afc* iterator)
+	internal unsafe static std.afc* TaxComponentIteratorNext(std.afc* iterator)
 	{
 		*(int*)iterator += 100;
 		return iterator;
 	}
 
-	internal unsafe static TaxComponent* lyj(std.afc* iterator)
+	internal unsafe static TaxComponent* TaxComponentIteratorValue(std.afc* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static void lyk(std.afb* vector, TaxComponent* _Val)
+	internal unsafe static void PushBackTaxComponent(std.afb* vector, TaxComponent* _Val)
 	{
 		uint last = *(uint*)((nint)vector + 4);
 		// True when _Val lies outside the live range [first, last). Only then can _Val be read
@@ -194,7 +194,7 @@ internal partial class Module1
 		{
 			if (last == *(uint*)((nint)vector + 8))
 			{
-				lzk(vector, 1u);
+				ReserveTaxComponentVector(vector, 1u);
 			}
 			// Whether or not it grew, the list now has room at last for one more 100-byte element.
 			// The copy is built there, and last then moves forward by one element.
@@ -202,7 +202,7 @@ internal partial class Module1
 			TaxComponent* block = slot;
 			bool constructed = false;
 			// constructed is set on both paths inside try, so the delete in finally runs only when
-			// lvo throws. A null slot constructs nothing and is not freed.
+			// CopyConstructTaxComponent throws. A null slot constructs nothing and is not freed.
 			try
 			{
 				if (slot == null)
@@ -211,7 +211,7 @@ internal partial class Module1
 				}
 				else
 				{
-					lvo(slot, _Val);
+					CopyConstructTaxComponent(slot, _Val);
 					constructed = true;
 				}
 			}
@@ -227,13 +227,13 @@ internal partial class Module1
 		else
 		{
 			// The element being appended may live inside this vector, so its position is saved as
-			// an index before growing. lzk may move the storage and leave _Val pointing at freed
+			// an index before growing. ReserveTaxComponentVector may move the storage and leave _Val pointing at freed
 			// memory. Example: _Val at first + 300 gives index 3, and the copy is then read from
 			// the new first + 300.
 			nint index = ((nint)_Val - *(int*)vector) / 100;
 			if (last == *(uint*)((nint)vector + 8))
 			{
-				lzk(vector, 1u);
+				ReserveTaxComponentVector(vector, 1u);
 			}
 			// Rebuilt from the saved index after any growth, so the copy reads from the current
 			// storage and not the old block.
@@ -249,7 +249,7 @@ internal partial class Module1
 				}
 				else
 				{
-					lvo(slot, source);
+					CopyConstructTaxComponent(slot, source);
 					constructed = true;
 				}
 			}
@@ -267,7 +267,7 @@ internal partial class Module1
 	/// <summary>
 	/// Number of stored elements. A 500-byte span between first and last gives 5.
 	/// </summary>
-	internal unsafe static uint lym(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorSize(std.afb* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 100);
 	}
@@ -275,27 +275,27 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the last position, one past the final stored element.
 	/// </summary>
-	internal unsafe static std.afc* lyn(std.afb* vector, std.afc* result)
+	internal unsafe static std.afc* TaxComponentVectorEnd(std.afb* vector, std.afc* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
 	}
 
-	internal unsafe static std.afc* lyo(std.afb* vector, std.afc* result)
+	internal unsafe static std.afc* TaxComponentVectorBegin(std.afb* vector, std.afc* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static void lyq(std.afb* vector)
+	internal unsafe static void DestroyTaxComponentVector(std.afb* vector)
 	{
-		lzj(vector);
+		TidyTaxComponentVector(vector);
 	}
 
 	/// <summary>
-	/// All three words at zero is the empty state that lzj checks before freeing anything.
+	/// All three words at zero is the empty state that TidyTaxComponentVector checks before freeing anything.
 	/// </summary>
-	internal unsafe static std.afb* lyr(std.afb* vector)
+	internal unsafe static std.afb* InitTaxComponentVector(std.afb* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((nint)vector + 4) = 0;
@@ -303,93 +303,93 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static TaxComponent* lys(TaxComponent* _Val)
+	internal unsafe static TaxComponent* ForwardTaxComponent(TaxComponent* _Val)
 	{
 		return _Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lyt(std.afa* iterator, std.afa* _Right)
+	internal unsafe static bool TaxComponentConstIteratorEquals(std.afa* iterator, std.afa* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? false : true;
 	}
 
-	internal unsafe static std.afa* lyu(std.afa* iterator)
+	internal unsafe static std.afa* TaxComponentConstIteratorNext(std.afa* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static TaxComponent* lyv(std.afc* iterator)
+	internal unsafe static TaxComponent* TaxComponentIteratorValueAlt(std.afc* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static std.afc* lyw(std.afc* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.afc* InitTaxComponentIterator(std.afc* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static void lyx(std.afe* allocator, TaxComponent* _Ptr, uint _Count)
+	internal unsafe static void DeallocateTaxComponents(std.afe* allocator, TaxComponent* _Ptr, uint _Count)
 	{
-		fdg(_Ptr, _Count, 100u);
+		DeallocateElements(_Ptr, _Count, 100u);
 	}
 
-	internal unsafe static std.afe* lyy(std.afe* allocator, std.afe* other, std._Nil nil)
+	internal unsafe static std.afe* SelectTaxComponentAllocator(std.afe* allocator, std.afe* other, std._Nil nil)
 	{
 		return other;
 	}
 
-	internal unsafe static TaxComponent** lyz(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorage(std.afg* values)
 	{
 		return (TaxComponent**)((nint)values + 8);
 	}
 
-	internal unsafe static TaxComponent** lza(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLast(std.afg* values)
 	{
 		return (TaxComponent**)((nint)values + 4);
 	}
 
-	internal unsafe static TaxComponent** rxl(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLastConst(std.afg* values)
 	{
 		return (TaxComponent**)((nint)values + 4);
 	}
 
-	internal unsafe static TaxComponent** lzb(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirst(std.afg* values)
 	{
 		return (TaxComponent**)values;
 	}
 
-	internal unsafe static TaxComponent** rxm(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirstConst(std.afg* values)
 	{
 		return (TaxComponent**)values;
 	}
 
-	internal unsafe static std.afh* lzc(std.afg* values)
+	internal unsafe static std.afh* TaxComponentVectorValues(std.afg* values)
 	{
 		return (std.afh*)values;
 	}
 
-	internal unsafe static std.afe* lzd(std.afg* values)
+	internal unsafe static std.afe* TaxComponentVectorAllocator(std.afg* values)
 	{
 		return (std.afe*)values;
 	}
 
-	internal unsafe static std.afe* rxo(std.afg* values)
+	internal unsafe static std.afe* TaxComponentVectorAllocatorConst(std.afg* values)
 	{
 		return (std.afe*)values;
 	}
 
-	internal unsafe static void lze(std.afg* values)
+	internal unsafe static void DestroyTaxComponentVectorAlloc(std.afg* values)
 	{
 	}
 
-	internal unsafe static void lzf(std.afg* values, std.afe* _Al)
+	internal unsafe static void ChangeTaxComponentVectorAllocator(std.afg* values, std.afe* _Al)
 	{
 	}
 
-	internal unsafe static std.afg* lzg(std.afg* values, std.afi* _Al)
+	internal unsafe static std.afg* InitTaxComponentVectorAlloc(std.afg* values, std.afi* _Al)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -397,7 +397,7 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static std.afg* rxp(std.afg* values, std.afi* _Al)
+	internal unsafe static std.afg* InitTaxComponentVectorAllocAlt(std.afg* values, std.afi* _Al)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -405,16 +405,16 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static void lzh(std.afb* vector, TaxComponent* first, TaxComponent* last)
+	internal unsafe static void OrphanTaxComponentRange(std.afb* vector, TaxComponent* first, TaxComponent* last)
 	{
 	}
 
 	/// <summary>
-	/// Destroys every element with lxb, then frees the whole block sized by capacity (end - first),
+	/// Destroys every element with DestroyTaxComponent, then frees the whole block sized by capacity (end - first),
 	/// not by count. All three words are then zeroed, so a second call finds first == 0 and does
 	/// nothing.
 	/// </summary>
-	internal unsafe static void lzj(std.afb* vector)
+	internal unsafe static void TidyTaxComponentVector(std.afb* vector)
 	{
 		uint first = *(uint*)vector;
 		if (first != 0)
@@ -425,7 +425,7 @@ internal partial class Module1
 			{
 				do
 				{
-					lxb(current);
+					DestroyTaxComponent(current);
 					current = (TaxComponent*)((nint)current + 100);
 				}
 				while ((nuint)current != (nuint)last);
@@ -433,7 +433,7 @@ internal partial class Module1
 			}
 			// The block is freed in elements of capacity. A 1000-byte span from first to end is
 			// freed as 10 elements of 100 bytes.
-			fdg((void*)first, (uint)((*(int*)((nint)vector + 8) - (int)first) / 100), 100u);
+			DeallocateElements((void*)first, (uint)((*(int*)((nint)vector + 8) - (int)first) / 100), 100u);
 			*(int*)vector = 0;
 			*(int*)((nint)vector + 4) = 0;
 			*(int*)((nint)vector + 8) = 0;
@@ -442,32 +442,32 @@ internal partial class Module1
 
 	/// <summary>
 	/// _Reserve: when fewer than _Count slots are free, the elements move with max into a block
-	/// of mac(size + _Count) elements, and the old block is destroyed and freed.
+	/// of GrowTaxComponentCapacity(size + _Count) elements, and the old block is destroyed and freed.
 	/// </summary>
-	internal unsafe static void lzk(std.afb* vector, uint _Count)
+	internal unsafe static void ReserveTaxComponentVector(std.afb* vector, uint _Count)
 	{
-		if (mae(vector) < _Count)
+		if (TaxComponentVectorUnusedCapacity(vector) < _Count)
 		{
-			if (mad(vector) - lym(vector) < _Count)
+			if (TaxComponentVectorMaxSize(vector) - TaxComponentVectorSize(vector) < _Count)
 			{
 				throw new InvalidOperationException("vector<T> too long");
 			}
-			uint size = lym(vector);
-			uint capacity = mac(vector, size + _Count);
-			TaxComponent* block = lzy((std.afe*)(void*)vector, capacity);
+			uint size = TaxComponentVectorSize(vector);
+			uint capacity = GrowTaxComponentCapacity(vector, size + _Count);
+			TaxComponent* block = AllocateTaxComponents((std.afe*)(void*)vector, capacity);
 			try
 			{
-				max(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4), block);
+				TaxComponentVectorUninitializedMove(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4), block);
 			}
 			catch
 			{
-				lyx((std.afe*)(void*)vector, block, capacity);
+				DeallocateTaxComponents((std.afe*)(void*)vector, block, capacity);
 				throw;
 			}
 			if (*(int*)vector != 0)
 			{
-				lzm(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4));
-				lyx((std.afe*)(void*)vector, *(TaxComponent**)vector, lzq(vector));
+				DestroyTaxComponentsInVector(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4));
+				DeallocateTaxComponents((std.afe*)(void*)vector, *(TaxComponent**)vector, TaxComponentVectorCapacity(vector));
 			}
 			*(int*)((nint)vector + 8) = (int)block + (int)(capacity * 100);
 			*(int*)((nint)vector + 4) = (int)block + (int)(size * 100);
@@ -476,7 +476,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lzl(std.afb* vector, TaxComponent* _Ptr)
+	internal unsafe static bool TaxComponentVectorContains(std.afb* vector, TaxComponent* _Ptr)
 	{
 		int result;
 		// True only when _Ptr points into [first, last). The last position itself and any spare
@@ -495,14 +495,14 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each element in [_First, _Last) without releasing memory or moving last.
 	/// </summary>
-	internal unsafe static void lzm(std.afb* vector, TaxComponent* _First, TaxComponent* _Last)
+	internal unsafe static void DestroyTaxComponentsInVector(std.afb* vector, TaxComponent* _First, TaxComponent* _Last)
 	{
 		TaxComponent* current = _First;
 		if ((nuint)_First != (nuint)_Last)
 		{
 			do
 			{
-				lxb(current);
+				DestroyTaxComponent(current);
 				current = (TaxComponent*)((nint)current + 100);
 			}
 			while ((nuint)current != (nuint)_Last);
@@ -513,32 +513,32 @@ internal partial class Module1
 	/// Clears without freeing: elements are destroyed and last is set back to first. The capacity
 	/// (end - first) is kept for reuse.
 	/// </summary>
-	internal unsafe static void lzo(std.afb* vector)
+	internal unsafe static void ClearTaxComponentVector(std.afb* vector)
 	{
 		TaxComponent* last = *(TaxComponent**)((nint)vector + 4);
 		TaxComponent* current;
 		for (current = *(TaxComponent**)vector; current != last; current = (TaxComponent*)((nint)current + 100))
 		{
-			lxb(current);
+			DestroyTaxComponent(current);
 		}
 		*(int*)((nint)vector + 4) = *(int*)vector;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lzp(std.afb* vector)
+	internal unsafe static bool TaxComponentVectorIsEmpty(std.afb* vector)
 	{
 		// A list is empty when first == last. One that was never allocated has both at zero and
 		// also counts as empty.
 		return (*(int*)vector != *(int*)((nint)vector + 4)) ? false : true;
 	}
 
-	internal unsafe static std.afa* lyn(std.afb* vector, std.afa* result)
+	internal unsafe static std.afa* TaxComponentVectorEnd(std.afb* vector, std.afa* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
 	}
 
-	internal unsafe static std.afa* lyo(std.afb* vector, std.afa* result)
+	internal unsafe static std.afa* TaxComponentVectorBegin(std.afb* vector, std.afa* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
@@ -547,71 +547,71 @@ internal partial class Module1
 	/// <summary>
 	/// Capacity in elements, measured up to end rather than last.
 	/// </summary>
-	internal unsafe static uint lzq(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorCapacity(std.afb* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static std.afi* lzr(std.afi* allocator)
+	internal unsafe static std.afi* AssignTaxComponentAllocator(std.afi* allocator)
 	{
 		return allocator;
 	}
 
-	internal unsafe static std.afh* lzs(std.afj* pair)
+	internal unsafe static std.afh* TaxComponentPairValues(std.afj* pair)
 	{
 		return (std.afh*)pair;
 	}
 
-	internal unsafe static std.afe* lzt(std.afj* pair)
+	internal unsafe static std.afe* TaxComponentPairAllocator(std.afj* pair)
 	{
 		return (std.afe*)pair;
 	}
 
-	internal unsafe static std.afe* rxr(std.afj* pair)
+	internal unsafe static std.afe* TaxComponentPairAllocatorConst(std.afj* pair)
 	{
 		return (std.afe*)pair;
 	}
 
-	internal unsafe static void lzu(std.afa* iterator, std.afa* other)
+	internal unsafe static void TaxComponentConstIteratorCompat(std.afa* iterator, std.afa* other)
 	{
 	}
 
-	internal unsafe static TaxComponent* lzv(std.afa* iterator)
+	internal unsafe static TaxComponent* TaxComponentConstIteratorValue(std.afa* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static std.afa* lzw(std.afa* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.afa* InitTaxComponentConstIterator(std.afa* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static std.afi* lzx(std.afi* allocator, std.afi* _Al)
+	internal unsafe static std.afi* CopyTaxComponentAllocator(std.afi* allocator, std.afi* _Al)
 	{
 		return allocator;
 	}
 
 	/// <summary>
-	/// Requests room for _Count elements of 100 bytes. The same element size is passed to fdg when
+	/// Requests room for _Count elements of 100 bytes. The same element size is passed to DeallocateElements when
 	/// the block is released.
 	/// </summary>
-	internal unsafe static TaxComponent* lzy(std.afe* allocator, uint _Count)
+	internal unsafe static TaxComponent* AllocateTaxComponents(std.afe* allocator, uint _Count)
 	{
-		return (TaxComponent*)fdf(_Count, 100u, true);
+		return (TaxComponent*)AllocateElements(_Count, 100u, true);
 	}
 
-	internal unsafe static std.afe* lzz(std.afe* allocator, std.afi* _Right)
+	internal unsafe static std.afe* WrapTaxComponentAllocator(std.afe* allocator, std.afi* _Right)
 	{
 		return allocator;
 	}
 
-	internal unsafe static TaxComponent** rxk(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorageConst(std.afg* values)
 	{
 		return (TaxComponent**)((nint)values + 8);
 	}
 
-	internal unsafe static std.afh* rxn(std.afg* values)
+	internal unsafe static std.afh* TaxComponentVectorValuesConst(std.afg* values)
 	{
 		return (std.afh*)values;
 	}
@@ -621,7 +621,7 @@ internal partial class Module1
 	/// gives 15, and with _Count 20 the result is 20. With capacity 0, grown is 0, so _Count is
 	/// returned.
 	/// </summary>
-	internal unsafe static uint mac(std.afb* vector, uint _Count)
+	internal unsafe static uint GrowTaxComponentCapacity(std.afb* vector, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 100);
 		uint growth = capacity >> 1;
@@ -651,61 +651,61 @@ internal partial class Module1
 		return chosen;
 	}
 
-	internal unsafe static uint mad(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorMaxSize(std.afb* vector)
 	{
-		// Upper bound that mac compares against. mag, mai and maj return the same value.
+		// Upper bound that GrowTaxComponentCapacity compares against. TaxComponentAllocatorMaxSize, TaxComponentAllocatorMaxSizeStatic and TaxComponentAllocatorMaxSizeOf return the same value.
 		return 42949672u;
 	}
 
 	/// <summary>
 	/// Free slots left before growth is needed: end - last in 100-byte units.
 	/// </summary>
-	internal unsafe static uint mae(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorUnusedCapacity(std.afb* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 8) - *(int*)((nint)vector + 4)) / 100);
 	}
 
-	internal unsafe static void maf(std.afi* allocator, TaxComponent* _Ptr, uint _Count)
+	internal unsafe static void DeallocateTaxComponentsRaw(std.afi* allocator, TaxComponent* _Ptr, uint _Count)
 	{
-		fdg(_Ptr, _Count, 100u);
+		DeallocateElements(_Ptr, _Count, 100u);
 	}
 
-	internal unsafe static std.afh* rxq(std.afj* pair)
+	internal unsafe static std.afh* TaxComponentPairValuesConst(std.afj* pair)
 	{
 		return (std.afh*)pair;
 	}
 
-	internal unsafe static uint mag(std.afe* allocator, std._Nil nil)
+	internal unsafe static uint TaxComponentAllocatorMaxSize(std.afe* allocator, std._Nil nil)
 	{
 		return 42949672u;
 	}
 
-	internal unsafe static TaxComponent* mah(std.afi* allocator, uint _Count)
+	internal unsafe static TaxComponent* AllocateTaxComponentsRaw(std.afi* allocator, uint _Count)
 	{
-		return (TaxComponent*)fdf(_Count, 100u, true);
+		return (TaxComponent*)AllocateElements(_Count, 100u, true);
 	}
 
-	internal unsafe static std.afi* lzr(std.afi* allocator, std.afi* other)
+	internal unsafe static std.afi* AssignTaxComponentAllocator(std.afi* allocator, std.afi* other)
 	{
 		return allocator;
 	}
 
-	internal unsafe static uint mai(std.afi* _Al)
+	internal unsafe static uint TaxComponentAllocatorMaxSizeStatic(std.afi* _Al)
 	{
 		return 42949672u;
 	}
 
-	internal unsafe static uint maj(std.afi* allocator)
+	internal unsafe static uint TaxComponentAllocatorMaxSizeOf(std.afi* allocator)
 	{
 		return 42949672u;
 	}
 
-	internal unsafe static TaxComponent* mak(TaxComponent* _Val)
+	internal unsafe static TaxComponent* ForwardTaxComponentAlt(TaxComponent* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mal(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponent(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -717,7 +717,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -730,7 +730,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void mam(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentAlt(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -742,7 +742,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -756,7 +756,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool man(std.afe* _Left, std.afe* _Right)
+	internal unsafe static bool TaxComponentAllocatorsPropagateOnSwap(std.afe* _Left, std.afe* _Right)
 	{
 		return false;
 	}
@@ -766,7 +766,7 @@ internal partial class Module1
 	/// written. Three elements starting at _Dest return _Dest + 300. An empty range returns _Dest
 	/// unchanged.
 	/// </summary>
-	internal unsafe static TaxComponent* mao(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest)
+	internal unsafe static TaxComponent* CopyTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest)
 	{
 		TaxComponent* target = _Dest;
 		TaxComponent* source = _First;
@@ -774,7 +774,7 @@ internal partial class Module1
 		{
 			do
 			{
-				mbm(target, source);
+				AssignTaxComponent(target, source);
 				target = (TaxComponent*)((nint)target + 100);
 				source = (TaxComponent*)((nint)source + 100);
 			}
@@ -783,27 +783,27 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static TaxComponent* map(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
+	internal unsafe static TaxComponent* TaxComponentVectorUninitializedCopy(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mby(_First, _Last, _Ptr, (std.afe*)(void*)vector, tag);
+		return UninitializedCopyTaxComponents(_First, _Last, _Ptr, (std.afe*)(void*)vector, tag);
 	}
 
-	internal unsafe static TaxComponent* mar(TaxComponent* _Val)
+	internal unsafe static TaxComponent* TaxComponentMoveValue(TaxComponent* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mas(std.afe* _Left, std.afe* _Right)
+	internal unsafe static void SwapTaxComponentAllocators(std.afe* _Left, std.afe* _Right)
 	{
 	}
 
-	internal unsafe static std.afi* mat(std.afi* _Arg)
+	internal unsafe static std.afi* ForwardTaxComponentAllocator(std.afi* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.afj* mau(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
+	internal unsafe static std.afj* InitTaxComponentVectorPair(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((nint)pair + 4) = 0;
@@ -811,7 +811,7 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static std.afj* mav(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
+	internal unsafe static std.afj* InitTaxComponentVectorPairAlt(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((nint)pair + 4) = 0;
@@ -819,27 +819,27 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static void maw(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al)
+	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al)
 	{
 		TaxComponent* current = _First;
 		if ((nuint)_First != (nuint)_Last)
 		{
 			do
 			{
-				lxb(current);
+				DestroyTaxComponent(current);
 				current = (TaxComponent*)((nint)current + 100);
 			}
 			while ((nuint)current != (nuint)_Last);
 		}
 	}
 
-	internal unsafe static TaxComponent* max(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
+	internal unsafe static TaxComponent* TaxComponentVectorUninitializedMove(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mcc(_First, _Last, _Ptr, (std.afe*)(void*)vector, 0, tag);
+		return UninitializedMoveTaxComponents(_First, _Last, _Ptr, (std.afe*)(void*)vector, 0, tag);
 	}
 
-	internal unsafe static std.afh* may(std.afh* values)
+	internal unsafe static std.afh* InitTaxComponentVectorStorage(std.afh* values)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -847,17 +847,17 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static TaxComponent* maz(TaxComponent* _Val, std.bl tag)
+	internal unsafe static TaxComponent* TaxComponentUnfancy(TaxComponent* _Val, std.bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static TaxComponent* mba(TaxComponent* _Arg)
+	internal unsafe static TaxComponent* ForwardTaxComponentArg(TaxComponent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void mbb(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentWithAllocator(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -869,7 +869,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -882,12 +882,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static TaxComponent* mbc(TaxComponent* _Arg)
+	internal unsafe static TaxComponent* ForwardTaxComponentArgAlt(TaxComponent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void mbd(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentWithAllocatorAlt(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -899,7 +899,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -913,12 +913,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mbe(std.afe* _Left, std.afe* _Right)
+	internal unsafe static bool TaxComponentAllocatorsAlwaysEqual(std.afe* _Left, std.afe* _Right)
 	{
 		return true;
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag mbf(TaxComponent* first, TaxComponent* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag TaxComponentPointerCategory(TaxComponent* first, TaxComponent* last)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
@@ -926,13 +926,13 @@ internal partial class Module1
 	/// <summary>
 	/// Same copy as the overload above, but it advances the parameters themselves.
 	/// </summary>
-	internal unsafe static TaxComponent* mao(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* CopyTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nuint)_First != (nuint)_Last)
 		{
 			do
 			{
-				mbm(_Dest, _First);
+				AssignTaxComponent(_Dest, _First);
 				_Dest = (TaxComponent*)((nint)_Dest + 100);
 				_First = (TaxComponent*)((nint)_First + 100);
 			}
@@ -941,70 +941,70 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* mbg(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mby(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static TaxComponent* mbi(TaxComponent* _Val, std.bl tag)
+	internal unsafe static TaxComponent* TaxComponentUnfancyAlt(TaxComponent* _Val, std.bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mas(std.afe* left, std.afe* right, std.bl tag)
+	internal unsafe static void SwapTaxComponentAllocators(std.afe* left, std.afe* right, std.bl tag)
 	{
 	}
 
-	internal unsafe static std.afi* mbj(std.afi* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal unsafe static std.afi* mbk(std.afi* _Arg)
+	internal unsafe static std.afi* ForwardTaxComponentAllocatorArg(std.afi* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void maw(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static std.afi* ForwardTaxComponentAllocatorArgAlt(std.afi* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nuint)_First != (nuint)_Last)
 		{
 			do
 			{
-				lxb(_First);
+				DestroyTaxComponent(_First);
 				_First = (TaxComponent*)((nint)_First + 100);
 			}
 			while ((nuint)_First != (nuint)_Last);
 		}
 	}
 
-	internal unsafe static TaxComponent* mbl(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mcc(_First, _Last, _Dest, _Al, 0, tag);
+		return UninitializedMoveTaxComponents(_First, _Last, _Dest, _Al, 0, tag);
 	}
 
 	/// <summary>
 	/// Copies the four fields at offsets 4, 28, 52 and 76, which are 24 bytes apart, one at a time
-	/// through rlh. Other bytes of target are left as they were.
+	/// through StringCopyAssign. Other bytes of target are left as they were.
 	/// </summary>
-	internal unsafe static TaxComponent* mbm(TaxComponent* target, TaxComponent* source)
+	internal unsafe static TaxComponent* AssignTaxComponent(TaxComponent* target, TaxComponent* source)
 	{
-		rlh((std.cu*)((nint)target + 4), (std.cu*)((nint)source + 4));
-		rlh((std.cu*)((nint)target + 28), (std.cu*)((nint)source + 28));
-		rlh((std.cu*)((nint)target + 52), (std.cu*)((nint)source + 52));
-		rlh((std.cu*)((nint)target + 76), (std.cu*)((nint)source + 76));
+		StringCopyAssign((std.cu*)((nint)target + 4), (std.cu*)((nint)source + 4));
+		StringCopyAssign((std.cu*)((nint)target + 28), (std.cu*)((nint)source + 28));
+		StringCopyAssign((std.cu*)((nint)target + 52), (std.cu*)((nint)source + 52));
+		StringCopyAssign((std.cu*)((nint)target + 76), (std.cu*)((nint)source + 76));
 		return target;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mbn(std.afi* left, std.afi* right)
+	internal unsafe static bool TaxComponentAllocatorsEqual(std.afi* left, std.afi* right)
 	{
 		return true;
 	}
 
-	internal unsafe static void mbo(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentViaAllocator(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -1016,7 +1016,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -1029,7 +1029,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void mbp(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentViaAllocatorAlt(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -1041,7 +1041,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lvo(_Ptr, _Args_0);
+				CopyConstructTaxComponent(_Ptr, _Args_0);
 				constructed = true;
 			}
 		}
@@ -1054,145 +1054,145 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static TaxComponent* mbq(TaxComponent* _Src)
+	internal unsafe static TaxComponent* TaxComponentUnchecked(TaxComponent* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static TaxComponent* mbr(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mby(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static TaxComponent** mbs(TaxComponent** _Dest, TaxComponent* _Src)
+	internal unsafe static TaxComponent** TaxComponentRechecked(TaxComponent** _Dest, TaxComponent* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* mbu(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt2(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mbz(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyTaxComponentsAlt(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static void mbv(std.afe* allocator, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentViaWrappedAllocator(std.afe* allocator, TaxComponent* _Ptr)
 	{
-		lxb(_Ptr);
+		DestroyTaxComponent(_Ptr);
 	}
 
-	internal unsafe static TaxComponent* mbw(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return mcc(_First, _Last, _Dest, _Al, 0, tag);
+		return UninitializedMoveTaxComponents(_First, _Last, _Dest, _Al, 0, tag);
 	}
 
-	internal unsafe static TaxComponent* mbx(std.afa* iterator)
+	internal unsafe static TaxComponent* TaxComponentConstIteratorValueAlt(std.afa* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
 	/// <summary>
-	/// Copy-constructs [_First, _Last) into raw storage at _Dest with lvo and returns one past the
+	/// Copy-constructs [_First, _Last) into raw storage at _Dest with CopyConstructTaxComponent and returns one past the
 	/// last slot built. If a copy throws, the slots already built are destroyed and the exception
 	/// goes on.
 	/// </summary>
-	internal unsafe static TaxComponent* mby(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TaxComponent* start = _Dest;
 		try
 		{
 			for (; (nuint)_First != (nuint)_Last; _First = (TaxComponent*)((nint)_First + 100), _Dest = (TaxComponent*)((nint)_Dest + 100))
 			{
-				mal(_Al, _Dest, _First);
+				ConstructTaxComponent(_Al, _Dest, _First);
 			}
 		}
 		catch
 		{
-			maw(start, _Dest, _Al);
+			DestroyTaxComponentRange(start, _Dest, _Al);
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* mbz(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentsAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
-		return mby(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag rxs(TaxComponent* first, TaxComponent* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag TaxComponentPointerCategoryAlt(TaxComponent* first, TaxComponent* last)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
 	/// Move-constructs into raw storage: the word at 0 is copied and each string is moved with
-	/// fgz, leaving the source's strings empty but still destructible.
+	/// StringMoveFrom, leaving the source's strings empty but still destructible.
 	/// </summary>
-	internal unsafe static void rxt(TaxComponent* target, TaxComponent* source)
+	internal unsafe static void MoveConstructTaxComponent(TaxComponent* target, TaxComponent* source)
 	{
-		recordMove((byte*)target, (byte*)source, 100);
+		MoveConstructRecord((byte*)target, (byte*)source, 100);
 	}
 
-	internal unsafe static void mca(std.afi* _Al, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentWithAllocator(std.afi* _Al, TaxComponent* _Ptr)
 	{
-		lxb(_Ptr);
+		DestroyTaxComponent(_Ptr);
 	}
 
 	/// <summary>
 	/// Returns null whatever value is passed.
 	/// </summary>
-	internal unsafe static TaxComponent* mcb(TaxComponent* value)
+	internal unsafe static TaxComponent* NullTaxComponent(TaxComponent* value)
 	{
 		return (TaxComponent*)(nint)0;
 	}
 
 	/// <summary>
-	/// Moves [_First, _Last) into raw storage at _Dest with rxt (through mce) and returns one past
+	/// Moves [_First, _Last) into raw storage at _Dest with MoveConstructTaxComponent (through ConstructTaxComponentMove) and returns one past
 	/// the last slot built; on an exception the built slots are destroyed and it goes on.
 	/// </summary>
-	internal unsafe static TaxComponent* mcc(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TaxComponent* start = _Dest;
 		try
 		{
 			for (; (nuint)_First != (nuint)_Last; _First = (TaxComponent*)((nint)_First + 100), _Dest = (TaxComponent*)((nint)_Dest + 100))
 			{
-				mce(_Al, _Dest, _First);
+				ConstructTaxComponentMove(_Al, _Dest, _First);
 			}
 		}
 		catch
 		{
-			maw(start, _Dest, _Al);
+			DestroyTaxComponentRange(start, _Dest, _Al);
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static void mcd(std.afi* allocator, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentViaAllocator(std.afi* allocator, TaxComponent* _Ptr)
 	{
-		lxb(_Ptr);
+		DestroyTaxComponent(_Ptr);
 	}
 
 	/// <summary>
-	/// A null slot is skipped; otherwise rxt builds the element there.
+	/// A null slot is skipped; otherwise MoveConstructTaxComponent builds the element there.
 	/// </summary>
-	internal unsafe static void mce(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMove(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
-			rxt(_Ptr, _Args_0);
+			MoveConstructTaxComponent(_Ptr, _Args_0);
 		}
 	}
 
 	/// <summary>
-	/// Bit 0 of flags decides whether the 100-byte block is released after lxb destroys it. When
+	/// Bit 0 of flags decides whether the 100-byte block is released after DestroyTaxComponent destroys it. When
 	/// bit 0 is clear, only the contents are torn down. The pointer is returned either way.
 	/// </summary>
-	internal unsafe static void* mcf(TaxComponent* component, uint flags)
+	internal unsafe static void* DeleteTaxComponent(TaxComponent* component, uint flags)
 	{
-		lxb(component);
+		DestroyTaxComponent(component);
 		if ((flags & 1) != 0)
 		{
 			delete(component, 100u);
@@ -1200,41 +1200,41 @@ internal partial class Module1
 		return component;
 	}
 
-	internal unsafe static TaxComponent* mcg(TaxComponent* _Arg)
+	internal unsafe static TaxComponent* TaxComponentMoveArg(TaxComponent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void mch(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMoveWithAllocator(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
-			rxt(_Ptr, _Args_0);
+			MoveConstructTaxComponent(_Ptr, _Args_0);
 		}
 	}
 
-	internal unsafe static void mci(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMoveViaAllocator(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
-			rxt(_Ptr, _Args_0);
+			MoveConstructTaxComponent(_Ptr, _Args_0);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mck(TimeOffLine* line)
+	internal unsafe static bool TimeOffLineDefaultFlag(TimeOffLine* line)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mcl(TimeOffLine* line)
+	internal unsafe static bool TimeOffLineEnabledFlag(TimeOffLine* line)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mcm(TimeOffLine* line)
+	internal unsafe static bool TimeOffLineFieldsEmpty(TimeOffLine* line)
 	{
 		int result;
 		// True only when the int fields at offsets 44, 68 and 92 are all zero.
@@ -1250,19 +1250,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mcx(Timesheet* timesheet)
+	internal unsafe static bool TimesheetDefaultFlag(Timesheet* timesheet)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mcy(Timesheet* timesheet)
+	internal unsafe static bool TimesheetEnabledFlag(Timesheet* timesheet)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mcz(Timesheet* timesheet)
+	internal unsafe static bool TimesheetFieldsEmpty(Timesheet* timesheet)
 	{
 		int result;
 		// True only when the int fields at offsets 44, 68 and 92 are all zero.
@@ -1278,7 +1278,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mdm(std.afp* iterator, std.afp* _Right)
+	internal unsafe static bool TimesheetLineConstIteratorDiffers(std.afp* iterator, std.afp* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? true : false;
 	}
@@ -1286,26 +1286,26 @@ internal partial class Module1
 	/// <summary>
 	/// Steps by one 88-byte TimesheetLine.
 	/// </summary>
-	internal unsafe static std.afq* mdn(std.afq* iterator)
+	internal unsafe static std.afq* TimesheetLineIteratorNext(std.afq* iterator)
 	{
 		*(int*)iterator += 88;
 		return iterator;
 	}
 
-	internal unsafe static TimesheetLine* mdo(std.afq* iterator)
+	internal unsafe static TimesheetLine* TimesheetLineIteratorValue(std.afq* iterator)
 	{
 		return *(TimesheetLine**)iterator;
 	}
 
-	internal unsafe static void mdp(std.afr* vector, TimesheetLine* _Val)
+	internal unsafe static void PushBackTimesheetLine(std.afr* vector, TimesheetLine* _Val)
 	{
 		uint last = *(uint*)((nint)vector + 4);
-		// _Val outside the live range of the timesheet list stays valid even if mel reallocates.
+		// _Val outside the live range of the timesheet list stays valid even if ReserveTimesheetLineVector reallocates.
 		if ((uint)_Val >= last || *(uint*)vector > (uint)_Val)
 		{
 			if (last == *(uint*)((nint)vector + 8))
 			{
-				mel(vector, 1u);
+				ReserveTimesheetLineVector(vector, 1u);
 			}
 			TimesheetLine* slot = *(TimesheetLine**)((nint)vector + 4);
 			TimesheetLine* block = slot;
@@ -1318,7 +1318,7 @@ internal partial class Module1
 				}
 				else
 				{
-					mgv(slot, _Val);
+					CopyConstructTimesheetLine(slot, _Val);
 					constructed = true;
 				}
 			}
@@ -1334,11 +1334,11 @@ internal partial class Module1
 		else
 		{
 			// Same reasoning as the tax component list, with 88-byte lines. _Val at first + 176
-			// gives index 2, which is read again from the current storage after mel.
+			// gives index 2, which is read again from the current storage after ReserveTimesheetLineVector.
 			nint index = ((nint)_Val - *(int*)vector) / 88;
 			if (last == *(uint*)((nint)vector + 8))
 			{
-				mel(vector, 1u);
+				ReserveTimesheetLineVector(vector, 1u);
 			}
 			TimesheetLine* source = (TimesheetLine*)(index * 88 + *(int*)vector);
 			TimesheetLine* slot = *(TimesheetLine**)((nint)vector + 4);
@@ -1352,7 +1352,7 @@ internal partial class Module1
 				}
 				else
 				{
-					mgv(slot, source);
+					CopyConstructTimesheetLine(slot, source);
 					constructed = true;
 				}
 			}
@@ -1370,12 +1370,12 @@ internal partial class Module1
 	/// <summary>
 	/// Timesheet line count. 880 bytes between first and last gives 10.
 	/// </summary>
-	internal unsafe static uint mdr(std.afr* vector)
+	internal unsafe static uint TimesheetLineVectorSize(std.afr* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 88);
 	}
 
-	internal unsafe static std.afq* mds(std.afr* vector, std.afq* result)
+	internal unsafe static std.afq* TimesheetLineVectorEnd(std.afr* vector, std.afq* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
@@ -1384,10 +1384,10 @@ internal partial class Module1
 	/// <summary>
 	/// _Reserve for the 88-byte lines: when fewer than _Count slots are free, the capacity grows
 	/// by half (or to size + _Count when that is larger), the lines are copied into the new block
-	/// with mgv, and the old lines are destroyed and their block freed. If a copy throws, the
+	/// with CopyConstructTimesheetLine, and the old lines are destroyed and their block freed. If a copy throws, the
 	/// copies made so far are destroyed, the new block is freed and the list is left as it was.
 	/// </summary>
-	internal unsafe static void mel(std.afr* vector, uint _Count)
+	internal unsafe static void ReserveTimesheetLineVector(std.afr* vector, uint _Count)
 	{
 		uint size = (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 88);
 		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 88);
@@ -1405,7 +1405,7 @@ internal partial class Module1
 		{
 			grown = size + _Count;
 		}
-		TimesheetLine* block = (TimesheetLine*)fdf(grown, 88u, true);
+		TimesheetLine* block = (TimesheetLine*)AllocateElements(grown, 88u, true);
 		TimesheetLine* first = *(TimesheetLine**)vector;
 		TimesheetLine* last = *(TimesheetLine**)((nint)vector + 4);
 		TimesheetLine* current = first;
@@ -1414,29 +1414,29 @@ internal partial class Module1
 		{
 			for (; (nuint)current != (nuint)last; current = (TimesheetLine*)((nint)current + 88), target = (TimesheetLine*)((nint)target + 88))
 			{
-				mgv(target, current);
+				CopyConstructTimesheetLine(target, current);
 			}
 		}
 		catch
 		{
 			for (current = block; (nuint)current != (nuint)target; current = (TimesheetLine*)((nint)current + 88))
 			{
-				fgv((std.cu*)((nint)current + 52), true, 0u);
-				fgv((std.cu*)((nint)current + 28), true, 0u);
-				fgv((std.cu*)((nint)current + 4), true, 0u);
+				StringTidy((std.cu*)((nint)current + 52), true, 0u);
+				StringTidy((std.cu*)((nint)current + 28), true, 0u);
+				StringTidy((std.cu*)((nint)current + 4), true, 0u);
 			}
-			fdg(block, grown, 88u);
+			DeallocateElements(block, grown, 88u);
 			throw;
 		}
 		if (first != null)
 		{
 			for (current = first; (nuint)current != (nuint)last; current = (TimesheetLine*)((nint)current + 88))
 			{
-				fgv((std.cu*)((nint)current + 52), true, 0u);
-				fgv((std.cu*)((nint)current + 28), true, 0u);
-				fgv((std.cu*)((nint)current + 4), true, 0u);
+				StringTidy((std.cu*)((nint)current + 52), true, 0u);
+				StringTidy((std.cu*)((nint)current + 28), true, 0u);
+				StringTidy((std.cu*)((nint)current + 4), true, 0u);
 			}
-			fdg(first, capacity, 88u);
+			DeallocateElements(first, capacity, 88u);
 		}
 		*(int*)((nint)vector + 8) = (int)block + (int)(grown * 88);
 		*(int*)((nint)vector + 4) = (int)block + (int)(size * 88);
@@ -1447,9 +1447,9 @@ internal partial class Module1
 	/// Copy-constructs a line into raw storage. TimesheetLine's members are unknown, so this takes
 	/// the plainest 88-byte layout: vptr word @0, str@4, str@28, str@52 and 12 plain bytes @76.
 	/// </summary>
-	internal unsafe static void mgv(TimesheetLine* target, TimesheetLine* source)
+	internal unsafe static void CopyConstructTimesheetLine(TimesheetLine* target, TimesheetLine* source)
 	{
-		recordCopy((byte*)target, (byte*)source, 76);
+		CopyConstructRecord((byte*)target, (byte*)source, 76);
 		*(int*)((nint)target + 76) = *(int*)((nint)source + 76);
 		*(int*)((nint)target + 80) = *(int*)((nint)source + 80);
 		*(int*)((nint)target + 84) = *(int*)((nint)source + 84);

@@ -9,7 +9,7 @@ internal partial class Module1
 	/// _Reserve for the string list: when fewer than _Count slots are free, the strings move into a
 	/// block grown by half (at least to size + _Count), and the old block is freed by its capacity.
 	/// </summary>
-	internal unsafe static void mkg(afs *a, uint _Count)
+	internal unsafe static void ReserveStringVector(afs *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 24U >= _Count)
 		{
@@ -26,14 +26,14 @@ internal partial class Module1
 		{
 			_Newcap = _Size + _Count;
 		}
-		cu *_Ptr = (cu*)Module1.fdf(_Newcap, 24U, true);
+		cu *_Ptr = (cu*)Module1.AllocateElements(_Newcap, 24U, true);
 		try
 		{
-			Module1.mkx((cu*)(*(int*)a), (cu*)(*(int*)((IntPtr)a + 4)), _Ptr, (aga*)a);
+			Module1.UninitializedMoveStringRange((cu*)(*(int*)a), (cu*)(*(int*)((IntPtr)a + 4)), _Ptr, (aga*)a);
 		}
 		catch
 		{
-			Module1.fdg(_Ptr, _Newcap, 24U);
+			Module1.DeallocateElements(_Ptr, _Newcap, 24U);
 			throw;
 		}
 		cu *ptr = (cu*)(*(int*)a);
@@ -41,9 +41,9 @@ internal partial class Module1
 		{
 			for (cu *ptr2 = ptr; ptr2 != (cu*)(*(int*)((IntPtr)a + 4)); ptr2 = (cu*)((IntPtr)ptr2 + 24))
 			{
-				fgv(ptr2, true, 0U);
+				StringTidy(ptr2, true, 0U);
 			}
-			Module1.fdg(ptr, _Oldcap, 24U);
+			Module1.DeallocateElements(ptr, _Oldcap, 24U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 24U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 24U);
@@ -53,7 +53,7 @@ internal partial class Module1
 	/// <summary>
 	/// This copy-constructs the cu at _Ptr from b. A null _Ptr is allowed and does nothing.
 	/// </summary>
-	internal unsafe static void mkw(agf *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringViaAllocator(agf *a, cu *_Ptr, cu *b)
 	{
 		cu *ptr = _Ptr;
 		bool flag = false;
@@ -67,16 +67,16 @@ internal partial class Module1
 			{
 				*(int*)((IntPtr)_Ptr + 16) = 0;
 				*(int*)((IntPtr)_Ptr + 20) = 0;
-				// The words at 16 and 20 are zeroed before fgv, so fgv never acts on what the
+				// The words at 16 and 20 are zeroed before StringTidy, so StringTidy never acts on what the
 				// memory held before.
-				fgv(_Ptr, false, 0U);
-				fgy(_Ptr, b, 0U, uint.MaxValue);
+				StringTidy(_Ptr, false, 0U);
+				StringAssign(_Ptr, b, 0U, uint.MaxValue);
 				flag = true;
 			}
 		}
 		finally
 		{
-			// flag is still false only when fgv or fgy threw, and then the slot goes to delete.
+			// flag is still false only when StringTidy or StringAssign threw, and then the slot goes to delete.
 			if (!flag)
 			{
 				Module1.delete(ptr, _Ptr);
@@ -84,29 +84,29 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static cu *mkx(cu *_First, cu *_Last, cu *_Dest, aga *_Al)
+	internal unsafe static cu *UninitializedMoveStringRange(cu *_First, cu *_Last, cu *_Dest, aga *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return Module1.mkz(_First, _Last, _Dest, _Al, 0, nonscalar);
+		return Module1.UninitializedMoveStrings(_First, _Last, _Dest, _Al, 0, nonscalar);
 	}
 
-	internal unsafe static cu *mky(cu *A_0)
+	internal unsafe static cu *NullString(cu *A_0)
 	{
 		return null;
 	}
 
 	/// <summary>
-	/// Moves the strings of [_First, _Last) into raw storage at _Dest as rjw does; if one throws,
+	/// Moves the strings of [_First, _Last) into raw storage at _Dest as StringMoveConstruct does; if one throws,
 	/// the strings built so far are destroyed and the exception goes on.
 	/// </summary>
-	internal unsafe static cu *mkz(cu *_First, cu *_Last, cu *_Dest, aga *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	internal unsafe static cu *UninitializedMoveStrings(cu *_First, cu *_Last, cu *_Dest, aga *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
 	{
 		cu *_Next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (cu*)((IntPtr)_First + 24))
 			{
-				rjw(_Dest, _First);
+				StringMoveConstruct(_Dest, _First);
 				_Dest = (cu*)((IntPtr)_Dest + 24);
 			}
 		}
@@ -114,87 +114,87 @@ internal partial class Module1
 		{
 			for (; _Next != _Dest; _Next = (cu*)((IntPtr)_Next + 24))
 			{
-				fgv(_Next, true, 0U);
+				StringTidy(_Next, true, 0U);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static void mla(aga *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringMove(aga *a, cu *_Ptr, cu *b)
 	{
 		if (_Ptr != null)
 		{
 			*(int*)((IntPtr)_Ptr + 16) = 0;
 			*(int*)((IntPtr)_Ptr + 20) = 0;
-			fgv(_Ptr, false, 0U);
-			fgz(_Ptr, b);
+			StringTidy(_Ptr, false, 0U);
+			StringMoveFrom(_Ptr, b);
 		}
 	}
 
-	internal unsafe static void mlb(agf *_Al, cu *_Ptr, cu *a)
+	internal unsafe static void ConstructStringMoveWithAllocator(agf *_Al, cu *_Ptr, cu *a)
 	{
 		if (_Ptr != null)
 		{
 			*(int*)((IntPtr)_Ptr + 16) = 0;
 			*(int*)((IntPtr)_Ptr + 20) = 0;
-			fgv(_Ptr, false, 0U);
-			fgz(_Ptr, a);
+			StringTidy(_Ptr, false, 0U);
+			StringMoveFrom(_Ptr, a);
 		}
 	}
 
-	internal unsafe static void mlc(agf *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringMoveViaAllocator(agf *a, cu *_Ptr, cu *b)
 	{
 		if (_Ptr != null)
 		{
 			*(int*)((IntPtr)_Ptr + 16) = 0;
 			*(int*)((IntPtr)_Ptr + 20) = 0;
-			fgv(_Ptr, false, 0U);
-			fgz(_Ptr, b);
+			StringTidy(_Ptr, false, 0U);
+			StringMoveFrom(_Ptr, b);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mle(TrackingCategory *a)
+	internal unsafe static bool TrackingCategoryDefaultFlag(TrackingCategory *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mlf(TrackingCategory *a)
+	internal unsafe static bool TrackingCategoryEnabledFlag(TrackingCategory *a)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mlg(TrackingCategory *a)
+	internal unsafe static bool TrackingCategoryHasRequiredFields(TrackingCategory *a)
 	{
 		// This is true when the word at offset 68 is not zero.
 		return ((*(int*)((IntPtr)a + 68) != 0) ? 1 : 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mma(ns *a, ns *_Right)
+	internal unsafe static bool TrackingOptionConstIteratorDiffers(ns *a, ns *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
 	/// This steps the iterator by one 100-byte TrackingOption. It must match the element stride
-	/// used in mmd.
+	/// used in PushBackTrackingOption.
 	/// </summary>
-	internal unsafe static agp* mmb(agp *a)
+	internal unsafe static agp* TrackingOptionIteratorNext(agp *a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TrackingOption *mmc(agp *a)
+	internal unsafe static TrackingOption *TrackingOptionIteratorValue(agp *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static void mmd(px *a, TrackingOption *_Val)
+	internal unsafe static void PushBackTrackingOption(px *a, TrackingOption *_Val)
 	{
 		// A value outside [first, last) cannot move when the list grows, so it is copied straight
 		// from _Val.
@@ -204,7 +204,7 @@ internal partial class Module1
 			// free slot, so grow by one first.
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
-				Module1.mmm(a, 1U);
+				Module1.ReserveTrackingOptionVector(a, 1U);
 			}
 			TrackingOption *ptr = (TrackingOption*)(*(int*)((IntPtr)a + 4));
 			TrackingOption *ptr3;
@@ -218,13 +218,13 @@ internal partial class Module1
 				}
 				else
 				{
-					gxp(ptr, _Val);
+					CopyConstructTrackingOption(ptr, _Val);
 					flag = true;
 				}
 			}
 			finally
 			{
-				// If gxp throws, flag stays false and the slot goes to delete; when it succeeds
+				// If CopyConstructTrackingOption throws, flag stays false and the slot goes to delete; when it succeeds
 				// nothing is released here.
 				if (!flag)
 				{
@@ -234,13 +234,13 @@ internal partial class Module1
 			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
 			return;
 		}
-		// The value may lie inside this list, and mmm can move the storage, so only its index is
+		// The value may lie inside this list, and ReserveTrackingOptionVector can move the storage, so only its index is
 		// kept across the growth. Example: _Val at first + 300 gives index 3, and the copy is then
 		// taken from the new first + 300.
 		long num = (uint)((int)_Val - *(int*)a) / 100U;
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
-			Module1.mmm(a, 1U);
+			Module1.ReserveTrackingOptionVector(a, 1U);
 		}
 		// This is rebuilt from the index against the possibly new base, so it never points into
 		// freed storage.
@@ -257,7 +257,7 @@ internal partial class Module1
 			}
 			else
 			{
-				gxp(ptr4, target);
+				CopyConstructTrackingOption(ptr4, target);
 				flag2 = true;
 			}
 		}
@@ -271,13 +271,13 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
 	}
 
-	internal unsafe static agp *gwz(px *a, agp *b)
+	internal unsafe static agp *TrackingOptionVectorEnd(px *a, agp *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static agp *gxa(px *a, agp *b)
+	internal unsafe static agp *TrackingOptionVectorBegin(px *a, agp *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -287,56 +287,56 @@ internal partial class Module1
 	/// Copy-constructs a TrackingOption into raw storage: the word at 0, then the strings at 4, 28,
 	/// 52 and 76.
 	/// </summary>
-	internal unsafe static void gxp(TrackingOption *a, TrackingOption *b)
+	internal unsafe static void CopyConstructTrackingOption(TrackingOption *a, TrackingOption *b)
 	{
-		recordCopy((byte*)a, (byte*)b, 100);
+		CopyConstructRecord((byte*)a, (byte*)b, 100);
 	}
 
 	/// <summary>
-	/// Move-constructs a TrackingOption into raw storage: each string is taken over as in mla, and
+	/// Move-constructs a TrackingOption into raw storage: each string is taken over as in ConstructStringMove, and
 	/// b is left with empty strings.
 	/// </summary>
-	internal unsafe static void ror(TrackingOption *a, TrackingOption *b)
+	internal unsafe static void MoveConstructTrackingOption(TrackingOption *a, TrackingOption *b)
 	{
-		recordMove((byte*)a, (byte*)b, 100);
+		MoveConstructRecord((byte*)a, (byte*)b, 100);
 	}
 
-	internal unsafe static void ryn(px *a, TrackingOption *_Val)
+	internal unsafe static void PushBackTrackingOptionMove(px *a, TrackingOption *_Val)
 	{
 		if (_Val < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Val)
 		{
-			// As in mmd, the index is taken before mmm can move the storage, so an element of this
+			// As in PushBackTrackingOption, the index is taken before ReserveTrackingOptionVector can move the storage, so an element of this
 			// list can be appended to itself.
 			int num = (int)((uint)((uint)((int)_Val - *(int*)a) / 100U));
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
-				Module1.mmm(a, 1U);
+				Module1.ReserveTrackingOptionVector(a, 1U);
 			}
 			TrackingOption *ptr = (TrackingOption*)(*(int*)((IntPtr)a + 4));
 			if (ptr != null)
 			{
-				ror(ptr, (TrackingOption*)(num * 100 + *(int*)a));
+				MoveConstructTrackingOption(ptr, (TrackingOption*)(num * 100 + *(int*)a));
 			}
 			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
 			return;
 		}
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
-			Module1.mmm(a, 1U);
+			Module1.ReserveTrackingOptionVector(a, 1U);
 		}
 		TrackingOption *ptr2 = (TrackingOption*)(*(int*)((IntPtr)a + 4));
 		if (ptr2 != null)
 		{
-			ror(ptr2, _Val);
+			MoveConstructTrackingOption(ptr2, _Val);
 		}
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
 	}
 
 	/// <summary>
-	/// Three zero pointers make an empty list with no storage, which mqm and the growth path treat
+	/// Three zero pointers make an empty list with no storage, which TidyXeroObjectVector and the growth path treat
 	/// as unallocated.
 	/// </summary>
-	internal unsafe static px *gww(px *a)
+	internal unsafe static px *InitTrackingOptionVector(px *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -344,35 +344,35 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static TrackingOption *mmf(TrackingOption *_Val)
+	internal unsafe static TrackingOption *ForwardTrackingOptionAlt(TrackingOption *_Val)
 	{
 		return _Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mmg(ns *a, ns *_Right)
+	internal unsafe static bool TrackingOptionConstIteratorEquals(ns *a, ns *_Right)
 	{
 		return ((*(int*)a == *(int*)_Right) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static ns *mmh(ns *a)
+	internal unsafe static ns *TrackingOptionConstIteratorNext(ns *a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TrackingOption *mmi(agp *a)
+	internal unsafe static TrackingOption *TrackingOptionIteratorValueAlt(agp *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static agp *mmj(agp *a, TrackingOption *_Parg, _Container_base0 *_Pvector)
+	internal unsafe static agp *InitTrackingOptionIterator(agp *a, TrackingOption *_Parg, _Container_base0 *_Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static qa *roq(qa *a, qd *_Al)
+	internal unsafe static qa *InitTrackingOptionPair(qa *a, qd *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -380,41 +380,41 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void mmk(px *a, TrackingOption *A_0, TrackingOption *A_1)
+	internal unsafe static void OrphanTrackingOptionRange(px *a, TrackingOption *A_0, TrackingOption *A_1)
 	{
 	}
 
 	/// <summary>
-	/// _Reserve: when fewer than _Count slots are free (mms), the options move through mmx into a
-	/// block of mmr's size, and the old ones are destroyed and their block freed by its capacity.
+	/// _Reserve: when fewer than _Count slots are free (TrackingOptionVectorUnusedCapacity), the options move through TrackingOptionVectorUninitializedMove into a
+	/// block of GrowTrackingOptionCapacity's size, and the old ones are destroyed and their block freed by its capacity.
 	/// </summary>
-	internal unsafe static void mmm(px *a, uint _Count)
+	internal unsafe static void ReserveTrackingOptionVector(px *a, uint _Count)
 	{
-		if (Module1.mms(a) >= _Count)
+		if (Module1.TrackingOptionVectorUnusedCapacity(a) >= _Count)
 		{
 			return;
 		}
-		uint _Size = Module1.gsl(a);
+		uint _Size = Module1.TrackingOptionVectorSize(a);
 		if (42949672U - _Size < _Count)
 		{
 			throw new InvalidOperationException("vector<T> too long");
 		}
-		uint _Newcap = Module1.mmr(a, _Size + _Count);
-		TrackingOption *_Ptr = Module1.gso((py*)a, _Newcap);
+		uint _Newcap = Module1.GrowTrackingOptionCapacity(a, _Size + _Count);
+		TrackingOption *_Ptr = Module1.AllocateTrackingOptions((py*)a, _Newcap);
 		try
 		{
-			Module1.mmx(a, (TrackingOption*)(*(int*)a), (TrackingOption*)(*(int*)((IntPtr)a + 4)), _Ptr);
+			Module1.TrackingOptionVectorUninitializedMove(a, (TrackingOption*)(*(int*)a), (TrackingOption*)(*(int*)((IntPtr)a + 4)), _Ptr);
 		}
 		catch
 		{
-			Module1.grz((py*)a, _Ptr, _Newcap);
+			Module1.DeallocateTrackingOptions((py*)a, _Ptr, _Newcap);
 			throw;
 		}
 		TrackingOption *ptr = (TrackingOption*)(*(int*)a);
 		if (ptr != null)
 		{
-			Module1.gsh(a, ptr, (TrackingOption*)(*(int*)((IntPtr)a + 4)));
-			Module1.grz((py*)a, ptr, Module1.gsm(a));
+			Module1.DestroyTrackingOptionsInVector(a, ptr, (TrackingOption*)(*(int*)((IntPtr)a + 4)));
+			Module1.DeallocateTrackingOptions((py*)a, ptr, Module1.TrackingOptionVectorCapacity(a));
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 100U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 100U);
@@ -422,26 +422,26 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mmn(px *a, TrackingOption *_Ptr)
+	internal unsafe static bool TrackingOptionVectorContains(px *a, TrackingOption *_Ptr)
 	{
 		return ((_Ptr < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Ptr) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static qd *gxe(qd *a)
+	internal unsafe static qd *InitTrackingOptionAllocator(qd *a)
 	{
 		return a;
 	}
 
-	internal unsafe static void mmo(ns *a, ns *A_0)
+	internal unsafe static void TrackingOptionConstIteratorCompat(ns *a, ns *A_0)
 	{
 	}
 
-	internal unsafe static TrackingOption *mmp(ns *a)
+	internal unsafe static TrackingOption *TrackingOptionConstIteratorValue(ns *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static uint mmr(px *a, uint _Count)
+	internal unsafe static uint GrowTrackingOptionCapacity(px *a, uint _Count)
 	{
 		// Growth is half the current capacity. Example: capacity 10 gives 10 + 5 = 15, and a
 		// request for 20 returns 20.
@@ -468,32 +468,32 @@ internal partial class Module1
 		return _Count;
 	}
 
-	internal unsafe static uint mms(px *a)
+	internal unsafe static uint TrackingOptionVectorUnusedCapacity(px *a)
 	{
 		// This is the number of free slots, from end of storage minus last. Example: a 300-byte
 		// gap gives 3.
 		return (uint)((uint)((int)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 100));
 	}
 
-	internal unsafe static TrackingOption *mmt(TrackingOption *_Val)
+	internal unsafe static TrackingOption *TrackingOptionMoveValueAlt(TrackingOption *_Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static TrackingOption *mmu(TrackingOption *_Arg)
+	internal unsafe static TrackingOption *TrackingOptionForwardArg(TrackingOption *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void mmv(py *a, TrackingOption *_Ptr, TrackingOption *b)
+	internal unsafe static void ConstructTrackingOptionMove(py *a, TrackingOption *_Ptr, TrackingOption *b)
 	{
 		if (_Ptr != null)
 		{
-			ror(_Ptr, b);
+			MoveConstructTrackingOption(_Ptr, b);
 		}
 	}
 
-	internal unsafe static qb *mmw(qb *a, _One_then_variadic_args_t __unnamed000, qd *_Val1)
+	internal unsafe static qb *InitTrackingOptionVectorPair(qb *a, _One_then_variadic_args_t __unnamed000, qd *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -501,67 +501,67 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static TrackingOption *mmx(px *a, TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Ptr)
+	internal unsafe static TrackingOption *TrackingOptionVectorUninitializedMove(px *a, TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Ptr)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return Module1.mnf(_First, _Last, _Ptr, (py*)a, 0, nonscalar);
+		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Ptr, (py*)a, 0, nonscalar);
 	}
 
-	internal unsafe static TrackingOption *mmy(TrackingOption *_Val, bl __unnamed001)
+	internal unsafe static TrackingOption *TrackingOptionUnfancyAlt(TrackingOption *_Val, bl __unnamed001)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mmz(qd *_Al, TrackingOption *_Ptr, TrackingOption *a)
+	internal unsafe static void ConstructTrackingOptionMoveWithAllocator(qd *_Al, TrackingOption *_Ptr, TrackingOption *a)
 	{
 		if (_Ptr != null)
 		{
-			ror(_Ptr, a);
+			MoveConstructTrackingOption(_Ptr, a);
 		}
 	}
 
-	internal unsafe static qd *mna(qd *_Arg)
+	internal unsafe static qd *ForwardTrackingOptionAllocator(qd *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static TrackingOption *mnb(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRange(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return Module1.mnf(_First, _Last, _Dest, _Al, 0, nonscalar);
+		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Dest, _Al, 0, nonscalar);
 	}
 
-	internal unsafe static void mnc(qd *a, TrackingOption *_Ptr, TrackingOption *b)
+	internal unsafe static void ConstructTrackingOptionMoveViaAllocator(qd *a, TrackingOption *_Ptr, TrackingOption *b)
 	{
 		if (_Ptr != null)
 		{
-			ror(_Ptr, b);
+			MoveConstructTrackingOption(_Ptr, b);
 		}
 	}
 
-	internal unsafe static TrackingOption *mnd(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRangeAlt(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return Module1.mnf(_First, _Last, _Dest, _Al, 0, nonscalar);
+		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Dest, _Al, 0, nonscalar);
 	}
 
-	internal unsafe static TrackingOption *mne(TrackingOption *A_0)
+	internal unsafe static TrackingOption *NullTrackingOption(TrackingOption *A_0)
 	{
 		return null;
 	}
 
 	/// <summary>
-	/// Moves the options of [_First, _Last) into raw storage at _Dest through ror; if one throws,
+	/// Moves the options of [_First, _Last) into raw storage at _Dest through MoveConstructTrackingOption; if one throws,
 	/// the options built so far are destroyed and the exception goes on.
 	/// </summary>
-	internal unsafe static TrackingOption *mnf(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptions(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
 	{
 		TrackingOption *_Next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (TrackingOption*)((IntPtr)_First + 100))
 			{
-				ror(_Dest, _First);
+				MoveConstructTrackingOption(_Dest, _First);
 				_Dest = (TrackingOption*)((IntPtr)_Dest + 100);
 			}
 		}
@@ -569,7 +569,7 @@ internal partial class Module1
 		{
 			for (; _Next != _Dest; _Next = (TrackingOption*)((IntPtr)_Next + 100))
 			{
-				Module1.gwv(_Next);
+				Module1.DestroyTrackingOption(_Next);
 			}
 			throw;
 		}
@@ -577,135 +577,135 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mnh(TrackingOption *a)
+	internal unsafe static bool TrackingOptionDefaultFlag(TrackingOption *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mni(TrackingOption *a)
+	internal unsafe static bool TrackingOptionSecondaryFlag(TrackingOption *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mnj(TrackingOption *a)
+	internal unsafe static bool TrackingOptionHasRequiredFields(TrackingOption *a)
 	{
 		return ((*(int*)((IntPtr)a + 68) != 0) ? 1 : 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mnz(User *a)
+	internal unsafe static bool UserDefaultFlag(User *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool moa(User *a)
+	internal unsafe static bool UserEnabledFlag(User *a)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mob(User *a)
+	internal unsafe static bool UserHasRequiredFields(User *a)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpa(WorkLocation *a)
+	internal unsafe static bool WorkLocationDefaultFlag(WorkLocation *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpb(WorkLocation *a)
+	internal unsafe static bool WorkLocationEnabledFlag(WorkLocation *a)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpc(WorkLocation *a)
+	internal unsafe static bool WorkLocationFieldsEmpty(WorkLocation *a)
 	{
 		// This is true only when all five words are zero. They sit 24 bytes apart, from 44 to 140.
 		return ((*(int*)((IntPtr)a + 44) == 0 && *(int*)((IntPtr)a + 68) == 0 && *(int*)((IntPtr)a + 92) == 0 && *(int*)((IntPtr)a + 116) == 0 && *(int*)((IntPtr)a + 140) == 0) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static tm *mpl(long* _Time)
+	internal unsafe static tm *LocalTime(long* _Time)
 	{
 		return Module1._localtime64(_Time);
 	}
 
-	internal unsafe static long mpm(long* _Time)
+	internal unsafe static long CurrentTime(long* _Time)
 	{
 		return Module1._time64(_Time);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpn(XeroObject *a)
+	internal unsafe static bool XeroObjectDefaultFlag(XeroObject *a)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpo(XeroObject *a)
+	internal unsafe static bool XeroObjectSecondaryFlag(XeroObject *a)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpp(XeroObject *a)
+	internal unsafe static bool XeroObjectHasRequiredFields(XeroObject *a)
 	{
 		return true;
 	}
 
-	internal unsafe static int mpz(XeroObject *a, cu *fieldName)
+	internal unsafe static int XeroObjectIntFieldByName(XeroObject *a, cu *fieldName)
 	{
-		fgv(fieldName, true, 0U);
+		StringTidy(fieldName, true, 0U);
 		return 0;
 	}
 
-	internal unsafe static void rym(afs *a, cu *_Val)
+	internal unsafe static void PushBackStringMove(afs *a, cu *_Val)
 	{
 		if (_Val < (cu*)(*(int*)((IntPtr)a + 4)) && (cu*)(*(int*)a) <= _Val)
 		{
-			// As in ryn, but with 24-byte elements. Example: _Val at first + 48 gives index 2.
+			// As in PushBackTrackingOptionMove, but with 24-byte elements. Example: _Val at first + 48 gives index 2.
 			uint num = (uint)((int)_Val - *(int*)a) / 24U;
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
-				Module1.mkg(a, 1U);
+				Module1.ReserveStringVector(a, 1U);
 			}
 			cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
 			if (ptr != null)
 			{
-				rjw(ptr, (cu*)((int)(num * 24U) + *(int*)a));
+				StringMoveConstruct(ptr, (cu*)((int)(num * 24U) + *(int*)a));
 			}
 			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
 			return;
 		}
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
-			Module1.mkg(a, 1U);
+			Module1.ReserveStringVector(a, 1U);
 		}
 		// A value from outside the list is built in place: the words at 16 and 20 are zeroed and
-		// fgv runs before fgz copies _Val in.
+		// StringTidy runs before StringMoveFrom copies _Val in.
 		cu *ptr2 = (cu*)(*(int*)((IntPtr)a + 4));
 		if (ptr2 != null)
 		{
 			*(int*)((IntPtr)ptr2 + 16) = 0;
 			*(int*)((IntPtr)ptr2 + 20) = 0;
-			fgv(ptr2, false, 0U);
-			fgz(ptr2, _Val);
+			StringTidy(ptr2, false, 0U);
+			StringMoveFrom(ptr2, _Val);
 		}
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
 	}
 
-	internal unsafe static void mqi(nb *a)
+	internal unsafe static void DestroyXeroObjectVector(nb *a)
 	{
-		Module1.mqm(a);
+		Module1.TidyXeroObjectVector(a);
 	}
 
-	internal unsafe static nb *mqj(nb *a)
+	internal unsafe static nb *InitXeroObjectVector(nb *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -713,9 +713,9 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static cu *fud(cu *a, uint _Off, uint _N0, cu *_Right)
+	internal unsafe static cu *StringReplace(cu *a, uint _Off, uint _N0, cu *_Right)
 	{
-		return Module1.fud(a, _Off, _N0, _Right, 0U, uint.MaxValue);
+		return Module1.StringReplace(a, _Off, _N0, _Right, 0U, uint.MaxValue);
 	}
 
 	/// <summary>
@@ -723,7 +723,7 @@ internal partial class Module1
 	/// _Count characters of _Right from _Roff, both counts clipped to what the strings hold. The
 	/// result is put together in a separate buffer first, so _Right may be this string.
 	/// </summary>
-	internal unsafe static cu *fud(cu *a, uint _Off, uint _N0, cu *_Right, uint _Roff, uint _Count)
+	internal unsafe static cu *StringReplace(cu *a, uint _Off, uint _N0, cu *_Right, uint _Roff, uint _Count)
 	{
 		uint _Size = (uint)(*(int*)((IntPtr)a + 16));
 		uint _Rsize = (uint)(*(int*)((IntPtr)_Right + 16));
@@ -746,22 +746,22 @@ internal partial class Module1
 		uint _Newsize = _Size - _N0 + _Count;
 		sbyte *_Data = (uint)(*(int*)((IntPtr)a + 20)) >= 16U ? (sbyte*)(*(int*)a) : (sbyte*)a;
 		sbyte *_Rdata = (uint)(*(int*)((IntPtr)_Right + 20)) >= 16U ? (sbyte*)(*(int*)_Right) : (sbyte*)_Right;
-		sbyte *_Ptr = (sbyte*)Module1.fdf(_Newsize + 1U, 1U, true);
+		sbyte *_Ptr = (sbyte*)Module1.AllocateElements(_Newsize + 1U, 1U, true);
 		try
 		{
 			Module1.memmove(_Ptr, _Data, _Off);
 			Module1.memmove(_Ptr + _Off, _Rdata + _Roff, _Count);
 			Module1.memmove(_Ptr + _Off + _Count, _Data + _Off + _N0, _Size - _Off - _N0);
-			fgy(a, _Ptr, _Newsize);
+			StringAssign(a, _Ptr, _Newsize);
 		}
 		finally
 		{
-			Module1.fdg(_Ptr, _Newsize + 1U, 1U);
+			Module1.DeallocateElements(_Ptr, _Newsize + 1U, 1U);
 		}
 		return a;
 	}
 
-	internal unsafe static ags *mql(ags *a, agt *_Al)
+	internal unsafe static ags *InitXeroObjectPair(ags *a, agt *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -771,9 +771,9 @@ internal partial class Module1
 
 	/// <summary>
 	/// The 28-byte elements are destroyed first by releasing the cu at offset 4 of each, and then
-	/// the block is freed. The element count passed to fdg comes from capacity, not size.
+	/// the block is freed. The element count passed to DeallocateElements comes from capacity, not size.
 	/// </summary>
-	internal unsafe static void mqm(nb *a)
+	internal unsafe static void TidyXeroObjectVector(nb *a)
 	{
 		// A null first pointer means no storage was ever allocated, so there is nothing to free.
 		XeroObject *ptr = (XeroObject*)(*(int*)a);
@@ -785,67 +785,67 @@ internal partial class Module1
 			{
 				do
 				{
-					fgv((cu*)((IntPtr)ptr3 + 4), true, 0U);
+					StringTidy((cu*)((IntPtr)ptr3 + 4), true, 0U);
 					ptr3 = (XeroObject*)((IntPtr)ptr3 + 28);
 				}
 				while (ptr3 != ptr2);
 			}
 			ptr = (XeroObject*)(*(int*)a);
-			Module1.fdg(ptr, (uint)((uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 28U), 28U);
+			Module1.DeallocateElements(ptr, (uint)((uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 28U), 28U);
 			*(int*)a = 0;
 			*(int*)((IntPtr)a + 4) = 0;
 			*(int*)((IntPtr)a + 8) = 0;
 		}
 	}
 
-	internal unsafe static agt *mqn(agt *a)
+	internal unsafe static agt *InitXeroObjectAllocator(agt *a)
 	{
 		return a;
 	}
 
-	internal unsafe static gq *mqo(cu *a, gq *b)
+	internal unsafe static gq *StringGetAllocator(cu *a, gq *b)
 	{
 		return b;
 	}
 
 	/// <summary>
-	/// This is the same build order as mkw, but it copies _Count characters of _Right from _Roff.
+	/// This is the same build order as ConstructStringViaAllocator, but it copies _Count characters of _Right from _Roff.
 	/// </summary>
-	internal unsafe static cu *ffj(cu *a, cu *_Right, uint _Roff, uint _Count, gq *_Al)
+	internal unsafe static cu *StringInitSubstring(cu *a, cu *_Right, uint _Roff, uint _Count, gq *_Al)
 	{
 		*(int*)((IntPtr)a + 16) = 0;
 		*(int*)((IntPtr)a + 20) = 0;
-		fgv(a, false, 0U);
-		fgy(a, _Right, _Roff, _Count);
+		StringTidy(a, false, 0U);
+		StringAssign(a, _Right, _Roff, _Count);
 		return a;
 	}
 
-	internal unsafe static void mqp(agu *a, XeroObject *_Ptr, uint _Count)
+	internal unsafe static void DeallocateXeroObjects(agu *a, XeroObject *_Ptr, uint _Count)
 	{
-		Module1.fdg(_Ptr, _Count, 28U);
+		Module1.DeallocateElements(_Ptr, _Count, 28U);
 	}
 
-	internal unsafe static XeroObject **mqq(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorEndOfStorage(ags *a)
 	{
 		return (XeroObject **)((IntPtr)a + 8);
 	}
 
-	internal unsafe static XeroObject **mqr(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorLast(ags *a)
 	{
 		return (XeroObject **)((IntPtr)a + 4);
 	}
 
-	internal unsafe static XeroObject **mqs(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorFirst(ags *a)
 	{
 		return (XeroObject **)a;
 	}
 
-	internal unsafe static agu *mqt(ags *a)
+	internal unsafe static agu *XeroObjectPairAllocator(ags *a)
 	{
 		return (agu *)a;
 	}
 
-	internal unsafe static void mqu(ags *a)
+	internal unsafe static void DestroyXeroObjectPair(ags *a)
 	{
 	}
 
@@ -853,41 +853,41 @@ internal partial class Module1
 	/// This destroys only the cu at offset 4 of each element in [_First, _Last). No memory is
 	/// freed, and an empty range does nothing.
 	/// </summary>
-	internal unsafe static void mqv(nb *a, XeroObject *_First, XeroObject *_Last)
+	internal unsafe static void DestroyXeroObjectRange(nb *a, XeroObject *_First, XeroObject *_Last)
 	{
 		XeroObject *scalarPtr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				fgv((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				StringTidy((cu*)((IntPtr)scalarPtr + 4), true, 0U);
 				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
 			}
 			while (scalarPtr != _Last);
 		}
 	}
 
-	internal unsafe static agu *mqw(agw *a)
+	internal unsafe static agu *XeroObjectVectorAllocator(agw *a)
 	{
 		return (agu *)a;
 	}
 
-	internal unsafe static agx *mqx(ags *a)
+	internal unsafe static agx *XeroObjectPairValues(ags *a)
 	{
 		return (agx *)a;
 	}
 
-	internal unsafe static void mqy(agt *a, XeroObject *_Ptr, uint _Count)
+	internal unsafe static void DeallocateXeroObjectsRaw(agt *a, XeroObject *_Ptr, uint _Count)
 	{
-		Module1.fdg(_Ptr, _Count, 28U);
+		Module1.DeallocateElements(_Ptr, _Count, 28U);
 	}
 
-	internal unsafe static agx *mqz(agw *a)
+	internal unsafe static agx *XeroObjectVectorValues(agw *a)
 	{
 		return (agx *)a;
 	}
 
-	internal unsafe static agw *mrb(agw *a, _One_then_variadic_args_t __unnamed000, agt *_Val1)
+	internal unsafe static agw *InitXeroObjectVectorPair(agw *a, _One_then_variadic_args_t __unnamed000, agt *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -895,21 +895,21 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void mrc(XeroObject *_First, XeroObject *_Last, agu *_Al)
+	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, agu *_Al)
 	{
 		XeroObject *scalarPtr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				fgv((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				StringTidy((cu*)((IntPtr)scalarPtr + 4), true, 0U);
 				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
 			}
 			while (scalarPtr != _Last);
 		}
 	}
 
-	internal unsafe static agx *mrd(agx *a)
+	internal unsafe static agx *InitXeroObjectVectorStorage(agx *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -917,18 +917,18 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static agu *mre(agu *a, agt *_Right)
+	internal unsafe static agu *WrapXeroObjectAllocator(agu *a, agt *_Right)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static agt *mqn(agt *a, agt *A_0)
+	internal unsafe static agt *InitXeroObjectAllocator(agt *a, agt *A_0)
 	{
 		return a;
 	}
 
-	internal unsafe static sbyte *mrf(sbyte *_Src)
+	internal unsafe static sbyte *CharPointerSource(sbyte *_Src)
 	{
 		return _Src;
 	}
@@ -937,88 +937,88 @@ internal partial class Module1
 	/// memmove allows _First.._Last and _Dest to overlap. The return is the end of the copy.
 	/// Example: 10 bytes gives _Dest + 10.
 	/// </summary>
-	internal unsafe static sbyte *mrg(sbyte *_First, sbyte *_Last, sbyte *_Dest)
+	internal unsafe static sbyte *CopyCharRange(sbyte *_First, sbyte *_Last, sbyte *_Dest)
 	{
 		int num = (int)_Last - (int)_First;
 		Module1.memmove(_Dest, _First, (uint)num);
 		return (long)num + _Dest;
 	}
 
-	internal unsafe static sbyte **mrh(sbyte **_Dest, sbyte *_Src)
+	internal unsafe static sbyte **StoreCharPointer(sbyte **_Dest, sbyte *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static agt *mri(agt *_Arg)
+	internal unsafe static agt *ForwardXeroObjectAllocator(agt *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static _Nonscalar_ptr_iterator_tag mrj(XeroObject *A_0, XeroObject *A_1)
+	internal unsafe static _Nonscalar_ptr_iterator_tag XeroObjectPointerCategory(XeroObject *A_0, XeroObject *A_1)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
 		return nonscalar;
 	}
 
-	internal unsafe static void mrc(XeroObject *_First, XeroObject *_Last, agu *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, agu *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				fgv((cu*)((IntPtr)_First + 4), true, 0U);
+				StringTidy((cu*)((IntPtr)_First + 4), true, 0U);
 				_First = (XeroObject*)((IntPtr)_First + 28);
 			}
 			while (_First != _Last);
 		}
 	}
 
-	internal unsafe static _Scalar_ptr_iterator_tag mrk(sbyte *A_0, sbyte *A_1)
+	internal unsafe static _Scalar_ptr_iterator_tag CharPointerCategory(sbyte *A_0, sbyte *A_1)
 	{
 		_Scalar_ptr_iterator_tag scalar = default(_Scalar_ptr_iterator_tag);
 		return scalar;
 	}
 
-	internal unsafe static sbyte *mrg(sbyte *_First, sbyte *_Last, sbyte *_Dest, _Scalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static sbyte *CopyCharRange(sbyte *_First, sbyte *_Last, sbyte *_Dest, _Scalar_ptr_iterator_tag __unnamed003)
 	{
 		int num = (int)_Last - (int)_First;
 		Module1.memmove(_Dest, _First, (uint)num);
 		return (long)num + _Dest;
 	}
 
-	internal unsafe static XeroObject *mrl(XeroObject *_Val)
+	internal unsafe static XeroObject *ForwardXeroObject(XeroObject *_Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mrm(agu *a, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectViaWrappedAllocator(agu *a, XeroObject *_Ptr)
 	{
-		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
-	internal unsafe static XeroObject *mrn(XeroObject *_Val, bl __unnamed001)
+	internal unsafe static XeroObject *XeroObjectUnfancy(XeroObject *_Val, bl __unnamed001)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void mro(agt *_Al, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectWithAllocator(agt *_Al, XeroObject *_Ptr)
 	{
-		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
-	internal unsafe static void mrp(agt *a, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectViaAllocator(agt *a, XeroObject *_Ptr)
 	{
-		fgv((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
 	/// <summary>
 	/// The cu at offset 4 is always released. The 28-byte block itself is freed only when bit 0 of
 	/// A_0 is set.
 	/// </summary>
-	internal unsafe static void *mrq(XeroObject *a, uint A_0)
+	internal unsafe static void *DeleteXeroObject(XeroObject *a, uint A_0)
 	{
-		fgv((cu*)((IntPtr)a + 4), true, 0U);
+		StringTidy((cu*)((IntPtr)a + 4), true, 0U);
 		if ((A_0 & 1U) != 0U)
 		{
 			Module1.delete(a, 28U);
@@ -1026,50 +1026,50 @@ internal partial class Module1
 		return (void*)a;
 	}
 
-	internal unsafe static void mrv(XeroObjectManager *a, XeroObject *@object)
+	internal unsafe static void XeroObjectManagerSetFirstObject(XeroObjectManager *a, XeroObject *@object)
 	{
 		*(int*)a = (int)@object;
 	}
 
-	internal unsafe static void msd(XeroObjectManager *a, XeroObject *@object)
+	internal unsafe static void XeroObjectManagerSetSecondObject(XeroObjectManager *a, XeroObject *@object)
 	{
 		*(int*)((IntPtr)a + 4) = (int)@object;
 	}
 
-	internal unsafe static int mse(XeroObjectManager *a)
+	internal unsafe static int XeroObjectManagerIndex(XeroObjectManager *a)
 	{
 		return *(int*)((IntPtr)a + 80);
 	}
 
-	internal unsafe static void msf(XeroObjectManager *a, int index)
+	internal unsafe static void XeroObjectManagerSetIndex(XeroObjectManager *a, int index)
 	{
 		*(int*)((IntPtr)a + 80) = index;
 	}
 
-	internal unsafe static void msp(XeroObjectManager *a)
+	internal unsafe static void XeroObjectManagerClearStringList(XeroObjectManager *a)
 	{
-		Module1.nbt((afs *)((IntPtr)a + 84));
+		Module1.ClearStringVector((afs *)((IntPtr)a + 84));
 	}
 
 	/// <summary>
 	/// Copy-constructs a LinkedTransaction into raw storage: the word at 0 and every string.
 	/// </summary>
-	internal unsafe static void ixf(LinkedTransaction *a, LinkedTransaction *b)
+	internal unsafe static void CopyConstructLinkedTransaction(LinkedTransaction *a, LinkedTransaction *b)
 	{
 		// Only the 244-byte size is known: taken as XeroObject and nine strings at 28 … 220.
-		recordCopy((byte*)a, (byte*)b, 244);
+		CopyConstructRecord((byte*)a, (byte*)b, 244);
 	}
 
 	/// <summary>
 	/// Destroys a LinkedTransaction in place, strings from 220 down to 4; nothing is freed.
 	/// </summary>
-	internal unsafe static void phw(LinkedTransaction *a)
+	internal unsafe static void DestroyLinkedTransaction(LinkedTransaction *a)
 	{
-		recordDestroy((byte*)a, 244);
+		DestroyRecord((byte*)a, 244);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool msv(aha *a, aha *_Right)
+	internal unsafe static bool LinkedTransactionConstIteratorDiffers(aha *a, aha *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1077,22 +1077,22 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 244-byte LinkedTransaction.
 	/// </summary>
-	internal unsafe static ahb *msw(ahb *a)
+	internal unsafe static ahb *LinkedTransactionIteratorNext(ahb *a)
 	{
 		*(int*)a += 244;
 		return a;
 	}
 
-	internal unsafe static LinkedTransaction *msx(ahb *a)
+	internal unsafe static LinkedTransaction *LinkedTransactionIteratorValue(ahb *a)
 	{
 		return (LinkedTransaction*)(*(int*)a);
 	}
 
 	/// <summary>
-	/// This clears the list: each 244-byte element goes through phw, then last is set back to
+	/// This clears the list: each 244-byte element goes through DestroyLinkedTransaction, then last is set back to
 	/// first. The storage and capacity are kept.
 	/// </summary>
-	internal unsafe static void msy(ahc *a)
+	internal unsafe static void ClearLinkedTransactionVector(ahc *a)
 	{
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
 		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)a);
@@ -1100,7 +1100,7 @@ internal partial class Module1
 		{
 			do
 			{
-				Module1.phw(ptr2);
+				Module1.DestroyLinkedTransaction(ptr2);
 				ptr2 = (LinkedTransaction*)((IntPtr)ptr2 + 244);
 			}
 			while (ptr2 != ptr);
@@ -1108,16 +1108,16 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)a;
 	}
 
-	internal unsafe static void msz(ahc *a, LinkedTransaction *_Val)
+	internal unsafe static void PushBackLinkedTransaction(ahc *a, LinkedTransaction *_Val)
 	{
 		if (_Val < (LinkedTransaction*)(*(int*)((IntPtr)a + 4)) && (LinkedTransaction*)(*(int*)a) <= _Val)
 		{
-			// The same aliasing rule as mmd, with 244-byte LinkedTransaction elements. Example:
+			// The same aliasing rule as PushBackTrackingOption, with 244-byte LinkedTransaction elements. Example:
 			// first + 488 gives index 2.
 			long num = (uint)((int)_Val - *(int*)a) / 244U;
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
-				Module1.nde(a, 1U);
+				Module1.ReserveLinkedTransactionVector(a, 1U);
 			}
 			LinkedTransaction *ptr4 = (LinkedTransaction*)(num * 244L + *(int*)a);
 			LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
@@ -1132,7 +1132,7 @@ internal partial class Module1
 				}
 				else
 				{
-					Module1.ixf(ptr, ptr4);
+					Module1.CopyConstructLinkedTransaction(ptr, ptr4);
 					flag = true;
 				}
 			}
@@ -1148,7 +1148,7 @@ internal partial class Module1
 		}
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
-			Module1.nde(a, 1U);
+			Module1.ReserveLinkedTransactionVector(a, 1U);
 		}
 		LinkedTransaction *ptr7 = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
 		LinkedTransaction *ptr9;
@@ -1162,7 +1162,7 @@ internal partial class Module1
 			}
 			else
 			{
-				Module1.ixf(ptr7, _Val);
+				Module1.CopyConstructLinkedTransaction(ptr7, _Val);
 				flag2 = true;
 			}
 		}
@@ -1176,30 +1176,30 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 244;
 	}
 
-	internal unsafe static uint mtb(ahc *a)
+	internal unsafe static uint LinkedTransactionVectorSize(ahc *a)
 	{
 		// Count is (last - first) / 244. Example: a 732-byte span holds 3 transactions.
 		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 244));
 	}
 
-	internal unsafe static ahb *mtc(ahc *a, ahb *b)
+	internal unsafe static ahb *LinkedTransactionVectorEnd(ahc *a, ahb *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static ahb *mtd(ahc *a, ahb *b)
+	internal unsafe static ahb *LinkedTransactionVectorBegin(ahc *a, ahb *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void mte(ahc *a)
+	internal unsafe static void DestroyLinkedTransactionVector(ahc *a)
 	{
-		Module1.ndd(a);
+		Module1.TidyLinkedTransactionVector(a);
 	}
 
-	internal unsafe static ahc *mtf(ahc *a)
+	internal unsafe static ahc *InitLinkedTransactionVector(ahc *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -1211,11 +1211,11 @@ internal partial class Module1
 	/// Copy-constructs a PayStub into raw storage: the word at 0, every string and the last three
 	/// words.
 	/// </summary>
-	internal unsafe static void lgr(PayStub *a, PayStub *b)
+	internal unsafe static void CopyConstructPayStub(PayStub *a, PayStub *b)
 	{
 		// Only the 400-byte size is known: taken as XeroObject, fifteen strings at 28 … 364 and three
 		// plain words at 388, 392 and 396.
-		recordCopy((byte*)a, (byte*)b, 388);
+		CopyConstructRecord((byte*)a, (byte*)b, 388);
 		*(int*)((IntPtr)a + 388) = *(int*)((IntPtr)b + 388);
 		*(int*)((IntPtr)a + 392) = *(int*)((IntPtr)b + 392);
 		*(int*)((IntPtr)a + 396) = *(int*)((IntPtr)b + 396);
@@ -1224,13 +1224,13 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys a PayStub in place, strings from 364 down to 4; nothing is freed.
 	/// </summary>
-	internal unsafe static void phx(PayStub *a)
+	internal unsafe static void DestroyPayStub(PayStub *a)
 	{
-		recordDestroy((byte*)a, 388);
+		DestroyRecord((byte*)a, 388);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mtg(ahd *a, ahd *_Right)
+	internal unsafe static bool PayStubConstIteratorDiffers(ahd *a, ahd *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1238,22 +1238,22 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 400-byte PayStub.
 	/// </summary>
-	internal unsafe static ahe *mth(ahe *a)
+	internal unsafe static ahe *PayStubIteratorNext(ahe *a)
 	{
 		*(int*)a += 400;
 		return a;
 	}
 
-	internal unsafe static PayStub *mti(ahe *a)
+	internal unsafe static PayStub *PayStubIteratorValue(ahe *a)
 	{
 		return (PayStub*)(*(int*)a);
 	}
 
 	/// <summary>
-	/// This clears the list: each 400-byte PayStub goes through phx, and last returns to first with
+	/// This clears the list: each 400-byte PayStub goes through DestroyPayStub, and last returns to first with
 	/// capacity kept.
 	/// </summary>
-	internal unsafe static void mtj(ahf *a)
+	internal unsafe static void ClearPayStubVector(ahf *a)
 	{
 		PayStub *ptr = (PayStub*)(*(int*)((IntPtr)a + 4));
 		PayStub *ptr2 = (PayStub*)(*(int*)a);
@@ -1261,7 +1261,7 @@ internal partial class Module1
 		{
 			do
 			{
-				Module1.phx(ptr2);
+				Module1.DestroyPayStub(ptr2);
 				ptr2 = (PayStub*)((IntPtr)ptr2 + 400);
 			}
 			while (ptr2 != ptr);
@@ -1269,16 +1269,16 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)a;
 	}
 
-	internal unsafe static void mtk(ahf *a, PayStub *_Val)
+	internal unsafe static void PushBackPayStub(ahf *a, PayStub *_Val)
 	{
 		if (_Val < (PayStub*)(*(int*)((IntPtr)a + 4)) && (PayStub*)(*(int*)a) <= _Val)
 		{
-			// The same aliasing rule as mmd, with 400-byte PayStub elements. Example: first + 800
+			// The same aliasing rule as PushBackTrackingOption, with 400-byte PayStub elements. Example: first + 800
 			// gives index 2.
 			long num = (uint)((int)_Val - *(int*)a) / 400U;
 			if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 			{
-				Module1.ndw(a, 1U);
+				Module1.ReservePayStubVector(a, 1U);
 			}
 			PayStub *ptr4 = (PayStub*)(num * 400L + *(int*)a);
 			PayStub *ptr = (PayStub*)(*(int*)((IntPtr)a + 4));
@@ -1293,7 +1293,7 @@ internal partial class Module1
 				}
 				else
 				{
-					Module1.lgr(ptr, ptr4);
+					Module1.CopyConstructPayStub(ptr, ptr4);
 					flag = true;
 				}
 			}
@@ -1309,7 +1309,7 @@ internal partial class Module1
 		}
 		if (*(int*)((IntPtr)a + 4) == *(int*)((IntPtr)a + 8))
 		{
-			Module1.ndw(a, 1U);
+			Module1.ReservePayStubVector(a, 1U);
 		}
 		PayStub *ptr7 = (PayStub*)(*(int*)((IntPtr)a + 4));
 		PayStub *ptr9;
@@ -1323,7 +1323,7 @@ internal partial class Module1
 			}
 			else
 			{
-				Module1.lgr(ptr7, _Val);
+				Module1.CopyConstructPayStub(ptr7, _Val);
 				flag2 = true;
 			}
 		}
@@ -1337,30 +1337,30 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 400;
 	}
 
-	internal unsafe static uint mtm(ahf *a)
+	internal unsafe static uint PayStubVectorSize(ahf *a)
 	{
 		// Count is (last - first) / 400. Example: an 800-byte span holds 2 pay stubs.
 		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 400));
 	}
 
-	internal unsafe static ahe *mtn(ahf *a, ahe *b)
+	internal unsafe static ahe *PayStubVectorEnd(ahf *a, ahe *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static ahe *mto(ahf *a, ahe *b)
+	internal unsafe static ahe *PayStubVectorBegin(ahf *a, ahe *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void mtp(ahf *a)
+	internal unsafe static void DestroyPayStubVector(ahf *a)
 	{
-		Module1.ndv(a);
+		Module1.TidyPayStubVector(a);
 	}
 
-	internal unsafe static ahf *mtq(ahf *a)
+	internal unsafe static ahf *InitPayStubVector(ahf *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -1369,16 +1369,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Destroys a PaySchedule in place, strings from 124 down to 4 (the layout knq copies);
+	/// Destroys a PaySchedule in place, strings from 124 down to 4 (the layout CopyConstructPaySchedule copies);
 	/// nothing is freed.
 	/// </summary>
-	internal unsafe static void phy(PaySchedule *a)
+	internal unsafe static void DestroyPaySchedule(PaySchedule *a)
 	{
-		recordDestroy((byte*)a, 148);
+		DestroyRecord((byte*)a, 148);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mtr(ahg *a, ahg *_Right)
+	internal unsafe static bool PayScheduleConstIteratorDiffers(ahg *a, ahg *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1386,22 +1386,22 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 148-byte PaySchedule.
 	/// </summary>
-	internal unsafe static ahh *mts(ahh *a)
+	internal unsafe static ahh *PayScheduleIteratorNext(ahh *a)
 	{
 		*(int*)a += 148;
 		return a;
 	}
 
-	internal unsafe static PaySchedule *mtt(ahh *a)
+	internal unsafe static PaySchedule *PayScheduleIteratorValue(ahh *a)
 	{
 		return (PaySchedule*)(*(int*)a);
 	}
 
 	/// <summary>
-	/// This clears the list: each 148-byte PaySchedule goes through phy, and last returns to first
+	/// This clears the list: each 148-byte PaySchedule goes through DestroyPaySchedule, and last returns to first
 	/// with capacity kept.
 	/// </summary>
-	internal unsafe static void mtu(ahi *a)
+	internal unsafe static void ClearPayScheduleVector(ahi *a)
 	{
 		PaySchedule *ptr = (PaySchedule*)(*(int*)((IntPtr)a + 4));
 		PaySchedule *ptr2 = (PaySchedule*)(*(int*)a);
@@ -1409,7 +1409,7 @@ internal partial class Module1
 		{
 			do
 			{
-				Module1.phy(ptr2);
+				Module1.DestroyPaySchedule(ptr2);
 				ptr2 = (PaySchedule*)((IntPtr)ptr2 + 148);
 			}
 			while (ptr2 != ptr);
@@ -1421,30 +1421,30 @@ internal partial class Module1
 	/// This clears the name list: each string is destroyed and last returns to first, with the
 	/// storage kept.
 	/// </summary>
-	internal unsafe static void nbt(afs *a)
+	internal unsafe static void ClearStringVector(afs *a)
 	{
 		cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
 		for (cu *ptr2 = (cu*)(*(int*)a); ptr2 != ptr; ptr2 = (cu*)((IntPtr)ptr2 + 24))
 		{
-			fgv(ptr2, true, 0U);
+			StringTidy(ptr2, true, 0U);
 		}
 		*(int*)((IntPtr)a + 4) = *(int*)a;
 	}
 
 	/// <summary>
-	/// _Tidy: each 244-byte element goes through phw, the block is freed by its capacity and the
+	/// _Tidy: each 244-byte element goes through DestroyLinkedTransaction, the block is freed by its capacity and the
 	/// three words are zeroed.
 	/// </summary>
-	internal unsafe static void ndd(ahc *a)
+	internal unsafe static void TidyLinkedTransactionVector(ahc *a)
 	{
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
 		if (ptr != null)
 		{
 			for (LinkedTransaction *ptr2 = ptr; ptr2 != (LinkedTransaction*)(*(int*)((IntPtr)a + 4)); ptr2 = (LinkedTransaction*)((IntPtr)ptr2 + 244))
 			{
-				Module1.phw(ptr2);
+				Module1.DestroyLinkedTransaction(ptr2);
 			}
-			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 244U, 244U);
+			Module1.DeallocateElements(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 244U, 244U);
 			*(int*)a = 0;
 			*(int*)((IntPtr)a + 4) = 0;
 			*(int*)((IntPtr)a + 8) = 0;
@@ -1452,17 +1452,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Reserve: when fewer than _Count slots are free, the transactions move through oks into a
-	/// block grown by half (at least to size + _Count), and the old ones are destroyed (ojd) and
+	/// _Reserve: when fewer than _Count slots are free, the transactions move through LinkedTransactionVectorUninitializedMove into a
+	/// block grown by half (at least to size + _Count), and the old ones are destroyed (DestroyLinkedTransactionRange) and
 	/// their block freed by its capacity.
 	/// </summary>
-	internal unsafe static void nde(ahc *a, uint _Count)
+	internal unsafe static void ReserveLinkedTransactionVector(ahc *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 244U >= _Count)
 		{
 			return;
 		}
-		uint _Size = Module1.mtb(a);
+		uint _Size = Module1.LinkedTransactionVectorSize(a);
 		if (17602324U - _Size < _Count)
 		{
 			throw new InvalidOperationException("vector<T> too long");
@@ -1473,22 +1473,22 @@ internal partial class Module1
 		{
 			_Newcap = _Size + _Count;
 		}
-		LinkedTransaction *_Ptr = (LinkedTransaction*)Module1.fdf(_Newcap, 244U, true);
+		LinkedTransaction *_Ptr = (LinkedTransaction*)Module1.AllocateElements(_Newcap, 244U, true);
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
 		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
 		try
 		{
-			Module1.oks(a, ptr, ptr2, _Ptr);
+			Module1.LinkedTransactionVectorUninitializedMove(a, ptr, ptr2, _Ptr);
 		}
 		catch
 		{
-			Module1.fdg(_Ptr, _Newcap, 244U);
+			Module1.DeallocateElements(_Ptr, _Newcap, 244U);
 			throw;
 		}
 		if (ptr != null)
 		{
-			Module1.ojd(ptr, ptr2, (aki*)a);
-			Module1.fdg(ptr, _Oldcap, 244U);
+			Module1.DestroyLinkedTransactionRange(ptr, ptr2, (aki*)a);
+			Module1.DeallocateElements(ptr, _Oldcap, 244U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 244U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 244U);
@@ -1496,19 +1496,19 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Tidy: each 400-byte element goes through phx, the block is freed by its capacity and the
+	/// _Tidy: each 400-byte element goes through DestroyPayStub, the block is freed by its capacity and the
 	/// three words are zeroed.
 	/// </summary>
-	internal unsafe static void ndv(ahf *a)
+	internal unsafe static void TidyPayStubVector(ahf *a)
 	{
 		PayStub *ptr = (PayStub*)(*(int*)a);
 		if (ptr != null)
 		{
 			for (PayStub *ptr2 = ptr; ptr2 != (PayStub*)(*(int*)((IntPtr)a + 4)); ptr2 = (PayStub*)((IntPtr)ptr2 + 400))
 			{
-				Module1.phx(ptr2);
+				Module1.DestroyPayStub(ptr2);
 			}
-			Module1.fdg(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 400U, 400U);
+			Module1.DeallocateElements(ptr, (uint)(*(int*)((IntPtr)a + 8) - (int)ptr) / 400U, 400U);
 			*(int*)a = 0;
 			*(int*)((IntPtr)a + 4) = 0;
 			*(int*)((IntPtr)a + 8) = 0;
@@ -1516,15 +1516,15 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Reserve for the PayStub list, as nde does with 400-byte elements.
+	/// _Reserve for the PayStub list, as ReserveLinkedTransactionVector does with 400-byte elements.
 	/// </summary>
-	internal unsafe static void ndw(ahf *a, uint _Count)
+	internal unsafe static void ReservePayStubVector(ahf *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 400U >= _Count)
 		{
 			return;
 		}
-		uint _Size = Module1.mtm(a);
+		uint _Size = Module1.PayStubVectorSize(a);
 		if (10737418U - _Size < _Count)
 		{
 			throw new InvalidOperationException("vector<T> too long");
@@ -1535,22 +1535,22 @@ internal partial class Module1
 		{
 			_Newcap = _Size + _Count;
 		}
-		PayStub *_Ptr = (PayStub*)Module1.fdf(_Newcap, 400U, true);
+		PayStub *_Ptr = (PayStub*)Module1.AllocateElements(_Newcap, 400U, true);
 		PayStub *ptr = (PayStub*)(*(int*)a);
 		PayStub *ptr2 = (PayStub*)(*(int*)((IntPtr)a + 4));
 		try
 		{
-			Module1.okt(a, ptr, ptr2, _Ptr);
+			Module1.PayStubVectorUninitializedMove(a, ptr, ptr2, _Ptr);
 		}
 		catch
 		{
-			Module1.fdg(_Ptr, _Newcap, 400U);
+			Module1.DeallocateElements(_Ptr, _Newcap, 400U);
 			throw;
 		}
 		if (ptr != null)
 		{
-			Module1.ojf(ptr, ptr2, (akn*)a);
-			Module1.fdg(ptr, _Oldcap, 400U);
+			Module1.DestroyPayStubRange(ptr, ptr2, (akn*)a);
+			Module1.DeallocateElements(ptr, _Oldcap, 400U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 400U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 400U);

@@ -7,184 +7,184 @@ internal unsafe partial class Module1
     /// Reinterprets the pointer without conversion, so both types must share the same layout at
     /// offset zero.
     /// </summary>
-    internal static aof* sef(apc* a)
+    internal static aof* BankTransactionVectorAllocator(apc* a)
     {
         return (aof*)a;
     }
 
     /// <summary>
     /// Equals uint.MaxValue / 1156, rounded down, where 1156 is the BankTransaction element size
-    /// passed to fdf in oez. For example, 1156 × 3715369 = 4294966564, which fits in 32 bits, but
+    /// passed to AllocateElements in AllocateBankTransactions. For example, 1156 × 3715369 = 4294966564, which fits in 32 bits, but
     /// one more element would overflow.
     /// </summary>
-    internal static uint oey(aoh* _Al)
+    internal static uint BankTransactionAllocatorMaxSizeAlt(aoh* _Al)
     {
         return 3715369U;
     }
 
     /// <summary>
     /// Allocates room for _Count BankTransaction elements of 1156 bytes each and returns it untyped
-    /// as BankTransaction*. The slots are not constructed here. _Count should not go above oey/ofv
-    /// (3715369), or the byte count passed to fdf no longer fits in a uint.
+    /// as BankTransaction*. The slots are not constructed here. _Count should not go above BankTransactionAllocatorMaxSizeAlt/BankTransactionAllocatorMaxSize
+    /// (3715369), or the byte count passed to AllocateElements no longer fits in a uint.
     /// </summary>
-    internal static BankTransaction* oez(aoh* a, uint _Count)
+    internal static BankTransaction* AllocateBankTransactions(aoh* a, uint _Count)
     {
-        return (BankTransaction*)Module1.fdf((uint)_Count, 1156U, true);
+        return (BankTransaction*)Module1.AllocateElements((uint)_Count, 1156U, true);
     }
 
     /// <summary>
-    /// uint.MaxValue / 244, where 244 is the LinkedTransaction stride walked in ojd. 244 × 17602324
+    /// uint.MaxValue / 244, where 244 is the LinkedTransaction stride walked in DestroyLinkedTransactionRange. 244 × 17602324
     /// = 4294967056.
     /// </summary>
-    internal static uint ofa(akk* a)
+    internal static uint LinkedTransactionAllocatorMaxSize(akk* a)
     {
         return 17602324U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 400, where 400 is the PayStub stride in ojf. 400 × 10737418 = 4294967200.
+    /// uint.MaxValue / 400, where 400 is the PayStub stride in DestroyPayStubRange. 400 × 10737418 = 4294967200.
     /// </summary>
-    internal static uint ofb(akp* a)
+    internal static uint PayStubAllocatorMaxSize(akp* a)
     {
         return 10737418U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 148, where 148 is the PaySchedule stride in ojh. 148 × 29020049 =
+    /// uint.MaxValue / 148, where 148 is the PaySchedule stride in DestroyPayScheduleRange. 148 × 29020049 =
     /// 4294967252.
     /// </summary>
-    internal static uint ofc(aku* a)
+    internal static uint PayScheduleAllocatorMaxSize(aku* a)
     {
         return 29020049U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 220, where 220 is the WorkLocation stride in ojj. 220 × 19522578 =
+    /// uint.MaxValue / 220, where 220 is the WorkLocation stride in DestroyWorkLocationRange. 220 × 19522578 =
     /// 4294967160.
     /// </summary>
-    internal static uint ofe(akz* a)
+    internal static uint WorkLocationAllocatorMaxSize(akz* a)
     {
         return 19522578U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 268, where 268 is the SuperFund stride in ojl. 268 × 16025997 = 4294967196.
+    /// uint.MaxValue / 268, where 268 is the SuperFund stride in DestroySuperFundRange. 268 × 16025997 = 4294967196.
     /// </summary>
-    internal static uint off(ale* a)
+    internal static uint SuperFundAllocatorMaxSize(ale* a)
     {
         return 16025997U;
     }
 
     /// <summary>
-    /// Same limit as ofc, because PayrollCalendar also uses a 148-byte stride (see ojn).
+    /// Same limit as PayScheduleAllocatorMaxSize, because PayrollCalendar also uses a 148-byte stride (see DestroyPayrollCalendarRange).
     /// </summary>
-    internal static uint ofg(alj* a)
+    internal static uint PayrollCalendarAllocatorMaxSize(alj* a)
     {
         return 29020049U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 76, where 76 is the PayItem stride in ojp. 76 × 56512727 = 4294967252.
+    /// uint.MaxValue / 76, where 76 is the PayItem stride in DestroyPayItemRange. 76 × 56512727 = 4294967252.
     /// </summary>
-    internal static uint ofh(alo* a)
+    internal static uint PayItemAllocatorMaxSize(alo* a)
     {
         return 56512727U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 196, where 196 is the User stride in ojr. 196 × 21913098 = 4294967208.
+    /// uint.MaxValue / 196, where 196 is the User stride in DestroyUserRange. 196 × 21913098 = 4294967208.
     /// </summary>
-    internal static uint ofi(alt* a)
+    internal static uint UserAllocatorMaxSize(alt* a)
     {
         return 21913098U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 304, where 304 is the TaxRate stride in ojt. 304 × 14128181 = 4294967024.
+    /// uint.MaxValue / 304, where 304 is the TaxRate stride in DestroyTaxRateRange. 304 × 14128181 = 4294967024.
     /// </summary>
-    internal static uint ofj(aly* a)
+    internal static uint TaxRateAllocatorMaxSize(aly* a)
     {
         return 14128181U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 568, where 568 is the Organisation stride in ojv. 568 × 7561562 =
+    /// uint.MaxValue / 568, where 568 is the Organisation stride in DestroyOrganisationRange. 568 × 7561562 =
     /// 4294967216.
     /// </summary>
-    internal static uint ofk(amd* a)
+    internal static uint OrganisationAllocatorMaxSize(amd* a)
     {
         return 7561562U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 160, where 160 is the ManualJournal stride in ojx. 160 × 26843545 =
+    /// uint.MaxValue / 160, where 160 is the ManualJournal stride in DestroyManualJournalRange. 160 × 26843545 =
     /// 4294967200.
     /// </summary>
-    internal static uint ofl(ami* a)
+    internal static uint ManualJournalAllocatorMaxSize(ami* a)
     {
         return 26843545U;
     }
 
     /// <summary>
-    /// Same limit as ofl, because Journal also uses a 160-byte stride (see ojz).
+    /// Same limit as ManualJournalAllocatorMaxSize, because Journal also uses a 160-byte stride (see DestroyJournalRange).
     /// </summary>
-    internal static uint ofm(amn* a)
+    internal static uint JournalAllocatorMaxSize(amn* a)
     {
         return 26843545U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 324, where 324 is the Item stride in okb. 324 × 13256071 = 4294967004.
+    /// uint.MaxValue / 324, where 324 is the Item stride in DestroyItemRange. 324 × 13256071 = 4294967004.
     /// </summary>
-    internal static uint ofn(ams* a)
+    internal static uint ItemAllocatorMaxSize(ams* a)
     {
         return 13256071U;
     }
 
     /// <summary>
-    /// uint.MaxValue / 1344, where 1344 is the PurchaseOrder stride in okd. 1344 × 3195660 =
+    /// uint.MaxValue / 1344, where 1344 is the PurchaseOrder stride in DestroyPurchaseOrderRange. 1344 × 3195660 =
     /// 4294967040.
     /// </summary>
-    internal static uint ofo(amx* a)
+    internal static uint PurchaseOrderAllocatorMaxSize(amx* a)
     {
         return 3195660U;
     }
 
-    internal static uint ofp(anc* a)
+    internal static uint InvoiceAllocatorMaxSize(anc* a)
     {
         return 3085465U;
     }
 
-    internal static uint ofq(ani* a)
+    internal static uint ExpenseClaimAllocatorMaxSize(ani* a)
     {
         return 10034970U;
     }
 
-    internal static uint ofr(ann* a)
+    internal static uint EmployeeAllocatorMaxSize(ann* a)
     {
         return 21474836U;
     }
 
-    internal static uint ofs(ans* a)
+    internal static uint CurrencyAllocatorMaxSize(ans* a)
     {
         return 56512727U;
     }
 
-    internal static uint oft(anx* a)
+    internal static uint ContactAllocatorMaxSize(anx* a)
     {
         return 5534751U;
     }
 
-    internal static uint ofu(aoc* a)
+    internal static uint BrandingThemeAllocatorMaxSize(aoc* a)
     {
         return 34636833U;
     }
 
     /// <summary>
-    /// Must stay equal to oey, since both give the BankTransaction count limit for the 1156-byte
+    /// Must stay equal to BankTransactionAllocatorMaxSizeAlt, since both give the BankTransaction count limit for the 1156-byte
     /// element.
     /// </summary>
-    internal static uint ofv(aoh* a)
+    internal static uint BankTransactionAllocatorMaxSize(aoh* a)
     {
         return 3715369U;
     }
@@ -192,17 +192,17 @@ internal unsafe partial class Module1
     /// <summary>
     /// Identity pass-through. The pointer comes back unchanged and nothing is copied.
     /// </summary>
-    internal static LinkedTransaction* ofw(LinkedTransaction* _Val)
+    internal static LinkedTransaction* ForwardLinkedTransaction(LinkedTransaction* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Copy-constructs *b into the raw slot _Ptr. A null slot is skipped with no work. If ixf
+    /// Copy-constructs *b into the raw slot _Ptr. A null slot is skipped with no work. If CopyConstructLinkedTransaction
     /// throws, flag is still false, so the finally block releases the slot and the exception keeps
     /// propagating. The allocator argument a is not used.
     /// </summary>
-    internal static void ofx(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransaction(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
     {
         LinkedTransaction* ptr = _Ptr;
         // Set only after construction finishes or is skipped. This is what tells the finally block
@@ -216,13 +216,13 @@ internal unsafe partial class Module1
             }
             else
             {
-                ixf(_Ptr, b);
+                CopyConstructLinkedTransaction(_Ptr, b);
                 flag = true;
             }
         }
         finally
         {
-            // Reached only when ixf threw, so the partially built slot is released here instead of
+            // Reached only when CopyConstructLinkedTransaction threw, so the partially built slot is released here instead of
             // leaking.
             if (!flag)
             {
@@ -232,9 +232,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same construct-or-release behaviour as ofx. Any change to one should be made to both.
+    /// Same construct-or-release behaviour as ConstructLinkedTransaction. Any change to one should be made to both.
     /// </summary>
-    internal static void ofy(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransactionAlt(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
     {
         LinkedTransaction* ptr = _Ptr;
         bool flag = false;
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ixf(_Ptr, b);
+                CopyConstructLinkedTransaction(_Ptr, b);
                 flag = true;
             }
         }
@@ -259,16 +259,16 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static PayStub* ofz(PayStub* _Val)
+    internal static PayStub* ForwardPayStub(PayStub* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for PayStub using the same pattern as ofx. lgr does the copy, and a
+    /// Construct-in-place for PayStub using the same pattern as ConstructLinkedTransaction. CopyConstructPayStub does the copy, and a
     /// failure releases the slot.
     /// </summary>
-    internal static void oga(akn* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStub(akn* a, PayStub* _Ptr, PayStub* b)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -280,7 +280,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lgr(_Ptr, b);
+                CopyConstructPayStub(_Ptr, b);
                 flag = true;
             }
         }
@@ -293,7 +293,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogb(akn* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStubAlt(akn* a, PayStub* _Ptr, PayStub* b)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -305,7 +305,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lgr(_Ptr, b);
+                CopyConstructPayStub(_Ptr, b);
                 flag = true;
             }
         }
@@ -318,15 +318,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static PaySchedule* ogc(PaySchedule* _Val)
+    internal static PaySchedule* ForwardPaySchedule(PaySchedule* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for PaySchedule through knq, with release on failure.
+    /// Construct-in-place for PaySchedule through CopyConstructPaySchedule, with release on failure.
     /// </summary>
-    internal static void ogd(aks* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPaySchedule(aks* a, PaySchedule* _Ptr, PaySchedule* b)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -338,7 +338,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                knq(_Ptr, b);
+                CopyConstructPaySchedule(_Ptr, b);
                 flag = true;
             }
         }
@@ -351,7 +351,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void oge(aks* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPayScheduleAlt(aks* a, PaySchedule* _Ptr, PaySchedule* b)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                knq(_Ptr, b);
+                CopyConstructPaySchedule(_Ptr, b);
                 flag = true;
             }
         }
@@ -376,15 +376,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static WorkLocation* ogf(WorkLocation* _Val)
+    internal static WorkLocation* ForwardWorkLocation(WorkLocation* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for WorkLocation through moz, with release on failure.
+    /// Construct-in-place for WorkLocation through CopyConstructWorkLocation, with release on failure.
     /// </summary>
-    internal static void ogg(akx* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocation(akx* a, WorkLocation* _Ptr, WorkLocation* b)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                moz(_Ptr, b);
+                CopyConstructWorkLocation(_Ptr, b);
                 flag = true;
             }
         }
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogh(akx* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocationAlt(akx* a, WorkLocation* _Ptr, WorkLocation* b)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -421,7 +421,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                moz(_Ptr, b);
+                CopyConstructWorkLocation(_Ptr, b);
                 flag = true;
             }
         }
@@ -434,15 +434,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static SuperFund* ogi(SuperFund* _Val)
+    internal static SuperFund* ForwardSuperFund(SuperFund* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for SuperFund through luo, with release on failure.
+    /// Construct-in-place for SuperFund through CopyConstructSuperFund, with release on failure.
     /// </summary>
-    internal static void ogj(alc* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFund(alc* a, SuperFund* _Ptr, SuperFund* b)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -454,7 +454,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                luo(_Ptr, b);
+                CopyConstructSuperFund(_Ptr, b);
                 flag = true;
             }
         }
@@ -467,7 +467,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogk(alc* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFundAlt(alc* a, SuperFund* _Ptr, SuperFund* b)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -479,7 +479,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                luo(_Ptr, b);
+                CopyConstructSuperFund(_Ptr, b);
                 flag = true;
             }
         }
@@ -492,15 +492,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static PayrollCalendar* ogl(PayrollCalendar* _Val)
+    internal static PayrollCalendar* ForwardPayrollCalendar(PayrollCalendar* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for PayrollCalendar through kam, with release on failure.
+    /// Construct-in-place for PayrollCalendar through CopyConstructPayrollCalendar, with release on failure.
     /// </summary>
-    internal static void ogm(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendar(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -512,7 +512,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                kam(_Ptr, b);
+                CopyConstructPayrollCalendar(_Ptr, b);
                 flag = true;
             }
         }
@@ -525,7 +525,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogn(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendarAlt(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -537,7 +537,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                kam(_Ptr, b);
+                CopyConstructPayrollCalendar(_Ptr, b);
                 flag = true;
             }
         }
@@ -550,15 +550,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static PayItem* ogo(PayItem* _Val)
+    internal static PayItem* ForwardPayItem(PayItem* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for PayItem through jky, with release on failure.
+    /// Construct-in-place for PayItem through CopyConstructPayItem, with release on failure.
     /// </summary>
-    internal static void ogp(alm* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItem(alm* a, PayItem* _Ptr, PayItem* b)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -570,7 +570,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                jky(_Ptr, b);
+                CopyConstructPayItem(_Ptr, b);
                 flag = true;
             }
         }
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogq(alm* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItemAlt(alm* a, PayItem* _Ptr, PayItem* b)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -595,7 +595,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                jky(_Ptr, b);
+                CopyConstructPayItem(_Ptr, b);
                 flag = true;
             }
         }
@@ -608,15 +608,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static User* ogr(User* _Val)
+    internal static User* ForwardUser(User* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for User through hpi, with release on failure.
+    /// Construct-in-place for User through CopyConstructUser, with release on failure.
     /// </summary>
-    internal static void ogs(alr* a, User* _Ptr, User* b)
+    internal static void ConstructUser(alr* a, User* _Ptr, User* b)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hpi(_Ptr, b);
+                CopyConstructUser(_Ptr, b);
                 flag = true;
             }
         }
@@ -641,7 +641,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogt(alr* a, User* _Ptr, User* b)
+    internal static void ConstructUserAlt(alr* a, User* _Ptr, User* b)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hpi(_Ptr, b);
+                CopyConstructUser(_Ptr, b);
                 flag = true;
             }
         }
@@ -666,15 +666,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static TaxRate* ogu(TaxRate* _Val)
+    internal static TaxRate* ForwardTaxRate(TaxRate* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for TaxRate through lwt, with release on failure.
+    /// Construct-in-place for TaxRate through CopyConstructTaxRate, with release on failure.
     /// </summary>
-    internal static void ogv(alw* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRate(alw* a, TaxRate* _Ptr, TaxRate* b)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -686,7 +686,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lwt(_Ptr, b);
+                CopyConstructTaxRate(_Ptr, b);
                 flag = true;
             }
         }
@@ -699,7 +699,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogw(alw* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRateAlt(alw* a, TaxRate* _Ptr, TaxRate* b)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -711,7 +711,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lwt(_Ptr, b);
+                CopyConstructTaxRate(_Ptr, b);
                 flag = true;
             }
         }
@@ -724,15 +724,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Organisation* ogx(Organisation* _Val)
+    internal static Organisation* ForwardOrganisation(Organisation* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Organisation through jej, with release on failure.
+    /// Construct-in-place for Organisation through CopyConstructOrganisation, with release on failure.
     /// </summary>
-    internal static void ogy(amb* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisation(amb* a, Organisation* _Ptr, Organisation* b)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -744,7 +744,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                jej(_Ptr, b);
+                CopyConstructOrganisation(_Ptr, b);
                 flag = true;
             }
         }
@@ -757,7 +757,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ogz(amb* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisationAlt(amb* a, Organisation* _Ptr, Organisation* b)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -769,7 +769,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                jej(_Ptr, b);
+                CopyConstructOrganisation(_Ptr, b);
                 flag = true;
             }
         }
@@ -782,15 +782,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static ManualJournal* oha(ManualJournal* _Val)
+    internal static ManualJournal* ForwardManualJournal(ManualJournal* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for ManualJournal through ixs, with release on failure.
+    /// Construct-in-place for ManualJournal through CopyConstructManualJournal, with release on failure.
     /// </summary>
-    internal static void ohb(amg* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournal(amg* a, ManualJournal* _Ptr, ManualJournal* b)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -802,7 +802,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ixs(_Ptr, b);
+                CopyConstructManualJournal(_Ptr, b);
                 flag = true;
             }
         }
@@ -815,7 +815,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohc(amg* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournalAlt(amg* a, ManualJournal* _Ptr, ManualJournal* b)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -827,7 +827,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ixs(_Ptr, b);
+                CopyConstructManualJournal(_Ptr, b);
                 flag = true;
             }
         }
@@ -840,15 +840,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Journal* ohd(Journal* _Val)
+    internal static Journal* ForwardJournal(Journal* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Journal through ilg, with release on failure.
+    /// Construct-in-place for Journal through CopyConstructJournal, with release on failure.
     /// </summary>
-    internal static void ohe(aml* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournal(aml* a, Journal* _Ptr, Journal* b)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -860,7 +860,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ilg(_Ptr, b);
+                CopyConstructJournal(_Ptr, b);
                 flag = true;
             }
         }
@@ -873,7 +873,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohf(aml* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournalAlt(aml* a, Journal* _Ptr, Journal* b)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -885,7 +885,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ilg(_Ptr, b);
+                CopyConstructJournal(_Ptr, b);
                 flag = true;
             }
         }
@@ -898,15 +898,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Item* ohg(Item* _Val)
+    internal static Item* ForwardItem(Item* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Item through ika, with release on failure.
+    /// Construct-in-place for Item through CopyConstructItem, with release on failure.
     /// </summary>
-    internal static void ohh(amq* a, Item* _Ptr, Item* b)
+    internal static void ConstructItem(amq* a, Item* _Ptr, Item* b)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -918,7 +918,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ika(_Ptr, b);
+                CopyConstructItem(_Ptr, b);
                 flag = true;
             }
         }
@@ -931,7 +931,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohi(amq* a, Item* _Ptr, Item* b)
+    internal static void ConstructItemAlt(amq* a, Item* _Ptr, Item* b)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -943,7 +943,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                ika(_Ptr, b);
+                CopyConstructItem(_Ptr, b);
                 flag = true;
             }
         }
@@ -956,15 +956,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static PurchaseOrder* ohj(PurchaseOrder* _Val)
+    internal static PurchaseOrder* ForwardPurchaseOrder(PurchaseOrder* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for PurchaseOrder through lqb, with release on failure.
+    /// Construct-in-place for PurchaseOrder through CopyConstructPurchaseOrder, with release on failure.
     /// </summary>
-    internal static void ohk(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrder(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -976,7 +976,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lqb(_Ptr, b);
+                CopyConstructPurchaseOrder(_Ptr, b);
                 flag = true;
             }
         }
@@ -989,7 +989,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohl(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrderAlt(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -1001,7 +1001,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                lqb(_Ptr, b);
+                CopyConstructPurchaseOrder(_Ptr, b);
                 flag = true;
             }
         }
@@ -1014,15 +1014,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Invoice* ohm(Invoice* _Val)
+    internal static Invoice* ForwardInvoice(Invoice* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Invoice through hvv, with release on failure.
+    /// Construct-in-place for Invoice through CopyConstructInvoice, with release on failure.
     /// </summary>
-    internal static void ohn(ana* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoice(ana* a, Invoice* _Ptr, Invoice* b)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1034,7 +1034,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hvv(_Ptr, b);
+                CopyConstructInvoice(_Ptr, b);
                 flag = true;
             }
         }
@@ -1047,7 +1047,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void oho(ana* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoiceAlt(ana* a, Invoice* _Ptr, Invoice* b)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1059,7 +1059,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hvv(_Ptr, b);
+                CopyConstructInvoice(_Ptr, b);
                 flag = true;
             }
         }
@@ -1072,15 +1072,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static ExpenseClaim* ohp(ExpenseClaim* _Val)
+    internal static ExpenseClaim* ForwardExpenseClaim(ExpenseClaim* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for ExpenseClaim through hov, with release on failure.
+    /// Construct-in-place for ExpenseClaim through CopyConstructExpenseClaim, with release on failure.
     /// </summary>
-    internal static void ohq(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaim(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1092,7 +1092,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hov(_Ptr, b);
+                CopyConstructExpenseClaim(_Ptr, b);
                 flag = true;
             }
         }
@@ -1105,7 +1105,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohr(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaimAlt(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1117,7 +1117,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hov(_Ptr, b);
+                CopyConstructExpenseClaim(_Ptr, b);
                 flag = true;
             }
         }
@@ -1130,15 +1130,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Employee* ohs(Employee* _Val)
+    internal static Employee* ForwardEmployee(Employee* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Employee through hns, with release on failure.
+    /// Construct-in-place for Employee through CopyConstructEmployee, with release on failure.
     /// </summary>
-    internal static void oht(anl* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployee(anl* a, Employee* _Ptr, Employee* b)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1150,7 +1150,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hns(_Ptr, b);
+                CopyConstructEmployee(_Ptr, b);
                 flag = true;
             }
         }
@@ -1163,7 +1163,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohu(anl* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployeeAlt(anl* a, Employee* _Ptr, Employee* b)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1175,7 +1175,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hns(_Ptr, b);
+                CopyConstructEmployee(_Ptr, b);
                 flag = true;
             }
         }
@@ -1188,15 +1188,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Currency* ohv(Currency* _Val)
+    internal static Currency* ForwardCurrency(Currency* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Currency through hlb, with release on failure.
+    /// Construct-in-place for Currency through CopyConstructCurrency, with release on failure.
     /// </summary>
-    internal static void ohw(anq* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrency(anq* a, Currency* _Ptr, Currency* b)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1208,7 +1208,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hlb(_Ptr, b);
+                CopyConstructCurrency(_Ptr, b);
                 flag = true;
             }
         }
@@ -1221,7 +1221,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ohx(anq* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrencyAlt(anq* a, Currency* _Ptr, Currency* b)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1233,7 +1233,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                hlb(_Ptr, b);
+                CopyConstructCurrency(_Ptr, b);
                 flag = true;
             }
         }
@@ -1246,15 +1246,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Contact* ohy(Contact* _Val)
+    internal static Contact* ForwardContact(Contact* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for Contact through gau, with release on failure.
+    /// Construct-in-place for Contact through CopyConstructContact, with release on failure.
     /// </summary>
-    internal static void ohz(anv* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContact(anv* a, Contact* _Ptr, Contact* b)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1266,7 +1266,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                gau(_Ptr, b);
+                CopyConstructContact(_Ptr, b);
                 flag = true;
             }
         }
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void oia(anv* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContactAlt(anv* a, Contact* _Ptr, Contact* b)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1291,7 +1291,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                gau(_Ptr, b);
+                CopyConstructContact(_Ptr, b);
                 flag = true;
             }
         }
@@ -1304,15 +1304,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static BrandingTheme* oib(BrandingTheme* _Val)
+    internal static BrandingTheme* ForwardBrandingTheme(BrandingTheme* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for BrandingTheme through gaw, with release on failure.
+    /// Construct-in-place for BrandingTheme through CopyConstructBrandingTheme, with release on failure.
     /// </summary>
-    internal static void oic(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingTheme(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1324,7 +1324,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                gaw(_Ptr, b);
+                CopyConstructBrandingTheme(_Ptr, b);
                 flag = true;
             }
         }
@@ -1337,7 +1337,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void oid(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingThemeAlt(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1349,7 +1349,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                gaw(_Ptr, b);
+                CopyConstructBrandingTheme(_Ptr, b);
                 flag = true;
             }
         }
@@ -1362,15 +1362,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static BankTransaction* oie(BankTransaction* _Val)
+    internal static BankTransaction* ForwardBankTransaction(BankTransaction* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Construct-in-place for BankTransaction through fzz, with release on failure.
+    /// Construct-in-place for BankTransaction through CopyConstructBankTransaction, with release on failure.
     /// </summary>
-    internal static void oif(aof* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransaction(aof* a, BankTransaction* _Ptr, BankTransaction* b)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1382,7 +1382,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                fzz(_Ptr, b);
+                CopyConstructBankTransaction(_Ptr, b);
                 flag = true;
             }
         }
@@ -1395,7 +1395,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void oig(aof* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransactionAlt(aof* a, BankTransaction* _Ptr, BankTransaction* b)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1407,7 +1407,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                fzz(_Ptr, b);
+                CopyConstructBankTransaction(_Ptr, b);
                 flag = true;
             }
         }
@@ -1420,107 +1420,107 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static BankTransaction* oih(BankTransaction* _Val)
+    internal static BankTransaction* ForwardBankTransactionAlt(BankTransaction* _Val)
     {
         return _Val;
     }
 
-    internal static BrandingTheme* oii(BrandingTheme* _Val)
+    internal static BrandingTheme* ForwardBrandingThemeAlt(BrandingTheme* _Val)
     {
         return _Val;
     }
 
-    internal static Contact* oij(Contact* _Val)
+    internal static Contact* ForwardContactAlt(Contact* _Val)
     {
         return _Val;
     }
 
-    internal static Currency* oik(Currency* _Val)
+    internal static Currency* ForwardCurrencyAlt(Currency* _Val)
     {
         return _Val;
     }
 
-    internal static Employee* oil(Employee* _Val)
+    internal static Employee* ForwardEmployeeAlt(Employee* _Val)
     {
         return _Val;
     }
 
-    internal static ExpenseClaim* oim(ExpenseClaim* _Val)
+    internal static ExpenseClaim* ForwardExpenseClaimAlt(ExpenseClaim* _Val)
     {
         return _Val;
     }
 
-    internal static Invoice* oin(Invoice* _Val)
+    internal static Invoice* ForwardInvoiceAlt(Invoice* _Val)
     {
         return _Val;
     }
 
-    internal static PurchaseOrder* oio(PurchaseOrder* _Val)
+    internal static PurchaseOrder* ForwardPurchaseOrderAlt(PurchaseOrder* _Val)
     {
         return _Val;
     }
 
-    internal static Item* oip(Item* _Val)
+    internal static Item* ForwardItemAlt(Item* _Val)
     {
         return _Val;
     }
 
-    internal static Journal* oiq(Journal* _Val)
+    internal static Journal* ForwardJournalAlt(Journal* _Val)
     {
         return _Val;
     }
 
-    internal static ManualJournal* oir(ManualJournal* _Val)
+    internal static ManualJournal* ForwardManualJournalAlt(ManualJournal* _Val)
     {
         return _Val;
     }
 
-    internal static Organisation* ois(Organisation* _Val)
+    internal static Organisation* ForwardOrganisationAlt(Organisation* _Val)
     {
         return _Val;
     }
 
-    internal static TaxRate* oit(TaxRate* _Val)
+    internal static TaxRate* ForwardTaxRateAlt(TaxRate* _Val)
     {
         return _Val;
     }
 
-    internal static User* oiu(User* _Val)
+    internal static User* ForwardUserAlt(User* _Val)
     {
         return _Val;
     }
 
-    internal static PayItem* oiv(PayItem* _Val)
+    internal static PayItem* ForwardPayItemAlt(PayItem* _Val)
     {
         return _Val;
     }
 
-    internal static PayrollCalendar* oiw(PayrollCalendar* _Val)
+    internal static PayrollCalendar* ForwardPayrollCalendarAlt(PayrollCalendar* _Val)
     {
         return _Val;
     }
 
-    internal static SuperFund* oix(SuperFund* _Val)
+    internal static SuperFund* ForwardSuperFundAlt(SuperFund* _Val)
     {
         return _Val;
     }
 
-    internal static WorkLocation* oiy(WorkLocation* _Val)
+    internal static WorkLocation* ForwardWorkLocationAlt(WorkLocation* _Val)
     {
         return _Val;
     }
 
-    internal static PaySchedule* oiz(PaySchedule* _Val)
+    internal static PaySchedule* ForwardPayScheduleAlt(PaySchedule* _Val)
     {
         return _Val;
     }
 
-    internal static PayStub* oja(PayStub* _Val)
+    internal static PayStub* ForwardPayStubAlt(PayStub* _Val)
     {
         return _Val;
     }
 
-    internal static LinkedTransaction* ojb(LinkedTransaction* _Val)
+    internal static LinkedTransaction* ForwardLinkedTransactionAlt(LinkedTransaction* _Val)
     {
         return _Val;
     }
@@ -1529,7 +1529,7 @@ internal unsafe partial class Module1
     /// Zeroes the three 4-byte words at offsets 0, 4 and 8, which leaves an empty container with no
     /// storage. The allocator argument is ignored, and _Val1 is not read.
     /// </summary>
-    internal static aoi* ojc(aoi* a, _One_then_variadic_args_t __unnamed000, akk* _Val1)
+    internal static aoi* InitLinkedTransactionVectorPair(aoi* a, _One_then_variadic_args_t __unnamed000, akk* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1538,11 +1538,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs phw on each 244-byte LinkedTransaction in [_First, _Last). The memory itself is not
+    /// Runs DestroyLinkedTransaction on each 244-byte LinkedTransaction in [_First, _Last). The memory itself is not
     /// freed. _Last must be _First plus a whole multiple of 244, or the != test never matches and
     /// the walk runs past the range. Equal pointers mean an empty range and nothing is done.
     /// </summary>
-    internal static void ojd(LinkedTransaction* _First, LinkedTransaction* _Last, aki* _Al)
+    internal static void DestroyLinkedTransactionRange(LinkedTransaction* _First, LinkedTransaction* _Last, aki* _Al)
     {
         LinkedTransaction* first = _First;
         // Checked before the do-while so that an empty range does not run the body once.
@@ -1550,14 +1550,14 @@ internal unsafe partial class Module1
         {
             do
             {
-                phw(first);
+                DestroyLinkedTransaction(first);
                 first = (LinkedTransaction*)((byte*)first + 244);
             }
             while (first != _Last);
         }
     }
 
-    internal static aoj* oje(aoj* a, _One_then_variadic_args_t __unnamed000, akp* _Val1)
+    internal static aoj* InitPayStubVectorPair(aoj* a, _One_then_variadic_args_t __unnamed000, akp* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1566,24 +1566,24 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs phx on each PayStub in [_First, _Last), stepping 400 bytes. The range length must be a
+    /// Runs DestroyPayStub on each PayStub in [_First, _Last), stepping 400 bytes. The range length must be a
     /// multiple of 400.
     /// </summary>
-    internal static void ojf(PayStub* _First, PayStub* _Last, akn* _Al)
+    internal static void DestroyPayStubRange(PayStub* _First, PayStub* _Last, akn* _Al)
     {
         PayStub* first = _First;
         if (first != _Last)
         {
             do
             {
-                phx(first);
+                DestroyPayStub(first);
                 first = (PayStub*)((byte*)first + 400);
             }
             while (first != _Last);
         }
     }
 
-    internal static aok* ojg(aok* a, _One_then_variadic_args_t __unnamed000, aku* _Val1)
+    internal static aok* InitPayScheduleVectorPair(aok* a, _One_then_variadic_args_t __unnamed000, aku* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1592,24 +1592,24 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs phy on each PaySchedule in the range, stepping 148 bytes. The same multiple-of-stride
+    /// Runs DestroyPaySchedule on each PaySchedule in the range, stepping 148 bytes. The same multiple-of-stride
     /// rule applies.
     /// </summary>
-    internal static void ojh(PaySchedule* _First, PaySchedule* _Last, aks* _Al)
+    internal static void DestroyPayScheduleRange(PaySchedule* _First, PaySchedule* _Last, aks* _Al)
     {
         PaySchedule* first = _First;
         if (first != _Last)
         {
             do
             {
-                phy(first);
+                DestroyPaySchedule(first);
                 first = (PaySchedule*)((byte*)first + 148);
             }
             while (first != _Last);
         }
     }
 
-    internal static aol* oji(aol* a, _One_then_variadic_args_t __unnamed000, akz* _Val1)
+    internal static aol* InitWorkLocationVectorPair(aol* a, _One_then_variadic_args_t __unnamed000, akz* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1618,23 +1618,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs phz on each WorkLocation in the range, stepping 220 bytes.
+    /// Runs DestroyWorkLocation on each WorkLocation in the range, stepping 220 bytes.
     /// </summary>
-    internal static void ojj(WorkLocation* _First, WorkLocation* _Last, akx* _Al)
+    internal static void DestroyWorkLocationRange(WorkLocation* _First, WorkLocation* _Last, akx* _Al)
     {
         WorkLocation* first = _First;
         if (first != _Last)
         {
             do
             {
-                phz(first);
+                DestroyWorkLocation(first);
                 first = (WorkLocation*)((byte*)first + 220);
             }
             while (first != _Last);
         }
     }
 
-    internal static aom* ojk(aom* a, _One_then_variadic_args_t __unnamed000, ale* _Val1)
+    internal static aom* InitSuperFundVectorPair(aom* a, _One_then_variadic_args_t __unnamed000, ale* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1643,23 +1643,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pia on each SuperFund in the range, stepping 268 bytes.
+    /// Runs DestroySuperFund on each SuperFund in the range, stepping 268 bytes.
     /// </summary>
-    internal static void ojl(SuperFund* _First, SuperFund* _Last, alc* _Al)
+    internal static void DestroySuperFundRange(SuperFund* _First, SuperFund* _Last, alc* _Al)
     {
         SuperFund* first = _First;
         if (first != _Last)
         {
             do
             {
-                pia(first);
+                DestroySuperFund(first);
                 first = (SuperFund*)((byte*)first + 268);
             }
             while (first != _Last);
         }
     }
 
-    internal static aon* ojm(aon* a, _One_then_variadic_args_t __unnamed000, alj* _Val1)
+    internal static aon* InitPayrollCalendarVectorPair(aon* a, _One_then_variadic_args_t __unnamed000, alj* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1668,23 +1668,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pib on each PayrollCalendar in the range, stepping 148 bytes.
+    /// Runs DestroyPayrollCalendar on each PayrollCalendar in the range, stepping 148 bytes.
     /// </summary>
-    internal static void ojn(PayrollCalendar* _First, PayrollCalendar* _Last, alh* _Al)
+    internal static void DestroyPayrollCalendarRange(PayrollCalendar* _First, PayrollCalendar* _Last, alh* _Al)
     {
         PayrollCalendar* first = _First;
         if (first != _Last)
         {
             do
             {
-                pib(first);
+                DestroyPayrollCalendar(first);
                 first = (PayrollCalendar*)((byte*)first + 148);
             }
             while (first != _Last);
         }
     }
 
-    internal static aoo* ojo(aoo* a, _One_then_variadic_args_t __unnamed000, alo* _Val1)
+    internal static aoo* InitPayItemVectorPair(aoo* a, _One_then_variadic_args_t __unnamed000, alo* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1693,23 +1693,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pic on each PayItem in the range, stepping 76 bytes.
+    /// Runs DestroyPayItem on each PayItem in the range, stepping 76 bytes.
     /// </summary>
-    internal static void ojp(PayItem* _First, PayItem* _Last, alm* _Al)
+    internal static void DestroyPayItemRange(PayItem* _First, PayItem* _Last, alm* _Al)
     {
         PayItem* first = _First;
         if (first != _Last)
         {
             do
             {
-                pic(first);
+                DestroyPayItem(first);
                 first = (PayItem*)((byte*)first + 76);
             }
             while (first != _Last);
         }
     }
 
-    internal static aop* ojq(aop* a, _One_then_variadic_args_t __unnamed000, alt* _Val1)
+    internal static aop* InitUserVectorPair(aop* a, _One_then_variadic_args_t __unnamed000, alt* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1720,21 +1720,21 @@ internal unsafe partial class Module1
     /// <summary>
     /// Runs how on each User in the range, stepping 196 bytes.
     /// </summary>
-    internal static void ojr(User* _First, User* _Last, alr* _Al)
+    internal static void DestroyUserRange(User* _First, User* _Last, alr* _Al)
     {
         User* first = _First;
         if (first != _Last)
         {
             do
             {
-                how(first);
+                DestroyUser(first);
                 first = (User*)((byte*)first + 196);
             }
             while (first != _Last);
         }
     }
 
-    internal static aoq* ojs(aoq* a, _One_then_variadic_args_t __unnamed000, aly* _Val1)
+    internal static aoq* InitTaxRateVectorPair(aoq* a, _One_then_variadic_args_t __unnamed000, aly* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1743,23 +1743,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pid on each TaxRate in the range, stepping 304 bytes.
+    /// Runs DestroyTaxRate on each TaxRate in the range, stepping 304 bytes.
     /// </summary>
-    internal static void ojt(TaxRate* _First, TaxRate* _Last, alw* _Al)
+    internal static void DestroyTaxRateRange(TaxRate* _First, TaxRate* _Last, alw* _Al)
     {
         TaxRate* first = _First;
         if (first != _Last)
         {
             do
             {
-                pid(first);
+                DestroyTaxRate(first);
                 first = (TaxRate*)((byte*)first + 304);
             }
             while (first != _Last);
         }
     }
 
-    internal static aor* oju(aor* a, _One_then_variadic_args_t __unnamed000, amd* _Val1)
+    internal static aor* InitOrganisationVectorPair(aor* a, _One_then_variadic_args_t __unnamed000, amd* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1768,23 +1768,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pie on each Organisation in the range, stepping 568 bytes.
+    /// Runs DestroyOrganisation on each Organisation in the range, stepping 568 bytes.
     /// </summary>
-    internal static void ojv(Organisation* _First, Organisation* _Last, amb* _Al)
+    internal static void DestroyOrganisationRange(Organisation* _First, Organisation* _Last, amb* _Al)
     {
         Organisation* first = _First;
         if (first != _Last)
         {
             do
             {
-                pie(first);
+                DestroyOrganisation(first);
                 first = (Organisation*)((byte*)first + 568);
             }
             while (first != _Last);
         }
     }
 
-    internal static aos* ojw(aos* a, _One_then_variadic_args_t __unnamed000, ami* _Val1)
+    internal static aos* InitManualJournalVectorPair(aos* a, _One_then_variadic_args_t __unnamed000, ami* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1793,23 +1793,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pif on each ManualJournal in the range, stepping 160 bytes.
+    /// Runs DestroyManualJournal on each ManualJournal in the range, stepping 160 bytes.
     /// </summary>
-    internal static void ojx(ManualJournal* _First, ManualJournal* _Last, amg* _Al)
+    internal static void DestroyManualJournalRange(ManualJournal* _First, ManualJournal* _Last, amg* _Al)
     {
         ManualJournal* first = _First;
         if (first != _Last)
         {
             do
             {
-                pif(first);
+                DestroyManualJournal(first);
                 first = (ManualJournal*)((byte*)first + 160);
             }
             while (first != _Last);
         }
     }
 
-    internal static aot* ojy(aot* a, _One_then_variadic_args_t __unnamed000, amn* _Val1)
+    internal static aot* InitJournalVectorPair(aot* a, _One_then_variadic_args_t __unnamed000, amn* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1818,23 +1818,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pig on each Journal in the range, stepping 160 bytes.
+    /// Runs DestroyJournal on each Journal in the range, stepping 160 bytes.
     /// </summary>
-    internal static void ojz(Journal* _First, Journal* _Last, aml* _Al)
+    internal static void DestroyJournalRange(Journal* _First, Journal* _Last, aml* _Al)
     {
         Journal* first = _First;
         if (first != _Last)
         {
             do
             {
-                pig(first);
+                DestroyJournal(first);
                 first = (Journal*)((byte*)first + 160);
             }
             while (first != _Last);
         }
     }
 
-    internal static aou* oka(aou* a, _One_then_variadic_args_t __unnamed000, ams* _Val1)
+    internal static aou* InitItemVectorPair(aou* a, _One_then_variadic_args_t __unnamed000, ams* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1843,23 +1843,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pih on each Item in the range, stepping 324 bytes.
+    /// Runs DestroyItem on each Item in the range, stepping 324 bytes.
     /// </summary>
-    internal static void okb(Item* _First, Item* _Last, amq* _Al)
+    internal static void DestroyItemRange(Item* _First, Item* _Last, amq* _Al)
     {
         Item* first = _First;
         if (first != _Last)
         {
             do
             {
-                pih(first);
+                DestroyItem(first);
                 first = (Item*)((byte*)first + 324);
             }
             while (first != _Last);
         }
     }
 
-    internal static aov* okc(aov* a, _One_then_variadic_args_t __unnamed000, amx* _Val1)
+    internal static aov* InitPurchaseOrderVectorPair(aov* a, _One_then_variadic_args_t __unnamed000, amx* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1868,23 +1868,23 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Runs pii on each PurchaseOrder in the range, stepping 1344 bytes.
+    /// Runs DestroyPurchaseOrder on each PurchaseOrder in the range, stepping 1344 bytes.
     /// </summary>
-    internal static void okd(PurchaseOrder* _First, PurchaseOrder* _Last, amv* _Al)
+    internal static void DestroyPurchaseOrderRange(PurchaseOrder* _First, PurchaseOrder* _Last, amv* _Al)
     {
         PurchaseOrder* first = _First;
         if (first != _Last)
         {
             do
             {
-                pii(first);
+                DestroyPurchaseOrder(first);
                 first = (PurchaseOrder*)((byte*)first + 1344);
             }
             while (first != _Last);
         }
     }
 
-    internal static aow* oke(aow* a, _One_then_variadic_args_t __unnamed000, anc* _Val1)
+    internal static aow* InitInvoiceVectorPair(aow* a, _One_then_variadic_args_t __unnamed000, anc* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -1895,39 +1895,39 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs a BankTransaction into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void fzz(BankTransaction* a, BankTransaction* b)
+    internal static void CopyConstructBankTransaction(BankTransaction* a, BankTransaction* b)
     {
         // Only the 1156-byte size is known: taken as XeroObject and forty-seven strings at 28 …
         // 1132.
-        recordCopy((byte*)a, (byte*)b, 1156);
+        CopyConstructRecord((byte*)a, (byte*)b, 1156);
     }
 
     /// <summary>
     /// Copy-constructs a BrandingTheme into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void gaw(BrandingTheme* a, BrandingTheme* b)
+    internal static void CopyConstructBrandingTheme(BrandingTheme* a, BrandingTheme* b)
     {
         // Only the 124-byte size is known: taken as XeroObject and four strings at 28 … 100.
-        recordCopy((byte*)a, (byte*)b, 124);
+        CopyConstructRecord((byte*)a, (byte*)b, 124);
     }
 
     /// <summary>
     /// Copy-constructs a Currency into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void hlb(Currency* a, Currency* b)
+    internal static void CopyConstructCurrency(Currency* a, Currency* b)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        recordCopy((byte*)a, (byte*)b, 76);
+        CopyConstructRecord((byte*)a, (byte*)b, 76);
     }
 
     /// <summary>
     /// Copy-constructs an Employee into raw storage: the word at 0, every string and the last word.
     /// </summary>
-    internal static void hns(Employee* a, Employee* b)
+    internal static void CopyConstructEmployee(Employee* a, Employee* b)
     {
         // Only the 200-byte size is known: taken as XeroObject and seven strings at 28 … 172, then
         // one plain word at 196.
-        recordCopy((byte*)a, (byte*)b, 196);
+        CopyConstructRecord((byte*)a, (byte*)b, 196);
         *(int*)((byte*)a + 196) = *(int*)((byte*)b + 196);
     }
 
@@ -1935,11 +1935,11 @@ internal unsafe partial class Module1
     /// Copy-constructs an ExpenseClaim into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void hov(ExpenseClaim* a, ExpenseClaim* b)
+    internal static void CopyConstructExpenseClaim(ExpenseClaim* a, ExpenseClaim* b)
     {
         // Only the 428-byte size is known: taken as XeroObject and sixteen strings at 28 … 388,
         // then four plain words at 412 … 424.
-        recordCopy((byte*)a, (byte*)b, 412);
+        CopyConstructRecord((byte*)a, (byte*)b, 412);
         *(int*)((byte*)a + 412) = *(int*)((byte*)b + 412);
         *(int*)((byte*)a + 416) = *(int*)((byte*)b + 416);
         *(int*)((byte*)a + 420) = *(int*)((byte*)b + 420);
@@ -1947,31 +1947,31 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Destroys a User in place, strings from 172 down to 4 (the layout hpi copies); nothing is
+    /// Destroys a User in place, strings from 172 down to 4 (the layout CopyConstructUser copies); nothing is
     /// freed.
     /// </summary>
-    internal static void how(User* a)
+    internal static void DestroyUser(User* a)
     {
-        recordDestroy((byte*)a, 196);
+        DestroyRecord((byte*)a, 196);
     }
 
     /// <summary>
     /// Copy-constructs a User into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void hpi(User* a, User* b)
+    internal static void CopyConstructUser(User* a, User* b)
     {
         // Only the 196-byte size is known: taken as XeroObject and seven strings at 28 … 172.
-        recordCopy((byte*)a, (byte*)b, 196);
+        CopyConstructRecord((byte*)a, (byte*)b, 196);
     }
 
     /// <summary>
     /// Copy-constructs an Invoice into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void hvv(Invoice* a, Invoice* b)
+    internal static void CopyConstructInvoice(Invoice* a, Invoice* b)
     {
         // Only the 1392-byte size is known: taken as XeroObject and fifty-six strings at 28 … 1348,
         // then five plain words at 1372 … 1388.
-        recordCopy((byte*)a, (byte*)b, 1372);
+        CopyConstructRecord((byte*)a, (byte*)b, 1372);
         *(int*)((byte*)a + 1372) = *(int*)((byte*)b + 1372);
         *(int*)((byte*)a + 1376) = *(int*)((byte*)b + 1376);
         *(int*)((byte*)a + 1380) = *(int*)((byte*)b + 1380);
@@ -1982,11 +1982,11 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs an Item into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void ika(Item* a, Item* b)
+    internal static void CopyConstructItem(Item* a, Item* b)
     {
-        // Only the 324-byte size is known (ikf reads the string at 52): taken as XeroObject and
+        // Only the 324-byte size is known (ItemHasRequiredFields reads the string at 52): taken as XeroObject and
         // twelve strings at 28 … 292, then two plain words at 316 and 320.
-        recordCopy((byte*)a, (byte*)b, 316);
+        CopyConstructRecord((byte*)a, (byte*)b, 316);
         *(int*)((byte*)a + 316) = *(int*)((byte*)b + 316);
         *(int*)((byte*)a + 320) = *(int*)((byte*)b + 320);
     }
@@ -1994,11 +1994,11 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs a Journal into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void ilg(Journal* a, Journal* b)
+    internal static void CopyConstructJournal(Journal* a, Journal* b)
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        recordCopy((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)a, (byte*)b, 148);
         *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
         *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
         *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
@@ -2008,11 +2008,11 @@ internal unsafe partial class Module1
     /// Copy-constructs a ManualJournal into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void ixs(ManualJournal* a, ManualJournal* b)
+    internal static void CopyConstructManualJournal(ManualJournal* a, ManualJournal* b)
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        recordCopy((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)a, (byte*)b, 148);
         *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
         *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
         *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
@@ -2022,11 +2022,11 @@ internal unsafe partial class Module1
     /// Copy-constructs an Organisation into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void jej(Organisation* a, Organisation* b)
+    internal static void CopyConstructOrganisation(Organisation* a, Organisation* b)
     {
         // Only the 568-byte size is known: taken as XeroObject and twenty-two strings at 28 … 532,
         // then three plain words at 556, 560 and 564.
-        recordCopy((byte*)a, (byte*)b, 556);
+        CopyConstructRecord((byte*)a, (byte*)b, 556);
         *(int*)((byte*)a + 556) = *(int*)((byte*)b + 556);
         *(int*)((byte*)a + 560) = *(int*)((byte*)b + 560);
         *(int*)((byte*)a + 564) = *(int*)((byte*)b + 564);
@@ -2035,41 +2035,41 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs a PayItem into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void jky(PayItem* a, PayItem* b)
+    internal static void CopyConstructPayItem(PayItem* a, PayItem* b)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        recordCopy((byte*)a, (byte*)b, 76);
+        CopyConstructRecord((byte*)a, (byte*)b, 76);
     }
 
     /// <summary>
     /// Copy-constructs a PayrollCalendar into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void kam(PayrollCalendar* a, PayrollCalendar* b)
+    internal static void CopyConstructPayrollCalendar(PayrollCalendar* a, PayrollCalendar* b)
     {
-        // Only the 148-byte size is known (kap reads the strings at 28 … 100): taken as XeroObject
+        // Only the 148-byte size is known (PayrollCalendarHasRequiredFields reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        recordCopy((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)a, (byte*)b, 148);
     }
 
     /// <summary>
     /// Copy-constructs a PaySchedule into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void knq(PaySchedule* a, PaySchedule* b)
+    internal static void CopyConstructPaySchedule(PaySchedule* a, PaySchedule* b)
     {
-        // Only the 148-byte size is known (knt reads the strings at 28 … 100): taken as XeroObject
+        // Only the 148-byte size is known (PayScheduleHasRequiredFields reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        recordCopy((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)a, (byte*)b, 148);
     }
 
     /// <summary>
     /// Copy-constructs a PurchaseOrder into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void lqb(PurchaseOrder* a, PurchaseOrder* b)
+    internal static void CopyConstructPurchaseOrder(PurchaseOrder* a, PurchaseOrder* b)
     {
         // Only the 1344-byte size is known: taken as XeroObject and fifty-four strings at 28 …
         // 1300, then five plain words at 1324 … 1340.
-        recordCopy((byte*)a, (byte*)b, 1324);
+        CopyConstructRecord((byte*)a, (byte*)b, 1324);
         *(int*)((byte*)a + 1324) = *(int*)((byte*)b + 1324);
         *(int*)((byte*)a + 1328) = *(int*)((byte*)b + 1328);
         *(int*)((byte*)a + 1332) = *(int*)((byte*)b + 1332);
@@ -2080,20 +2080,20 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs a SuperFund into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void luo(SuperFund* a, SuperFund* b)
+    internal static void CopyConstructSuperFund(SuperFund* a, SuperFund* b)
     {
         // Only the 268-byte size is known: taken as XeroObject and ten strings at 28 … 244.
-        recordCopy((byte*)a, (byte*)b, 268);
+        CopyConstructRecord((byte*)a, (byte*)b, 268);
     }
 
     /// <summary>
     /// Copy-constructs a TaxRate into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void lwt(TaxRate* a, TaxRate* b)
+    internal static void CopyConstructTaxRate(TaxRate* a, TaxRate* b)
     {
         // Only the 304-byte size is known: taken as XeroObject and eleven strings at 28 … 268, then
         // three plain words at 292, 296 and 300.
-        recordCopy((byte*)a, (byte*)b, 292);
+        CopyConstructRecord((byte*)a, (byte*)b, 292);
         *(int*)((byte*)a + 292) = *(int*)((byte*)b + 292);
         *(int*)((byte*)a + 296) = *(int*)((byte*)b + 296);
         *(int*)((byte*)a + 300) = *(int*)((byte*)b + 300);
@@ -2102,10 +2102,10 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs a WorkLocation into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void moz(WorkLocation* a, WorkLocation* b)
+    internal static void CopyConstructWorkLocation(WorkLocation* a, WorkLocation* b)
     {
-        // Only the 220-byte size is known (mpc reads the strings at 28 … 124): taken as XeroObject
+        // Only the 220-byte size is known (WorkLocationFieldsEmpty reads the strings at 28 … 124): taken as XeroObject
         // and eight strings at 28 … 196.
-        recordCopy((byte*)a, (byte*)b, 220);
+        CopyConstructRecord((byte*)a, (byte*)b, 220);
     }
 }

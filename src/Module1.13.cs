@@ -1,12 +1,12 @@
 internal partial class Module1
 {
     /// <summary>
-    /// Walks the half-open range [_First, _Last) of Invoice records and calls pij on each one in
+    /// Walks the half-open range [_First, _Last) of Invoice records and calls DestroyInvoice on each one in
     /// order. _Al is never read. The pointers move by a fixed byte count, so _Last must sit an
     /// exact multiple of that count past _First, or the != test never matches and the loop runs on
     /// past the end.
     /// </summary>
-    internal static unsafe void okf(Invoice* _First, Invoice* _Last, std.ana* _Al)
+    internal static unsafe void DestroyInvoiceRange(Invoice* _First, Invoice* _Last, std.ana* _Al)
     {
         Invoice* current = _First;
         // An empty range, where the two ends are equal, touches nothing. Without this check the
@@ -15,7 +15,7 @@ internal partial class Module1
         {
             do
             {
-                pij(current);
+                DestroyInvoice(current);
                 // Each step adds the record size in bytes to the raw address. For example, three
                 // records starting at 0x1000 end at 0x1000 + 3 * 1392 = 0x1D50. Change this number
                 // if the Invoice layout changes size.
@@ -29,7 +29,7 @@ internal partial class Module1
     /// offsets 0, 4 and 8. _Val1 and the tag argument are ignored. The header is assumed to be at
     /// least 12 bytes, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe std.aox* okg(std.aox* self, std._One_then_variadic_args_t __unnamed000, std.ani* _Val1)
+    internal static unsafe std.aox* InitExpenseClaimVectorPair(std.aox* self, std._One_then_variadic_args_t __unnamed000, std.ani* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -38,26 +38,26 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over ExpenseClaim records with pik, moving 428 bytes per record.
-    /// The empty-range rule and the exact-multiple rule from okf apply here too.
+    /// Runs the same range walk over ExpenseClaim records with DestroyExpenseClaim, moving 428 bytes per record.
+    /// The empty-range rule and the exact-multiple rule from DestroyInvoiceRange apply here too.
     /// </summary>
-    internal static unsafe void okh(ExpenseClaim* _First, ExpenseClaim* _Last, std.ang* _Al)
+    internal static unsafe void DestroyExpenseClaimRange(ExpenseClaim* _First, ExpenseClaim* _Last, std.ang* _Al)
     {
         ExpenseClaim* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                pik(current);
+                DestroyExpenseClaim(current);
                 current = (ExpenseClaim*)((nint)current + 428);
             } while ((nint)current != (nint)_Last);
         }
     }
 
     /// <summary>
-    /// Zeroes a three-field header in the same way as okg and ignores its other arguments.
+    /// Zeroes a three-field header in the same way as InitExpenseClaimVectorPair and ignores its other arguments.
     /// </summary>
-    internal static unsafe std.aoy* oki(std.aoy* self, std._One_then_variadic_args_t __unnamed000, std.ann* _Val1)
+    internal static unsafe std.aoy* InitEmployeeVectorPair(std.aoy* self, std._One_then_variadic_args_t __unnamed000, std.ann* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -66,22 +66,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over Employee records with pil, moving 200 bytes per record.
+    /// Runs the same range walk over Employee records with DestroyEmployee, moving 200 bytes per record.
     /// </summary>
-    internal static unsafe void okj(Employee* _First, Employee* _Last, std.anl* _Al)
+    internal static unsafe void DestroyEmployeeRange(Employee* _First, Employee* _Last, std.anl* _Al)
     {
         Employee* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                pil(current);
+                DestroyEmployee(current);
                 current = (Employee*)((nint)current + 200);
             } while ((nint)current != (nint)_Last);
         }
     }
 
-    internal static unsafe std.aoz* okk(std.aoz* self, std._One_then_variadic_args_t __unnamed000, std.ans* _Val1)
+    internal static unsafe std.aoz* InitCurrencyVectorPair(std.aoz* self, std._One_then_variadic_args_t __unnamed000, std.ans* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -90,22 +90,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over Currency records with pim, moving 76 bytes per record.
+    /// Runs the same range walk over Currency records with DestroyCurrency, moving 76 bytes per record.
     /// </summary>
-    internal static unsafe void okl(Currency* _First, Currency* _Last, std.anq* _Al)
+    internal static unsafe void DestroyCurrencyRange(Currency* _First, Currency* _Last, std.anq* _Al)
     {
         Currency* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                pim(current);
+                DestroyCurrency(current);
                 current = (Currency*)((nint)current + 76);
             } while ((nint)current != (nint)_Last);
         }
     }
 
-    internal static unsafe std.apa* okm(std.apa* self, std._One_then_variadic_args_t __unnamed000, std.anx* _Val1)
+    internal static unsafe std.apa* InitContactVectorPair(std.apa* self, std._One_then_variadic_args_t __unnamed000, std.anx* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -114,22 +114,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over Contact records with gaa, moving 776 bytes per record.
+    /// Runs the same range walk over Contact records with DestroyContact, moving 776 bytes per record.
     /// </summary>
-    internal static unsafe void okn(Contact* _First, Contact* _Last, std.anv* _Al)
+    internal static unsafe void DestroyContactRange(Contact* _First, Contact* _Last, std.anv* _Al)
     {
         Contact* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                gaa(current);
+                DestroyContact(current);
                 current = (Contact*)((nint)current + 776);
             } while ((nint)current != (nint)_Last);
         }
     }
 
-    internal static unsafe std.apb* oko(std.apb* self, std._One_then_variadic_args_t __unnamed000, std.aoc* _Val1)
+    internal static unsafe std.apb* InitBrandingThemeVectorPair(std.apb* self, std._One_then_variadic_args_t __unnamed000, std.aoc* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -138,22 +138,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over BrandingTheme records with gac, moving 124 bytes per record.
+    /// Runs the same range walk over BrandingTheme records with DestroyBrandingTheme, moving 124 bytes per record.
     /// </summary>
-    internal static unsafe void okp(BrandingTheme* _First, BrandingTheme* _Last, std.aoa* _Al)
+    internal static unsafe void DestroyBrandingThemeRange(BrandingTheme* _First, BrandingTheme* _Last, std.aoa* _Al)
     {
         BrandingTheme* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                gac(current);
+                DestroyBrandingTheme(current);
                 current = (BrandingTheme*)((nint)current + 124);
             } while ((nint)current != (nint)_Last);
         }
     }
 
-    internal static unsafe std.apc* okq(std.apc* self, std._One_then_variadic_args_t __unnamed000, std.aoh* _Val1)
+    internal static unsafe std.apc* InitBankTransactionVectorPair(std.apc* self, std._One_then_variadic_args_t __unnamed000, std.aoh* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -162,191 +162,191 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same range walk over BankTransaction records with pin, moving 1156 bytes per
+    /// Runs the same range walk over BankTransaction records with DestroyBankTransaction, moving 1156 bytes per
     /// record.
     /// </summary>
-    internal static unsafe void okr(BankTransaction* _First, BankTransaction* _Last, std.aof* _Al)
+    internal static unsafe void DestroyBankTransactionRange(BankTransaction* _First, BankTransaction* _Last, std.aof* _Al)
     {
         BankTransaction* current = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                pin(current);
+                DestroyBankTransaction(current);
                 current = (BankTransaction*)((nint)current + 1156);
             } while ((nint)current != (nint)_Last);
         }
     }
 
     /// <summary>
-    /// Hands the LinkedTransaction range [_First, _Last) and the target _Ptr on to pbo, together
-    /// with the allocator cast to the type pbo expects and a 0 argument. Whatever pbo returns is
+    /// Hands the LinkedTransaction range [_First, _Last) and the target _Ptr on to UninitializedMoveLinkedTransactions, together
+    /// with the allocator cast to the type UninitializedMoveLinkedTransactions expects and a 0 argument. Whatever UninitializedMoveLinkedTransactions returns is
     /// passed straight back.
     /// </summary>
-    internal static unsafe LinkedTransaction* oks(std.ahc* allocator, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
+    internal static unsafe LinkedTransaction* LinkedTransactionVectorUninitializedMove(std.ahc* allocator, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
     {
         // The tag carries no data. Only its type matters, since it picks which form of the helper
         // is called, so a default value is enough.
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pbo(_First, _Last, _Ptr, (std.aki*)allocator, 0, tag);
+        return UninitializedMoveLinkedTransactions(_First, _Last, _Ptr, (std.aki*)allocator, 0, tag);
     }
 
     /// <summary>
-    /// Passes a PayStub range to pbq in the same way as oks.
+    /// Passes a PayStub range to UninitializedMovePayStubs in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe PayStub* okt(std.ahf* allocator, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
+    internal static unsafe PayStub* PayStubVectorUninitializedMove(std.ahf* allocator, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pbq(_First, _Last, _Ptr, (std.akn*)allocator, 0, tag);
+        return UninitializedMovePayStubs(_First, _Last, _Ptr, (std.akn*)allocator, 0, tag);
     }
 
-    internal static unsafe PaySchedule* oku(std.ahi* allocator, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
+    internal static unsafe PaySchedule* PayScheduleVectorUninitializedMove(std.ahi* allocator, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pbs(_First, _Last, _Ptr, (std.aks*)allocator, 0, tag);
+        return UninitializedMovePaySchedules(_First, _Last, _Ptr, (std.aks*)allocator, 0, tag);
     }
 
-    internal static unsafe WorkLocation* okv(std.ahl* allocator, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
+    internal static unsafe WorkLocation* WorkLocationVectorUninitializedMove(std.ahl* allocator, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pbu(_First, _Last, _Ptr, (std.akx*)allocator, 0, tag);
+        return UninitializedMoveWorkLocations(_First, _Last, _Ptr, (std.akx*)allocator, 0, tag);
     }
 
-    internal static unsafe SuperFund* okw(std.aho* allocator, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
+    internal static unsafe SuperFund* SuperFundVectorUninitializedMove(std.aho* allocator, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pbw(_First, _Last, _Ptr, (std.alc*)allocator, 0, tag);
+        return UninitializedMoveSuperFunds(_First, _Last, _Ptr, (std.alc*)allocator, 0, tag);
     }
 
-    internal static unsafe PayrollCalendar* okx(std.ahr* allocator, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
+    internal static unsafe PayrollCalendar* PayrollCalendarVectorUninitializedMove(std.ahr* allocator, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pby(_First, _Last, _Ptr, (std.alh*)allocator, 0, tag);
+        return UninitializedMovePayrollCalendars(_First, _Last, _Ptr, (std.alh*)allocator, 0, tag);
     }
 
-    internal static unsafe PayItem* oky(std.ahu* allocator, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
+    internal static unsafe PayItem* PayItemVectorUninitializedMove(std.ahu* allocator, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pca(_First, _Last, _Ptr, (std.alm*)allocator, 0, tag);
+        return UninitializedMovePayItems(_First, _Last, _Ptr, (std.alm*)allocator, 0, tag);
     }
 
-    internal static unsafe User* okz(std.ahx* allocator, User* _First, User* _Last, User* _Ptr)
+    internal static unsafe User* UserVectorUninitializedMove(std.ahx* allocator, User* _First, User* _Last, User* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcc(_First, _Last, _Ptr, (std.alr*)allocator, 0, tag);
+        return UninitializedMoveUsers(_First, _Last, _Ptr, (std.alr*)allocator, 0, tag);
     }
 
-    internal static unsafe TaxRate* ola(std.aia* allocator, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
+    internal static unsafe TaxRate* TaxRateVectorUninitializedMove(std.aia* allocator, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pce(_First, _Last, _Ptr, (std.alw*)allocator, 0, tag);
+        return UninitializedMoveTaxRates(_First, _Last, _Ptr, (std.alw*)allocator, 0, tag);
     }
 
-    internal static unsafe Organisation* olb(std.aid* allocator, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
+    internal static unsafe Organisation* OrganisationVectorUninitializedMove(std.aid* allocator, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcg(_First, _Last, _Ptr, (std.amb*)allocator, 0, tag);
+        return UninitializedMoveOrganisations(_First, _Last, _Ptr, (std.amb*)allocator, 0, tag);
     }
 
-    internal static unsafe ManualJournal* olc(std.aig* allocator, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
+    internal static unsafe ManualJournal* ManualJournalVectorUninitializedMove(std.aig* allocator, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pci(_First, _Last, _Ptr, (std.amg*)allocator, 0, tag);
+        return UninitializedMoveManualJournals(_First, _Last, _Ptr, (std.amg*)allocator, 0, tag);
     }
 
-    internal static unsafe Journal* old(std.aij* allocator, Journal* _First, Journal* _Last, Journal* _Ptr)
+    internal static unsafe Journal* JournalVectorUninitializedMove(std.aij* allocator, Journal* _First, Journal* _Last, Journal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pck(_First, _Last, _Ptr, (std.aml*)allocator, 0, tag);
+        return UninitializedMoveJournals(_First, _Last, _Ptr, (std.aml*)allocator, 0, tag);
     }
 
-    internal static unsafe Item* ole(std.aim* allocator, Item* _First, Item* _Last, Item* _Ptr)
+    internal static unsafe Item* ItemVectorUninitializedMove(std.aim* allocator, Item* _First, Item* _Last, Item* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcm(_First, _Last, _Ptr, (std.amq*)allocator, 0, tag);
+        return UninitializedMoveItems(_First, _Last, _Ptr, (std.amq*)allocator, 0, tag);
     }
 
-    internal static unsafe PurchaseOrder* olf(std.aip* allocator, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
+    internal static unsafe PurchaseOrder* PurchaseOrderVectorUninitializedMove(std.aip* allocator, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pco(_First, _Last, _Ptr, (std.amv*)allocator, 0, tag);
+        return UninitializedMovePurchaseOrders(_First, _Last, _Ptr, (std.amv*)allocator, 0, tag);
     }
 
     /// <summary>
-    /// Passes an Invoice range to pcq in the same way as oks. The allocator is cast to the same
-    /// type that okf takes.
+    /// Passes an Invoice range to UninitializedMoveInvoices in the same way as LinkedTransactionVectorUninitializedMove. The allocator is cast to the same
+    /// type that DestroyInvoiceRange takes.
     /// </summary>
-    internal static unsafe Invoice* olg(std.ais* allocator, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
+    internal static unsafe Invoice* InvoiceVectorUninitializedMove(std.ais* allocator, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcq(_First, _Last, _Ptr, (std.ana*)allocator, 0, tag);
+        return UninitializedMoveInvoices(_First, _Last, _Ptr, (std.ana*)allocator, 0, tag);
     }
 
-    internal static unsafe ExpenseClaim* olh(std.aiv* allocator, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
+    internal static unsafe ExpenseClaim* ExpenseClaimVectorUninitializedMove(std.aiv* allocator, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcs(_First, _Last, _Ptr, (std.ang*)allocator, 0, tag);
+        return UninitializedMoveExpenseClaims(_First, _Last, _Ptr, (std.ang*)allocator, 0, tag);
     }
 
-    internal static unsafe Employee* oli(std.aiy* allocator, Employee* _First, Employee* _Last, Employee* _Ptr)
+    internal static unsafe Employee* EmployeeVectorUninitializedMove(std.aiy* allocator, Employee* _First, Employee* _Last, Employee* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcu(_First, _Last, _Ptr, (std.anl*)allocator, 0, tag);
+        return UninitializedMoveEmployees(_First, _Last, _Ptr, (std.anl*)allocator, 0, tag);
     }
 
-    internal static unsafe Currency* olj(std.ajb* allocator, Currency* _First, Currency* _Last, Currency* _Ptr)
+    internal static unsafe Currency* CurrencyVectorUninitializedMove(std.ajb* allocator, Currency* _First, Currency* _Last, Currency* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcw(_First, _Last, _Ptr, (std.anq*)allocator, 0, tag);
+        return UninitializedMoveCurrencies(_First, _Last, _Ptr, (std.anq*)allocator, 0, tag);
     }
 
-    internal static unsafe Contact* olk(std.aje* allocator, Contact* _First, Contact* _Last, Contact* _Ptr)
+    internal static unsafe Contact* ContactVectorUninitializedMove(std.aje* allocator, Contact* _First, Contact* _Last, Contact* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pcy(_First, _Last, _Ptr, (std.anv*)allocator, 0, tag);
+        return UninitializedMoveContacts(_First, _Last, _Ptr, (std.anv*)allocator, 0, tag);
     }
 
-    internal static unsafe BrandingTheme* oll(std.ajh* allocator, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
+    internal static unsafe BrandingTheme* BrandingThemeVectorUninitializedMove(std.ajh* allocator, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pda(_First, _Last, _Ptr, (std.aoa*)allocator, 0, tag);
+        return UninitializedMoveBrandingThemes(_First, _Last, _Ptr, (std.aoa*)allocator, 0, tag);
     }
 
     /// <summary>
-    /// Passes a BankTransaction range to pdc in the same way as oks.
+    /// Passes a BankTransaction range to UninitializedMoveBankTransactions in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe BankTransaction* olm(std.ajk* allocator, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
+    internal static unsafe BankTransaction* BankTransactionVectorUninitializedMove(std.ajk* allocator, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return pdc(_First, _Last, _Ptr, (std.aof*)allocator, 0, tag);
+        return UninitializedMoveBankTransactions(_First, _Last, _Ptr, (std.aof*)allocator, 0, tag);
     }
 
     /// <summary>
     /// Leaves the three 4-byte slots at offsets 0, 4 and 8 as zero, so the header starts out empty.
     /// It writes no other bytes.
     /// </summary>
-    internal static unsafe std.akh* oln(std.akh* self)
+    internal static unsafe std.akh* InitLinkedTransactionVectorStorage(std.akh* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -358,15 +358,15 @@ internal partial class Module1
     /// Builds from _Right without reading it and without writing to self. It only returns self, so
     /// no state carries over from _Right.
     /// </summary>
-    internal static unsafe std.aki* olo(std.aki* self, std.akk* _Right)
+    internal static unsafe std.aki* WrapLinkedTransactionAllocator(std.aki* self, std.akk* _Right)
     {
         return self;
     }
 
     /// <summary>
-    /// Zeroes a three-field header in the same way as oln.
+    /// Zeroes a three-field header in the same way as InitLinkedTransactionVectorStorage.
     /// </summary>
-    internal static unsafe std.akm* olp(std.akm* self)
+    internal static unsafe std.akm* InitPayStubVectorStorage(std.akm* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -375,27 +375,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like olo, this ignores _Right and returns self unchanged.
+    /// Like WrapLinkedTransactionAllocator, this ignores _Right and returns self unchanged.
     /// </summary>
-    internal static unsafe std.akn* olq(std.akn* self, std.akp* _Right)
+    internal static unsafe std.akn* WrapPayStubAllocator(std.akn* self, std.akp* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.akr* olr(std.akr* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.aks* ols(std.aks* self, std.aku* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.akw* olt(std.akw* self)
+    internal static unsafe std.akr* InitPayScheduleVectorStorage(std.akr* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -403,25 +390,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.akx* olu(std.akx* self, std.akz* _Right)
+    internal static unsafe std.aks* WrapPayScheduleAllocator(std.aks* self, std.aku* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.alb* olv(std.alb* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alc* olw(std.alc* self, std.ale* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.alg* olx(std.alg* self)
+    internal static unsafe std.akw* InitWorkLocationVectorStorage(std.akw* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -429,25 +403,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.alh* oly(std.alh* self, std.alj* _Right)
+    internal static unsafe std.akx* WrapWorkLocationAllocator(std.akx* self, std.akz* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.all* olz(std.all* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alm* oma(std.alm* self, std.alo* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.alq* omb(std.alq* self)
+    internal static unsafe std.alb* InitSuperFundVectorStorage(std.alb* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -455,25 +416,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.alr* omc(std.alr* self, std.alt* _Right)
+    internal static unsafe std.alc* WrapSuperFundAllocator(std.alc* self, std.ale* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.alv* omd(std.alv* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alw* ome(std.alw* self, std.aly* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.ama* omf(std.ama* self)
+    internal static unsafe std.alg* InitPayrollCalendarVectorStorage(std.alg* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -481,25 +429,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.amb* omg(std.amb* self, std.amd* _Right)
+    internal static unsafe std.alh* WrapPayrollCalendarAllocator(std.alh* self, std.alj* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amf* omh(std.amf* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.amg* omi(std.amg* self, std.ami* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.amk* omj(std.amk* self)
+    internal static unsafe std.all* InitPayItemVectorStorage(std.all* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -507,25 +442,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aml* omk(std.aml* self, std.amn* _Right)
+    internal static unsafe std.alm* WrapPayItemAllocator(std.alm* self, std.alo* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amp* oml(std.amp* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.amq* omm(std.amq* self, std.ams* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.amu* omn(std.amu* self)
+    internal static unsafe std.alq* InitUserVectorStorage(std.alq* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -533,25 +455,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.amv* omo(std.amv* self, std.amx* _Right)
+    internal static unsafe std.alr* WrapUserAllocator(std.alr* self, std.alt* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amz* omp(std.amz* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.ana* omq(std.ana* self, std.anc* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anf* omr(std.anf* self)
+    internal static unsafe std.alv* InitTaxRateVectorStorage(std.alv* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -559,25 +468,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ang* oms(std.ang* self, std.ani* _Right)
+    internal static unsafe std.alw* WrapTaxRateAllocator(std.alw* self, std.aly* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.ank* omt(std.ank* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.anl* omu(std.anl* self, std.ann* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anp* omv(std.anp* self)
+    internal static unsafe std.ama* InitOrganisationVectorStorage(std.ama* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -585,25 +481,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.anq* omw(std.anq* self, std.ans* _Right)
+    internal static unsafe std.amb* WrapOrganisationAllocator(std.amb* self, std.amd* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.anu* omx(std.anu* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.anv* omy(std.anv* self, std.anx* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anz* omz(std.anz* self)
+    internal static unsafe std.amf* InitManualJournalVectorStorage(std.amf* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -611,12 +494,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aoa* ona(std.aoa* self, std.aoc* _Right)
+    internal static unsafe std.amg* WrapManualJournalAllocator(std.amg* self, std.ami* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.aoe* onb(std.aoe* self)
+    internal static unsafe std.amk* InitJournalVectorStorage(std.amk* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -624,7 +507,124 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aof* onc(std.aof* self, std.aoh* _Right)
+    internal static unsafe std.aml* WrapJournalAllocator(std.aml* self, std.amn* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.amp* InitItemVectorStorage(std.amp* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.amq* WrapItemAllocator(std.amq* self, std.ams* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.amu* InitPurchaseOrderVectorStorage(std.amu* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.amv* WrapPurchaseOrderAllocator(std.amv* self, std.amx* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.amz* InitInvoiceVectorStorage(std.amz* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.ana* WrapInvoiceAllocator(std.ana* self, std.anc* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.anf* InitExpenseClaimVectorStorage(std.anf* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.ang* WrapExpenseClaimAllocator(std.ang* self, std.ani* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.ank* InitEmployeeVectorStorage(std.ank* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.anl* WrapEmployeeAllocator(std.anl* self, std.ann* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.anp* InitCurrencyVectorStorage(std.anp* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.anq* WrapCurrencyAllocator(std.anq* self, std.ans* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.anu* InitContactVectorStorage(std.anu* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.anv* WrapContactAllocator(std.anv* self, std.anx* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.anz* InitBrandingThemeVectorStorage(std.anz* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.aoa* WrapBrandingThemeAllocator(std.aoa* self, std.aoc* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std.aoe* InitBankTransactionVectorStorage(std.aoe* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.aof* WrapBankTransactionAllocator(std.aof* self, std.aoh* _Right)
     {
         return self;
     }
@@ -634,130 +634,130 @@ internal partial class Module1
     /// and self is returned so assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akk* ndh(std.akk* self, std.akk* other)
+    internal static unsafe std.akk* AssignLinkedTransactionAllocator(std.akk* self, std.akk* other)
     {
         return self;
     }
 
     /// <summary>
-    /// Same assignment that does nothing except return self, as in ndh.
+    /// Same assignment that does nothing except return self, as in AssignLinkedTransactionAllocator.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akp* ndz(std.akp* self, std.akp* other)
+    internal static unsafe std.akp* AssignPayStubAllocator(std.akp* self, std.akp* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aku* ner(std.aku* self, std.aku* other)
+    internal static unsafe std.aku* AssignPayScheduleAllocator(std.aku* self, std.aku* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akz* nfk(std.akz* self, std.akz* other)
+    internal static unsafe std.akz* AssignWorkLocationAllocator(std.akz* self, std.akz* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ale* ngc(std.ale* self, std.ale* other)
+    internal static unsafe std.ale* AssignSuperFundAllocator(std.ale* self, std.ale* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alj* ngu(std.alj* self, std.alj* other)
+    internal static unsafe std.alj* AssignPayrollCalendarAllocator(std.alj* self, std.alj* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alo* nhm(std.alo* self, std.alo* other)
+    internal static unsafe std.alo* AssignPayItemAllocator(std.alo* self, std.alo* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alt* nie(std.alt* self, std.alt* other)
+    internal static unsafe std.alt* AssignUserAllocator(std.alt* self, std.alt* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aly* niw(std.aly* self, std.aly* other)
+    internal static unsafe std.aly* AssignTaxRateAllocator(std.aly* self, std.aly* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amd* njo(std.amd* self, std.amd* other)
+    internal static unsafe std.amd* AssignOrganisationAllocator(std.amd* self, std.amd* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ami* nkg(std.ami* self, std.ami* other)
+    internal static unsafe std.ami* AssignManualJournalAllocator(std.ami* self, std.ami* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amn* nky(std.amn* self, std.amn* other)
+    internal static unsafe std.amn* AssignJournalAllocator(std.amn* self, std.amn* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ams* nlq(std.ams* self, std.ams* other)
+    internal static unsafe std.ams* AssignItemAllocator(std.ams* self, std.ams* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amx* nmi(std.amx* self, std.amx* other)
+    internal static unsafe std.amx* AssignPurchaseOrderAllocator(std.amx* self, std.amx* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.anc* nna(std.anc* self, std.anc* other)
+    internal static unsafe std.anc* AssignInvoiceAllocator(std.anc* self, std.anc* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ani* nns(std.ani* self, std.ani* other)
+    internal static unsafe std.ani* AssignExpenseClaimAllocator(std.ani* self, std.ani* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ann* nok(std.ann* self, std.ann* other)
+    internal static unsafe std.ann* AssignEmployeeAllocator(std.ann* self, std.ann* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ans* npd(std.ans* self, std.ans* other)
+    internal static unsafe std.ans* AssignCurrencyAllocator(std.ans* self, std.ans* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.anx* npv(std.anx* self, std.anx* other)
+    internal static unsafe std.anx* AssignContactAllocator(std.anx* self, std.anx* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aoc* nqn(std.aoc* self, std.aoc* other)
+    internal static unsafe std.aoc* AssignBrandingThemeAllocator(std.aoc* self, std.aoc* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aoh* nrf(std.aoh* self, std.aoh* other)
+    internal static unsafe std.aoh* AssignBankTransactionAllocator(std.aoh* self, std.aoh* other)
     {
         return self;
     }
@@ -766,7 +766,7 @@ internal partial class Module1
     /// Returns _Val as it is. The second argument only chooses this form of the call and carries
     /// nothing.
     /// </summary>
-    internal static unsafe LinkedTransaction* ond(LinkedTransaction* _Val, std.bl __unnamed001)
+    internal static unsafe LinkedTransaction* LinkedTransactionUnfancy(LinkedTransaction* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
@@ -774,7 +774,7 @@ internal partial class Module1
     /// <summary>
     /// Passes the pointer through unchanged. It adds no check and no copy.
     /// </summary>
-    internal static unsafe LinkedTransaction* one(LinkedTransaction* _Arg)
+    internal static unsafe LinkedTransaction* ForwardLinkedTransactionArg(LinkedTransaction* _Arg)
     {
         return _Arg;
     }
@@ -784,7 +784,7 @@ internal partial class Module1
     /// try/finally shape as the other per-record construct helpers below. _Al is accepted but never
     /// read, so the allocator has no say in where or how the record is built.
     /// </summary>
-    internal static unsafe void onf(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
+    internal static unsafe void ConstructLinkedTransactionViaAllocator(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
     {
         LinkedTransaction* original = _Ptr;
         bool constructed = false;
@@ -794,10 +794,10 @@ internal partial class Module1
             // succeeded. Callers that pass null storage get no copy and no exception.
             if (_Ptr != null)
             {
-                ixf(_Ptr, value);
+                CopyConstructLinkedTransaction(_Ptr, value);
             }
 
-            // The flag becomes true only once the copy has returned. If ixf throws, this line is
+            // The flag becomes true only once the copy has returned. If CopyConstructLinkedTransaction throws, this line is
             // never reached and the finally block runs its cleanup before the exception moves on
             // to the caller.
             constructed = true;
@@ -816,16 +816,16 @@ internal partial class Module1
     /// <summary>
     /// Same pass-through as one.
     /// </summary>
-    internal static unsafe LinkedTransaction* ong(LinkedTransaction* _Arg)
+    internal static unsafe LinkedTransaction* ForwardLinkedTransactionArgAlt(LinkedTransaction* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Same steps as onf, including the null skip and the cleanup on failure. Keep the two in step
+    /// Same steps as ConstructLinkedTransactionViaAllocator, including the null skip and the cleanup on failure. Keep the two in step
     /// if either one changes.
     /// </summary>
-    internal static unsafe void onh(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
+    internal static unsafe void ConstructLinkedTransactionViaAllocatorAlt(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
     {
         LinkedTransaction* original = _Ptr;
         bool constructed = false;
@@ -833,7 +833,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                ixf(_Ptr, value);
+                CopyConstructLinkedTransaction(_Ptr, value);
             }
 
             constructed = true;
@@ -847,21 +847,21 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayStub* oni(PayStub* _Val, std.bl __unnamed001)
+    internal static unsafe PayStub* PayStubUnfancy(PayStub* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe PayStub* onj(PayStub* _Arg)
+    internal static unsafe PayStub* ForwardPayStubArg(PayStub* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The PayStub form of the guarded copy: lgr fills _Ptr from value. The null skip and the
-    /// cleanup on failure work as in onf.
+    /// The PayStub form of the guarded copy: CopyConstructPayStub fills _Ptr from value. The null skip and the
+    /// cleanup on failure work as in ConstructLinkedTransactionViaAllocator.
     /// </summary>
-    internal static unsafe void onk(std.akp* _Al, PayStub* _Ptr, PayStub* value)
+    internal static unsafe void ConstructPayStubViaAllocator(std.akp* _Al, PayStub* _Ptr, PayStub* value)
     {
         PayStub* original = _Ptr;
         bool constructed = false;
@@ -869,7 +869,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                lgr(_Ptr, value);
+                CopyConstructPayStub(_Ptr, value);
             }
 
             constructed = true;
@@ -883,12 +883,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayStub* onl(PayStub* _Arg)
+    internal static unsafe PayStub* ForwardPayStubArgAlt(PayStub* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void onm(std.akp* _Al, PayStub* _Ptr, PayStub* value)
+    internal static unsafe void ConstructPayStubViaAllocatorAlt(std.akp* _Al, PayStub* _Ptr, PayStub* value)
     {
         PayStub* original = _Ptr;
         bool constructed = false;
@@ -896,7 +896,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                lgr(_Ptr, value);
+                CopyConstructPayStub(_Ptr, value);
             }
 
             constructed = true;
@@ -910,20 +910,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PaySchedule* onn(PaySchedule* _Val, std.bl __unnamed001)
+    internal static unsafe PaySchedule* PayScheduleUnfancy(PaySchedule* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe PaySchedule* ono(PaySchedule* _Arg)
+    internal static unsafe PaySchedule* ForwardPayScheduleArg(PaySchedule* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The PaySchedule form of the guarded copy, built through knq.
+    /// The PaySchedule form of the guarded copy, built through CopyConstructPaySchedule.
     /// </summary>
-    internal static unsafe void onp(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
+    internal static unsafe void ConstructPayScheduleViaAllocator(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
     {
         PaySchedule* original = _Ptr;
         bool constructed = false;
@@ -931,7 +931,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                knq(_Ptr, value);
+                CopyConstructPaySchedule(_Ptr, value);
             }
 
             constructed = true;
@@ -945,12 +945,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PaySchedule* onq(PaySchedule* _Arg)
+    internal static unsafe PaySchedule* ForwardPayScheduleArgAlt(PaySchedule* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void onr(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
+    internal static unsafe void ConstructPayScheduleViaAllocatorAlt(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
     {
         PaySchedule* original = _Ptr;
         bool constructed = false;
@@ -958,7 +958,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                knq(_Ptr, value);
+                CopyConstructPaySchedule(_Ptr, value);
             }
 
             constructed = true;
@@ -972,20 +972,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe WorkLocation* ons(WorkLocation* _Val, std.bl __unnamed001)
+    internal static unsafe WorkLocation* WorkLocationUnfancy(WorkLocation* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe WorkLocation* ont(WorkLocation* _Arg)
+    internal static unsafe WorkLocation* ForwardWorkLocationArg(WorkLocation* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The WorkLocation form of the guarded copy, built through moz.
+    /// The WorkLocation form of the guarded copy, built through CopyConstructWorkLocation.
     /// </summary>
-    internal static unsafe void onu(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
+    internal static unsafe void ConstructWorkLocationViaAllocator(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
     {
         WorkLocation* original = _Ptr;
         bool constructed = false;
@@ -993,7 +993,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                moz(_Ptr, value);
+                CopyConstructWorkLocation(_Ptr, value);
             }
 
             constructed = true;
@@ -1007,12 +1007,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe WorkLocation* onv(WorkLocation* _Arg)
+    internal static unsafe WorkLocation* ForwardWorkLocationArgAlt(WorkLocation* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void onw(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
+    internal static unsafe void ConstructWorkLocationViaAllocatorAlt(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
     {
         WorkLocation* original = _Ptr;
         bool constructed = false;
@@ -1020,7 +1020,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                moz(_Ptr, value);
+                CopyConstructWorkLocation(_Ptr, value);
             }
 
             constructed = true;
@@ -1034,20 +1034,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe SuperFund* onx(SuperFund* _Val, std.bl __unnamed001)
+    internal static unsafe SuperFund* SuperFundUnfancy(SuperFund* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe SuperFund* ony(SuperFund* _Arg)
+    internal static unsafe SuperFund* ForwardSuperFundArg(SuperFund* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The SuperFund form of the guarded copy, built through luo.
+    /// The SuperFund form of the guarded copy, built through CopyConstructSuperFund.
     /// </summary>
-    internal static unsafe void onz(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
+    internal static unsafe void ConstructSuperFundViaAllocator(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
     {
         SuperFund* original = _Ptr;
         bool constructed = false;
@@ -1055,7 +1055,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                luo(_Ptr, value);
+                CopyConstructSuperFund(_Ptr, value);
             }
 
             constructed = true;
@@ -1069,12 +1069,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe SuperFund* ooa(SuperFund* _Arg)
+    internal static unsafe SuperFund* ForwardSuperFundArgAlt(SuperFund* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void oob(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
+    internal static unsafe void ConstructSuperFundViaAllocatorAlt(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
     {
         SuperFund* original = _Ptr;
         bool constructed = false;
@@ -1082,7 +1082,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                luo(_Ptr, value);
+                CopyConstructSuperFund(_Ptr, value);
             }
 
             constructed = true;
@@ -1096,20 +1096,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayrollCalendar* ooc(PayrollCalendar* _Val, std.bl __unnamed001)
+    internal static unsafe PayrollCalendar* PayrollCalendarUnfancy(PayrollCalendar* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe PayrollCalendar* ood(PayrollCalendar* _Arg)
+    internal static unsafe PayrollCalendar* ForwardPayrollCalendarArg(PayrollCalendar* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The PayrollCalendar form of the guarded copy, built through kam.
+    /// The PayrollCalendar form of the guarded copy, built through CopyConstructPayrollCalendar.
     /// </summary>
-    internal static unsafe void ooe(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
+    internal static unsafe void ConstructPayrollCalendarViaAllocator(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
     {
         PayrollCalendar* original = _Ptr;
         bool constructed = false;
@@ -1117,7 +1117,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                kam(_Ptr, value);
+                CopyConstructPayrollCalendar(_Ptr, value);
             }
 
             constructed = true;
@@ -1131,12 +1131,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayrollCalendar* oof(PayrollCalendar* _Arg)
+    internal static unsafe PayrollCalendar* ForwardPayrollCalendarArgAlt(PayrollCalendar* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void oog(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
+    internal static unsafe void ConstructPayrollCalendarViaAllocatorAlt(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
     {
         PayrollCalendar* original = _Ptr;
         bool constructed = false;
@@ -1144,7 +1144,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                kam(_Ptr, value);
+                CopyConstructPayrollCalendar(_Ptr, value);
             }
 
             constructed = true;
@@ -1158,20 +1158,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayItem* ooh(PayItem* _Val, std.bl __unnamed001)
+    internal static unsafe PayItem* PayItemUnfancy(PayItem* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe PayItem* ooi(PayItem* _Arg)
+    internal static unsafe PayItem* ForwardPayItemArg(PayItem* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The PayItem form of the guarded copy, built through jky.
+    /// The PayItem form of the guarded copy, built through CopyConstructPayItem.
     /// </summary>
-    internal static unsafe void ooj(std.alo* _Al, PayItem* _Ptr, PayItem* value)
+    internal static unsafe void ConstructPayItemViaAllocator(std.alo* _Al, PayItem* _Ptr, PayItem* value)
     {
         PayItem* original = _Ptr;
         bool constructed = false;
@@ -1179,7 +1179,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                jky(_Ptr, value);
+                CopyConstructPayItem(_Ptr, value);
             }
 
             constructed = true;
@@ -1193,12 +1193,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayItem* ook(PayItem* _Arg)
+    internal static unsafe PayItem* ForwardPayItemArgAlt(PayItem* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ool(std.alo* _Al, PayItem* _Ptr, PayItem* value)
+    internal static unsafe void ConstructPayItemViaAllocatorAlt(std.alo* _Al, PayItem* _Ptr, PayItem* value)
     {
         PayItem* original = _Ptr;
         bool constructed = false;
@@ -1206,7 +1206,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                jky(_Ptr, value);
+                CopyConstructPayItem(_Ptr, value);
             }
 
             constructed = true;
@@ -1220,20 +1220,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe User* oom(User* _Val, std.bl __unnamed001)
+    internal static unsafe User* UserUnfancy(User* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe User* oon(User* _Arg)
+    internal static unsafe User* ForwardUserArg(User* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The User form of the guarded copy, built through hpi.
+    /// The User form of the guarded copy, built through CopyConstructUser.
     /// </summary>
-    internal static unsafe void ooo(std.alt* _Al, User* _Ptr, User* value)
+    internal static unsafe void ConstructUserViaAllocator(std.alt* _Al, User* _Ptr, User* value)
     {
         User* original = _Ptr;
         bool constructed = false;
@@ -1241,7 +1241,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                hpi(_Ptr, value);
+                CopyConstructUser(_Ptr, value);
             }
 
             constructed = true;
@@ -1255,12 +1255,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe User* oop(User* _Arg)
+    internal static unsafe User* ForwardUserArgAlt(User* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ooq(std.alt* _Al, User* _Ptr, User* value)
+    internal static unsafe void ConstructUserViaAllocatorAlt(std.alt* _Al, User* _Ptr, User* value)
     {
         User* original = _Ptr;
         bool constructed = false;
@@ -1268,7 +1268,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                hpi(_Ptr, value);
+                CopyConstructUser(_Ptr, value);
             }
 
             constructed = true;
@@ -1282,20 +1282,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe TaxRate* oor(TaxRate* _Val, std.bl __unnamed001)
+    internal static unsafe TaxRate* TaxRateUnfancy(TaxRate* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe TaxRate* oos(TaxRate* _Arg)
+    internal static unsafe TaxRate* ForwardTaxRateArg(TaxRate* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The TaxRate form of the guarded copy, built through lwt.
+    /// The TaxRate form of the guarded copy, built through CopyConstructTaxRate.
     /// </summary>
-    internal static unsafe void oot(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
+    internal static unsafe void ConstructTaxRateViaAllocator(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
     {
         TaxRate* original = _Ptr;
         bool constructed = false;
@@ -1303,7 +1303,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                lwt(_Ptr, value);
+                CopyConstructTaxRate(_Ptr, value);
             }
 
             constructed = true;
@@ -1317,12 +1317,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe TaxRate* oou(TaxRate* _Arg)
+    internal static unsafe TaxRate* ForwardTaxRateArgAlt(TaxRate* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void oov(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
+    internal static unsafe void ConstructTaxRateViaAllocatorAlt(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
     {
         TaxRate* original = _Ptr;
         bool constructed = false;
@@ -1330,7 +1330,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                lwt(_Ptr, value);
+                CopyConstructTaxRate(_Ptr, value);
             }
 
             constructed = true;
@@ -1344,20 +1344,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Organisation* oow(Organisation* _Val, std.bl __unnamed001)
+    internal static unsafe Organisation* OrganisationUnfancy(Organisation* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe Organisation* oox(Organisation* _Arg)
+    internal static unsafe Organisation* ForwardOrganisationArg(Organisation* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The Organisation form of the guarded copy, built through jej.
+    /// The Organisation form of the guarded copy, built through CopyConstructOrganisation.
     /// </summary>
-    internal static unsafe void ooy(std.amd* _Al, Organisation* _Ptr, Organisation* value)
+    internal static unsafe void ConstructOrganisationViaAllocator(std.amd* _Al, Organisation* _Ptr, Organisation* value)
     {
         Organisation* original = _Ptr;
         bool constructed = false;
@@ -1365,7 +1365,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                jej(_Ptr, value);
+                CopyConstructOrganisation(_Ptr, value);
             }
 
             constructed = true;
@@ -1379,12 +1379,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Organisation* ooz(Organisation* _Arg)
+    internal static unsafe Organisation* ForwardOrganisationArgAlt(Organisation* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void opa(std.amd* _Al, Organisation* _Ptr, Organisation* value)
+    internal static unsafe void ConstructOrganisationViaAllocatorAlt(std.amd* _Al, Organisation* _Ptr, Organisation* value)
     {
         Organisation* original = _Ptr;
         bool constructed = false;
@@ -1392,7 +1392,7 @@ internal partial class Module1
         {
             if (_Ptr != null)
             {
-                jej(_Ptr, value);
+                CopyConstructOrganisation(_Ptr, value);
             }
 
             constructed = true;
@@ -1406,425 +1406,425 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournal* opb(ManualJournal* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournal* ManualJournalUnfancy(ManualJournal* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe ManualJournal* opc(ManualJournal* _Arg)
+    internal static unsafe ManualJournal* ForwardManualJournalArg(ManualJournal* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Destroys a BrandingTheme in place, strings from 100 down to 4 (the layout gaw copies);
+    /// Destroys a BrandingTheme in place, strings from 100 down to 4 (the layout CopyConstructBrandingTheme copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void gac(BrandingTheme* a)
+    internal static unsafe void DestroyBrandingTheme(BrandingTheme* a)
     {
-        recordDestroy((byte*)a, 124);
+        DestroyRecord((byte*)a, 124);
     }
 
     /// <summary>
-    /// The _Uninitialized_move loops behind oks … olm. None of these records has a move
+    /// The _Uninitialized_move loops behind LinkedTransactionVectorUninitializedMove … BankTransactionVectorUninitializedMove. None of these records has a move
     /// constructor,
     /// so each builds copies of [_First, _Last) in raw storage at _Dest with the record's copy
     /// constructor; if one throws, the copies built so far go to the range destroy of the record
-    /// (ojd … okr) and the exception goes on. Each returns the end of the copies.
+    /// (DestroyLinkedTransactionRange … DestroyBankTransactionRange) and the exception goes on. Each returns the end of the copies.
     /// </summary>
-    internal static unsafe LinkedTransaction* pbo(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std.aki* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe LinkedTransaction* UninitializedMoveLinkedTransactions(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std.aki* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         LinkedTransaction* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (LinkedTransaction*)((nint)_First + 244), _Dest = (LinkedTransaction*)((nint)_Dest + 244))
             {
-                ixf(_Dest, _First);
+                CopyConstructLinkedTransaction(_Dest, _First);
             }
         }
         catch
         {
-            ojd(next, _Dest, _Al);
+            DestroyLinkedTransactionRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe PayStub* pbq(PayStub* _First, PayStub* _Last, PayStub* _Dest, std.akn* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayStub* UninitializedMovePayStubs(PayStub* _First, PayStub* _Last, PayStub* _Dest, std.akn* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayStub* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (PayStub*)((nint)_First + 400), _Dest = (PayStub*)((nint)_Dest + 400))
             {
-                lgr(_Dest, _First);
+                CopyConstructPayStub(_Dest, _First);
             }
         }
         catch
         {
-            ojf(next, _Dest, _Al);
+            DestroyPayStubRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe PaySchedule* pbs(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std.aks* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PaySchedule* UninitializedMovePaySchedules(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std.aks* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PaySchedule* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (PaySchedule*)((nint)_First + 148), _Dest = (PaySchedule*)((nint)_Dest + 148))
             {
-                knq(_Dest, _First);
+                CopyConstructPaySchedule(_Dest, _First);
             }
         }
         catch
         {
-            ojh(next, _Dest, _Al);
+            DestroyPayScheduleRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe WorkLocation* pbu(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std.akx* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe WorkLocation* UninitializedMoveWorkLocations(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std.akx* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         WorkLocation* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (WorkLocation*)((nint)_First + 220), _Dest = (WorkLocation*)((nint)_Dest + 220))
             {
-                moz(_Dest, _First);
+                CopyConstructWorkLocation(_Dest, _First);
             }
         }
         catch
         {
-            ojj(next, _Dest, _Al);
+            DestroyWorkLocationRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe SuperFund* pbw(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std.alc* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe SuperFund* UninitializedMoveSuperFunds(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std.alc* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         SuperFund* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (SuperFund*)((nint)_First + 268), _Dest = (SuperFund*)((nint)_Dest + 268))
             {
-                luo(_Dest, _First);
+                CopyConstructSuperFund(_Dest, _First);
             }
         }
         catch
         {
-            ojl(next, _Dest, _Al);
+            DestroySuperFundRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe PayrollCalendar* pby(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std.alh* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayrollCalendar* UninitializedMovePayrollCalendars(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std.alh* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayrollCalendar* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (PayrollCalendar*)((nint)_First + 148), _Dest = (PayrollCalendar*)((nint)_Dest + 148))
             {
-                kam(_Dest, _First);
+                CopyConstructPayrollCalendar(_Dest, _First);
             }
         }
         catch
         {
-            ojn(next, _Dest, _Al);
+            DestroyPayrollCalendarRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe PayItem* pca(PayItem* _First, PayItem* _Last, PayItem* _Dest, std.alm* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayItem* UninitializedMovePayItems(PayItem* _First, PayItem* _Last, PayItem* _Dest, std.alm* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayItem* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (PayItem*)((nint)_First + 76), _Dest = (PayItem*)((nint)_Dest + 76))
             {
-                jky(_Dest, _First);
+                CopyConstructPayItem(_Dest, _First);
             }
         }
         catch
         {
-            ojp(next, _Dest, _Al);
+            DestroyPayItemRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe User* pcc(User* _First, User* _Last, User* _Dest, std.alr* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe User* UninitializedMoveUsers(User* _First, User* _Last, User* _Dest, std.alr* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         User* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (User*)((nint)_First + 196), _Dest = (User*)((nint)_Dest + 196))
             {
-                hpi(_Dest, _First);
+                CopyConstructUser(_Dest, _First);
             }
         }
         catch
         {
-            ojr(next, _Dest, _Al);
+            DestroyUserRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe TaxRate* pce(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std.alw* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe TaxRate* UninitializedMoveTaxRates(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std.alw* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         TaxRate* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (TaxRate*)((nint)_First + 304), _Dest = (TaxRate*)((nint)_Dest + 304))
             {
-                lwt(_Dest, _First);
+                CopyConstructTaxRate(_Dest, _First);
             }
         }
         catch
         {
-            ojt(next, _Dest, _Al);
+            DestroyTaxRateRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Organisation* pcg(Organisation* _First, Organisation* _Last, Organisation* _Dest, std.amb* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Organisation* UninitializedMoveOrganisations(Organisation* _First, Organisation* _Last, Organisation* _Dest, std.amb* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Organisation* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Organisation*)((nint)_First + 568), _Dest = (Organisation*)((nint)_Dest + 568))
             {
-                jej(_Dest, _First);
+                CopyConstructOrganisation(_Dest, _First);
             }
         }
         catch
         {
-            ojv(next, _Dest, _Al);
+            DestroyOrganisationRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe ManualJournal* pci(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std.amg* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ManualJournal* UninitializedMoveManualJournals(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std.amg* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         ManualJournal* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (ManualJournal*)((nint)_First + 160), _Dest = (ManualJournal*)((nint)_Dest + 160))
             {
-                ixs(_Dest, _First);
+                CopyConstructManualJournal(_Dest, _First);
             }
         }
         catch
         {
-            ojx(next, _Dest, _Al);
+            DestroyManualJournalRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Journal* pck(Journal* _First, Journal* _Last, Journal* _Dest, std.aml* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Journal* UninitializedMoveJournals(Journal* _First, Journal* _Last, Journal* _Dest, std.aml* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Journal* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Journal*)((nint)_First + 160), _Dest = (Journal*)((nint)_Dest + 160))
             {
-                ilg(_Dest, _First);
+                CopyConstructJournal(_Dest, _First);
             }
         }
         catch
         {
-            ojz(next, _Dest, _Al);
+            DestroyJournalRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Item* pcm(Item* _First, Item* _Last, Item* _Dest, std.amq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Item* UninitializedMoveItems(Item* _First, Item* _Last, Item* _Dest, std.amq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Item* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Item*)((nint)_First + 324), _Dest = (Item*)((nint)_Dest + 324))
             {
-                ika(_Dest, _First);
+                CopyConstructItem(_Dest, _First);
             }
         }
         catch
         {
-            okb(next, _Dest, _Al);
+            DestroyItemRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe PurchaseOrder* pco(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std.amv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PurchaseOrder* UninitializedMovePurchaseOrders(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std.amv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PurchaseOrder* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (PurchaseOrder*)((nint)_First + 1344), _Dest = (PurchaseOrder*)((nint)_Dest + 1344))
             {
-                lqb(_Dest, _First);
+                CopyConstructPurchaseOrder(_Dest, _First);
             }
         }
         catch
         {
-            okd(next, _Dest, _Al);
+            DestroyPurchaseOrderRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Invoice* pcq(Invoice* _First, Invoice* _Last, Invoice* _Dest, std.ana* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Invoice* UninitializedMoveInvoices(Invoice* _First, Invoice* _Last, Invoice* _Dest, std.ana* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Invoice* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Invoice*)((nint)_First + 1392), _Dest = (Invoice*)((nint)_Dest + 1392))
             {
-                hvv(_Dest, _First);
+                CopyConstructInvoice(_Dest, _First);
             }
         }
         catch
         {
-            okf(next, _Dest, _Al);
+            DestroyInvoiceRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe ExpenseClaim* pcs(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std.ang* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ExpenseClaim* UninitializedMoveExpenseClaims(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std.ang* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         ExpenseClaim* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (ExpenseClaim*)((nint)_First + 428), _Dest = (ExpenseClaim*)((nint)_Dest + 428))
             {
-                hov(_Dest, _First);
+                CopyConstructExpenseClaim(_Dest, _First);
             }
         }
         catch
         {
-            okh(next, _Dest, _Al);
+            DestroyExpenseClaimRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Employee* pcu(Employee* _First, Employee* _Last, Employee* _Dest, std.anl* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Employee* UninitializedMoveEmployees(Employee* _First, Employee* _Last, Employee* _Dest, std.anl* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Employee* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Employee*)((nint)_First + 200), _Dest = (Employee*)((nint)_Dest + 200))
             {
-                hns(_Dest, _First);
+                CopyConstructEmployee(_Dest, _First);
             }
         }
         catch
         {
-            okj(next, _Dest, _Al);
+            DestroyEmployeeRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Currency* pcw(Currency* _First, Currency* _Last, Currency* _Dest, std.anq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Currency* UninitializedMoveCurrencies(Currency* _First, Currency* _Last, Currency* _Dest, std.anq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Currency* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Currency*)((nint)_First + 76), _Dest = (Currency*)((nint)_Dest + 76))
             {
-                hlb(_Dest, _First);
+                CopyConstructCurrency(_Dest, _First);
             }
         }
         catch
         {
-            okl(next, _Dest, _Al);
+            DestroyCurrencyRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe Contact* pcy(Contact* _First, Contact* _Last, Contact* _Dest, std.anv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Contact* UninitializedMoveContacts(Contact* _First, Contact* _Last, Contact* _Dest, std.anv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Contact* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (Contact*)((nint)_First + 776), _Dest = (Contact*)((nint)_Dest + 776))
             {
-                gau(_Dest, _First);
+                CopyConstructContact(_Dest, _First);
             }
         }
         catch
         {
-            okn(next, _Dest, _Al);
+            DestroyContactRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe BrandingTheme* pda(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std.aoa* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BrandingTheme* UninitializedMoveBrandingThemes(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std.aoa* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         BrandingTheme* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (BrandingTheme*)((nint)_First + 124), _Dest = (BrandingTheme*)((nint)_Dest + 124))
             {
-                gaw(_Dest, _First);
+                CopyConstructBrandingTheme(_Dest, _First);
             }
         }
         catch
         {
-            okp(next, _Dest, _Al);
+            DestroyBrandingThemeRange(next, _Dest, _Al);
             throw;
         }
 
         return _Dest;
     }
 
-    internal static unsafe BankTransaction* pdc(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std.aof* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BankTransaction* UninitializedMoveBankTransactions(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std.aof* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         BankTransaction* next = _Dest;
         try
         {
             for (; (nint)_First != (nint)_Last; _First = (BankTransaction*)((nint)_First + 1156), _Dest = (BankTransaction*)((nint)_Dest + 1156))
             {
-                fzz(_Dest, _First);
+                CopyConstructBankTransaction(_Dest, _First);
             }
         }
         catch
         {
-            okr(next, _Dest, _Al);
+            DestroyBankTransactionRange(next, _Dest, _Al);
             throw;
         }
 
@@ -1832,137 +1832,137 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys a WorkLocation in place, strings from 196 down to 4 (the layout moz copies);
+    /// Destroys a WorkLocation in place, strings from 196 down to 4 (the layout CopyConstructWorkLocation copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void phz(WorkLocation* a)
+    internal static unsafe void DestroyWorkLocation(WorkLocation* a)
     {
-        recordDestroy((byte*)a, 220);
+        DestroyRecord((byte*)a, 220);
     }
 
     /// <summary>
-    /// Destroys a SuperFund in place, strings from 244 down to 4 (the layout luo copies); nothing
+    /// Destroys a SuperFund in place, strings from 244 down to 4 (the layout CopyConstructSuperFund copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void pia(SuperFund* a)
+    internal static unsafe void DestroySuperFund(SuperFund* a)
     {
-        recordDestroy((byte*)a, 268);
+        DestroyRecord((byte*)a, 268);
     }
 
     /// <summary>
-    /// Destroys a PayrollCalendar in place, strings from 124 down to 4 (the layout kam copies);
+    /// Destroys a PayrollCalendar in place, strings from 124 down to 4 (the layout CopyConstructPayrollCalendar copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pib(PayrollCalendar* a)
+    internal static unsafe void DestroyPayrollCalendar(PayrollCalendar* a)
     {
-        recordDestroy((byte*)a, 148);
+        DestroyRecord((byte*)a, 148);
     }
 
     /// <summary>
-    /// Destroys a PayItem in place, strings from 52 down to 4 (the layout jky copies); nothing is
+    /// Destroys a PayItem in place, strings from 52 down to 4 (the layout CopyConstructPayItem copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void pic(PayItem* a)
+    internal static unsafe void DestroyPayItem(PayItem* a)
     {
-        recordDestroy((byte*)a, 76);
+        DestroyRecord((byte*)a, 76);
     }
 
     /// <summary>
-    /// Destroys a TaxRate in place, strings from 268 down to 4 (the layout lwt copies); nothing is
+    /// Destroys a TaxRate in place, strings from 268 down to 4 (the layout CopyConstructTaxRate copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void pid(TaxRate* a)
+    internal static unsafe void DestroyTaxRate(TaxRate* a)
     {
-        recordDestroy((byte*)a, 292);
+        DestroyRecord((byte*)a, 292);
     }
 
     /// <summary>
-    /// Destroys an Organisation in place, strings from 532 down to 4 (the layout jej copies);
+    /// Destroys an Organisation in place, strings from 532 down to 4 (the layout CopyConstructOrganisation copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pie(Organisation* a)
+    internal static unsafe void DestroyOrganisation(Organisation* a)
     {
-        recordDestroy((byte*)a, 556);
+        DestroyRecord((byte*)a, 556);
     }
 
     /// <summary>
-    /// Destroys a ManualJournal in place, strings from 124 down to 4 (the layout ixs copies);
+    /// Destroys a ManualJournal in place, strings from 124 down to 4 (the layout CopyConstructManualJournal copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pif(ManualJournal* a)
+    internal static unsafe void DestroyManualJournal(ManualJournal* a)
     {
-        recordDestroy((byte*)a, 148);
+        DestroyRecord((byte*)a, 148);
     }
 
     /// <summary>
-    /// Destroys a Journal in place, strings from 124 down to 4 (the layout ilg copies); nothing is
+    /// Destroys a Journal in place, strings from 124 down to 4 (the layout CopyConstructJournal copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void pig(Journal* a)
+    internal static unsafe void DestroyJournal(Journal* a)
     {
-        recordDestroy((byte*)a, 148);
+        DestroyRecord((byte*)a, 148);
     }
 
     /// <summary>
-    /// Destroys an Item in place, strings from 292 down to 4 (the layout ika copies); nothing is
+    /// Destroys an Item in place, strings from 292 down to 4 (the layout CopyConstructItem copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void pih(Item* a)
+    internal static unsafe void DestroyItem(Item* a)
     {
-        recordDestroy((byte*)a, 316);
+        DestroyRecord((byte*)a, 316);
     }
 
     /// <summary>
-    /// Destroys a PurchaseOrder in place, strings from 1300 down to 4 (the layout lqb copies);
+    /// Destroys a PurchaseOrder in place, strings from 1300 down to 4 (the layout CopyConstructPurchaseOrder copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pii(PurchaseOrder* a)
+    internal static unsafe void DestroyPurchaseOrder(PurchaseOrder* a)
     {
-        recordDestroy((byte*)a, 1324);
+        DestroyRecord((byte*)a, 1324);
     }
 
     /// <summary>
-    /// Destroys an Invoice in place, strings from 1348 down to 4 (the layout hvv copies); nothing
+    /// Destroys an Invoice in place, strings from 1348 down to 4 (the layout CopyConstructInvoice copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void pij(Invoice* a)
+    internal static unsafe void DestroyInvoice(Invoice* a)
     {
-        recordDestroy((byte*)a, 1372);
+        DestroyRecord((byte*)a, 1372);
     }
 
     /// <summary>
-    /// Destroys an ExpenseClaim in place, strings from 388 down to 4 (the layout hov copies);
+    /// Destroys an ExpenseClaim in place, strings from 388 down to 4 (the layout CopyConstructExpenseClaim copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pik(ExpenseClaim* a)
+    internal static unsafe void DestroyExpenseClaim(ExpenseClaim* a)
     {
-        recordDestroy((byte*)a, 412);
+        DestroyRecord((byte*)a, 412);
     }
 
     /// <summary>
-    /// Destroys an Employee in place, strings from 172 down to 4 (the layout hns copies); nothing
+    /// Destroys an Employee in place, strings from 172 down to 4 (the layout CopyConstructEmployee copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void pil(Employee* a)
+    internal static unsafe void DestroyEmployee(Employee* a)
     {
-        recordDestroy((byte*)a, 196);
+        DestroyRecord((byte*)a, 196);
     }
 
     /// <summary>
-    /// Destroys a Currency in place, strings from 52 down to 4 (the layout hlb copies); nothing is
+    /// Destroys a Currency in place, strings from 52 down to 4 (the layout CopyConstructCurrency copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void pim(Currency* a)
+    internal static unsafe void DestroyCurrency(Currency* a)
     {
-        recordDestroy((byte*)a, 76);
+        DestroyRecord((byte*)a, 76);
     }
 
     /// <summary>
-    /// Destroys a BankTransaction in place, strings from 1132 down to 4 (the layout fzz copies);
+    /// Destroys a BankTransaction in place, strings from 1132 down to 4 (the layout CopyConstructBankTransaction copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void pin(BankTransaction* a)
+    internal static unsafe void DestroyBankTransaction(BankTransaction* a)
     {
-        recordDestroy((byte*)a, 1156);
+        DestroyRecord((byte*)a, 1156);
     }
 }

@@ -9,9 +9,9 @@ internal partial class Module1
   /// Copy-constructs an Address into raw storage at a: the word at 0, then each string made empty
   /// and assigned from source.
   /// </summary>
-  internal static unsafe void fyc(Address* a, Address* source)
+  internal static unsafe void CopyConstructAddress(Address* a, Address* source)
   {
-    recordCopy((byte*) a, (byte*) source, 268);
+    CopyConstructRecord((byte*) a, (byte*) source, 268);
   }
 
   // Contact (776 bytes) is known only by its size: the plainest layout that fits is taken, the
@@ -21,145 +21,145 @@ internal partial class Module1
   /// Destroys a Contact in place: the strings from @748 down to @28, then the base string @4. The
   /// memory is not freed.
   /// </summary>
-  internal static unsafe void gaa(Contact* a)
+  internal static unsafe void DestroyContact(Contact* a)
   {
-    recordDestroy((byte*) a, 772);
+    DestroyRecord((byte*) a, 772);
   }
 
   /// <summary>
-  /// Contact assignment into a live Contact: every string with rlh and the word at 772. The word
+  /// Contact assignment into a live Contact: every string with StringCopyAssign and the word at 772. The word
   /// at 0 is left alone.
   /// </summary>
-  internal static unsafe Contact* gak(Contact* a, Contact* source)
+  internal static unsafe Contact* AssignContact(Contact* a, Contact* source)
   {
     for (int _Off = 4; _Off <= 748; _Off += 24)
-      rlh((std.cu*) ((byte*) a + _Off), (std.cu*) ((byte*) source + _Off));
+      StringCopyAssign((std.cu*) ((byte*) a + _Off), (std.cu*) ((byte*) source + _Off));
     *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
     return a;
   }
 
-  // LineItem (256 bytes) is known only by its size and its move constructor rnz: the plainest
+  // LineItem (256 bytes) is known only by its size and its move constructor MoveConstructLineItem: the plainest
   // layout that fits is taken, the XeroObject base (vptr word @0, str @4), 9 strings at 28, ...,
-  // 220 and at 244 a vector<TrackingCategory> (std.nv, the list roa moves).
+  // 220 and at 244 a vector<TrackingCategory> (std.nv, the list MoveConstructTrackingCategoryVector moves).
 
   /// <summary>
   /// Destroys a LineItem in place: the categories of the list at 244 and their block, then the
   /// strings from @220 down to @4. The memory of the LineItem is not freed.
   /// </summary>
-  internal static unsafe void gal(LineItem* a)
+  internal static unsafe void DestroyLineItem(LineItem* a)
   {
     uint num = (uint) *(int*) ((byte*) a + 244);
     if (0U != num)
     {
       TrackingCategory* end = (TrackingCategory*) *(int*) ((byte*) a + 248);
       for (TrackingCategory* trackingCategoryPtr = (TrackingCategory*) num; trackingCategoryPtr != end; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
-        gui(trackingCategoryPtr);
-      fdg((void*) num, (uint) ((*(int*) ((byte*) a + 252) - (int) num) / 112), 112U);
+        DestroyTrackingCategory(trackingCategoryPtr);
+      DeallocateElements((void*) num, (uint) ((*(int*) ((byte*) a + 252) - (int) num) / 112), 112U);
     }
-    recordDestroy((byte*) a, 244);
+    DestroyRecord((byte*) a, 244);
   }
 
   /// <summary>
   /// Copy-constructs a Contact into raw storage at a: the word at 0, each string made empty and then
   /// assigned from source, and the word at 772.
   /// </summary>
-  internal static unsafe void gau(Contact* a, Contact* source)
+  internal static unsafe void CopyConstructContact(Contact* a, Contact* source)
   {
-    recordCopy((byte*) a, (byte*) source, 772);
+    CopyConstructRecord((byte*) a, (byte*) source, 772);
     *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag rnu(PaymentTerm* _First, PaymentTerm* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag PaymentTermPointerCategory(PaymentTerm* _First, PaymentTerm* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag rnv(Phone* _First, Phone* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag PhonePointerCategory(Phone* _First, Phone* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag rnw(Address* _First, Address* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag AddressPointerCategory(Address* _First, Address* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag rnx(ContactPerson* _First, ContactPerson* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag ContactPersonPointerCategory(ContactPerson* _First, ContactPerson* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
-  internal static unsafe void gre(std.of* _Al, LineItem* _Ptr)
+  internal static unsafe void DestroyLineItemWithAllocator(std.of* _Al, LineItem* _Ptr)
   {
-    gal(_Ptr);
+    DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe PaymentTerm* grf(PaymentTerm* _Val, std.bl _param2)
-  {
-    return _Val;
-  }
-
-  internal static unsafe void grg(std.oj* _Al, PaymentTerm* _Ptr)
-  {
-    gue(_Ptr);
-  }
-
-  internal static unsafe Phone* grh(Phone* _Val, std.bl _param2)
+  internal static unsafe PaymentTerm* PaymentTermUnfancy(PaymentTerm* _Val, std.bl _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void gri(std.oo* _Al, Phone* _Ptr)
+  internal static unsafe void DestroyPaymentTermWithAllocator(std.oj* _Al, PaymentTerm* _Ptr)
   {
-    guf(_Ptr);
+    DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe Address* grj(Address* _Val, std.bl _param2)
-  {
-    return _Val;
-  }
-
-  internal static unsafe void grk(std.ot* _Al, Address* _Ptr)
-  {
-    gug(_Ptr);
-  }
-
-  internal static unsafe ContactPerson* grl(ContactPerson* _Val, std.bl _param2)
+  internal static unsafe Phone* PhoneUnfancy(Phone* _Val, std.bl _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void grm(std.ox* _Al, ContactPerson* _Ptr)
+  internal static unsafe void DestroyPhoneWithAllocator(std.oo* _Al, Phone* _Ptr)
   {
-    guh(_Ptr);
+    DestroyPhone(_Ptr);
   }
 
-  internal static unsafe LineItem* grn(LineItem* _Ptr)
+  internal static unsafe Address* AddressUnfancy(Address* _Val, std.bl _param2)
+  {
+    return _Val;
+  }
+
+  internal static unsafe void DestroyAddressWithAllocator(std.ot* _Al, Address* _Ptr)
+  {
+    DestroyAddress(_Ptr);
+  }
+
+  internal static unsafe ContactPerson* ContactPersonUnfancy(ContactPerson* _Val, std.bl _param2)
+  {
+    return _Val;
+  }
+
+  internal static unsafe void DestroyContactPersonWithAllocator(std.ox* _Al, ContactPerson* _Ptr)
+  {
+    DestroyContactPerson(_Ptr);
+  }
+
+  internal static unsafe LineItem* NullLineItem(LineItem* _Ptr)
   {
     return null;
   }
 
-  internal static unsafe TrackingCategory* grp(TrackingCategory* _Val, std.bl _param2)
+  internal static unsafe TrackingCategory* TrackingCategoryUnfancy(TrackingCategory* _Val, std.bl _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void grq(std.pv* _Al, TrackingCategory* _Ptr)
+  internal static unsafe void DestroyTrackingCategoryWithAllocator(std.pv* _Al, TrackingCategory* _Ptr)
   {
-    gui(_Ptr);
+    DestroyTrackingCategory(_Ptr);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool grr(std.pa* _Left, std.pa* _Right)
+  internal static unsafe bool TrackingCategoryAllocatorsAlwaysEqual(std.pa* _Left, std.pa* _Right)
   {
     return true;
   }
 
-  internal static unsafe TrackingCategory* gqc(
+  internal static unsafe TrackingCategory* CopyTrackingCategories(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
@@ -171,7 +171,7 @@ internal partial class Module1
     {
       do
       {
-        grw(_Dest, _First);
+        AssignTrackingCategory(_Dest, _First);
         _Dest = (TrackingCategory*) ((byte*) _Dest + 112);
         _First = (TrackingCategory*) ((byte*) _First + 112);
       }
@@ -180,21 +180,21 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe TrackingCategory* grs(
+  internal static unsafe TrackingCategory* UninitializedCopyTrackingCategoryRange(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std.pa* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gvc(_First, _Last, _Dest, _Al, _checked);
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
   }
 
-  internal static unsafe void gqe(std.pa* _Left, std.pa* _Right, std.bl _param2)
+  internal static unsafe void SwapTrackingCategoryAllocators(std.pa* _Left, std.pa* _Right, std.bl _param2)
   {
   }
 
-  internal static unsafe std.pv* gru(std.pv* _Arg)
+  internal static unsafe std.pv* ForwardTrackingCategoryAllocator(std.pv* _Arg)
   {
     return _Arg;
   }
@@ -203,7 +203,7 @@ internal partial class Module1
   /// Constructs an empty vector header: all three pointers zero, so it is empty and holds no
   /// allocation. _Val1 is not read.
   /// </summary>
-  internal static unsafe std.pt* grv(
+  internal static unsafe std.pt* InitTrackingCategoryVectorPair(
     std.pt* a,
     std._One_then_variadic_args_t _param1,
     std.pv* _Val1)
@@ -217,24 +217,24 @@ internal partial class Module1
   /// <summary>
   /// Copies a TrackingCategory field by field into memory at a. The four string members at +4, +28,
   /// +52 and +76 are each 24 bytes apart, and the nested TrackingOption vector at +100 is copied by
-  /// gry, giving a total size of 112.
+  /// AssignTrackingOptionVector, giving a total size of 112.
   /// </summary>
-  internal static unsafe TrackingCategory* grw(
+  internal static unsafe TrackingCategory* AssignTrackingCategory(
     TrackingCategory* a,
     TrackingCategory* source)
   {
-    rlh((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
-    rlh((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
-    rlh((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
-    rlh((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
-    gry((std.px*) ((byte*) a + 100), (std.px*) ((byte*) source + 100));
+    StringCopyAssign((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
+    StringCopyAssign((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
+    StringCopyAssign((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
+    StringCopyAssign((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
+    AssignTrackingOptionVector((std.px*) ((byte*) a + 100), (std.px*) ((byte*) source + 100));
     return a;
   }
 
   /// <summary>
-  /// Same three-pointer zero initialisation as grv.
+  /// Same three-pointer zero initialisation as InitTrackingCategoryVectorPair.
   /// </summary>
-  internal static unsafe std.pu* grx(std.pu* a)
+  internal static unsafe std.pu* InitTrackingCategoryVectorStorage(std.pu* a)
   {
     *(int*) a = 0;
     *(int*) ((byte*) a + 4) = 0;
@@ -244,105 +244,105 @@ internal partial class Module1
 
   /// <summary>
   /// TrackingOption list assignment into a live list: the elements already there are assigned with
-  /// gtu and surplus ones destroyed, missing ones are copy-constructed with gtv, and a list whose
+  /// CopyTrackingOptions and surplus ones destroyed, missing ones are copy-constructed with TrackingOptionVectorUninitializedCopy, and a list whose
   /// capacity is too small is freed and rebuilt at the source's size.
   /// </summary>
-  internal static unsafe std.px* gry(std.px* a, std.px* _Right)
+  internal static unsafe std.px* AssignTrackingOptionVector(std.px* a, std.px* _Right)
   {
     if (a == _Right)
       return a;
-    uint num = gsl(_Right);
+    uint num = TrackingOptionVectorSize(_Right);
     if (num == 0U)
     {
-      gsj(a);
+      ClearTrackingOptionVector(a);
     }
-    else if (num <= gsl(a))
+    else if (num <= TrackingOptionVectorSize(a))
     {
-      TrackingOption* trackingOptionPtr = gtu((TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) a);
-      gsh(a, trackingOptionPtr, (TrackingOption*) *(int*) ((byte*) a + 4));
+      TrackingOption* trackingOptionPtr = CopyTrackingOptions((TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) a);
+      DestroyTrackingOptionsInVector(a, trackingOptionPtr, (TrackingOption*) *(int*) ((byte*) a + 4));
       *(int*) ((byte*) a + 4) = *(int*) a + (int) num * 100;
     }
-    else if (num <= gsm(a))
+    else if (num <= TrackingOptionVectorCapacity(a))
     {
-      TrackingOption* _Mid = (TrackingOption*) (*(int*) _Right + (int) gsl(a) * 100);
-      gtu((TrackingOption*) *(int*) _Right, _Mid, (TrackingOption*) *(int*) a);
-      *(int*) ((byte*) a + 4) = (int) gtv(a, _Mid, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) ((byte*) a + 4));
+      TrackingOption* _Mid = (TrackingOption*) (*(int*) _Right + (int) TrackingOptionVectorSize(a) * 100);
+      CopyTrackingOptions((TrackingOption*) *(int*) _Right, _Mid, (TrackingOption*) *(int*) a);
+      *(int*) ((byte*) a + 4) = (int) TrackingOptionVectorUninitializedCopy(a, _Mid, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) ((byte*) a + 4));
     }
     else
     {
-      gsg(a);
-      if (num > gsr(a))
+      TidyTrackingOptionVector(a);
+      if (num > TrackingOptionVectorMaxSize(a))
         throw new System.InvalidOperationException("vector<T> too long");
-      TrackingOption* trackingOptionPtr = gso((std.py*) a, num);
+      TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std.py*) a, num);
       *(int*) a = (int) trackingOptionPtr;
       *(int*) ((byte*) a + 4) = (int) trackingOptionPtr;
       *(int*) ((byte*) a + 8) = (int) trackingOptionPtr + (int) num * 100;
       try
       {
-        *(int*) ((byte*) a + 4) = (int) gtv(a, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
+        *(int*) ((byte*) a + 4) = (int) TrackingOptionVectorUninitializedCopy(a, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
       }
       catch
       {
-        gsg(a);
+        TidyTrackingOptionVector(a);
         throw;
       }
     }
     return a;
   }
 
-  internal static unsafe void grz(std.py* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptions(std.py* a, TrackingOption* _Ptr, uint _Count)
   {
     // Frees a block of _Count 100-byte elements. _Count must equal the count that was allocated.
-    fdg((void*) _Ptr, _Count, 100U);
+    DeallocateElements((void*) _Ptr, _Count, 100U);
   }
 
   /// <summary>
   /// +8 holds the end-of-capacity pointer, +4 the last pointer and +0 the first pointer.
   /// </summary>
-  internal static unsafe TrackingOption** gsa(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorage(std.qa* a)
   {
     return (TrackingOption**) ((byte*) a + 8);
   }
 
-  internal static unsafe TrackingOption** gsb(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLast(std.qa* a)
   {
     return (TrackingOption**) ((byte*) a + 4);
   }
 
-  internal static unsafe TrackingOption** rod(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLastConst(std.qa* a)
   {
     return (TrackingOption**) ((byte*) a + 4);
   }
 
-  internal static unsafe TrackingOption** gsc(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirst(std.qa* a)
   {
     return (TrackingOption**) a;
   }
 
-  internal static unsafe TrackingOption** roe(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirstConst(std.qa* a)
   {
     return (TrackingOption**) a;
   }
 
-  internal static unsafe std.py* gsd(std.qa* a)
+  internal static unsafe std.py* TrackingOptionVectorAllocator(std.qa* a)
   {
     return (std.py*) a;
   }
 
-  internal static unsafe std.py* rof(std.qa* a)
+  internal static unsafe std.py* TrackingOptionVectorAllocatorConst(std.qa* a)
   {
     return (std.py*) a;
   }
 
-  internal static unsafe void gse(std.qa* a)
+  internal static unsafe void DestroyTrackingOptionVectorAlloc(std.qa* a)
   {
   }
 
-  internal static unsafe void gsf(std.qa* a, std.py* _Al)
+  internal static unsafe void TrackingOptionVectorAllocatorNoOp(std.qa* a, std.py* _Al)
   {
   }
 
-  internal static unsafe void gsg(std.px* a)
+  internal static unsafe void TidyTrackingOptionVector(std.px* a)
   {
     // The vector header is three 32-bit pointers: first at +0, last at +4, end of capacity at +8.
     // A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
@@ -356,7 +356,7 @@ internal partial class Module1
       {
         do
         {
-          gwv(trackingOptionPtr);
+          DestroyTrackingOption(trackingOptionPtr);
           trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100);
         }
         while (trackingOptionPtr != end);
@@ -367,7 +367,7 @@ internal partial class Module1
       num = (uint) *(int*) a;
       // The first pointer is reread only after every element has been destroyed, and the buffer is
       // freed only after that.
-      fdg((void*) num, (uint) ((*(int*) ((byte*) a + 8) - (int) num) / 100), 100U);
+      DeallocateElements((void*) num, (uint) ((*(int*) ((byte*) a + 8) - (int) num) / 100), 100U);
       *(int*) a = 0;
       *(int*) ((byte*) a + 4) = 0;
       *(int*) ((byte*) a + 8) = 0;
@@ -378,7 +378,7 @@ internal partial class Module1
   /// Destroys each element in [_First, _Last) in place without freeing storage. An empty range does
   /// nothing.
   /// </summary>
-  internal static unsafe void gsh(
+  internal static unsafe void DestroyTrackingOptionsInVector(
     std.px* a,
     TrackingOption* _First,
     TrackingOption* _Last)
@@ -388,7 +388,7 @@ internal partial class Module1
     {
       do
       {
-        gwv(trackingOptionPtr);
+        DestroyTrackingOption(trackingOptionPtr);
         trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100);
       }
       while (trackingOptionPtr != _Last);
@@ -399,42 +399,42 @@ internal partial class Module1
   /// Destroys each element but keeps the buffer: afterwards last equals first, so the size becomes
   /// 0 and the capacity is unchanged.
   /// </summary>
-  internal static unsafe void gsj(std.px* a)
+  internal static unsafe void ClearTrackingOptionVector(std.px* a)
   {
     TrackingOption* end = (TrackingOption*) *(int*) ((byte*) a + 4);
     for (TrackingOption* trackingOptionPtr = (TrackingOption*) *(int*) a; trackingOptionPtr != end; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
-      gwv(trackingOptionPtr);
+      DestroyTrackingOption(trackingOptionPtr);
     *(int*) ((byte*) a + 4) = *(int*) a;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool gsk(std.px* a)
+  internal static unsafe bool TrackingOptionVectorIsEmpty(std.px* a)
   {
     // The vector is empty when first equals last. This also holds for a never-allocated vector,
     // where both are zero.
     return *(int*) a == *(int*) ((byte*) a + 4);
   }
 
-  internal static unsafe uint gsl(std.px* a)
+  internal static unsafe uint TrackingOptionVectorSize(std.px* a)
   {
     // Size is the byte distance from first to last divided by the 100-byte element stride. For
     // example, 1000 to 1300 gives 3.
     return (uint) ((*(int*) ((byte*) a + 4) - *(int*) a) / 100);
   }
 
-  internal static unsafe uint gsm(std.px* a)
+  internal static unsafe uint TrackingOptionVectorCapacity(std.px* a)
   {
     // Capacity is the distance from first to the end-of-capacity pointer at +8, counted in
     // 100-byte elements.
     return (uint) ((*(int*) ((byte*) a + 8) - *(int*) a) / 100);
   }
 
-  internal static unsafe std.py* gsn(std.qb* a)
+  internal static unsafe std.py* TrackingOptionPairAllocator(std.qb* a)
   {
     return (std.py*) a;
   }
 
-  internal static unsafe std.py* rog(std.qb* a)
+  internal static unsafe std.py* TrackingOptionPairAllocatorConst(std.qb* a)
   {
     return (std.py*) a;
   }
@@ -443,70 +443,70 @@ internal partial class Module1
   /// Allocates raw storage for _Count TrackingOptions of 100 bytes each. The elements are not
   /// constructed.
   /// </summary>
-  internal static unsafe TrackingOption* gso(std.py* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptions(std.py* a, uint _Count)
   {
-    return (TrackingOption*) fdf(_Count, 100U, true);
+    return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
 
-  internal static unsafe TrackingOption** roc(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorageConst(std.qa* a)
   {
     return (TrackingOption**) ((byte*) a + 8);
   }
 
-  internal static unsafe std.qc* gsp(std.qa* a)
+  internal static unsafe std.qc* TrackingOptionVectorValues(std.qa* a)
   {
     return (std.qc*) a;
   }
 
-  internal static unsafe std.qc* roh(std.qa* a)
+  internal static unsafe std.qc* TrackingOptionVectorValuesConst(std.qa* a)
   {
     return (std.qc*) a;
   }
 
-  internal static unsafe uint gsr(std.px* a)
+  internal static unsafe uint TrackingOptionVectorMaxSize(std.px* a)
   {
     // The largest element count whose byte size, at 100 bytes each, still fits in 32 bits.
     // uint.MaxValue / 100 = 42949672.
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe void gss(std.qd* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptionsRaw(std.qd* a, TrackingOption* _Ptr, uint _Count)
   {
-    fdg((void*) _Ptr, _Count, 100U);
+    DeallocateElements((void*) _Ptr, _Count, 100U);
   }
 
-  internal static unsafe std.qc* gst(std.qb* a)
-  {
-    return (std.qc*) a;
-  }
-
-  internal static unsafe std.qc* roi(std.qb* a)
+  internal static unsafe std.qc* TrackingOptionPairValues(std.qb* a)
   {
     return (std.qc*) a;
   }
 
-  internal static unsafe uint gsu(std.py* a, std._Nil _param2)
+  internal static unsafe std.qc* TrackingOptionPairValuesConst(std.qb* a)
+  {
+    return (std.qc*) a;
+  }
+
+  internal static unsafe uint TrackingOptionAllocatorMaxSize(std.py* a, std._Nil _param2)
   {
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe TrackingOption* gsv(std.qd* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptionsRaw(std.qd* a, uint _Count)
   {
-    return (TrackingOption*) fdf(_Count, 100U, true);
+    return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
 
-  internal static unsafe uint gsw(std.qd* _Al)
+  internal static unsafe uint TrackingOptionAllocatorMaxSizeStatic(std.qd* _Al)
   {
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe uint gsx(std.qd* a)
+  internal static unsafe uint TrackingOptionAllocatorMaxSizeOf(std.qd* a)
   {
     return uint.MaxValue / 100U;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool gsy(std.pv* _Left, std.pv* _Right)
+  internal static unsafe bool TrackingCategoryAllocatorsEqual(std.pv* _Left, std.pv* _Right)
   {
     return true;
   }
@@ -515,7 +515,7 @@ internal partial class Module1
   /// Constructs a copy of b in place at _Ptr. A null _Ptr is a no-op. The flag is set only after
   /// the copy returns, so the finally block runs delete only when the copy throws.
   /// </summary>
-  internal static unsafe void gsz(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTerm(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -527,7 +527,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, b);
         flag = true;
       }
     }
@@ -538,7 +538,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gta(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermAlt(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -550,7 +550,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, b);
         flag = true;
       }
     }
@@ -561,7 +561,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gtb(std.ok* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhone(std.ok* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -573,7 +573,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, b);
+        CopyConstructPhone(_Ptr, b);
         flag = true;
       }
     }
@@ -584,7 +584,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gtc(std.ok* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneAlt(std.ok* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -596,7 +596,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, b);
+        CopyConstructPhone(_Ptr, b);
         flag = true;
       }
     }
@@ -607,7 +607,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gtd(std.op* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddress(std.op* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -619,7 +619,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, b);
+        CopyConstructAddress(_Ptr, b);
         flag = true;
       }
     }
@@ -630,7 +630,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gte(std.op* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressAlt(std.op* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -642,7 +642,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, b);
+        CopyConstructAddress(_Ptr, b);
         flag = true;
       }
     }
@@ -653,7 +653,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gtf(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPerson(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -665,7 +665,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, b);
         flag = true;
       }
     }
@@ -676,7 +676,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gtg(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonAlt(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -688,7 +688,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, b);
         flag = true;
       }
     }
@@ -699,67 +699,67 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gth(std.of* a, LineItem* _Ptr)
+  internal static unsafe void DestroyLineItemViaAllocator(std.of* a, LineItem* _Ptr)
   {
-    gal(_Ptr);
+    DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe void gti(std.oj* a, PaymentTerm* _Ptr)
+  internal static unsafe void DestroyPaymentTermViaAllocator(std.oj* a, PaymentTerm* _Ptr)
   {
-    gue(_Ptr);
+    DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe void gtj(std.oo* a, Phone* _Ptr)
+  internal static unsafe void DestroyPhoneViaAllocator(std.oo* a, Phone* _Ptr)
   {
-    guf(_Ptr);
+    DestroyPhone(_Ptr);
   }
 
-  internal static unsafe void gtk(std.ot* a, Address* _Ptr)
+  internal static unsafe void DestroyAddressViaAllocator(std.ot* a, Address* _Ptr)
   {
-    gug(_Ptr);
+    DestroyAddress(_Ptr);
   }
 
-  internal static unsafe void gtl(std.ox* a, ContactPerson* _Ptr)
+  internal static unsafe void DestroyContactPersonViaAllocator(std.ox* a, ContactPerson* _Ptr)
   {
-    guh(_Ptr);
+    DestroyContactPerson(_Ptr);
   }
 
   /// <summary>
   /// Constructs a LineItem copy in place. Unlike the other types, there is no try/finally cleanup
   /// if the copy fails.
   /// </summary>
-  internal static unsafe void gtm(std.ob* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMove(std.ob* a, LineItem* _Ptr, LineItem* b)
   {
     if (_Ptr == null)
       return;
-    rnz(_Ptr, b);
+    MoveConstructLineItem(_Ptr, b);
   }
 
-  internal static unsafe void gtn(std.pv* a, TrackingCategory* _Ptr)
+  internal static unsafe void DestroyTrackingCategoryViaAllocator(std.pv* a, TrackingCategory* _Ptr)
   {
-    gui(_Ptr);
+    DestroyTrackingCategory(_Ptr);
   }
 
-  internal static unsafe TrackingCategory* gto(TrackingCategory* _Src)
+  internal static unsafe TrackingCategory* TrackingCategoryUnchecked(TrackingCategory* _Src)
   {
     return _Src;
   }
 
-  internal static unsafe TrackingCategory* gtp(
+  internal static unsafe TrackingCategory* UninitializedCopyTrackingCategoryRangeAlt(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std.pa* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gvc(_First, _Last, _Dest, _Al, _checked);
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
   }
 
   /// <summary>
   /// Stores _Src through a 32-bit write. This assumes 4-byte pointers, as does every offset in this
   /// file.
   /// </summary>
-  internal static unsafe TrackingCategory** gtq(
+  internal static unsafe TrackingCategory** TrackingCategoryRechecked(
     TrackingCategory** _Dest,
     TrackingCategory* _Src)
   {
@@ -767,13 +767,13 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe std.pv* gts(std.pv* _Arg)
+  internal static unsafe std.pv* ForwardTrackingCategoryAllocatorAlt(std.pv* _Arg)
   {
     return _Arg;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool gtt(std.py* _Left, std.py* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsPropagateOnSwap(std.py* _Left, std.py* _Right)
   {
     return false;
   }
@@ -782,7 +782,7 @@ internal partial class Module1
   /// Destination elements are constructed from raw memory, so _Dest must point to uninitialised
   /// storage with room for the whole source range.
   /// </summary>
-  internal static unsafe TrackingOption* gtu(
+  internal static unsafe TrackingOption* CopyTrackingOptions(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest)
@@ -791,34 +791,34 @@ internal partial class Module1
     TrackingOption* trackingOptionPtr = _Dest;
     for (_Src = _First; _Src != _Last; _Src = (TrackingOption*) ((byte*) _Src + 100))
     {
-      gvi(trackingOptionPtr, _Src);
+      AssignTrackingOption(trackingOptionPtr, _Src);
       trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100);
     }
     return trackingOptionPtr;
   }
 
-  internal static unsafe TrackingOption* gtv(
+  internal static unsafe TrackingOption* TrackingOptionVectorUninitializedCopy(
     std.px* a,
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Ptr)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gwj(_First, _Last, _Ptr, (std.py*) a, _checked);
+    return UninitializedCopyTrackingOptions(_First, _Last, _Ptr, (std.py*) a, _checked);
   }
 
-  internal static unsafe void gtw(std.py* _Left, std.py* _Right)
+  internal static unsafe void SwapTrackingOptionAllocators(std.py* _Left, std.py* _Right)
   {
   }
 
-  internal static unsafe void gtx(TrackingOption* _First, TrackingOption* _Last, std.py* _Al)
+  internal static unsafe void DestroyTrackingOptionRange(TrackingOption* _First, TrackingOption* _Last, std.py* _Al)
   {
     TrackingOption* trackingOptionPtr = _First;
     if (_First == _Last)
       return;
     do
     {
-      gwv(trackingOptionPtr);
+      DestroyTrackingOption(trackingOptionPtr);
       trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100);
     }
     while (trackingOptionPtr != _Last);
@@ -828,9 +828,9 @@ internal partial class Module1
   /// Destroys the LineItem. Bit 0 of _param1 additionally frees its 256-byte block, while a value
   /// with bit 0 clear leaves the memory allocated for the caller.
   /// </summary>
-  internal static unsafe void* gty(LineItem* a, uint _param1)
+  internal static unsafe void* DeleteLineItem(LineItem* a, uint _param1)
   {
-    gal(a);
+    DestroyLineItem(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 256U);
     return (void*) a;
@@ -839,9 +839,9 @@ internal partial class Module1
   /// <summary>
   /// Destroys the PaymentTerm and, when bit 0 is set, frees 124 bytes.
   /// </summary>
-  internal static unsafe void* gtz(PaymentTerm* a, uint _param1)
+  internal static unsafe void* DeletePaymentTerm(PaymentTerm* a, uint _param1)
   {
-    gue(a);
+    DestroyPaymentTerm(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 124U);
     return (void*) a;
@@ -850,9 +850,9 @@ internal partial class Module1
   /// <summary>
   /// Destroys the Phone and, when bit 0 is set, frees 124 bytes.
   /// </summary>
-  internal static unsafe void* gua(Phone* a, uint _param1)
+  internal static unsafe void* DeletePhone(Phone* a, uint _param1)
   {
-    guf(a);
+    DestroyPhone(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 124U);
     return (void*) a;
@@ -861,9 +861,9 @@ internal partial class Module1
   /// <summary>
   /// Destroys the Address and, when bit 0 is set, frees 268 bytes.
   /// </summary>
-  internal static unsafe void* gub(Address* a, uint _param1)
+  internal static unsafe void* DeleteAddress(Address* a, uint _param1)
   {
-    gug(a);
+    DestroyAddress(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 268U);
     return (void*) a;
@@ -872,9 +872,9 @@ internal partial class Module1
   /// <summary>
   /// Destroys the ContactPerson and, when bit 0 is set, frees 148 bytes.
   /// </summary>
-  internal static unsafe void* guc(ContactPerson* a, uint _param1)
+  internal static unsafe void* DeleteContactPerson(ContactPerson* a, uint _param1)
   {
-    guh(a);
+    DestroyContactPerson(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 148U);
     return (void*) a;
@@ -882,11 +882,11 @@ internal partial class Module1
 
   /// <summary>
   /// Destroys the TrackingCategory and, when bit 0 is set, frees 112 bytes. This matches the stride
-  /// used in gqc.
+  /// used in CopyTrackingCategories.
   /// </summary>
-  internal static unsafe void* gud(TrackingCategory* a, uint _param1)
+  internal static unsafe void* DeleteTrackingCategory(TrackingCategory* a, uint _param1)
   {
-    gui(a);
+    DestroyTrackingCategory(a);
     if (((int) _param1 & 1) != 0)
       delete((void*) a, 112U);
     return (void*) a;
@@ -895,25 +895,25 @@ internal partial class Module1
   /// <summary>
   /// Destroys a PaymentTerm in place: the strings at 100, 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void gue(PaymentTerm* a)
+  internal static unsafe void DestroyPaymentTerm(PaymentTerm* a)
   {
-    recordDestroy((byte*) a, 124);
+    DestroyRecord((byte*) a, 124);
   }
 
   /// <summary>
   /// Destroys a Phone in place: the strings at 100, 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void guf(Phone* a)
+  internal static unsafe void DestroyPhone(Phone* a)
   {
-    recordDestroy((byte*) a, 124);
+    DestroyRecord((byte*) a, 124);
   }
 
   /// <summary>
   /// Destroys an Address in place: the strings from @244 down to @4.
   /// </summary>
-  internal static unsafe void gug(Address* a)
+  internal static unsafe void DestroyAddress(Address* a)
   {
-    recordDestroy((byte*) a, 268);
+    DestroyRecord((byte*) a, 268);
   }
 
   // ContactPerson (148 bytes) is known only by its size: the plainest layout that fits is taken,
@@ -922,32 +922,32 @@ internal partial class Module1
   /// <summary>
   /// Destroys a ContactPerson in place: the strings from @124 down to @4.
   /// </summary>
-  internal static unsafe void guh(ContactPerson* a)
+  internal static unsafe void DestroyContactPerson(ContactPerson* a)
   {
-    recordDestroy((byte*) a, 148);
+    DestroyRecord((byte*) a, 148);
   }
 
   /// <summary>
-  /// Destroys a TrackingCategory in place: its option list at 100 with guj, then the strings at 76,
+  /// Destroys a TrackingCategory in place: its option list at 100 with DestroyTrackingOptionVector, then the strings at 76,
   /// 52, 28 and 4.
   /// </summary>
-  internal static unsafe void gui(TrackingCategory* a)
+  internal static unsafe void DestroyTrackingCategory(TrackingCategory* a)
   {
-    guj((std.px*) ((byte*) a + 100));
-    recordDestroy((byte*) a, 100);
+    DestroyTrackingOptionVector((std.px*) ((byte*) a + 100));
+    DestroyRecord((byte*) a, 100);
   }
 
-  internal static unsafe void guj(std.px* a)
+  internal static unsafe void DestroyTrackingOptionVector(std.px* a)
   {
-    gsg(a);
+    TidyTrackingOptionVector(a);
   }
 
-  internal static unsafe PaymentTerm* guk(PaymentTerm* _Arg)
+  internal static unsafe PaymentTerm* ForwardPaymentTermArg(PaymentTerm* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gul(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocator(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -959,7 +959,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, a);
+        CopyConstructPaymentTerm(_Ptr, a);
         flag = true;
       }
     }
@@ -970,12 +970,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe PaymentTerm* gum(PaymentTerm* _Arg)
+  internal static unsafe PaymentTerm* ForwardPaymentTermArgAlt(PaymentTerm* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gun(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocatorAlt(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -987,7 +987,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, a);
+        CopyConstructPaymentTerm(_Ptr, a);
         flag = true;
       }
     }
@@ -998,12 +998,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe Phone* guo(Phone* _Arg)
+  internal static unsafe Phone* ForwardPhoneArg(Phone* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gup(std.oo* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocator(std.oo* _Al, Phone* _Ptr, Phone* a)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1015,7 +1015,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, a);
+        CopyConstructPhone(_Ptr, a);
         flag = true;
       }
     }
@@ -1026,12 +1026,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe Phone* guq(Phone* _Arg)
+  internal static unsafe Phone* ForwardPhoneArgAlt(Phone* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gur(std.oo* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocatorAlt(std.oo* _Al, Phone* _Ptr, Phone* a)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1043,7 +1043,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, a);
+        CopyConstructPhone(_Ptr, a);
         flag = true;
       }
     }
@@ -1054,12 +1054,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe Address* gus(Address* _Arg)
+  internal static unsafe Address* ForwardAddressArg(Address* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gut(std.ot* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocator(std.ot* _Al, Address* _Ptr, Address* a)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1071,7 +1071,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, a);
+        CopyConstructAddress(_Ptr, a);
         flag = true;
       }
     }
@@ -1082,12 +1082,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe Address* guu(Address* _Arg)
+  internal static unsafe Address* ForwardAddressArgAlt(Address* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void guv(std.ot* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocatorAlt(std.ot* _Al, Address* _Ptr, Address* a)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1099,7 +1099,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, a);
+        CopyConstructAddress(_Ptr, a);
         flag = true;
       }
     }
@@ -1110,12 +1110,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe ContactPerson* guw(ContactPerson* _Arg)
+  internal static unsafe ContactPerson* ForwardContactPersonArg(ContactPerson* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gux(std.ox* _Al, ContactPerson* _Ptr, ContactPerson* a)
+  internal static unsafe void ConstructContactPersonWithAllocator(std.ox* _Al, ContactPerson* _Ptr, ContactPerson* a)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1127,7 +1127,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, a);
+        CopyConstructContactPerson(_Ptr, a);
         flag = true;
       }
     }
@@ -1138,12 +1138,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe ContactPerson* guy(ContactPerson* _Arg)
+  internal static unsafe ContactPerson* ForwardContactPersonArgAlt(ContactPerson* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void guz(
+  internal static unsafe void ConstructContactPersonWithAllocatorAlt(
     std.ox* _Al,
     ContactPerson* _Ptr,
     ContactPerson* a)
@@ -1158,7 +1158,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, a);
+        CopyConstructContactPerson(_Ptr, a);
         flag = true;
       }
     }
@@ -1169,24 +1169,24 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe LineItem* gva(LineItem* _Arg)
+  internal static unsafe LineItem* LineItemMoveArg(LineItem* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gvb(std.of* _Al, LineItem* _Ptr, LineItem* a)
+  internal static unsafe void ConstructLineItemMoveWithAllocator(std.of* _Al, LineItem* _Ptr, LineItem* a)
   {
     if (_Ptr == null)
       return;
-    rnz(_Ptr, a);
+    MoveConstructLineItem(_Ptr, a);
   }
 
   /// <summary>
-  /// Copy-constructs the categories of [_First, _Last) into raw storage at _Dest with gwt, 112
+  /// Copy-constructs the categories of [_First, _Last) into raw storage at _Dest with CopyConstructTrackingCategory, 112
   /// bytes apart, and returns the end of what it built. If a copy throws, the categories built so
   /// far are destroyed and the exception passes on.
   /// </summary>
-  internal static unsafe TrackingCategory* gvc(
+  internal static unsafe TrackingCategory* UninitializedCopyTrackingCategories(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
@@ -1198,46 +1198,46 @@ internal partial class Module1
     {
       for (; _First != _Last; _First = (TrackingCategory*) ((byte*) _First + 112))
       {
-        gwt(_Dest, _First);
+        CopyConstructTrackingCategory(_Dest, _First);
         _Dest = (TrackingCategory*) ((byte*) _Dest + 112);
       }
     }
     catch
     {
       for (; trackingCategoryPtr != _Dest; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
-        gui(trackingCategoryPtr);
+        DestroyTrackingCategory(trackingCategoryPtr);
       throw;
     }
     return _Dest;
   }
 
-  internal static unsafe TrackingCategory* gve(
+  internal static unsafe TrackingCategory* UninitializedCopyTrackingCategoryRangeAlt2(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std.pa* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gvv(_First, _Last, _Dest, _Al, _checked);
+    return UninitializedCopyTrackingCategoriesAlt(_First, _Last, _Dest, _Al, _checked);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool gvf(std.py* _Left, std.py* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsAlwaysEqual(std.py* _Left, std.py* _Right)
   {
     return true;
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag gvg(TrackingOption* _First, TrackingOption* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag TrackingOptionPointerCategory(TrackingOption* _First, TrackingOption* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
   /// <summary>
-  /// TrackingOption version of gqc with a 100-byte stride. It returns the position just past the
+  /// TrackingOption version of CopyTrackingCategories with a 100-byte stride. It returns the position just past the
   /// last constructed destination element.
   /// </summary>
-  internal static unsafe TrackingOption* gtu(
+  internal static unsafe TrackingOption* CopyTrackingOptions(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
@@ -1247,7 +1247,7 @@ internal partial class Module1
     {
       do
       {
-        gvi(_Dest, _First);
+        AssignTrackingOption(_Dest, _First);
         _Dest = (TrackingOption*) ((byte*) _Dest + 100);
         _First = (TrackingOption*) ((byte*) _First + 100);
       }
@@ -1256,21 +1256,21 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe TrackingOption* gvh(
+  internal static unsafe TrackingOption* UninitializedCopyTrackingOptionRange(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
     std.py* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gwj(_First, _Last, _Dest, _Al, _checked);
+    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
   }
 
-  internal static unsafe void gtw(std.py* _Left, std.py* _Right, std.bl _param2)
+  internal static unsafe void SwapTrackingOptionAllocators(std.py* _Left, std.py* _Right, std.bl _param2)
   {
   }
 
-  internal static unsafe void gtx(
+  internal static unsafe void DestroyTrackingOptionRange(
     TrackingOption* _First,
     TrackingOption* _Last,
     std.py* _Al,
@@ -1280,56 +1280,56 @@ internal partial class Module1
       return;
     do
     {
-      gwv(_First);
+      DestroyTrackingOption(_First);
       _First = (TrackingOption*) ((byte*) _First + 100);
     }
     while (_First != _Last);
   }
 
   /// <summary>
-  /// Same copy as grw for a 100-byte TrackingOption: the same four 24-byte string members, but no
+  /// Same copy as AssignTrackingCategory for a 100-byte TrackingOption: the same four 24-byte string members, but no
   /// nested vector.
   /// </summary>
-  internal static unsafe TrackingOption* gvi(TrackingOption* a, TrackingOption* source)
+  internal static unsafe TrackingOption* AssignTrackingOption(TrackingOption* a, TrackingOption* source)
   {
-    rlh((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
-    rlh((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
-    rlh((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
-    rlh((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
+    StringCopyAssign((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
+    StringCopyAssign((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
+    StringCopyAssign((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
+    StringCopyAssign((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
     return a;
   }
 
   /// <summary>
   /// Reads the 32-bit pointer stored at the start of a as a TrackingCategory pointer.
   /// </summary>
-  internal static unsafe TrackingCategory* gvj(std.nr* a)
+  internal static unsafe TrackingCategory* TrackingCategoryIteratorValue(std.nr* a)
   {
     return (TrackingCategory*) *(int*) a;
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag rny(TrackingCategory* _First, TrackingCategory* _Last)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag TrackingCategoryPointerCategory(TrackingCategory* _First, TrackingCategory* _Last)
   {
     std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
     return Nonscalar_ptr_iterator_tag;
   }
 
   /// <summary>
-  /// Move-constructs a LineItem into raw storage at a: the word at 0, each string moved with fgz,
-  /// and the category list at 244 taken over by roa, which leaves the source's list empty.
+  /// Move-constructs a LineItem into raw storage at a: the word at 0, each string moved with StringMoveFrom,
+  /// and the category list at 244 taken over by MoveConstructTrackingCategoryVector, which leaves the source's list empty.
   /// </summary>
-  internal static unsafe void rnz(LineItem* a, LineItem* source)
+  internal static unsafe void MoveConstructLineItem(LineItem* a, LineItem* source)
   {
-    recordMove((byte*) a, (byte*) source, 244);
-    roa((std.nv*) ((byte*) a + 244), (std.nv*) ((byte*) source + 244));
+    MoveConstructRecord((byte*) a, (byte*) source, 244);
+    MoveConstructTrackingCategoryVector((std.nv*) ((byte*) a + 244), (std.nv*) ((byte*) source + 244));
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool gvk(std.qd* _Left, std.qd* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsEqual(std.qd* _Left, std.qd* _Right)
   {
     return true;
   }
 
-  internal static unsafe void gvl(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocator(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1341,7 +1341,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, b);
         flag = true;
       }
     }
@@ -1352,7 +1352,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvm(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocatorAlt(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1364,7 +1364,7 @@ internal partial class Module1
       }
       else
       {
-        gwb(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, b);
         flag = true;
       }
     }
@@ -1375,7 +1375,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvn(std.oo* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocator(std.oo* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1387,7 +1387,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, b);
+        CopyConstructPhone(_Ptr, b);
         flag = true;
       }
     }
@@ -1398,7 +1398,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvo(std.oo* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocatorAlt(std.oo* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1410,7 +1410,7 @@ internal partial class Module1
       }
       else
       {
-        gwc(_Ptr, b);
+        CopyConstructPhone(_Ptr, b);
         flag = true;
       }
     }
@@ -1421,7 +1421,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvp(std.ot* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocator(std.ot* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1433,7 +1433,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, b);
+        CopyConstructAddress(_Ptr, b);
         flag = true;
       }
     }
@@ -1444,7 +1444,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvq(std.ot* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocatorAlt(std.ot* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1456,7 +1456,7 @@ internal partial class Module1
       }
       else
       {
-        fyc(_Ptr, b);
+        CopyConstructAddress(_Ptr, b);
         flag = true;
       }
     }
@@ -1467,7 +1467,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvr(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocator(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1479,7 +1479,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, b);
         flag = true;
       }
     }
@@ -1490,7 +1490,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvs(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocatorAlt(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1502,7 +1502,7 @@ internal partial class Module1
       }
       else
       {
-        gwd(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, b);
         flag = true;
       }
     }
@@ -1513,18 +1513,18 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gvt(std.of* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMoveViaAllocator(std.of* a, LineItem* _Ptr, LineItem* b)
   {
     if (_Ptr == null)
       return;
-    rnz(_Ptr, b);
+    MoveConstructLineItem(_Ptr, b);
   }
 
   /// <summary>
-  /// Copy-constructs a TrackingCategory in place with gwt. A null target is skipped, and delete
+  /// Copy-constructs a TrackingCategory in place with CopyConstructTrackingCategory. A null target is skipped, and delete
   /// runs only if the copy throws.
   /// </summary>
-  internal static unsafe void gvu(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategory(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1536,7 +1536,7 @@ internal partial class Module1
       }
       else
       {
-        gwt(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, b);
         flag = true;
       }
     }
@@ -1548,34 +1548,34 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The second instantiation of gvc, with the same body.
+  /// The second instantiation of UninitializedCopyTrackingCategories, with the same body.
   /// </summary>
-  internal static unsafe TrackingCategory* gvv(
+  internal static unsafe TrackingCategory* UninitializedCopyTrackingCategoriesAlt(
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std.pa* _Al,
     std._Nonscalar_ptr_iterator_tag _param4)
   {
-    return gvc(_First, _Last, _Dest, _Al, _param4);
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _param4);
   }
 
-  internal static unsafe TrackingOption* gvw(TrackingOption* _Src)
+  internal static unsafe TrackingOption* TrackingOptionUnchecked(TrackingOption* _Src)
   {
     return _Src;
   }
 
-  internal static unsafe TrackingOption* gvx(
+  internal static unsafe TrackingOption* UninitializedCopyTrackingOptionRangeAlt(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
     std.py* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return gwj(_First, _Last, _Dest, _Al, _checked);
+    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
   }
 
-  internal static unsafe TrackingOption** gvy(
+  internal static unsafe TrackingOption** TrackingOptionRechecked(
     TrackingOption** _Dest,
     TrackingOption* _Src)
   {
@@ -1583,47 +1583,47 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe TrackingOption* gvz(TrackingOption* _Val)
+  internal static unsafe TrackingOption* ForwardTrackingOption(TrackingOption* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe void gwa(std.py* a, TrackingOption* _Ptr)
+  internal static unsafe void DestroyTrackingOptionViaWrappedAllocator(std.py* a, TrackingOption* _Ptr)
   {
-    gwv(_Ptr);
+    DestroyTrackingOption(_Ptr);
   }
 
   /// <summary>
   /// Copy-constructs a PaymentTerm into raw storage at a: the word at 0, then the strings at 4, 28,
   /// 52, 76 and 100, each made empty and assigned from source.
   /// </summary>
-  internal static unsafe void gwb(PaymentTerm* a, PaymentTerm* source)
+  internal static unsafe void CopyConstructPaymentTerm(PaymentTerm* a, PaymentTerm* source)
   {
-    recordCopy((byte*) a, (byte*) source, 124);
+    CopyConstructRecord((byte*) a, (byte*) source, 124);
   }
 
   /// <summary>
-  /// Copy-constructs a Phone into raw storage at a, as gwb does for a PaymentTerm.
+  /// Copy-constructs a Phone into raw storage at a, as CopyConstructPaymentTerm does for a PaymentTerm.
   /// </summary>
-  internal static unsafe void gwc(Phone* a, Phone* source)
+  internal static unsafe void CopyConstructPhone(Phone* a, Phone* source)
   {
-    recordCopy((byte*) a, (byte*) source, 124);
+    CopyConstructRecord((byte*) a, (byte*) source, 124);
   }
 
   /// <summary>
   /// Copy-constructs a ContactPerson into raw storage at a: the word at 0 and the strings at 4 to
   /// 124.
   /// </summary>
-  internal static unsafe void gwd(ContactPerson* a, ContactPerson* source)
+  internal static unsafe void CopyConstructContactPerson(ContactPerson* a, ContactPerson* source)
   {
-    recordCopy((byte*) a, (byte*) source, 148);
+    CopyConstructRecord((byte*) a, (byte*) source, 148);
   }
 
   /// <summary>
   /// Move: takes over the three pointers of _Right and then zeroes them, so only a keeps ownership
   /// and a later free of _Right releases nothing.
   /// </summary>
-  internal static unsafe std.nv* roa(std.nv* a, std.nv* _Right)
+  internal static unsafe std.nv* MoveConstructTrackingCategoryVector(std.nv* a, std.nv* _Right)
   {
     *(int*) a = *(int*) _Right;
     *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
@@ -1635,10 +1635,10 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Same pointer move as roa. The source must be zeroed afterwards, or both headers would free the
+  /// Same pointer move as MoveConstructTrackingCategoryVector. The source must be zeroed afterwards, or both headers would free the
   /// same buffer.
   /// </summary>
-  internal static unsafe void gwe(std.nv* a, std.nv* _Right, std.bm _param2)
+  internal static unsafe void StealTrackingCategoryVector(std.nv* a, std.nv* _Right, std.bm _param2)
   {
     *(int*) a = *(int*) _Right;
     *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
@@ -1648,16 +1648,16 @@ internal partial class Module1
     *(int*) ((byte*) _Right + 8) = 0;
   }
 
-  internal static unsafe void gwf(std.pe* a, std.pe* _Right)
+  internal static unsafe void SwapAllTrackingCategoryIterators(std.pe* a, std.pe* _Right)
   {
   }
 
-  internal static unsafe TrackingCategory* gwg(TrackingCategory* _Arg)
+  internal static unsafe TrackingCategory* ForwardTrackingCategoryArg(TrackingCategory* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gwh(std.pv* _Al, TrackingCategory* _Ptr, TrackingCategory* a)
+  internal static unsafe void ConstructTrackingCategoryWithAllocator(std.pv* _Al, TrackingCategory* _Ptr, TrackingCategory* a)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1669,7 +1669,7 @@ internal partial class Module1
       }
       else
       {
-        gwt(_Ptr, a);
+        CopyConstructTrackingCategory(_Ptr, a);
         flag = true;
       }
     }
@@ -1680,7 +1680,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void gwi(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategoryAlt(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1692,7 +1692,7 @@ internal partial class Module1
       }
       else
       {
-        gwt(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, b);
         flag = true;
       }
     }
@@ -1704,11 +1704,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Copy-constructs the options of [_First, _Last) into raw storage at _Dest with gxp, 100 bytes
+  /// Copy-constructs the options of [_First, _Last) into raw storage at _Dest with CopyConstructTrackingOption, 100 bytes
   /// apart, and returns the end of what it built. If a copy throws, the options built so far are
   /// destroyed and the exception passes on.
   /// </summary>
-  internal static unsafe TrackingOption* gwj(
+  internal static unsafe TrackingOption* UninitializedCopyTrackingOptions(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
@@ -1720,40 +1720,40 @@ internal partial class Module1
     {
       for (; _First != _Last; _First = (TrackingOption*) ((byte*) _First + 100))
       {
-        gxp(_Dest, _First);
+        CopyConstructTrackingOption(_Dest, _First);
         _Dest = (TrackingOption*) ((byte*) _Dest + 100);
       }
     }
     catch
     {
       for (; trackingOptionPtr != _Dest; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
-        gwv(trackingOptionPtr);
+        DestroyTrackingOption(trackingOptionPtr);
       throw;
     }
     return _Dest;
   }
 
-  internal static unsafe TrackingOption* gwk(TrackingOption* _Val, std.bl _param2)
+  internal static unsafe TrackingOption* TrackingOptionUnfancy(TrackingOption* _Val, std.bl _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void gwl(std.qd* _Al, TrackingOption* _Ptr)
+  internal static unsafe void DestroyTrackingOptionWithAllocator(std.qd* _Al, TrackingOption* _Ptr)
   {
-    gwv(_Ptr);
+    DestroyTrackingOption(_Ptr);
   }
 
-  internal static unsafe std.pa* gwm(std.pa* _Arg)
-  {
-    return _Arg;
-  }
-
-  internal static unsafe std.nv* gwn(std.nv* _Arg)
+  internal static unsafe std.pa* ForwardTrackingCategoryWrappedAllocator(std.pa* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gwo(std.pv* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe std.nv* TrackingCategoryVectorMoveValue(std.nv* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe void ConstructTrackingCategoryViaAllocator(std.pv* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1765,7 +1765,7 @@ internal partial class Module1
       }
       else
       {
-        gwt(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, b);
         flag = true;
       }
     }
@@ -1776,12 +1776,12 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe TrackingCategory* gwp(TrackingCategory* _Arg)
+  internal static unsafe TrackingCategory* ForwardTrackingCategoryArgAlt(TrackingCategory* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void gwq(
+  internal static unsafe void ConstructTrackingCategoryWithAllocatorAlt(
     std.pv* _Al,
     TrackingCategory* _Ptr,
     TrackingCategory* a)
@@ -1796,7 +1796,7 @@ internal partial class Module1
       }
       else
       {
-        gwt(_Ptr, a);
+        CopyConstructTrackingCategory(_Ptr, a);
         flag = true;
       }
     }
@@ -1809,30 +1809,30 @@ internal partial class Module1
 
   /// <summary>
   /// Copy-constructs a TrackingCategory into raw storage at a: the word at 0, the strings at 4, 28,
-  /// 52 and 76, and at 100 a new option list of the source's size built with gtv.
+  /// 52 and 76, and at 100 a new option list of the source's size built with TrackingOptionVectorUninitializedCopy.
   /// </summary>
-  internal static unsafe void gwt(TrackingCategory* a, TrackingCategory* source)
+  internal static unsafe void CopyConstructTrackingCategory(TrackingCategory* a, TrackingCategory* source)
   {
-    recordCopy((byte*) a, (byte*) source, 100);
+    CopyConstructRecord((byte*) a, (byte*) source, 100);
     std.px* _List = (std.px*) ((byte*) a + 100);
     std.px* _Right = (std.px*) ((byte*) source + 100);
     *(int*) _List = 0;
     *(int*) ((byte*) _List + 4) = 0;
     *(int*) ((byte*) _List + 8) = 0;
-    uint num = gsl(_Right);
+    uint num = TrackingOptionVectorSize(_Right);
     if (num == 0U)
       return;
-    TrackingOption* trackingOptionPtr = gso((std.py*) _List, num);
+    TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std.py*) _List, num);
     *(int*) _List = (int) trackingOptionPtr;
     *(int*) ((byte*) _List + 4) = (int) trackingOptionPtr;
     *(int*) ((byte*) _List + 8) = (int) trackingOptionPtr + (int) num * 100;
     try
     {
-      *(int*) ((byte*) _List + 4) = (int) gtv(_List, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
+      *(int*) ((byte*) _List + 4) = (int) TrackingOptionVectorUninitializedCopy(_List, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
     }
     catch
     {
-      gsg(_List);
+      TidyTrackingOptionVector(_List);
       throw;
     }
   }
@@ -1840,8 +1840,8 @@ internal partial class Module1
   /// <summary>
   /// Destroys a TrackingOption in place: the strings at 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void gwv(TrackingOption* a)
+  internal static unsafe void DestroyTrackingOption(TrackingOption* a)
   {
-    recordDestroy((byte*) a, 100);
+    DestroyRecord((byte*) a, 100);
   }
 }

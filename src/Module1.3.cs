@@ -9,12 +9,12 @@ internal partial class Module1
 
 	/// <summary>
 	/// Assigns the string list _Right to the live list target: the strings already there are
-	/// assigned with rlh and surplus ones destroyed, missing ones are built in raw storage after
+	/// assigned with StringCopyAssign and surplus ones destroyed, missing ones are built in raw storage after
 	/// them, and a list whose capacity is too small is freed and rebuilt at the size of _Right. If a
 	/// build throws, what it built is destroyed (and a rebuilt block freed) before the exception
 	/// passes on.
 	/// </summary>
-	internal unsafe static std.nt* gcl(std.nt* target, std.nt* _Right)
+	internal unsafe static std.nt* AssignStringVector(std.nt* target, std.nt* _Right)
 	{
 		if (target == _Right)
 		{
@@ -30,11 +30,11 @@ internal partial class Module1
 			// Not enough capacity: every string is destroyed and the old block freed first.
 			for (std.cu* text = (std.cu*)(void*)(*(int*)target); text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
 			{
-				fgv(text, true, 0u);
+				StringTidy(text, true, 0u);
 			}
 			if (*(int*)target != 0)
 			{
-				fdg((void*)(*(int*)target), (uint)((*(int*)((byte*)target + (nint)8) - *(int*)target) / 24), 24u);
+				DeallocateElements((void*)(*(int*)target), (uint)((*(int*)((byte*)target + (nint)8) - *(int*)target) / 24), 24u);
 			}
 			*(int*)target = 0;
 			*(int*)((byte*)target + (nint)4) = 0;
@@ -43,7 +43,7 @@ internal partial class Module1
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			void* block = fdf(count, 24u, true);
+			void* block = AllocateElements(count, 24u, true);
 			*(int*)target = (int)block;
 			*(int*)((byte*)target + (nint)4) = (int)block;
 			*(int*)((byte*)target + (nint)8) = (int)block + (int)count * 24;
@@ -52,14 +52,14 @@ internal partial class Module1
 		std.cu* destination = (std.cu*)(void*)(*(int*)target);
 		for (uint i = 0u; i < count && i < size; i++)
 		{
-			rlh(destination, source);
+			StringCopyAssign(destination, source);
 			destination = (std.cu*)((byte*)destination + 24);
 			source = (std.cu*)((byte*)source + 24);
 		}
 		// Strings past the new size are destroyed; none are left when the list grows.
 		for (std.cu* text = destination; text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
 		{
-			fgv(text, true, 0u);
+			StringTidy(text, true, 0u);
 		}
 		std.cu* built = destination;
 		try
@@ -68,8 +68,8 @@ internal partial class Module1
 			{
 				*(int*)((byte*)destination + (nint)16) = 0;
 				*(int*)((byte*)destination + (nint)20) = 0;
-				fgv(destination, false, 0u);
-				fgy(destination, source, 0u, uint.MaxValue);
+				StringTidy(destination, false, 0u);
+				StringAssign(destination, source, 0u, uint.MaxValue);
 				destination = (std.cu*)((byte*)destination + 24);
 			}
 		}
@@ -77,11 +77,11 @@ internal partial class Module1
 		{
 			for (; built != destination; built = (std.cu*)((byte*)built + 24))
 			{
-				fgv(built, true, 0u);
+				StringTidy(built, true, 0u);
 			}
 			if (rebuilt)
 			{
-				fdg((void*)(*(int*)target), count, 24u);
+				DeallocateElements((void*)(*(int*)target), count, 24u);
 				*(int*)target = 0;
 				*(int*)((byte*)target + (nint)4) = 0;
 				*(int*)((byte*)target + (nint)8) = 0;
@@ -93,11 +93,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copy-constructs a credit note into raw storage at target: the word at 0, every string of iho's
+	/// Copy-constructs a credit note into raw storage at target: the word at 0, every string of AssignCreditNote's
 	/// list (4 to 52, 852 to 900, 936 to 1176) made empty and assigned from source, the Contact at 76
-	/// with gau, and the list at 924 made empty and then assigned with gcl.
+	/// with CopyConstructContact, and the list at 924 made empty and then assigned with AssignStringVector.
 	/// </summary>
-	internal unsafe static void hjb(CreditNote* target, CreditNote* source)
+	internal unsafe static void CopyConstructCreditNote(CreditNote* target, CreditNote* source)
 	{
 		*(int*)target = *(int*)source;
 		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
@@ -105,51 +105,51 @@ internal partial class Module1
 			std.cu* text = (std.cu*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+			StringTidy(text, false, 0u);
+			StringAssign(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
 		}
-		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		CopyConstructContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
 		std.nt* list = (std.nt*)((byte*)target + (nint)924);
 		*(int*)list = 0;
 		*(int*)((byte*)list + (nint)4) = 0;
 		*(int*)((byte*)list + (nint)8) = 0;
-		gcl(list, (std.nt*)((byte*)source + (nint)924));
+		AssignStringVector(list, (std.nt*)((byte*)source + (nint)924));
 	}
 
 	/// <summary>
 	/// Destroys a payment in place: its 20 strings from 460 down to 4. The memory is not freed.
 	/// </summary>
-	internal unsafe static void hwd(Payment* payment)
+	internal unsafe static void DestroyPayment(Payment* payment)
 	{
-		recordDestroy((byte*)payment, 484);
+		DestroyRecord((byte*)payment, 484);
 	}
 
 	/// <summary>
 	/// Destroys a credit note in place: the strings from 1176 down to 936, the list at 924 (its
-	/// strings and block), the strings at 900, 876 and 852, the Contact at 76 with gaa, and the
+	/// strings and block), the strings at 900, 876 and 852, the Contact at 76 with DestroyContact, and the
 	/// strings at 52, 28 and 4. The memory is not freed.
 	/// </summary>
-	internal unsafe static void hwe(CreditNote* creditNote)
+	internal unsafe static void DestroyCreditNote(CreditNote* creditNote)
 	{
 		for (int offset = 1176; offset >= 936; offset -= 24)
 		{
-			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
+			StringTidy((std.cu*)((byte*)creditNote + offset), true, 0u);
 		}
 		int first = *(int*)((byte*)creditNote + (nint)924);
 		if (first != 0)
 		{
 			for (std.cu* text = (std.cu*)(void*)first; text != (std.cu*)(void*)(*(int*)((byte*)creditNote + (nint)928)); text = (std.cu*)((byte*)text + 24))
 			{
-				fgv(text, true, 0u);
+				StringTidy(text, true, 0u);
 			}
-			fdg((void*)first, (uint)((*(int*)((byte*)creditNote + (nint)932) - first) / 24), 24u);
+			DeallocateElements((void*)first, (uint)((*(int*)((byte*)creditNote + (nint)932) - first) / 24), 24u);
 		}
 		for (int offset = 900; offset >= 852; offset -= 24)
 		{
-			fgv((std.cu*)((byte*)creditNote + offset), true, 0u);
+			StringTidy((std.cu*)((byte*)creditNote + offset), true, 0u);
 		}
-		gaa((Contact*)((byte*)creditNote + (nint)76));
-		recordDestroy((byte*)creditNote, 76);
+		DestroyContact((Contact*)((byte*)creditNote + (nint)76));
+		DestroyRecord((byte*)creditNote, 76);
 	}
 
 	// Prepayment (1248 bytes) is known by its size and its strings at 28, 1176, 1200 and 1224: the
@@ -158,84 +158,84 @@ internal partial class Module1
 	// and 1224.
 
 	/// <summary>
-	/// Destroys a prepayment in place, as hwe does a credit note, with the strings at 1224 and 1200
+	/// Destroys a prepayment in place, as DestroyCreditNote does a credit note, with the strings at 1224 and 1200
 	/// first. The memory is not freed.
 	/// </summary>
-	internal unsafe static void hwf(Prepayment* prepayment)
+	internal unsafe static void DestroyPrepayment(Prepayment* prepayment)
 	{
-		fgv((std.cu*)((byte*)prepayment + 1224), true, 0u);
-		fgv((std.cu*)((byte*)prepayment + 1200), true, 0u);
-		hwe((CreditNote*)prepayment);
+		StringTidy((std.cu*)((byte*)prepayment + 1224), true, 0u);
+		StringTidy((std.cu*)((byte*)prepayment + 1200), true, 0u);
+		DestroyCreditNote((CreditNote*)prepayment);
 	}
 
 	/// <summary>
-	/// Copies a credit note field by field into target. Each rlh call copies one field at the given
-	/// byte offset, and gak copies the contact block at offset 76; offsets must stay in step with
+	/// Copies a credit note field by field into target. Each StringCopyAssign call copies one field at the given
+	/// byte offset, and AssignContact copies the contact block at offset 76; offsets must stay in step with
 	/// the CreditNote layout.
 	/// </summary>
-	internal unsafe static CreditNote* iho(CreditNote* target, CreditNote* source)
+	internal unsafe static CreditNote* AssignCreditNote(CreditNote* target, CreditNote* source)
 	{
-		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		gak((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
-		rlh((std.cu*)((byte*)target + (nint)852), (std.cu*)((byte*)source + (nint)852));
-		rlh((std.cu*)((byte*)target + (nint)876), (std.cu*)((byte*)source + (nint)876));
-		rlh((std.cu*)((byte*)target + (nint)900), (std.cu*)((byte*)source + (nint)900));
-		// Offset 924 is copied with gcl rather than rlh, so this field has a different type from
+		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		AssignContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)852), (std.cu*)((byte*)source + (nint)852));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)876), (std.cu*)((byte*)source + (nint)876));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)900), (std.cu*)((byte*)source + (nint)900));
+		// Offset 924 is copied with AssignStringVector rather than StringCopyAssign, so this field has a different type from
 		// its neighbours.
-		gcl((std.nt*)((byte*)target + (nint)924), (std.nt*)((byte*)source + (nint)924));
-		rlh((std.cu*)((byte*)target + (nint)936), (std.cu*)((byte*)source + (nint)936));
-		rlh((std.cu*)((byte*)target + (nint)960), (std.cu*)((byte*)source + (nint)960));
-		rlh((std.cu*)((byte*)target + (nint)984), (std.cu*)((byte*)source + (nint)984));
-		rlh((std.cu*)((byte*)target + (nint)1008), (std.cu*)((byte*)source + (nint)1008));
-		rlh((std.cu*)((byte*)target + (nint)1032), (std.cu*)((byte*)source + (nint)1032));
-		rlh((std.cu*)((byte*)target + (nint)1056), (std.cu*)((byte*)source + (nint)1056));
-		rlh((std.cu*)((byte*)target + (nint)1080), (std.cu*)((byte*)source + (nint)1080));
-		rlh((std.cu*)((byte*)target + (nint)1104), (std.cu*)((byte*)source + (nint)1104));
-		rlh((std.cu*)((byte*)target + (nint)1128), (std.cu*)((byte*)source + (nint)1128));
-		rlh((std.cu*)((byte*)target + (nint)1152), (std.cu*)((byte*)source + (nint)1152));
-		rlh((std.cu*)((byte*)target + (nint)1176), (std.cu*)((byte*)source + (nint)1176));
+		AssignStringVector((std.nt*)((byte*)target + (nint)924), (std.nt*)((byte*)source + (nint)924));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)936), (std.cu*)((byte*)source + (nint)936));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)960), (std.cu*)((byte*)source + (nint)960));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)984), (std.cu*)((byte*)source + (nint)984));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1008), (std.cu*)((byte*)source + (nint)1008));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1032), (std.cu*)((byte*)source + (nint)1032));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1056), (std.cu*)((byte*)source + (nint)1056));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1080), (std.cu*)((byte*)source + (nint)1080));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1104), (std.cu*)((byte*)source + (nint)1104));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1128), (std.cu*)((byte*)source + (nint)1128));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1152), (std.cu*)((byte*)source + (nint)1152));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)1176), (std.cu*)((byte*)source + (nint)1176));
 		return target;
 	}
 
 	/// <summary>
-	/// Copies a payment field by field into target; every field is copied with rlh at offsets 24
+	/// Copies a payment field by field into target; every field is copied with StringCopyAssign at offsets 24
 	/// bytes apart.
 	/// </summary>
-	internal unsafe static Payment* ihp(Payment* target, Payment* source)
+	internal unsafe static Payment* AssignPayment(Payment* target, Payment* source)
 	{
-		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
-		rlh((std.cu*)((byte*)target + (nint)100), (std.cu*)((byte*)source + (nint)100));
-		rlh((std.cu*)((byte*)target + (nint)124), (std.cu*)((byte*)source + (nint)124));
-		rlh((std.cu*)((byte*)target + (nint)148), (std.cu*)((byte*)source + (nint)148));
-		rlh((std.cu*)((byte*)target + (nint)172), (std.cu*)((byte*)source + (nint)172));
-		rlh((std.cu*)((byte*)target + (nint)196), (std.cu*)((byte*)source + (nint)196));
-		rlh((std.cu*)((byte*)target + (nint)220), (std.cu*)((byte*)source + (nint)220));
-		rlh((std.cu*)((byte*)target + (nint)244), (std.cu*)((byte*)source + (nint)244));
-		rlh((std.cu*)((byte*)target + (nint)268), (std.cu*)((byte*)source + (nint)268));
-		rlh((std.cu*)((byte*)target + (nint)292), (std.cu*)((byte*)source + (nint)292));
-		rlh((std.cu*)((byte*)target + (nint)316), (std.cu*)((byte*)source + (nint)316));
-		rlh((std.cu*)((byte*)target + (nint)340), (std.cu*)((byte*)source + (nint)340));
-		rlh((std.cu*)((byte*)target + (nint)364), (std.cu*)((byte*)source + (nint)364));
-		rlh((std.cu*)((byte*)target + (nint)388), (std.cu*)((byte*)source + (nint)388));
-		rlh((std.cu*)((byte*)target + (nint)412), (std.cu*)((byte*)source + (nint)412));
-		rlh((std.cu*)((byte*)target + (nint)436), (std.cu*)((byte*)source + (nint)436));
-		rlh((std.cu*)((byte*)target + (nint)460), (std.cu*)((byte*)source + (nint)460));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)100), (std.cu*)((byte*)source + (nint)100));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)124), (std.cu*)((byte*)source + (nint)124));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)148), (std.cu*)((byte*)source + (nint)148));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)172), (std.cu*)((byte*)source + (nint)172));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)196), (std.cu*)((byte*)source + (nint)196));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)220), (std.cu*)((byte*)source + (nint)220));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)244), (std.cu*)((byte*)source + (nint)244));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)268), (std.cu*)((byte*)source + (nint)268));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)292), (std.cu*)((byte*)source + (nint)292));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)316), (std.cu*)((byte*)source + (nint)316));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)340), (std.cu*)((byte*)source + (nint)340));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)364), (std.cu*)((byte*)source + (nint)364));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)388), (std.cu*)((byte*)source + (nint)388));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)412), (std.cu*)((byte*)source + (nint)412));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)436), (std.cu*)((byte*)source + (nint)436));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)460), (std.cu*)((byte*)source + (nint)460));
 		return target;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ihq(std.tc* left, std.tc* right)
+	internal unsafe static bool CreditNoteAllocatorsEqual(std.tc* left, std.tc* right)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ihr(std.th* left, std.th* right)
+	internal unsafe static bool PaymentAllocatorsEqual(std.th* left, std.th* right)
 	{
 		return true;
 	}
@@ -244,7 +244,7 @@ internal partial class Module1
 	/// Builds a copy of value in the slot at _Ptr. If the copy throws, delete is called on the slot
 	/// and the exception is passed on.
 	/// </summary>
-	internal unsafe static void ihs(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentViaAllocator(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		Prepayment* place = _Ptr;
 		try
@@ -252,7 +252,7 @@ internal partial class Module1
 			// A null slot is skipped, so nothing is built and no exception can come from it.
 			if (_Ptr != null)
 			{
-				iiq(_Ptr, value);
+				CopyConstructPrepayment(_Ptr, value);
 			}
 		}
 		catch
@@ -262,14 +262,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iht(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentViaAllocatorAlt(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		Prepayment* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				iiq(_Ptr, value);
+				CopyConstructPrepayment(_Ptr, value);
 			}
 		}
 		catch
@@ -279,14 +279,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ihu(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteViaAllocator(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		CreditNote* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				hjb(_Ptr, value);
+				CopyConstructCreditNote(_Ptr, value);
 			}
 		}
 		catch
@@ -296,14 +296,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ihv(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteViaAllocatorAlt(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		CreditNote* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				hjb(_Ptr, value);
+				CopyConstructCreditNote(_Ptr, value);
 			}
 		}
 		catch
@@ -313,41 +313,41 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CreditNote* ihw(CreditNote* _Src)
+	internal unsafe static CreditNote* CreditNoteSource(CreditNote* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static CreditNote* ihx(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedCopyCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iiu(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyCreditNotes(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static CreditNote** ihy(CreditNote** _Dest, CreditNote* _Src)
+	internal unsafe static CreditNote** StoreCreditNotePointer(CreditNote** _Dest, CreditNote* _Src)
 	{
 		*_Dest = _Src;
 		return _Dest;
 	}
 
-	internal unsafe static CreditNote* iia(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedCopyCreditNoteRangeAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iiv(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyCreditNotesAlt(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static void iib(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentViaAllocator(std.th* allocator, Payment* _Ptr, Payment* value)
 	{
 		Payment* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				iir(_Ptr, value);
+				CopyConstructPayment(_Ptr, value);
 			}
 		}
 		catch
@@ -357,14 +357,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iic(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentViaAllocatorAlt(std.th* allocator, Payment* _Ptr, Payment* value)
 	{
 		Payment* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				iir(_Ptr, value);
+				CopyConstructPayment(_Ptr, value);
 			}
 		}
 		catch
@@ -374,134 +374,134 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static Payment* iid(Payment* _Src)
+	internal unsafe static Payment* PaymentSource(Payment* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static Payment* iie(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedCopyPaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iiw(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyPayments(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static Payment** iif(Payment** _Dest, Payment* _Src)
+	internal unsafe static Payment** StorePaymentPointer(Payment** _Dest, Payment* _Src)
 	{
 		*_Dest = _Src;
 		return _Dest;
 	}
 
-	internal unsafe static Payment* iih(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedCopyPaymentRangeAlt(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iix(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyPaymentsAlt(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static void iii(std.sy* allocator, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteViaWrappedAllocator(std.sy* allocator, CreditNote* _Ptr)
 	{
-		hwe(_Ptr);
+		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void iij(std.td* allocator, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentViaWrappedAllocator(std.td* allocator, Payment* _Ptr)
 	{
-		hwd(_Ptr);
+		DestroyPayment(_Ptr);
 	}
 
-	internal unsafe static Prepayment* iik(Prepayment* _Src)
+	internal unsafe static Prepayment* PrepaymentSource(Prepayment* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static Prepayment* iil(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al)
+	internal unsafe static Prepayment* UninitializedMovePrepaymentRange(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return ijb(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMovePrepayments(_First, _Last, _Dest, _Al, 0, _Tag);
 	}
 
-	internal unsafe static Prepayment** iim(Prepayment** _Dest, Prepayment* _Src)
+	internal unsafe static Prepayment** StorePrepaymentPointer(Prepayment** _Dest, Prepayment* _Src)
 	{
 		*_Dest = _Src;
 		return _Dest;
 	}
 
-	internal unsafe static void iin(std.sv* allocator, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentViaWrappedAllocator(std.sv* allocator, Prepayment* _Ptr)
 	{
-		hwf(_Ptr);
+		DestroyPrepayment(_Ptr);
 	}
 
-	internal unsafe static CreditNote* iio(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedMoveCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return ije(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMoveCreditNotes(_First, _Last, _Dest, _Al, 0, _Tag);
 	}
 
-	internal unsafe static Payment* iip(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedMovePaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return ijg(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMovePayments(_First, _Last, _Dest, _Al, 0, _Tag);
 	}
 
 	/// <summary>
-	/// Copy-constructs a prepayment into raw storage at target, as hjb does a credit note, with the
+	/// Copy-constructs a prepayment into raw storage at target, as CopyConstructCreditNote does a credit note, with the
 	/// strings at 1200 and 1224 as well.
 	/// </summary>
-	internal unsafe static void iiq(Prepayment* target, Prepayment* source)
+	internal unsafe static void CopyConstructPrepayment(Prepayment* target, Prepayment* source)
 	{
-		hjb((CreditNote*)target, (CreditNote*)source);
+		CopyConstructCreditNote((CreditNote*)target, (CreditNote*)source);
 		for (int offset = 1200; offset <= 1224; offset += 24)
 		{
 			std.cu* text = (std.cu*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgy(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+			StringTidy(text, false, 0u);
+			StringAssign(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
 		}
 	}
 
 	/// <summary>
-	/// Copy-constructs a payment into raw storage at target: the word at 0 and ihp's 20 strings, each
+	/// Copy-constructs a payment into raw storage at target: the word at 0 and AssignPayment's 20 strings, each
 	/// made empty and assigned from source.
 	/// </summary>
-	internal unsafe static void iir(Payment* target, Payment* source)
+	internal unsafe static void CopyConstructPayment(Payment* target, Payment* source)
 	{
-		recordCopy((byte*)target, (byte*)source, 484);
+		CopyConstructRecord((byte*)target, (byte*)source, 484);
 	}
 
-	internal unsafe static CreditNote* iis(std.sh* iterator)
+	internal unsafe static CreditNote* CreditNoteIteratorValue(std.sh* iterator)
 	{
 		// The iterator holds the element address as a 4-byte value, so this assumes 32-bit
 		// pointers.
 		return (CreditNote*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static Payment* iit(std.si* iterator)
+	internal unsafe static Payment* PaymentIteratorValue(std.si* iterator)
 	{
 		return (Payment*)(void*)(*(int*)iterator);
 	}
 
 	/// <summary>
-	/// Copy-constructs the credit notes of [_First, _Last) into raw storage at _Dest with hjb, 1200
+	/// Copy-constructs the credit notes of [_First, _Last) into raw storage at _Dest with CopyConstructCreditNote, 1200
 	/// bytes apart, and returns the end of what it built. If a copy throws, the credit notes built
 	/// so far are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static CreditNote* iiu(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedCopyCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		CreditNote* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (CreditNote*)((byte*)_First + 1200))
 			{
-				hjb(_Dest, _First);
+				CopyConstructCreditNote(_Dest, _First);
 				_Dest = (CreditNote*)((byte*)_Dest + 1200);
 			}
 		}
@@ -509,7 +509,7 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (CreditNote*)((byte*)built + 1200))
 			{
-				hwe(built);
+				DestroyCreditNote(built);
 			}
 			throw;
 		}
@@ -517,26 +517,26 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The second instantiation of iiu, with the same body.
+	/// The second instantiation of UninitializedCopyCreditNotes, with the same body.
 	/// </summary>
-	internal unsafe static CreditNote* iiv(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedCopyCreditNotesAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
-		return iiu(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyCreditNotes(_First, _Last, _Dest, _Al, tag);
 	}
 
 	/// <summary>
-	/// Copy-constructs the payments of [_First, _Last) into raw storage at _Dest with iir, 484 bytes
+	/// Copy-constructs the payments of [_First, _Last) into raw storage at _Dest with CopyConstructPayment, 484 bytes
 	/// apart, and returns the end of what it built. If a copy throws, the payments built so far are
 	/// destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static Payment* iiw(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedCopyPayments(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Payment* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (Payment*)((byte*)_First + 484))
 			{
-				iir(_Dest, _First);
+				CopyConstructPayment(_Dest, _First);
 				_Dest = (Payment*)((byte*)_Dest + 484);
 			}
 		}
@@ -544,7 +544,7 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (Payment*)((byte*)built + 484))
 			{
-				hwd(built);
+				DestroyPayment(built);
 			}
 			throw;
 		}
@@ -552,42 +552,42 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The second instantiation of iiw, with the same body.
+	/// The second instantiation of UninitializedCopyPayments, with the same body.
 	/// </summary>
-	internal unsafe static Payment* iix(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedCopyPaymentsAlt(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
-		return iiw(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyPayments(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag rqf(CreditNote* first, CreditNote* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag CreditNotePointerCategory(CreditNote* first, CreditNote* last)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static std._Nonscalar_ptr_iterator_tag rqg(Payment* first, Payment* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag PaymentPointerCategory(Payment* first, Payment* last)
 	{
 		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
 	/// <summary>
-	/// Move-constructs a prepayment into raw storage at target: its credit-note part with rqj (the
+	/// Move-constructs a prepayment into raw storage at target: its credit-note part with MoveConstructCreditNote (the
 	/// Contact at 76 copied, the list at 924 taken over), then the strings at 1200 and 1224 moved.
 	/// </summary>
-	internal unsafe static void rqi(Prepayment* target, Prepayment* source)
+	internal unsafe static void MoveConstructPrepayment(Prepayment* target, Prepayment* source)
 	{
-		rqj((CreditNote*)target, (CreditNote*)source);
-		rjw((std.cu*)((byte*)target + 1200), (std.cu*)((byte*)source + 1200));
-		rjw((std.cu*)((byte*)target + 1224), (std.cu*)((byte*)source + 1224));
+		MoveConstructCreditNote((CreditNote*)target, (CreditNote*)source);
+		StringMoveConstruct((std.cu*)((byte*)target + 1200), (std.cu*)((byte*)source + 1200));
+		StringMoveConstruct((std.cu*)((byte*)target + 1224), (std.cu*)((byte*)source + 1224));
 	}
 
 	/// <summary>
 	/// Move-constructs a credit note into raw storage at target: the word at 0, every string moved
-	/// with fgz, the Contact at 76 copied with gau, and the list at 924 taken over (the source's is
+	/// with StringMoveFrom, the Contact at 76 copied with CopyConstructContact, and the list at 924 taken over (the source's is
 	/// left empty).
 	/// </summary>
-	internal unsafe static void rqj(CreditNote* target, CreditNote* source)
+	internal unsafe static void MoveConstructCreditNote(CreditNote* target, CreditNote* source)
 	{
 		*(int*)target = *(int*)source;
 		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
@@ -595,10 +595,10 @@ internal partial class Module1
 			std.cu* text = (std.cu*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
-			fgv(text, false, 0u);
-			fgz(text, (std.cu*)((byte*)source + offset));
+			StringTidy(text, false, 0u);
+			StringMoveFrom(text, (std.cu*)((byte*)source + offset));
 		}
-		gau((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
+		CopyConstructContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
 		for (int offset = 924; offset <= 932; offset += 4)
 		{
 			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
@@ -608,41 +608,41 @@ internal partial class Module1
 
 	/// <summary>
 	/// Move-constructs a payment into raw storage at target: the word at 0 and its 20 strings moved
-	/// with fgz.
+	/// with StringMoveFrom.
 	/// </summary>
-	internal unsafe static void rqk(Payment* target, Payment* source)
+	internal unsafe static void MoveConstructPayment(Payment* target, Payment* source)
 	{
-		recordMove((byte*)target, (byte*)source, 484);
+		MoveConstructRecord((byte*)target, (byte*)source, 484);
 	}
 
-	internal unsafe static void iiy(std.tc* _Al, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteWithAllocator(std.tc* _Al, CreditNote* _Ptr)
 	{
-		hwe(_Ptr);
+		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void iiz(std.th* _Al, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentWithAllocator(std.th* _Al, Payment* _Ptr)
 	{
-		hwd(_Ptr);
+		DestroyPayment(_Ptr);
 	}
 
-	internal unsafe static Prepayment* ija(Prepayment* pointer)
+	internal unsafe static Prepayment* NullPrepayment(Prepayment* pointer)
 	{
 		return (Prepayment*)0;
 	}
 
 	/// <summary>
-	/// Moves the prepayments of [_First, _Last) into raw storage at _Dest with rqi, 1248 bytes apart,
+	/// Moves the prepayments of [_First, _Last) into raw storage at _Dest with MoveConstructPrepayment, 1248 bytes apart,
 	/// and returns the end of what it built. If a move throws, the prepayments built so far are
 	/// destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static Prepayment* ijb(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Prepayment* UninitializedMovePrepayments(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Prepayment* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (Prepayment*)((byte*)_First + 1248))
 			{
-				rqi(_Dest, _First);
+				MoveConstructPrepayment(_Dest, _First);
 				_Dest = (Prepayment*)((byte*)_Dest + 1248);
 			}
 		}
@@ -650,36 +650,36 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (Prepayment*)((byte*)built + 1248))
 			{
-				hwf(built);
+				DestroyPrepayment(built);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static void ijc(std.sx* _Al, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentWithAllocator(std.sx* _Al, Prepayment* _Ptr)
 	{
-		hwf(_Ptr);
+		DestroyPrepayment(_Ptr);
 	}
 
-	internal unsafe static CreditNote* ijd(CreditNote* pointer)
+	internal unsafe static CreditNote* NullCreditNote(CreditNote* pointer)
 	{
 		return (CreditNote*)0;
 	}
 
 	/// <summary>
-	/// Moves the credit notes of [_First, _Last) into raw storage at _Dest with rqj, 1200 bytes
+	/// Moves the credit notes of [_First, _Last) into raw storage at _Dest with MoveConstructCreditNote, 1200 bytes
 	/// apart, and returns the end of what it built. If a move throws, the credit notes built so far
 	/// are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static CreditNote* ije(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedMoveCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		CreditNote* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (CreditNote*)((byte*)_First + 1200))
 			{
-				rqj(_Dest, _First);
+				MoveConstructCreditNote(_Dest, _First);
 				_Dest = (CreditNote*)((byte*)_Dest + 1200);
 			}
 		}
@@ -687,31 +687,31 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (CreditNote*)((byte*)built + 1200))
 			{
-				hwe(built);
+				DestroyCreditNote(built);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static Payment* ijf(Payment* pointer)
+	internal unsafe static Payment* NullPayment(Payment* pointer)
 	{
 		return (Payment*)0;
 	}
 
 	/// <summary>
-	/// Moves the payments of [_First, _Last) into raw storage at _Dest with rqk, 484 bytes apart, and
+	/// Moves the payments of [_First, _Last) into raw storage at _Dest with MoveConstructPayment, 484 bytes apart, and
 	/// returns the end of what it built. If a move throws, the payments built so far are destroyed
 	/// and the exception passes on.
 	/// </summary>
-	internal unsafe static Payment* ijg(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedMovePayments(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Payment* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (Payment*)((byte*)_First + 484))
 			{
-				rqk(_Dest, _First);
+				MoveConstructPayment(_Dest, _First);
 				_Dest = (Payment*)((byte*)_Dest + 484);
 			}
 		}
@@ -719,49 +719,49 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (Payment*)((byte*)built + 484))
 			{
-				hwd(built);
+				DestroyPayment(built);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static void ijh(std.tc* allocator, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteViaAllocator(std.tc* allocator, CreditNote* _Ptr)
 	{
-		hwe(_Ptr);
+		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void iji(std.th* allocator, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentViaAllocator(std.th* allocator, Payment* _Ptr)
 	{
-		hwd(_Ptr);
+		DestroyPayment(_Ptr);
 	}
 
-	internal unsafe static void ijj(std.sv* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMove(std.sv* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqi(_Ptr, value);
+			MoveConstructPrepayment(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ijk(std.sx* allocator, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentViaAllocator(std.sx* allocator, Prepayment* _Ptr)
 	{
-		hwf(_Ptr);
+		DestroyPrepayment(_Ptr);
 	}
 
-	internal unsafe static void ijl(std.sy* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMove(std.sy* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
-			rqj(_Ptr, value);
+			MoveConstructCreditNote(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ijm(std.td* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMove(std.td* allocator, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqk(_Ptr, value);
+			MoveConstructPayment(_Ptr, value);
 		}
 	}
 
@@ -769,9 +769,9 @@ internal partial class Module1
 	/// Destroys a credit note and, when the low bit of flags is set, also releases its 1200 bytes;
 	/// the pointer is returned either way.
 	/// </summary>
-	internal unsafe static void* ijn(CreditNote* creditNote, uint flags)
+	internal unsafe static void* DeleteCreditNote(CreditNote* creditNote, uint flags)
 	{
-		hwe(creditNote);
+		DestroyCreditNote(creditNote);
 		if (flags % 2u != 0u)
 		{
 			delete(creditNote, 1200u);
@@ -782,9 +782,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same as for credit notes, but releases 484 bytes for a payment.
 	/// </summary>
-	internal unsafe static void* ijo(Payment* payment, uint flags)
+	internal unsafe static void* DeletePayment(Payment* payment, uint flags)
 	{
-		hwd(payment);
+		DestroyPayment(payment);
 		if (flags % 2u != 0u)
 		{
 			delete(payment, 484u);
@@ -795,9 +795,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same as for credit notes, but releases 1248 bytes for a prepayment.
 	/// </summary>
-	internal unsafe static void* ijp(Prepayment* prepayment, uint flags)
+	internal unsafe static void* DeletePrepayment(Prepayment* prepayment, uint flags)
 	{
-		hwf(prepayment);
+		DestroyPrepayment(prepayment);
 		if (flags % 2u != 0u)
 		{
 			delete(prepayment, 1248u);
@@ -805,127 +805,127 @@ internal partial class Module1
 		return prepayment;
 	}
 
-	internal unsafe static Prepayment* ijq(Prepayment* _Arg)
+	internal unsafe static Prepayment* PrepaymentForwardArg(Prepayment* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ijr(std.sx* _Al, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMoveWithAllocator(std.sx* _Al, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqi(_Ptr, value);
+			MoveConstructPrepayment(_Ptr, value);
 		}
 	}
 
-	internal unsafe static CreditNote* ijs(CreditNote* _Arg)
+	internal unsafe static CreditNote* CreditNoteForwardArg(CreditNote* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ijt(std.tc* _Al, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMoveWithAllocator(std.tc* _Al, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
-			rqj(_Ptr, value);
+			MoveConstructCreditNote(_Ptr, value);
 		}
 	}
 
-	internal unsafe static Payment* iju(Payment* _Arg)
+	internal unsafe static Payment* PaymentForwardArg(Payment* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ijv(std.th* _Al, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMoveWithAllocator(std.th* _Al, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqk(_Ptr, value);
+			MoveConstructPayment(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ijw(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMoveViaAllocator(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqi(_Ptr, value);
+			MoveConstructPrepayment(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ijx(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMoveViaAllocator(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
-			rqj(_Ptr, value);
+			MoveConstructCreditNote(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ijy(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMoveViaAllocator(std.th* allocator, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
-			rqk(_Ptr, value);
+			MoveConstructPayment(_Ptr, value);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ikd(Item* item)
+	internal unsafe static bool ItemDefaultFlag(Item* item)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ike(Item* item)
+	internal unsafe static bool ItemEnabledFlag(Item* item)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ikf(Item* item)
+	internal unsafe static bool ItemHasRequiredFields(Item* item)
 	{
 		// True when the 4-byte value at offset 68 of the item is not zero.
 		return *(int*)((byte*)item + (nint)68) == 0 == false;
 	}
 
 	/// <summary>
-	/// Copies the four fields at offsets 4, 28, 52 and 76 with rlh.
+	/// Copies the four fields at offsets 4, 28, 52 and 76 with StringCopyAssign.
 	/// </summary>
-	internal unsafe static PurchaseDetails* ikk(PurchaseDetails* target, PurchaseDetails* source)
+	internal unsafe static PurchaseDetails* AssignPurchaseDetails(PurchaseDetails* target, PurchaseDetails* source)
 	{
-		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
 		return target;
 	}
 
 	/// <summary>
-	/// Copies the four fields at offsets 4, 28, 52 and 76 with rlh, the same layout as purchase
+	/// Copies the four fields at offsets 4, 28, 52 and 76 with StringCopyAssign, the same layout as purchase
 	/// details.
 	/// </summary>
-	internal unsafe static SalesDetails* ikl(SalesDetails* target, SalesDetails* source)
+	internal unsafe static SalesDetails* AssignSalesDetails(SalesDetails* target, SalesDetails* source)
 	{
-		rlh((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		rlh((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		rlh((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		rlh((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
 		return target;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ilh(Journal* journal)
+	internal unsafe static bool JournalDefaultFlag(Journal* journal)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ili(Journal* journal)
+	internal unsafe static bool JournalEnabledFlag(Journal* journal)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ilj(Journal* journal)
+	internal unsafe static bool JournalHasRequiredFields(Journal* journal)
 	{
 		return false;
 	}
@@ -937,13 +937,13 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys a journal line in place: its strings from 244 down to 4. The memory is not freed.
 	/// </summary>
-	internal unsafe static void ilo(JournalLine* line)
+	internal unsafe static void DestroyJournalLine(JournalLine* line)
 	{
-		recordDestroy((byte*)line, 268);
+		DestroyRecord((byte*)line, 268);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool imh(std.ty* iterator, std.ty* _Right)
+	internal unsafe static bool JournalLineConstIteratorDiffers(std.ty* iterator, std.ty* _Right)
 	{
 		// Two iterators differ when the pointers they hold differ.
 		return *(int*)iterator == *(int*)_Right == false;
@@ -952,13 +952,13 @@ internal partial class Module1
 	/// <summary>
 	/// Moves the iterator forward by one 280-byte journal line.
 	/// </summary>
-	internal unsafe static std.ua* imi(std.ua* iterator)
+	internal unsafe static std.ua* JournalLineIteratorNext(std.ua* iterator)
 	{
 		*(int*)iterator += 280;
 		return iterator;
 	}
 
-	internal unsafe static JournalLine* imj(std.ua* iterator)
+	internal unsafe static JournalLine* JournalLineIteratorValue(std.ua* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
@@ -967,7 +967,7 @@ internal partial class Module1
 	/// Appends a copy of _Val to the journal line list. The list keeps three pointers: start at
 	/// offset 0, end of used elements at offset 4, and end of storage at offset 8.
 	/// </summary>
-	internal unsafe static void imk(std.tz* vector, JournalLine* _Val)
+	internal unsafe static void PushBackJournalLine(std.tz* vector, JournalLine* _Val)
 	{
 		uint last = (uint)(*(int*)((byte*)vector + (nint)4));
 		JournalLine* source;
@@ -975,12 +975,12 @@ internal partial class Module1
 		if ((uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val)
 		{
 			// When the value lives inside this list's own storage, its index is saved before
-			// growing, because ink may move the storage and leave _Val pointing at freed memory.
+			// growing, because ReserveJournalLineVector may move the storage and leave _Val pointing at freed memory.
 			nint index = ((nint)_Val - *(int*)vector) / 280;
 			// Grow by one only when end equals end of storage, meaning no free slot is left.
 			if ((int)last == *(int*)((byte*)vector + (nint)8))
 			{
-				ink(vector, 1u);
+				ReserveJournalLineVector(vector, 1u);
 			}
 			// Rebuild the source pointer from the saved index against the possibly new start of
 			// storage, e.g. index 3 maps to start + 840.
@@ -992,7 +992,7 @@ internal partial class Module1
 			// directly.
 			if ((int)last == *(int*)((byte*)vector + (nint)8))
 			{
-				ink(vector, 1u);
+				ReserveJournalLineVector(vector, 1u);
 			}
 			source = _Val;
 		}
@@ -1004,7 +1004,7 @@ internal partial class Module1
 		{
 			if (slot != null)
 			{
-				ipy(slot, source);
+				CopyConstructJournalLine(slot, source);
 			}
 		}
 		catch
@@ -1015,33 +1015,33 @@ internal partial class Module1
 		*(int*)((byte*)vector + (nint)4) = *(int*)((byte*)vector + (nint)4) + 280;
 	}
 
-	internal unsafe static uint imm(std.tz* vector)
+	internal unsafe static uint JournalLineVectorSize(std.tz* vector)
 	{
 		// Count of used lines: (end - start) / 280, e.g. a span of 840 bytes is 3 lines.
 		return (uint)((*(int*)((byte*)vector + (nint)4) - *(int*)vector) / 280);
 	}
 
-	internal unsafe static std.ua* imn(std.tz* vector, std.ua* result)
+	internal unsafe static std.ua* JournalLineVectorEnd(std.tz* vector, std.ua* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + (nint)4);
 		return result;
 	}
 
-	internal unsafe static std.ua* imo(std.tz* vector, std.ua* result)
+	internal unsafe static std.ua* JournalLineVectorBegin(std.tz* vector, std.ua* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static void imq(std.tz* vector)
+	internal unsafe static void DestroyJournalLineVector(std.tz* vector)
 	{
-		inj(vector);
+		TidyJournalLineVector(vector);
 	}
 
 	/// <summary>
-	/// Sets all three pointers to 0, the state inj treats as having no storage.
+	/// Sets all three pointers to 0, the state TidyJournalLineVector treats as having no storage.
 	/// </summary>
-	internal unsafe static std.tz* imr(std.tz* vector)
+	internal unsafe static std.tz* InitJournalLineVector(std.tz* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + (nint)4) = 0;
@@ -1049,96 +1049,96 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static JournalLine* ims(JournalLine* _Val)
+	internal unsafe static JournalLine* ForwardJournalLine(JournalLine* _Val)
 	{
 		return _Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool imt(std.ty* iterator, std.ty* _Right)
+	internal unsafe static bool JournalLineConstIteratorEquals(std.ty* iterator, std.ty* _Right)
 	{
 		return *(int*)iterator == *(int*)_Right;
 	}
 
-	internal unsafe static std.ty* imu(std.ty* iterator)
+	internal unsafe static std.ty* JournalLineConstIteratorNext(std.ty* iterator)
 	{
 		*(int*)iterator += 280;
 		return iterator;
 	}
 
-	internal unsafe static JournalLine* imv(std.ua* iterator)
+	internal unsafe static JournalLine* JournalLineIteratorValueAlt(std.ua* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static std.ua* imw(std.ua* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.ua* InitJournalLineIterator(std.ua* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static void imx(std.uc* allocator, JournalLine* _Ptr, uint _Count)
+	internal unsafe static void DeallocateJournalLines(std.uc* allocator, JournalLine* _Ptr, uint _Count)
 	{
-		fdg(_Ptr, _Count, 280u);
+		DeallocateElements(_Ptr, _Count, 280u);
 	}
 
-	internal unsafe static std.uc* imy(std.uc* allocator, std.uc* result, std._Nil _Nil_val)
+	internal unsafe static std.uc* SelectJournalLineAllocator(std.uc* allocator, std.uc* result, std._Nil _Nil_val)
 	{
 		return result;
 	}
 
-	internal unsafe static JournalLine** imz(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorage(std.ue* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)8);
 	}
 
-	internal unsafe static JournalLine** ina(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorLast(std.ue* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)4);
 	}
 
-	internal unsafe static JournalLine** rqp(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorLastConst(std.ue* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)4);
 	}
 
-	internal unsafe static JournalLine** inb(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorFirst(std.ue* data)
 	{
 		return (JournalLine**)data;
 	}
 
-	internal unsafe static JournalLine** rqq(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorFirstConst(std.ue* data)
 	{
 		return (JournalLine**)data;
 	}
 
-	internal unsafe static std.uf* inc(std.ue* data)
+	internal unsafe static std.uf* JournalLinePairValues(std.ue* data)
 	{
 		return (std.uf*)data;
 	}
 
-	internal unsafe static std.uc* ind(std.ue* data)
+	internal unsafe static std.uc* JournalLinePairAllocator(std.ue* data)
 	{
 		return (std.uc*)data;
 	}
 
-	internal unsafe static std.uc* rqs(std.ue* data)
+	internal unsafe static std.uc* JournalLinePairAllocatorConst(std.ue* data)
 	{
 		return (std.uc*)data;
 	}
 
-	internal unsafe static void ine(std.ue* data)
+	internal unsafe static void DestroyJournalLinePair(std.ue* data)
 	{
 	}
 
-	internal unsafe static void inf(std.ue* data, std.uc* _Al)
+	internal unsafe static void JournalLinePairAllocatorNoOp(std.ue* data, std.uc* _Al)
 	{
 	}
 
 	/// <summary>
 	/// Starts the list pointers at 0 so the list has no storage.
 	/// </summary>
-	internal unsafe static std.ue* ing(std.ue* data, std.ug* _Al)
+	internal unsafe static std.ue* InitJournalLinePair(std.ue* data, std.ug* _Al)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1146,7 +1146,7 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static std.ue* rqt(std.ue* data, std.ug* _Al)
+	internal unsafe static std.ue* InitJournalLinePairAlt(std.ue* data, std.ug* _Al)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1154,7 +1154,7 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static void inh(std.tz* vector, JournalLine* first, JournalLine* last)
+	internal unsafe static void OrphanJournalLineRange(std.tz* vector, JournalLine* first, JournalLine* last)
 	{
 	}
 
@@ -1162,7 +1162,7 @@ internal partial class Module1
 	/// Frees the journal line list: each used line is destroyed, then the whole storage is
 	/// released, and the three pointers are reset to 0.
 	/// </summary>
-	internal unsafe static void inj(std.tz* vector)
+	internal unsafe static void TidyJournalLineVector(std.tz* vector)
 	{
 		// A start of 0 means no storage was ever allocated, so there is nothing to destroy or
 		// free.
@@ -1174,14 +1174,14 @@ internal partial class Module1
 			{
 				do
 				{
-					ilo(current);
+					DestroyJournalLine(current);
 					current = (JournalLine*)((byte*)current + 280);
 				}
 				while (current != last);
 			}
-			// The size passed to fdg is the full capacity in elements (end of storage minus start,
+			// The size passed to DeallocateElements is the full capacity in elements (end of storage minus start,
 			// over 280), not the used count, so it matches what was allocated.
-			fdg((void*)(*(int*)vector), (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280), 280u);
+			DeallocateElements((void*)(*(int*)vector), (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280), 280u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + (nint)4) = 0;
 			*(int*)((byte*)vector + (nint)8) = 0;
@@ -1189,38 +1189,38 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Makes room for _Count more lines. When fewer slots are free, the capacity grows by the iod
+	/// Makes room for _Count more lines. When fewer slots are free, the capacity grows by the GrowJournalLineCapacity
 	/// rule to at least size + _Count, the lines are copied into the new block and destroyed in the
 	/// old one, and the old block is freed. Too many lines throw length_error; if a copy throws, the
 	/// new block is freed and the list is left as it was.
 	/// </summary>
-	internal unsafe static void ink(std.tz* vector, uint _Count)
+	internal unsafe static void ReserveJournalLineVector(std.tz* vector, uint _Count)
 	{
-		if (iof(vector) >= _Count)
+		if (JournalLineVectorUnusedCapacity(vector) >= _Count)
 		{
 			return;
 		}
-		if (ioe(vector) - imm(vector) < _Count)
+		if (JournalLineVectorMaxSize(vector) - JournalLineVectorSize(vector) < _Count)
 		{
 			throw new System.InvalidOperationException("vector<T> too long");
 		}
-		uint size = imm(vector);
-		uint capacity = iod(vector, size + _Count);
-		JournalLine* block = inz((std.uc*)vector, capacity);
+		uint size = JournalLineVectorSize(vector);
+		uint capacity = GrowJournalLineCapacity(vector, size + _Count);
+		JournalLine* block = AllocateJournalLines((std.uc*)vector, capacity);
 		try
 		{
-			ioy(vector, (JournalLine*)(void*)(*(int*)vector), (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)), block);
+			JournalLineVectorUninitializedMove(vector, (JournalLine*)(void*)(*(int*)vector), (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)), block);
 		}
 		catch
 		{
-			imx((std.uc*)vector, block, capacity);
+			DeallocateJournalLines((std.uc*)vector, block, capacity);
 			throw;
 		}
 		int first = *(int*)vector;
 		if (first != 0)
 		{
-			inm(vector, (JournalLine*)(void*)first, (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)));
-			imx((std.uc*)vector, (JournalLine*)(void*)first, (uint)((*(int*)((byte*)vector + (nint)8) - first) / 280));
+			DestroyJournalLineRange(vector, (JournalLine*)(void*)first, (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)));
+			DeallocateJournalLines((std.uc*)vector, (JournalLine*)(void*)first, (uint)((*(int*)((byte*)vector + (nint)8) - first) / 280));
 		}
 		*(int*)((byte*)vector + (nint)8) = (int)block + (int)capacity * 280;
 		*(int*)((byte*)vector + (nint)4) = (int)block + (int)size * 280;
@@ -1228,7 +1228,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool inl(std.tz* vector, JournalLine* _Ptr)
+	internal unsafe static bool JournalLineVectorContains(std.tz* vector, JournalLine* _Ptr)
 	{
 		// Returns true only when _Ptr lies in the used range, start <= _Ptr < end; a pointer at
 		// end itself is outside.
@@ -1242,14 +1242,14 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each line in [_First, _Last) without freeing storage; an empty range does nothing.
 	/// </summary>
-	internal unsafe static void inm(std.tz* vector, JournalLine* _First, JournalLine* _Last)
+	internal unsafe static void DestroyJournalLineRange(std.tz* vector, JournalLine* _First, JournalLine* _Last)
 	{
 		JournalLine* current = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				ilo(current);
+				DestroyJournalLine(current);
 				current = (JournalLine*)((byte*)current + 280);
 			}
 			while (current != _Last);
@@ -1260,7 +1260,7 @@ internal partial class Module1
 	/// Destroys every used line but keeps the storage; setting end back to start leaves capacity
 	/// unchanged and the count at 0.
 	/// </summary>
-	internal unsafe static void ino(std.tz* vector)
+	internal unsafe static void ClearJournalLineVector(std.tz* vector)
 	{
 		JournalLine* last = (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4));
 		JournalLine* current = (JournalLine*)(void*)(*(int*)vector);
@@ -1268,7 +1268,7 @@ internal partial class Module1
 		{
 			do
 			{
-				ilo(current);
+				DestroyJournalLine(current);
 				current = (JournalLine*)((byte*)current + 280);
 			}
 			while (current != last);
@@ -1277,66 +1277,66 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool inp(std.tz* vector)
+	internal unsafe static bool JournalLineVectorIsEmpty(std.tz* vector)
 	{
 		// The list is empty when start equals end; storage may still be allocated.
 		return *(int*)vector == *(int*)((byte*)vector + (nint)4);
 	}
 
-	internal unsafe static std.ty* imn(std.tz* vector, std.ty* result)
+	internal unsafe static std.ty* JournalLineVectorEnd(std.tz* vector, std.ty* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + (nint)4);
 		return result;
 	}
 
-	internal unsafe static std.ty* imo(std.tz* vector, std.ty* result)
+	internal unsafe static std.ty* JournalLineVectorBegin(std.tz* vector, std.ty* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static uint inq(std.tz* vector)
+	internal unsafe static uint JournalLineVectorCapacity(std.tz* vector)
 	{
 		// Capacity in elements: (end of storage - start) / 280.
 		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
 	}
 
-	internal unsafe static std.ug* inr(std.ug* allocator)
+	internal unsafe static std.ug* InitJournalLineAllocator(std.ug* allocator)
 	{
 		return allocator;
 	}
 
-	internal unsafe static std.uf* ins(std.uh* pair)
+	internal unsafe static std.uf* JournalLineVectorValues(std.uh* pair)
 	{
 		return (std.uf*)pair;
 	}
 
-	internal unsafe static std.uc* inu(std.uh* pair)
+	internal unsafe static std.uc* JournalLineVectorAllocator(std.uh* pair)
 	{
 		return (std.uc*)pair;
 	}
 
-	internal unsafe static std.uc* rqv(std.uh* pair)
+	internal unsafe static std.uc* JournalLineVectorAllocatorConst(std.uh* pair)
 	{
 		return (std.uc*)pair;
 	}
 
-	internal unsafe static void inv(std.ty* iterator, std.ty* other)
+	internal unsafe static void JournalLineConstIteratorCompat(std.ty* iterator, std.ty* other)
 	{
 	}
 
-	internal unsafe static JournalLine* inw(std.ty* iterator)
+	internal unsafe static JournalLine* JournalLineConstIteratorValue(std.ty* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static std.ty* inx(std.ty* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.ty* InitJournalLineConstIterator(std.ty* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static std.ug* iny(std.ug* allocator, std.ug* _Al)
+	internal unsafe static std.ug* CopyJournalLineAllocator(std.ug* allocator, std.ug* _Al)
 	{
 		return allocator;
 	}
@@ -1344,22 +1344,22 @@ internal partial class Module1
 	/// <summary>
 	/// Allocates room for _Count journal lines of 280 bytes each.
 	/// </summary>
-	internal unsafe static JournalLine* inz(std.uc* allocator, uint _Count)
+	internal unsafe static JournalLine* AllocateJournalLines(std.uc* allocator, uint _Count)
 	{
-		return (JournalLine*)fdf(_Count, 280u, true);
+		return (JournalLine*)AllocateElements(_Count, 280u, true);
 	}
 
-	internal unsafe static std.uc* ioa(std.uc* allocator, std.ug* _Right)
+	internal unsafe static std.uc* WrapJournalLineAllocator(std.uc* allocator, std.ug* _Right)
 	{
 		return allocator;
 	}
 
-	internal unsafe static JournalLine** rqo(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorageConst(std.ue* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)8);
 	}
 
-	internal unsafe static std.uf* rqr(std.ue* data)
+	internal unsafe static std.uf* JournalLinePairValuesConst(std.ue* data)
 	{
 		return (std.uf*)data;
 	}
@@ -1368,7 +1368,7 @@ internal partial class Module1
 	/// Chooses the new capacity for a list that must hold _Count elements. The normal step is
 	/// capacity plus half of it, e.g. 10 grows to 15.
 	/// </summary>
-	internal unsafe static uint iod(std.tz* vector, uint _Count)
+	internal unsafe static uint GrowJournalLineCapacity(std.tz* vector, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
 		uint half = capacity >> 1;
@@ -1393,66 +1393,66 @@ internal partial class Module1
 		return newCapacity;
 	}
 
-	internal unsafe static uint ioe(std.tz* vector)
+	internal unsafe static uint JournalLineVectorMaxSize(std.tz* vector)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static uint iof(std.tz* vector)
+	internal unsafe static uint JournalLineVectorUnusedCapacity(std.tz* vector)
 	{
 		// Free slots left before the list must grow: (end of storage - end) / 280.
 		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)((byte*)vector + (nint)4)) / 280);
 	}
 
-	internal unsafe static void iog(std.ug* allocator, JournalLine* _Ptr, uint _Count)
+	internal unsafe static void DeallocateJournalLinesRaw(std.ug* allocator, JournalLine* _Ptr, uint _Count)
 	{
-		fdg(_Ptr, _Count, 280u);
+		DeallocateElements(_Ptr, _Count, 280u);
 	}
 
-	internal unsafe static std.uf* rqu(std.uh* pair)
+	internal unsafe static std.uf* JournalLineVectorValuesConst(std.uh* pair)
 	{
 		return (std.uf*)pair;
 	}
 
-	internal unsafe static uint ioh(std.uc* allocator, std._Nil nil)
+	internal unsafe static uint JournalLineAllocatorMaxSize(std.uc* allocator, std._Nil nil)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static JournalLine* ioi(std.ug* allocator, uint _Count)
+	internal unsafe static JournalLine* AllocateJournalLinesRaw(std.ug* allocator, uint _Count)
 	{
-		return (JournalLine*)fdf(_Count, 280u, true);
+		return (JournalLine*)AllocateElements(_Count, 280u, true);
 	}
 
 	[SpecialName]
-	internal unsafe static std.ug* inr(std.ug* allocator, std.ug* other)
+	internal unsafe static std.ug* InitJournalLineAllocator(std.ug* allocator, std.ug* other)
 	{
 		return allocator;
 	}
 
-	internal unsafe static uint ioj(std.ug* _Al)
+	internal unsafe static uint JournalLineAllocatorMaxSizeStatic(std.ug* _Al)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static uint iok(std.ug* allocator)
+	internal unsafe static uint JournalLineAllocatorMaxSizeOf(std.ug* allocator)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static JournalLine* iol(JournalLine* _Val)
+	internal unsafe static JournalLine* JournalLineMoveValue(JournalLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void iom(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLine(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				ipy(_Ptr, value);
+				CopyConstructJournalLine(_Ptr, value);
 			}
 		}
 		catch
@@ -1462,14 +1462,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ion(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineAlt(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				ipy(_Ptr, value);
+				CopyConstructJournalLine(_Ptr, value);
 			}
 		}
 		catch
@@ -1480,7 +1480,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ioo(std.uc* _Left, std.uc* _Right)
+	internal unsafe static bool JournalLineAllocatorsPropagateOnSwap(std.uc* _Left, std.uc* _Right)
 	{
 		return false;
 	}
@@ -1489,7 +1489,7 @@ internal partial class Module1
 	/// Copies each line from [_First, _Last) into consecutive slots starting at _Dest and returns
 	/// the slot after the last one written; an empty range returns _Dest unchanged.
 	/// </summary>
-	internal unsafe static JournalLine* iop(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest)
+	internal unsafe static JournalLine* CopyJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest)
 	{
 		JournalLine* destination = _Dest;
 		JournalLine* current = _First;
@@ -1497,7 +1497,7 @@ internal partial class Module1
 		{
 			do
 			{
-				ipn(destination, current);
+				AssignJournalLine(destination, current);
 				destination = (JournalLine*)((byte*)destination + 280);
 				current = (JournalLine*)((byte*)current + 280);
 			}
@@ -1506,24 +1506,24 @@ internal partial class Module1
 		return destination;
 	}
 
-	internal unsafe static JournalLine* ioq(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	internal unsafe static JournalLine* JournalLineVectorUninitializedCopy(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iqa(_First, _Last, _Ptr, (std.uc*)vector, _Tag);
+		return UninitializedCopyJournalLines(_First, _Last, _Ptr, (std.uc*)vector, _Tag);
 	}
 
-	internal unsafe static JournalLine* ios(JournalLine* _Val)
+	internal unsafe static JournalLine* ForwardJournalLineAlt(JournalLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void iot(std.uc* _Left, std.uc* _Right)
+	internal unsafe static void SwapJournalLineAllocators(std.uc* _Left, std.uc* _Right)
 	{
 	}
 
-	internal unsafe static std.ug* iou(std.ug* _Arg)
+	internal unsafe static std.ug* ForwardJournalLineAllocator(std.ug* _Arg)
 	{
 		return _Arg;
 	}
@@ -1531,7 +1531,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets all three pointers of the pair to 0; the allocator argument is not stored.
 	/// </summary>
-	internal unsafe static std.uh* iov(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	internal unsafe static std.uh* InitJournalLineVectorPair(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((byte*)pair + (nint)4) = 0;
@@ -1539,7 +1539,7 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static std.uh* iow(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	internal unsafe static std.uh* InitJournalLineVectorPairAlt(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((byte*)pair + (nint)4) = 0;
@@ -1550,29 +1550,29 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each line in [_First, _Last); the allocator argument is not used.
 	/// </summary>
-	internal unsafe static void iox(JournalLine* _First, JournalLine* _Last, std.uc* _Al)
+	internal unsafe static void DestroyJournalLines(JournalLine* _First, JournalLine* _Last, std.uc* _Al)
 	{
 		JournalLine* current = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				ilo(current);
+				DestroyJournalLine(current);
 				current = (JournalLine*)((byte*)current + 280);
 			}
 			while (current != _Last);
 		}
 	}
 
-	internal unsafe static JournalLine* ioy(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	internal unsafe static JournalLine* JournalLineVectorUninitializedMove(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return iqe(_First, _Last, _Ptr, (std.uc*)vector, 0, _Tag);
+		return UninitializedMoveJournalLines(_First, _Last, _Ptr, (std.uc*)vector, 0, _Tag);
 	}
 
-	internal unsafe static std.uf* ioz(std.uf* data)
+	internal unsafe static std.uf* InitJournalLineVectorStorage(std.uf* data)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1580,24 +1580,24 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static JournalLine* ipa(JournalLine* _Val, std.bl tag)
+	internal unsafe static JournalLine* JournalLineUnfancy(JournalLine* _Val, std.bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static JournalLine* ipb(JournalLine* _Arg)
+	internal unsafe static JournalLine* JournalLineForwardArg(JournalLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ipc(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineWithAllocator(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				ipy(_Ptr, value);
+				CopyConstructJournalLine(_Ptr, value);
 			}
 		}
 		catch
@@ -1607,19 +1607,19 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static JournalLine* ipd(JournalLine* _Arg)
+	internal unsafe static JournalLine* JournalLineForwardArgConst(JournalLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void ipe(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineWithAllocatorAlt(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
 		{
 			if (_Ptr != null)
 			{
-				ipy(_Ptr, value);
+				CopyConstructJournalLine(_Ptr, value);
 			}
 		}
 		catch
@@ -1630,20 +1630,20 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ipf(std.uc* _Left, std.uc* _Right)
+	internal unsafe static bool JournalLineAllocatorsEqual(std.uc* _Left, std.uc* _Right)
 	{
 		return true;
 	}
 
 	/// <summary>
-	/// Assigns the journal line source to the live line target: its strings with rlh and the three
+	/// Assigns the journal line source to the live line target: its strings with StringCopyAssign and the three
 	/// words at 268 to 276. The word at 0 is left alone.
 	/// </summary>
-	internal unsafe static JournalLine* ipn(JournalLine* target, JournalLine* source)
+	internal unsafe static JournalLine* AssignJournalLine(JournalLine* target, JournalLine* source)
 	{
 		for (int offset = 4; offset <= 244; offset += 24)
 		{
-			rlh((std.cu*)((byte*)target + offset), (std.cu*)((byte*)source + offset));
+			StringCopyAssign((std.cu*)((byte*)target + offset), (std.cu*)((byte*)source + offset));
 		}
 		for (int offset = 268; offset <= 276; offset += 4)
 		{
@@ -1656,9 +1656,9 @@ internal partial class Module1
 	/// Copy-constructs a journal line into raw storage at target: the word at 0, its strings made
 	/// empty and assigned from source, and the three words at 268 to 276.
 	/// </summary>
-	internal unsafe static void ipy(JournalLine* target, JournalLine* source)
+	internal unsafe static void CopyConstructJournalLine(JournalLine* target, JournalLine* source)
 	{
-		recordCopy((byte*)target, (byte*)source, 268);
+		CopyConstructRecord((byte*)target, (byte*)source, 268);
 		for (int offset = 268; offset <= 276; offset += 4)
 		{
 			*(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
@@ -1666,18 +1666,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copy-constructs the journal lines of [_First, _Last) into raw storage at _Dest with ipy, 280
+	/// Copy-constructs the journal lines of [_First, _Last) into raw storage at _Dest with CopyConstructJournalLine, 280
 	/// bytes apart, and returns the end of what it built. If a copy throws, the lines built so far
 	/// are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static JournalLine* iqa(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static JournalLine* UninitializedCopyJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		JournalLine* built = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (JournalLine*)((byte*)_First + 280))
 			{
-				ipy(_Dest, _First);
+				CopyConstructJournalLine(_Dest, _First);
 				_Dest = (JournalLine*)((byte*)_Dest + 280);
 			}
 		}
@@ -1685,7 +1685,7 @@ internal partial class Module1
 		{
 			for (; built != _Dest; built = (JournalLine*)((byte*)built + 280))
 			{
-				ilo(built);
+				DestroyJournalLine(built);
 			}
 			throw;
 		}
@@ -1694,10 +1694,10 @@ internal partial class Module1
 
 	/// <summary>
 	/// The move loop of the journal-line list: a journal line has no move constructor, so each line
-	/// is copied as iqa does, with the same rollback.
+	/// is copied as UninitializedCopyJournalLines does, with the same rollback.
 	/// </summary>
-	internal unsafe static JournalLine* iqe(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static JournalLine* UninitializedMoveJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
-		return iqa(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyJournalLines(_First, _Last, _Dest, _Al, tag);
 	}
 }

@@ -7,49 +7,49 @@ internal partial class Module1
     /// Vector layout: first element pointer at offset 0, last (one past the final element) at 4,
     /// end of storage at 8. Each is a 32-bit word.
     /// </summary>
-    internal static unsafe std.vd* JournalLineVectorEnd(std.ve* vector, std.vd* result)
+    internal static unsafe std.vd* ManualJournalLineVectorEnd(std.ve* vector, std.vd* result)
     {
         *(int*)(result) = *(int*)((byte*)(vector) + 4);
         return result;
     }
 
-    internal static unsafe std.vd* JournalLineVectorBegin(std.ve* vector, std.vd* result)
+    internal static unsafe std.vd* ManualJournalLineVectorBegin(std.ve* vector, std.vd* result)
     {
         *(int*)(result) = *(int*)(vector);
         return result;
     }
 
-    internal static unsafe uint JournalLineVectorCapacity(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorCapacity(std.ve* vector)
     {
         // Capacity in elements. For example, end of storage 1360 bytes past first gives 10.
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
     }
 
-    internal static unsafe std.vl* GetJournalLineAllocator(std.vl* allocator)
+    internal static unsafe std.vl* GetManualJournalLineAllocator(std.vl* allocator)
     {
         return allocator;
     }
 
-    internal static unsafe std.vk* JournalLineVectorValues(std.vm* pair)
+    internal static unsafe std.vk* ManualJournalLinePairValues(std.vm* pair)
     {
         return (std.vk*)(pair);
     }
 
-    internal static unsafe std.vh* JournalLineVectorAllocator(std.vm* pair)
+    internal static unsafe std.vh* ManualJournalLinePairAllocator(std.vm* pair)
     {
         return (std.vh*)(pair);
     }
 
-    internal static unsafe std.vh* JournalLineVectorAllocatorConst(std.vm* pair)
+    internal static unsafe std.vh* ManualJournalLinePairAllocatorConst(std.vm* pair)
     {
         return (std.vh*)(pair);
     }
 
-    internal static unsafe void CopyJournalLineIterator(std.vd* iterator, std.vd* other)
+    internal static unsafe void ManualJournalLineIteratorCompat(std.vd* iterator, std.vd* other)
     {
     }
 
-    internal static unsafe ManualJournalLine* JournalLineIteratorPointer(std.vd* iterator)
+    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointer(std.vd* iterator)
     {
         return *(ManualJournalLine**)(iterator);
     }
@@ -58,36 +58,36 @@ internal partial class Module1
     /// Stores only the element address; _Pvector is not recorded, so the iterator carries no link
     /// to its vector.
     /// </summary>
-    internal static unsafe std.vd* InitJournalLineIterator(std.vd* iterator, ManualJournalLine* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.vd* InitManualJournalLineIterator(std.vd* iterator, ManualJournalLine* _Parg, std._Container_base0* _Pvector)
     {
         *(ManualJournalLine**)(iterator) = _Parg;
         return iterator;
     }
 
-    internal static unsafe std.vl* CopyJournalLineAllocator(std.vl* allocator, std.vl* _Al)
+    internal static unsafe std.vl* CopyManualJournalLineAllocator(std.vl* allocator, std.vl* _Al)
     {
         return allocator;
     }
 
     /// <summary>
-    /// fdf receives the element count and the 136-byte element size, not a byte total.
+    /// AllocateElements receives the element count and the 136-byte element size, not a byte total.
     /// </summary>
-    internal static unsafe ManualJournalLine* AllocateJournalLines(std.vh* allocator, uint _Count)
+    internal static unsafe ManualJournalLine* AllocateManualJournalLines(std.vh* allocator, uint _Count)
     {
-        return (ManualJournalLine*)fdf(_Count, 136, true);
+        return (ManualJournalLine*)AllocateElements(_Count, 136, true);
     }
 
-    internal static unsafe std.vh* WrapJournalLineAllocator(std.vh* allocator, std.vl* _Right)
+    internal static unsafe std.vh* WrapManualJournalLineAllocator(std.vh* allocator, std.vl* _Right)
     {
         return allocator;
     }
 
-    internal static unsafe ManualJournalLine** JournalLineVectorEndOfStorage(std.vj* pair)
+    internal static unsafe ManualJournalLine** ManualJournalLineVectorEndOfStorage(std.vj* pair)
     {
         return (ManualJournalLine**)((byte*)(pair) + 8);
     }
 
-    internal static unsafe std.vk* JournalLinePairValues(std.vj* pair)
+    internal static unsafe std.vk* ManualJournalLineVectorValues(std.vj* pair)
     {
         return (std.vk*)(pair);
     }
@@ -97,7 +97,7 @@ internal partial class Module1
     /// 15; with _Count 20 the result is 20. If adding half would pass 31580641, the growth is
     /// dropped to 0 and _Count is returned instead.
     /// </summary>
-    internal static unsafe uint GrowJournalLineCapacity(std.ve* vector, uint _Count)
+    internal static unsafe uint GrowManualJournalLineCapacity(std.ve* vector, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
         uint half = (capacity >> 1);
@@ -119,87 +119,87 @@ internal partial class Module1
         return newCapacity;
     }
 
-    internal static unsafe uint JournalLineVectorMaxSize(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorMaxSize(std.ve* vector)
     {
-        // Keep this value equal to the cap in GrowJournalLineCapacity and the journal line
+        // Keep this value equal to the cap in GrowManualJournalLineCapacity and the journal line
         // allocator max-size helpers.
         return 31580641u;
     }
 
-    internal static unsafe uint JournalLineVectorUnusedCapacity(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorUnusedCapacity(std.ve* vector)
     {
         // Free slots between last and end of storage; 0 when the vector is full.
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)((byte*)(vector) + 4)) / 136);
     }
 
     /// <summary>
-    /// The count and the 136-byte size go to fdg, matching the arguments used by
-    /// AllocateJournalLines.
+    /// The count and the 136-byte size go to DeallocateElements, matching the arguments used by
+    /// AllocateManualJournalLines.
     /// </summary>
-    internal static unsafe void DeallocateJournalLines(std.vl* allocator, ManualJournalLine* _Ptr, uint _Count)
+    internal static unsafe void DeallocateManualJournalLines(std.vl* allocator, ManualJournalLine* _Ptr, uint _Count)
     {
-        fdg((void*)(_Ptr), _Count, 136);
+        DeallocateElements((void*)(_Ptr), _Count, 136);
     }
 
-    internal static unsafe std.vk* JournalLineVectorValuesConst(std.vm* pair)
+    internal static unsafe std.vk* ManualJournalLinePairValuesConst(std.vm* pair)
     {
         return (std.vk*)(pair);
     }
 
-    internal static unsafe uint JournalLineAllocatorMaxSize(std.vh* allocator, std._Nil nil)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSize(std.vh* allocator, std._Nil nil)
     {
         return 31580641u;
     }
 
-    internal static unsafe ManualJournalLine* AllocateJournalLinesRaw(std.vl* allocator, uint _Count)
+    internal static unsafe ManualJournalLine* AllocateManualJournalLinesRaw(std.vl* allocator, uint _Count)
     {
-        return (ManualJournalLine*)fdf(_Count, 136, true);
+        return (ManualJournalLine*)AllocateElements(_Count, 136, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.vl* AssignJournalLineAllocator(std.vl* allocator, std.vl* other)
+    internal static unsafe std.vl* AssignManualJournalLineAllocator(std.vl* allocator, std.vl* other)
     {
         return allocator;
     }
 
-    internal static unsafe uint JournalLineAllocatorMaxSizeStatic(std.vl* _Al)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSizeStatic(std.vl* _Al)
     {
         return 31580641u;
     }
 
-    internal static unsafe uint JournalLineAllocatorMaxSizeOf(std.vl* allocator)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSizeOf(std.vl* allocator)
     {
         return 31580641u;
     }
 
-    internal static unsafe ManualJournalLine* ForwardJournalLine(ManualJournalLine* _Val)
+    internal static unsafe ManualJournalLine* ForwardManualJournalLine(ManualJournalLine* _Val)
     {
         return _Val;
     }
 
     /// <summary>
     /// Copy-constructs into raw storage: the strings at 4 to 100, then the list at 124 (112-byte
-    /// TrackingCategory elements) as a block of the source's size filled through grs, which is freed
-    /// again if grs throws.
+    /// TrackingCategory elements) as a block of the source's size filled through UninitializedCopyTrackingCategoryRange, which is freed
+    /// again if UninitializedCopyTrackingCategoryRange throws.
     /// </summary>
-    internal static unsafe void jck(ManualJournalLine* target, ManualJournalLine* source)
+    internal static unsafe void CopyConstructManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
     {
-        recordCopy((byte*)target, (byte*)source, 124);
+        CopyConstructRecord((byte*)target, (byte*)source, 124);
         int* list = (int*)((byte*)(target) + 124);
         int* from = (int*)((byte*)(source) + 124);
         list[0] = list[1] = list[2] = 0;
         uint count = (uint)((from[1] - from[0]) / 112);
         if (count != 0)
         {
-            list[0] = list[1] = (int)fdf(count, 112, true);
+            list[0] = list[1] = (int)AllocateElements(count, 112, true);
             list[2] = list[0] + (int)(count * 112);
             try
             {
-                list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
+                list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
             }
             catch
             {
-                fdg((void*)(list[0]), count, 112);
+                DeallocateElements((void*)(list[0]), count, 112);
                 list[0] = list[1] = list[2] = 0;
                 throw;
             }
@@ -207,13 +207,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs *source into raw storage at _Ptr through jck. A null _Ptr does nothing.
+    /// Copy-constructs *source into raw storage at _Ptr through CopyConstructManualJournalLine. A null _Ptr does nothing.
     /// </summary>
-    internal static unsafe void ConstructJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
-        // constructed is set on both paths, so the finally releases target only when jck throws.
+        // constructed is set on both paths, so the finally releases target only when CopyConstructManualJournalLine throws.
         try
         {
             if (_Ptr == null)
@@ -222,7 +222,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -235,7 +235,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJournalLineWrapped(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWrapped(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -247,7 +247,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -264,17 +264,17 @@ internal partial class Module1
     /// Swapping vectors keeps each side's allocator, since propagation is off.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineAllocatorsPropagateOnSwap(std.vh* _Left, std.vh* _Right)
+    internal static unsafe bool ManualJournalLineAllocatorsPropagateOnSwap(std.vh* _Left, std.vh* _Right)
     {
         return false;
     }
 
     /// <summary>
-    /// Assigns over destination elements that already exist, front to back, using CopyJournalLine.
+    /// Assigns over destination elements that already exist, front to back, using AssignManualJournalLine.
     /// It returns one past the last element written; an empty range returns _Dest unchanged.
     /// Because it runs front to back, an overlapping destination must not start after _First.
     /// </summary>
-    internal static unsafe ManualJournalLine* MoveJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest)
+    internal static unsafe ManualJournalLine* CopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest)
     {
         ManualJournalLine* _Next = _First;
         ManualJournalLine* target = _Dest;
@@ -282,7 +282,7 @@ internal partial class Module1
         {
             do
             {
-                CopyJournalLine(target, _Next);
+                AssignManualJournalLine(target, _Next);
                 target = (ManualJournalLine*)((byte*)(target) + 136);
                 _Next = (ManualJournalLine*)((byte*)(_Next) + 136);
             } while ((IntPtr)(_Next) != (IntPtr)(_Last));
@@ -292,55 +292,55 @@ internal partial class Module1
 
     /// <summary>
     /// The vector address is passed as the allocator pointer. The pointer-category tag selects the
-    /// element-by-element overload of jcm.
+    /// element-by-element overload of UninitializedCopyManualJournalLines.
     /// </summary>
-    internal static unsafe ManualJournalLine* UninitializedMoveJournalLines(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedCopy(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcm(_First, _Last, _Ptr, (std.vh*)(vector), tag);
+        return UninitializedCopyManualJournalLines(_First, _Last, _Ptr, (std.vh*)(vector), tag);
     }
 
     /// <summary>
-    /// Copy-constructs [_First, _Last) into raw storage at _Dest through jck. If one throws, the
+    /// Copy-constructs [_First, _Last) into raw storage at _Dest through CopyConstructManualJournalLine. If one throws, the
     /// elements already built are destroyed and the exception goes on.
     /// </summary>
-    internal static unsafe ManualJournalLine* jcm(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         ManualJournalLine* built = _Dest;
         try
         {
             for (; (IntPtr)(_First) != (IntPtr)(_Last); _First = (ManualJournalLine*)((byte*)(_First) + 136))
             {
-                ConstructJournalLine(_Al, _Dest, _First);
+                ConstructManualJournalLine(_Al, _Dest, _First);
                 _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
             }
         }
         catch
         {
-            DestroyJournalLines(built, _Dest, _Al);
+            DestroyManualJournalLines(built, _Dest, _Al);
             throw;
         }
         return _Dest;
     }
 
     /// <summary>
-    /// The second instantiation of jcm, with the same body.
+    /// The second instantiation of UninitializedCopyManualJournalLines, with the same body.
     /// </summary>
-    internal static unsafe ManualJournalLine* jcn(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLinesAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
-        return jcm(_First, _Last, _Dest, _Al, tag);
+        return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe ManualJournalLine* JournalLineMoveValue(ManualJournalLine* _Val)
+    internal static unsafe ManualJournalLine* ManualJournalLineMoveValue(ManualJournalLine* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void SwapJournalLineAllocators(std.vh* _Left, std.vh* _Right)
+    internal static unsafe void SwapManualJournalLineAllocators(std.vh* _Left, std.vh* _Right)
     {
     }
 
-    internal static unsafe std.vl* ForwardJournalLineAllocator(std.vl* _Arg)
+    internal static unsafe std.vl* ForwardManualJournalLineAllocator(std.vl* _Arg)
     {
         return _Arg;
     }
@@ -348,7 +348,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroed words mean size and capacity 0; the allocator argument is not stored.
     /// </summary>
-    internal static unsafe std.vm* InitJournalLineVectorPair(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    internal static unsafe std.vm* InitManualJournalLineVectorPair(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -356,7 +356,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.vm* InitJournalLineVectorPairAlt(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    internal static unsafe std.vm* InitManualJournalLineVectorPairAlt(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -365,74 +365,74 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys the list at 124 (its elements with gui, then its block), then the strings from 100
+    /// Destroys the list at 124 (its elements with DestroyTrackingCategory, then its block), then the strings from 100
     /// down to 4. The line's own storage is not freed.
     /// </summary>
-    internal static unsafe void iya(ManualJournalLine* line)
+    internal static unsafe void DestroyManualJournalLine(ManualJournalLine* line)
     {
         int* list = (int*)((byte*)(line) + 124);
         if (list[0] != 0)
         {
             for (int element = list[0]; element != list[1]; element += 112)
             {
-                gui((TrackingCategory*)(element));
+                DestroyTrackingCategory((TrackingCategory*)(element));
             }
-            fdg((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
+            DeallocateElements((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
         }
-        recordDestroy((byte*)line, 124);
+        DestroyRecord((byte*)line, 124);
     }
 
     /// <summary>
-    /// Runs iya on each element in [_First, _Last) without freeing memory. An empty range does
+    /// Runs DestroyManualJournalLine on each element in [_First, _Last) without freeing memory. An empty range does
     /// nothing.
     /// </summary>
-    internal static unsafe void DestroyJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al)
+    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al)
     {
         ManualJournalLine* _Next = _First;
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
             do
             {
-                iya(_Next);
+                DestroyManualJournalLine(_Next);
                 _Next = (ManualJournalLine*)((byte*)(_Next) + 136);
             } while ((IntPtr)(_Next) != (IntPtr)(_Last));
         }
     }
 
     /// <summary>
-    /// The vector address is passed as the allocator pointer to jcq, along with the
+    /// The vector address is passed as the allocator pointer to UninitializedMoveManualJournalLines, along with the
     /// element-by-element tag.
     /// </summary>
-    internal static unsafe ManualJournalLine* UninitializedCopyJournalLines(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedMove(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcq(_First, _Last, _Ptr, (std.vh*)(vector), 0, tag);
+        return UninitializedMoveManualJournalLines(_First, _Last, _Ptr, (std.vh*)(vector), 0, tag);
     }
 
     /// <summary>
-    /// Move-constructs [_First, _Last) into raw storage at _Dest through rri, with the same rollback
-    /// as jcm.
+    /// Move-constructs [_First, _Last) into raw storage at _Dest through MoveConstructManualJournalLine, with the same rollback
+    /// as UninitializedCopyManualJournalLines.
     /// </summary>
-    internal static unsafe ManualJournalLine* jcq(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         ManualJournalLine* built = _Dest;
         try
         {
             for (; (IntPtr)(_First) != (IntPtr)(_Last); _First = (ManualJournalLine*)((byte*)(_First) + 136))
             {
-                MoveConstructJournalLine(_Al, _Dest, _First);
+                ConstructManualJournalLineMove(_Al, _Dest, _First);
                 _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
             }
         }
         catch
         {
-            DestroyJournalLines(built, _Dest, _Al);
+            DestroyManualJournalLines(built, _Dest, _Al);
             throw;
         }
         return _Dest;
     }
 
-    internal static unsafe std.vk* InitJournalLineValues(std.vk* values)
+    internal static unsafe std.vk* InitManualJournalLineVectorStorage(std.vk* values)
     {
         *(int*)(values) = 0;
         *(int*)((byte*)(values) + 4) = 0;
@@ -440,17 +440,17 @@ internal partial class Module1
         return values;
     }
 
-    internal static unsafe ManualJournalLine* JournalLineUnfancy(ManualJournalLine* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancy(ManualJournalLine* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe ManualJournalLine* JournalLineForwardArg(ManualJournalLine* _Arg)
+    internal static unsafe ManualJournalLine* ManualJournalLineForwardArg(ManualJournalLine* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -462,7 +462,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -475,12 +475,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournalLine* JournalLineForwardArgConst(ManualJournalLine* _Arg)
+    internal static unsafe ManualJournalLine* ManualJournalLineForwardArgConst(ManualJournalLine* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJournalLineWithAllocatorConst(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWithAllocatorConst(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -492,7 +492,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -510,12 +510,12 @@ internal partial class Module1
     /// another.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineAllocatorsAlwaysEqual(std.vh* _Left, std.vh* _Right)
+    internal static unsafe bool ManualJournalLineAllocatorsAlwaysEqual(std.vh* _Left, std.vh* _Right)
     {
         return true;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag JournalLinePointerCategory(ManualJournalLine* first, ManualJournalLine* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ManualJournalLinePointerCategory(ManualJournalLine* first, ManualJournalLine* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -524,13 +524,13 @@ internal partial class Module1
     /// Same walk as the three-argument overload, advancing the parameters themselves; the tag only
     /// picks this overload.
     /// </summary>
-    internal static unsafe ManualJournalLine* MoveJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe ManualJournalLine* CopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
             do
             {
-                CopyJournalLine(_Dest, _First);
+                AssignManualJournalLine(_Dest, _First);
                 _Dest = (ManualJournalLine*)((byte*)(_Dest) + 136);
                 _First = (ManualJournalLine*)((byte*)(_First) + 136);
             } while ((IntPtr)(_First) != (IntPtr)(_Last));
@@ -538,70 +538,70 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ManualJournalLine* UninitializedMoveJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcm(_First, _Last, _Dest, _Al, tag);
+        return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe ManualJournalLine* JournalLineUnfancyConst(ManualJournalLine* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancyConst(ManualJournalLine* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void SwapJournalLineAllocators(std.vh* left, std.vh* right, std.bl tag)
+    internal static unsafe void SwapManualJournalLineAllocators(std.vh* left, std.vh* right, std.bl tag)
     {
     }
 
-    internal static unsafe std.vl* ForwardJournalLineAllocatorArg(std.vl* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std.vl* ForwardJournalLineAllocatorArgConst(std.vl* _Arg)
+    internal static unsafe std.vl* ForwardManualJournalLineAllocatorArg(std.vl* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void DestroyJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe std.vl* ForwardManualJournalLineAllocatorArgConst(std.vl* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
             do
             {
-                iya(_First);
+                DestroyManualJournalLine(_First);
                 _First = (ManualJournalLine*)((byte*)(_First) + 136);
             } while ((IntPtr)(_First) != (IntPtr)(_Last));
         }
     }
 
-    internal static unsafe ManualJournalLine* UninitializedCopyJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcq(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveManualJournalLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
     /// <summary>
-    /// Copies member by member: five members 24 bytes apart from offset 4 through rlh, then the
-    /// member at 124 through gnv. Returns target so calls can be chained.
+    /// Copies member by member: five members 24 bytes apart from offset 4 through StringCopyAssign, then the
+    /// member at 124 through AssignTrackingCategoryVector. Returns target so calls can be chained.
     /// </summary>
-    internal static unsafe ManualJournalLine* CopyJournalLine(ManualJournalLine* target, ManualJournalLine* source)
+    internal static unsafe ManualJournalLine* AssignManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
     {
-        rlh((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
-        rlh((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
-        rlh((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
-        rlh((std.cu*)((byte*)(target) + 76), (std.cu*)((byte*)(source) + 76));
-        rlh((std.cu*)((byte*)(target) + 100), (std.cu*)((byte*)(source) + 100));
-        gnv((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
+        StringCopyAssign((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
+        StringCopyAssign((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
+        StringCopyAssign((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
+        StringCopyAssign((std.cu*)((byte*)(target) + 76), (std.cu*)((byte*)(source) + 76));
+        StringCopyAssign((std.cu*)((byte*)(target) + 100), (std.cu*)((byte*)(source) + 100));
+        AssignTrackingCategoryVector((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
         return target;
     }
 
     /// <summary>
     /// Assigns the TrackingCategory list source to target (112-byte elements). Elements that exist on
-    /// both sides are assigned with gqc, target's surplus is destroyed, the rest are copy-built with
-    /// grs; when target's block is too small it is replaced by one of exactly the source's size.
+    /// both sides are assigned with CopyTrackingCategories, target's surplus is destroyed, the rest are copy-built with
+    /// UninitializedCopyTrackingCategoryRange; when target's block is too small it is replaced by one of exactly the source's size.
     /// </summary>
-    internal static unsafe std.nv* gnv(std.nv* target, std.nv* source)
+    internal static unsafe std.nv* AssignTrackingCategoryVector(std.nv* target, std.nv* source)
     {
         if (target != source)
         {
@@ -612,18 +612,18 @@ internal partial class Module1
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             if (count <= size)
             {
-                int newLast = (int)gqc((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), tag);
+                int newLast = (int)CopyTrackingCategories((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), tag);
                 for (int element = newLast; element != list[1]; element += 112)
                 {
-                    gui((TrackingCategory*)(element));
+                    DestroyTrackingCategory((TrackingCategory*)(element));
                 }
                 list[1] = newLast;
             }
             else if (count <= (uint)((list[2] - list[0]) / 112))
             {
                 TrackingCategory* middle = (TrackingCategory*)(from[0] + (int)(size * 112));
-                gqc((TrackingCategory*)(from[0]), middle, (TrackingCategory*)(list[0]), tag);
-                list[1] = (int)grs(middle, (TrackingCategory*)(from[1]), (TrackingCategory*)(list[1]), (std.pa*)(target));
+                CopyTrackingCategories((TrackingCategory*)(from[0]), middle, (TrackingCategory*)(list[0]), tag);
+                list[1] = (int)UninitializedCopyTrackingCategoryRange(middle, (TrackingCategory*)(from[1]), (TrackingCategory*)(list[1]), (std.pa*)(target));
             }
             else
             {
@@ -631,19 +631,19 @@ internal partial class Module1
                 {
                     for (int element = list[0]; element != list[1]; element += 112)
                     {
-                        gui((TrackingCategory*)(element));
+                        DestroyTrackingCategory((TrackingCategory*)(element));
                     }
-                    fdg((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
+                    DeallocateElements((void*)(list[0]), (uint)((list[2] - list[0]) / 112), 112);
                 }
-                list[0] = list[1] = (int)fdf(count, 112, true);
+                list[0] = list[1] = (int)AllocateElements(count, 112, true);
                 list[2] = list[0] + (int)(count * 112);
                 try
                 {
-                    list[1] = (int)grs((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(target));
+                    list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(target));
                 }
                 catch
                 {
-                    fdg((void*)(list[0]), count, 112);
+                    DeallocateElements((void*)(list[0]), count, 112);
                     list[0] = list[1] = list[2] = 0;
                     throw;
                 }
@@ -653,12 +653,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineAllocatorsEqual(std.vl* left, std.vl* right)
+    internal static unsafe bool ManualJournalLineAllocatorsEqual(std.vl* left, std.vl* right)
     {
         return true;
     }
 
-    internal static unsafe void ConstructJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -670,7 +670,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -683,7 +683,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJournalLineViaAllocatorConst(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineViaAllocatorConst(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -695,7 +695,7 @@ internal partial class Module1
             }
             else
             {
-                jck(_Ptr, source);
+                CopyConstructManualJournalLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -708,95 +708,95 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournalLine* JournalLineSource(ManualJournalLine* _Src)
+    internal static unsafe ManualJournalLine* ManualJournalLineSource(ManualJournalLine* _Src)
     {
         return _Src;
     }
 
-    internal static unsafe ManualJournalLine* MoveJournalLinesIntoStorage(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcm(_First, _Last, _Dest, _Al, tag);
+        return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe ManualJournalLine** StoreJournalLinePointer(ManualJournalLine** _Dest, ManualJournalLine* _Src)
+    internal static unsafe ManualJournalLine** StoreManualJournalLinePointer(ManualJournalLine** _Dest, ManualJournalLine* _Src)
     {
         *_Dest = _Src;
         return _Dest;
     }
 
-    internal static unsafe ManualJournalLine* TransferJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt2(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcn(_First, _Last, _Dest, _Al, tag);
+        return UninitializedCopyManualJournalLinesAlt(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe void DestroyJournalLine(std.vh* allocator, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineViaWrappedAllocator(std.vh* allocator, ManualJournalLine* _Ptr)
     {
-        iya(_Ptr);
+        DestroyManualJournalLine(_Ptr);
     }
 
-    internal static unsafe ManualJournalLine* CopyJournalLinesIntoStorage(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jcq(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveManualJournalLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal static unsafe ManualJournalLine* JournalLineIteratorPointerConst(std.vd* iterator)
+    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointerAlt(std.vd* iterator)
     {
         return *(ManualJournalLine**)(iterator);
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag JournalLinePointerCategoryConst(ManualJournalLine* first, ManualJournalLine* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ManualJournalLinePointerCategoryConst(ManualJournalLine* first, ManualJournalLine* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr)
     {
-        iya(_Ptr);
+        DestroyManualJournalLine(_Ptr);
     }
 
-    internal static unsafe ManualJournalLine* NullJournalLine(ManualJournalLine* line)
+    internal static unsafe ManualJournalLine* NullManualJournalLine(ManualJournalLine* line)
     {
         return null;
     }
 
-    internal static unsafe void DestroyJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr)
     {
-        iya(_Ptr);
+        DestroyManualJournalLine(_Ptr);
     }
 
     /// <summary>
-    /// Move-constructs into raw storage: the strings through rjw, the list at 124 taken over by roa.
+    /// Move-constructs into raw storage: the strings through StringMoveConstruct, the list at 124 taken over by MoveConstructTrackingCategoryVector.
     /// source is left empty but can still be destroyed.
     /// </summary>
-    internal static unsafe void rri(ManualJournalLine* target, ManualJournalLine* source)
+    internal static unsafe void MoveConstructManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
     {
-        recordMove((byte*)target, (byte*)source, 124);
-        roa((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
+        MoveConstructRecord((byte*)target, (byte*)source, 124);
+        MoveConstructTrackingCategoryVector((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
     }
 
     /// <summary>
-    /// Moves source into _Ptr through rri. A null _Ptr is skipped, and there is no release path
+    /// Moves source into _Ptr through MoveConstructManualJournalLine. A null _Ptr is skipped, and there is no release path
     /// here, unlike the copy constructors.
     /// </summary>
-    internal static unsafe void MoveConstructJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMove(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
-            rri(_Ptr, source);
+            MoveConstructManualJournalLine(_Ptr, source);
         }
     }
 
     /// <summary>
-    /// iya always runs. The block is freed only when bit 0 of flags is set: 1 or 3 frees, 0 or 2
+    /// DestroyManualJournalLine always runs. The block is freed only when bit 0 of flags is set: 1 or 3 frees, 0 or 2
     /// does not. The return value is line either way, so after a freeing call it must not be
     /// dereferenced.
     /// </summary>
-    internal static unsafe void* DeleteJournalLine(ManualJournalLine* line, uint flags)
+    internal static unsafe void* DeleteManualJournalLine(ManualJournalLine* line, uint flags)
     {
-        iya(line);
+        DestroyManualJournalLine(line);
         if ((int)(flags) % 2 != 0)
         {
             delete((void*)(line), 136);
@@ -804,35 +804,35 @@ internal partial class Module1
         return (void*)(line);
     }
 
-    internal static unsafe ManualJournalLine* JournalLineMoveArg(ManualJournalLine* _Arg)
+    internal static unsafe ManualJournalLine* ManualJournalLineMoveArg(ManualJournalLine* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void MoveConstructJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMoveWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
-            rri(_Ptr, source);
+            MoveConstructManualJournalLine(_Ptr, source);
         }
     }
 
-    internal static unsafe void MoveConstructJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMoveViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
-            rri(_Ptr, source);
+            MoveConstructManualJournalLine(_Ptr, source);
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineDefaultFlag(ManualJournalLine* line)
+    internal static unsafe bool ManualJournalLineDefaultFlag(ManualJournalLine* line)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineSecondaryFlag(ManualJournalLine* line)
+    internal static unsafe bool ManualJournalLineSecondaryFlag(ManualJournalLine* line)
     {
         return false;
     }
@@ -842,7 +842,7 @@ internal partial class Module1
     /// gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool JournalLineHasRequiredFields(ManualJournalLine* line)
+    internal static unsafe bool ManualJournalLineHasRequiredFields(ManualJournalLine* line)
     {
         int secondTextLength = *(int*)((byte*)(line) + 44);
         int thirdTextLength = *(int*)((byte*)(line) + 68);
@@ -929,7 +929,7 @@ internal partial class Module1
         bool inside = !((uint)(_Val) >= last) && !((uint)(*(int*)(vector)) > (uint)(_Val));
         if (inside)
         {
-            // The index is taken before jhz runs. jhz is called only when no room is left, so the
+            // The index is taken before ReserveExternalLinkVector runs. ReserveExternalLinkVector is called only when no room is left, so the
             // element address is recomputed afterwards from the first pointer and this index
             // rather than reused. For example, _Val 152 bytes past first gives index 2.
             int index = (int)((byte*)(_Val) - *(byte**)(vector)) / 76;
@@ -937,15 +937,15 @@ internal partial class Module1
             // existing block is used as it is.
             if ((int)(last) == *(int*)((byte*)(vector) + 8))
             {
-                jhz(vector, 1u);
+                ReserveExternalLinkVector(vector, 1u);
             }
             // Source is re-derived from the current first pointer and the saved index, so it
-            // refers to the same element after anything jhz did to the storage.
+            // refers to the same element after anything ReserveExternalLinkVector did to the storage.
             ExternalLink* source = (ExternalLink*)(*(byte**)(vector) + index * 76);
             ExternalLink* target = *(ExternalLink**)((byte*)(vector) + 4);
             ExternalLink* allocated = target;
             bool constructed = false;
-            // constructed turns true on both paths, so the finally's delete runs only when hom
+            // constructed turns true on both paths, so the finally's delete runs only when CopyConstructExternalLink
             // throws. Last is then not advanced, because the exception leaves the method before
             // that line.
             try
@@ -957,7 +957,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    hom(target, source);
+                    CopyConstructExternalLink(target, source);
                     constructed = true;
                 }
             }
@@ -976,7 +976,7 @@ internal partial class Module1
             // check.
             if ((int)(last) == *(int*)((byte*)(vector) + 8))
             {
-                jhz(vector, 1u);
+                ReserveExternalLinkVector(vector, 1u);
             }
             ExternalLink* target = *(ExternalLink**)((byte*)(vector) + 4);
             ExternalLink* allocated = target;
@@ -989,7 +989,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    hom(target, _Val);
+                    CopyConstructExternalLink(target, _Val);
                     constructed = true;
                 }
             }
@@ -1009,7 +1009,7 @@ internal partial class Module1
     /// size GrowExternalLinkCapacity gives and the old block is freed. If the copy throws, the new
     /// block is freed and the vector stays as it was.
     /// </summary>
-    internal static unsafe void jhz(std.vv* vector, uint _Count)
+    internal static unsafe void ReserveExternalLinkVector(std.vv* vector, uint _Count)
     {
         if (ExternalLinkVectorUnusedCapacity(vector) < _Count)
         {
@@ -1022,7 +1022,7 @@ internal partial class Module1
             ExternalLink* block = AllocateExternalLinks((std.vy*)(vector), capacity);
             try
             {
-                UninitializedMoveExternalLinks(vector, *(ExternalLink**)(vector), *(ExternalLink**)((byte*)(vector) + 4), block);
+                ExternalLinkVectorUninitializedCopy(vector, *(ExternalLink**)(vector), *(ExternalLink**)((byte*)(vector) + 4), block);
             }
             catch
             {
@@ -1098,7 +1098,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe ExternalLink* ExternalLinkIteratorPointerConst(std.vw* iterator)
+    internal static unsafe ExternalLink* ExternalLinkIteratorPointerAlt(std.vw* iterator)
     {
         return *(ExternalLink**)(iterator);
     }
@@ -1111,7 +1111,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateExternalLinks(std.vy* allocator, ExternalLink* _Ptr, uint _Count)
     {
-        fdg((void*)(_Ptr), _Count, 76);
+        DeallocateElements((void*)(_Ptr), _Count, 76);
     }
 
     internal static unsafe std.vy* SelectExternalLinkAllocator(std.vy* allocator, std.vy* result, std._Nil nil)
@@ -1144,30 +1144,30 @@ internal partial class Module1
         return (ExternalLink**)(pair);
     }
 
-    internal static unsafe std.wb* ExternalLinkPairValues(std.wa* pair)
+    internal static unsafe std.wb* ExternalLinkVectorValues(std.wa* pair)
     {
         return (std.wb*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkPairAllocator(std.wa* pair)
+    internal static unsafe std.vy* ExternalLinkVectorAllocator(std.wa* pair)
     {
         return (std.vy*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkPairAllocatorConst(std.wa* pair)
+    internal static unsafe std.vy* ExternalLinkVectorAllocatorConst(std.wa* pair)
     {
         return (std.vy*)(pair);
     }
 
-    internal static unsafe void DestroyExternalLinkPair(std.wa* pair)
+    internal static unsafe void DestroyExternalLinkVectorAlloc(std.wa* pair)
     {
     }
 
-    internal static unsafe void ExternalLinkPairAllocatorNoOp(std.wa* pair, std.vy* _Al)
+    internal static unsafe void ExternalLinkVectorAllocatorNoOp(std.wa* pair, std.vy* _Al)
     {
     }
 
-    internal static unsafe std.wa* InitExternalLinkPair(std.wa* pair, std.wc* _Al)
+    internal static unsafe std.wa* InitExternalLinkVectorAlloc(std.wa* pair, std.wc* _Al)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1175,7 +1175,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.wa* InitExternalLinkPairAlt(std.wa* pair, std.wc* _Al)
+    internal static unsafe std.wa* InitExternalLinkVectorAllocAlt(std.wa* pair, std.wc* _Al)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1187,15 +1187,15 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void hnt(ExternalLink* link)
+    internal static unsafe void DestroyExternalLink(ExternalLink* link)
     {
-        fgv((std.cu*)((byte*)(link) + 52), true, 0);
-        fgv((std.cu*)((byte*)(link) + 28), true, 0);
-        fgv((std.cu*)((byte*)(link) + 4), true, 0);
+        StringTidy((std.cu*)((byte*)(link) + 52), true, 0);
+        StringTidy((std.cu*)((byte*)(link) + 28), true, 0);
+        StringTidy((std.cu*)((byte*)(link) + 4), true, 0);
     }
 
     /// <summary>
-    /// Destroys each element with hnt, frees the block, then zeros all three words. A vector whose
+    /// Destroys each element with DestroyExternalLink, frees the block, then zeros all three words. A vector whose
     /// first pointer is null is left untouched, so a second call does nothing.
     /// </summary>
     internal static unsafe void TidyExternalLinkVector(std.vv* vector)
@@ -1209,15 +1209,15 @@ internal partial class Module1
             {
                 do
                 {
-                    hnt(_Ptr);
+                    DestroyExternalLink(_Ptr);
                     _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
                 } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
             }
             first = *(ExternalLink**)(vector);
-            // Capacity, not size, is passed to fdg, so the count covers the block from first to
+            // Capacity, not size, is passed to DeallocateElements, so the count covers the block from first to
             // end of storage, unused slots included.
             uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - (int)(first)) / 76);
-            fdg((void*)(first), capacity, 76);
+            DeallocateElements((void*)(first), capacity, 76);
             *(int*)(vector) = 0;
             *(int*)((byte*)(vector) + 4) = 0;
             *(int*)((byte*)(vector) + 8) = 0;
@@ -1243,7 +1243,7 @@ internal partial class Module1
         {
             do
             {
-                hnt(_Ptr);
+                DestroyExternalLink(_Ptr);
                 _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
             } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
         }
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             do
             {
-                hnt(_Ptr);
+                DestroyExternalLink(_Ptr);
                 _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
             } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
         }
@@ -1296,22 +1296,22 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe std.wb* ExternalLinkVectorValues(std.wd* pair)
+    internal static unsafe std.wb* ExternalLinkPairValues(std.wd* pair)
     {
         return (std.wb*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkVectorAllocator(std.wd* pair)
+    internal static unsafe std.vy* ExternalLinkPairAllocator(std.wd* pair)
     {
         return (std.vy*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkVectorAllocatorConst(std.wd* pair)
+    internal static unsafe std.vy* ExternalLinkPairAllocatorConst(std.wd* pair)
     {
         return (std.vy*)(pair);
     }
 
-    internal static unsafe void CopyExternalLinkIterator(std.vu* iterator, std.vu* other)
+    internal static unsafe void ExternalLinkConstIteratorCompat(std.vu* iterator, std.vu* other)
     {
     }
 
@@ -1332,11 +1332,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// fdf receives the element count and the 76-byte element size.
+    /// AllocateElements receives the element count and the 76-byte element size.
     /// </summary>
     internal static unsafe ExternalLink* AllocateExternalLinks(std.vy* allocator, uint _Count)
     {
-        return (ExternalLink*)fdf(_Count, 76, true);
+        return (ExternalLink*)AllocateElements(_Count, 76, true);
     }
 
     internal static unsafe std.vy* WrapExternalLinkAllocator(std.vy* allocator, std.wc* _Right)
@@ -1349,7 +1349,7 @@ internal partial class Module1
         return (ExternalLink**)((byte*)(pair) + 8);
     }
 
-    internal static unsafe std.wb* ExternalLinkPairValuesConst(std.wa* pair)
+    internal static unsafe std.wb* ExternalLinkVectorValuesConst(std.wa* pair)
     {
         return (std.wb*)(pair);
     }
@@ -1395,10 +1395,10 @@ internal partial class Module1
 
     internal static unsafe void DeallocateExternalLinksRaw(std.wc* allocator, ExternalLink* _Ptr, uint _Count)
     {
-        fdg((void*)(_Ptr), _Count, 76);
+        DeallocateElements((void*)(_Ptr), _Count, 76);
     }
 
-    internal static unsafe std.wb* ExternalLinkVectorValuesConst(std.wd* pair)
+    internal static unsafe std.wb* ExternalLinkPairValuesConst(std.wd* pair)
     {
         return (std.wb*)(pair);
     }
@@ -1410,7 +1410,7 @@ internal partial class Module1
 
     internal static unsafe ExternalLink* AllocateExternalLinksRaw(std.wc* allocator, uint _Count)
     {
-        return (ExternalLink*)fdf(_Count, 76, true);
+        return (ExternalLink*)AllocateElements(_Count, 76, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -1438,13 +1438,13 @@ internal partial class Module1
     /// Copy-constructs into raw storage. Only the size of ExternalLink (76) is known, so the plainest
     /// layout that fits is taken: the XeroObject base (word @0, str@4), then str@28 and str@52.
     /// </summary>
-    internal static unsafe void hom(ExternalLink* target, ExternalLink* source)
+    internal static unsafe void CopyConstructExternalLink(ExternalLink* target, ExternalLink* source)
     {
-        recordCopy((byte*)target, (byte*)source, 76);
+        CopyConstructRecord((byte*)target, (byte*)source, 76);
     }
 
     /// <summary>
-    /// Copy-constructs through hom. A null _Ptr does nothing, and target is released only when hom
+    /// Copy-constructs through CopyConstructExternalLink. A null _Ptr does nothing, and target is released only when CopyConstructExternalLink
     /// throws.
     /// </summary>
     internal static unsafe void ConstructExternalLink(std.vy* allocator, ExternalLink* _Ptr, ExternalLink* source)
@@ -1459,7 +1459,7 @@ internal partial class Module1
             }
             else
             {
-                hom(_Ptr, source);
+                CopyConstructExternalLink(_Ptr, source);
                 constructed = true;
             }
         }
@@ -1484,7 +1484,7 @@ internal partial class Module1
             }
             else
             {
-                hom(_Ptr, source);
+                CopyConstructExternalLink(_Ptr, source);
                 constructed = true;
             }
         }
@@ -1503,19 +1503,19 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe ExternalLink* hob(ExternalLink* target, ExternalLink* source)
+    internal static unsafe ExternalLink* AssignExternalLink(ExternalLink* target, ExternalLink* source)
     {
-        rlh((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
-        rlh((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
-        rlh((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
+        StringCopyAssign((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
+        StringCopyAssign((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
+        StringCopyAssign((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
         return target;
     }
 
     /// <summary>
-    /// Element-by-element transfer through hob, front to back. It returns one past the last element
+    /// Element-by-element transfer through AssignExternalLink, front to back. It returns one past the last element
     /// written, or _Dest for an empty range.
     /// </summary>
-    internal static unsafe ExternalLink* MoveExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest)
+    internal static unsafe ExternalLink* CopyExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest)
     {
         ExternalLink* _Next = _First;
         ExternalLink* target = _Dest;
@@ -1523,7 +1523,7 @@ internal partial class Module1
         {
             do
             {
-                hob(target, _Next);
+                AssignExternalLink(target, _Next);
                 target = (ExternalLink*)((byte*)(target) + 76);
                 _Next = (ExternalLink*)((byte*)(_Next) + 76);
             } while ((IntPtr)(_Next) != (IntPtr)(_Last));
@@ -1532,20 +1532,20 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The vector address is passed as the allocator pointer to jkm, along with the
+    /// The vector address is passed as the allocator pointer to UninitializedCopyExternalLinks, along with the
     /// element-by-element tag.
     /// </summary>
-    internal static unsafe ExternalLink* UninitializedMoveExternalLinks(std.vv* vector, ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Ptr)
+    internal static unsafe ExternalLink* ExternalLinkVectorUninitializedCopy(std.vv* vector, ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return jkm(_First, _Last, _Ptr, (std.vy*)(vector), tag);
+        return UninitializedCopyExternalLinks(_First, _Last, _Ptr, (std.vy*)(vector), tag);
     }
 
     /// <summary>
-    /// Copy-constructs [_First, _Last) into raw storage at _Dest through hom. If one throws, the
+    /// Copy-constructs [_First, _Last) into raw storage at _Dest through CopyConstructExternalLink. If one throws, the
     /// elements already built are destroyed and the exception goes on.
     /// </summary>
-    internal static unsafe ExternalLink* jkm(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest, std.vy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ExternalLink* UninitializedCopyExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest, std.vy* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         ExternalLink* built = _Dest;
         try
@@ -1595,7 +1595,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs hnt on each element in [_First, _Last). Memory stays allocated; an empty range does
+    /// Runs DestroyExternalLink on each element in [_First, _Last). Memory stays allocated; an empty range does
     /// nothing.
     /// </summary>
     internal static unsafe void DestroyExternalLinks(ExternalLink* _First, ExternalLink* _Last, std.vy* _Al)
@@ -1605,7 +1605,7 @@ internal partial class Module1
         {
             do
             {
-                hnt(_Ptr);
+                DestroyExternalLink(_Ptr);
                 _Ptr = (ExternalLink*)((byte*)(_Ptr) + 76);
             } while ((IntPtr)(_Ptr) != (IntPtr)(_Last));
         }

@@ -3,7 +3,7 @@ using std;
 
 internal partial class Module1
 {
-	internal unsafe static _Nonscalar_ptr_iterator_tag kli(DeductionLine* _First, DeductionLine* _Last)
+	internal unsafe static _Nonscalar_ptr_iterator_tag DeductionLinePointerCategory(DeductionLine* _First, DeductionLine* _Last)
 	{
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
@@ -14,7 +14,7 @@ internal partial class Module1
 	/// size. The step must match the size used when the list was filled, or the walk skips past
 	/// _Last.
 	/// </summary>
-	internal unsafe static void kla(DeductionLine* _First, DeductionLine* _Last, aah* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, aah* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		// An empty range returns at once. Without this check the do-while would tear down the
 		// element at _Last and run past it.
@@ -24,13 +24,13 @@ internal partial class Module1
 		}
 		do
 		{
-			knm(_First);
+			DestroyDeductionLine(_First);
 			_First = (DeductionLine*)((byte*)_First + 124);
 		}
 		while (_First != _Last);
 	}
 
-	internal unsafe static _Nonscalar_ptr_iterator_tag klj(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last)
+	internal unsafe static _Nonscalar_ptr_iterator_tag TimesheetEarningsLinePointerCategory(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last)
 	{
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
@@ -39,7 +39,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same teardown walk, with a 100-byte element.
 	/// </summary>
-	internal unsafe static void klb(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, aak* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, aak* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		if (_First == _Last)
 		{
@@ -47,13 +47,13 @@ internal partial class Module1
 		}
 		do
 		{
-			knn(_First);
+			DestroyTimesheetEarningsLine(_First);
 			_First = (TimesheetEarningsLine*)((byte*)_First + 100);
 		}
 		while (_First != _Last);
 	}
 
-	internal unsafe static _Nonscalar_ptr_iterator_tag klk(EarningsLine* _First, EarningsLine* _Last)
+	internal unsafe static _Nonscalar_ptr_iterator_tag EarningsLinePointerCategory(EarningsLine* _First, EarningsLine* _Last)
 	{
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
@@ -62,7 +62,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same teardown walk, with a 124-byte element.
 	/// </summary>
-	internal unsafe static void klc(EarningsLine* _First, EarningsLine* _Last, aan* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, aan* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		if (_First == _Last)
 		{
@@ -70,13 +70,13 @@ internal partial class Module1
 		}
 		do
 		{
-			kno(_First);
+			DestroyEarningsLine(_First);
 			_First = (EarningsLine*)((byte*)_First + 124);
 		}
 		while (_First != _Last);
 	}
 
-	internal unsafe static LeaveEarningsLine* kll(LeaveEarningsLine* _Val)
+	internal unsafe static LeaveEarningsLine* ForwardLeaveEarningsLineAlt(LeaveEarningsLine* _Val)
 	{
 		return _Val;
 	}
@@ -85,208 +85,208 @@ internal partial class Module1
 	/// Tears the element down in place and never frees its memory. Freeing stays with whoever owns
 	/// the storage.
 	/// </summary>
-	internal unsafe static void klm(zs* allocator, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineViaWrappedAllocator(zs* allocator, LeaveEarningsLine* _Ptr)
 	{
-		knh(_Ptr);
+		DestroyLeaveEarningsLine(_Ptr);
 	}
 
-	internal unsafe static TaxLine* kln(TaxLine* _Val)
+	internal unsafe static TaxLine* ForwardTaxLineAlt(TaxLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void klo(zv* allocator, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineViaWrappedAllocator(zv* allocator, TaxLine* _Ptr)
 	{
-		kni(_Ptr);
+		DestroyTaxLine(_Ptr);
 	}
 
-	internal unsafe static SuperannuationLine* klp(SuperannuationLine* _Val)
+	internal unsafe static SuperannuationLine* ForwardSuperannuationLineAlt(SuperannuationLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void klq(zy* allocator, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineViaWrappedAllocator(zy* allocator, SuperannuationLine* _Ptr)
 	{
-		knj(_Ptr);
+		DestroySuperannuationLine(_Ptr);
 	}
 
-	internal unsafe static ReimbursementLine* klr(ReimbursementLine* _Val)
+	internal unsafe static ReimbursementLine* ForwardReimbursementLineAlt(ReimbursementLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kls(aab* allocator, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineViaWrappedAllocator(aab* allocator, ReimbursementLine* _Ptr)
 	{
-		knk(_Ptr);
+		DestroyReimbursementLine(_Ptr);
 	}
 
-	internal unsafe static LeaveAccrualLine* klt(LeaveAccrualLine* _Val)
+	internal unsafe static LeaveAccrualLine* ForwardLeaveAccrualLineAlt(LeaveAccrualLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void klu(aae* allocator, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineViaWrappedAllocator(aae* allocator, LeaveAccrualLine* _Ptr)
 	{
-		knl(_Ptr);
+		DestroyLeaveAccrualLine(_Ptr);
 	}
 
-	internal unsafe static DeductionLine* klv(DeductionLine* _Val)
+	internal unsafe static DeductionLine* ForwardDeductionLineAlt(DeductionLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void klw(aah* allocator, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineViaWrappedAllocator(aah* allocator, DeductionLine* _Ptr)
 	{
-		knm(_Ptr);
+		DestroyDeductionLine(_Ptr);
 	}
 
-	internal unsafe static TimesheetEarningsLine* klx(TimesheetEarningsLine* _Val)
+	internal unsafe static TimesheetEarningsLine* ForwardTimesheetEarningsLineAlt(TimesheetEarningsLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kly(aak* allocator, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineViaWrappedAllocator(aak* allocator, TimesheetEarningsLine* _Ptr)
 	{
-		knn(_Ptr);
+		DestroyTimesheetEarningsLine(_Ptr);
 	}
 
-	internal unsafe static EarningsLine* klz(EarningsLine* _Val)
+	internal unsafe static EarningsLine* ForwardEarningsLineAlt(EarningsLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kma(aan* allocator, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineViaWrappedAllocator(aan* allocator, EarningsLine* _Ptr)
 	{
-		kno(_Ptr);
+		DestroyEarningsLine(_Ptr);
 	}
 
-	internal unsafe static LeaveEarningsLine* kmb(LeaveEarningsLine* _Val, bl tag)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineUnfancy(LeaveEarningsLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmc(aas* _Al, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineWithAllocator(aas* _Al, LeaveEarningsLine* _Ptr)
 	{
-		knh(_Ptr);
+		DestroyLeaveEarningsLine(_Ptr);
 	}
 
-	internal unsafe static TaxLine* kmd(TaxLine* _Val, bl tag)
+	internal unsafe static TaxLine* TaxLineUnfancy(TaxLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kme(aav* _Al, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineWithAllocator(aav* _Al, TaxLine* _Ptr)
 	{
-		kni(_Ptr);
+		DestroyTaxLine(_Ptr);
 	}
 
-	internal unsafe static SuperannuationLine* kmf(SuperannuationLine* _Val, bl tag)
+	internal unsafe static SuperannuationLine* SuperannuationLineUnfancy(SuperannuationLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmg(aay* _Al, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineWithAllocator(aay* _Al, SuperannuationLine* _Ptr)
 	{
-		knj(_Ptr);
+		DestroySuperannuationLine(_Ptr);
 	}
 
-	internal unsafe static ReimbursementLine* kmh(ReimbursementLine* _Val, bl tag)
+	internal unsafe static ReimbursementLine* ReimbursementLineUnfancy(ReimbursementLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmi(abb* _Al, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineWithAllocator(abb* _Al, ReimbursementLine* _Ptr)
 	{
-		knk(_Ptr);
+		DestroyReimbursementLine(_Ptr);
 	}
 
-	internal unsafe static LeaveAccrualLine* kmj(LeaveAccrualLine* _Val, bl tag)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineUnfancy(LeaveAccrualLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmk(abe* _Al, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineWithAllocator(abe* _Al, LeaveAccrualLine* _Ptr)
 	{
-		knl(_Ptr);
+		DestroyLeaveAccrualLine(_Ptr);
 	}
 
-	internal unsafe static DeductionLine* kml(DeductionLine* _Val, bl tag)
+	internal unsafe static DeductionLine* DeductionLineUnfancy(DeductionLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmm(abh* _Al, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineWithAllocator(abh* _Al, DeductionLine* _Ptr)
 	{
-		knm(_Ptr);
+		DestroyDeductionLine(_Ptr);
 	}
 
-	internal unsafe static TimesheetEarningsLine* kmn(TimesheetEarningsLine* _Val, bl tag)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineUnfancy(TimesheetEarningsLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmo(abk* _Al, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineWithAllocator(abk* _Al, TimesheetEarningsLine* _Ptr)
 	{
-		knn(_Ptr);
+		DestroyTimesheetEarningsLine(_Ptr);
 	}
 
-	internal unsafe static EarningsLine* kmp(EarningsLine* _Val, bl tag)
+	internal unsafe static EarningsLine* EarningsLineUnfancy(EarningsLine* _Val, bl tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void kmq(abn* _Al, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineWithAllocator(abn* _Al, EarningsLine* _Ptr)
 	{
-		kno(_Ptr);
+		DestroyEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void kmr(aas* allocator, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineViaAllocator(aas* allocator, LeaveEarningsLine* _Ptr)
 	{
-		knh(_Ptr);
+		DestroyLeaveEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void kms(aav* allocator, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineViaAllocator(aav* allocator, TaxLine* _Ptr)
 	{
-		kni(_Ptr);
+		DestroyTaxLine(_Ptr);
 	}
 
-	internal unsafe static void kmt(aay* allocator, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineViaAllocator(aay* allocator, SuperannuationLine* _Ptr)
 	{
-		knj(_Ptr);
+		DestroySuperannuationLine(_Ptr);
 	}
 
-	internal unsafe static void kmu(abb* allocator, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineViaAllocator(abb* allocator, ReimbursementLine* _Ptr)
 	{
-		knk(_Ptr);
+		DestroyReimbursementLine(_Ptr);
 	}
 
-	internal unsafe static void kmv(abe* allocator, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineViaAllocator(abe* allocator, LeaveAccrualLine* _Ptr)
 	{
-		knl(_Ptr);
+		DestroyLeaveAccrualLine(_Ptr);
 	}
 
-	internal unsafe static void kmw(abh* allocator, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineViaAllocator(abh* allocator, DeductionLine* _Ptr)
 	{
-		knm(_Ptr);
+		DestroyDeductionLine(_Ptr);
 	}
 
-	internal unsafe static void kmx(abk* allocator, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineViaAllocator(abk* allocator, TimesheetEarningsLine* _Ptr)
 	{
-		knn(_Ptr);
+		DestroyTimesheetEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void kmy(abn* allocator, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineViaAllocator(abn* allocator, EarningsLine* _Ptr)
 	{
-		kno(_Ptr);
+		DestroyEarningsLine(_Ptr);
 	}
 
 	/// <summary>
 	/// The element is always torn down first. Bit 0 of flags then decides whether its 100 bytes are
 	/// also freed, and the pointer is returned either way.
 	/// </summary>
-	internal unsafe static void* kmz(LeaveEarningsLine* line, uint flags)
+	internal unsafe static void* DeleteLeaveEarningsLine(LeaveEarningsLine* line, uint flags)
 	{
-		knh(line);
+		DestroyLeaveEarningsLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 100u);
@@ -297,9 +297,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same teardown-then-optional-free pattern, freeing 124 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* kna(TaxLine* line, uint flags)
+	internal unsafe static void* DeleteTaxLine(TaxLine* line, uint flags)
 	{
-		kni(line);
+		DestroyTaxLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 124u);
@@ -310,9 +310,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 244 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* knb(SuperannuationLine* line, uint flags)
+	internal unsafe static void* DeleteSuperannuationLine(SuperannuationLine* line, uint flags)
 	{
-		knj(line);
+		DestroySuperannuationLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 244u);
@@ -323,9 +323,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 124 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* knc(ReimbursementLine* line, uint flags)
+	internal unsafe static void* DeleteReimbursementLine(ReimbursementLine* line, uint flags)
 	{
-		knk(line);
+		DestroyReimbursementLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 124u);
@@ -336,9 +336,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 100 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* knd(LeaveAccrualLine* line, uint flags)
+	internal unsafe static void* DeleteLeaveAccrualLine(LeaveAccrualLine* line, uint flags)
 	{
-		knl(line);
+		DestroyLeaveAccrualLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 100u);
@@ -349,9 +349,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 124 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* kne(DeductionLine* line, uint flags)
+	internal unsafe static void* DeleteDeductionLine(DeductionLine* line, uint flags)
 	{
-		knm(line);
+		DestroyDeductionLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 124u);
@@ -362,9 +362,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 100 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* knf(TimesheetEarningsLine* line, uint flags)
+	internal unsafe static void* DeleteTimesheetEarningsLine(TimesheetEarningsLine* line, uint flags)
 	{
-		knn(line);
+		DestroyTimesheetEarningsLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 100u);
@@ -375,9 +375,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern, freeing 124 bytes when bit 0 is set.
 	/// </summary>
-	internal unsafe static void* kng(EarningsLine* line, uint flags)
+	internal unsafe static void* DeleteEarningsLine(EarningsLine* line, uint flags)
 	{
-		kno(line);
+		DestroyEarningsLine(line);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)line, 124u);
@@ -386,47 +386,47 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Destroys a LeaveEarningsLine in place, its strings last first, and never frees it; kni to kno
+	/// Destroys a LeaveEarningsLine in place, its strings last first, and never frees it; DestroyTaxLine to DestroyEarningsLine
 	/// do the same for the other line records.
 	/// </summary>
-	internal unsafe static void knh(LeaveEarningsLine* line)
+	internal unsafe static void DestroyLeaveEarningsLine(LeaveEarningsLine* line)
 	{
-		recordDestroy((byte*)line, 100);
+		DestroyRecord((byte*)line, 100);
 	}
 
-	internal unsafe static void kni(TaxLine* line)
+	internal unsafe static void DestroyTaxLine(TaxLine* line)
 	{
-		recordDestroy((byte*)line, 124);
+		DestroyRecord((byte*)line, 124);
 	}
 
-	internal unsafe static void knj(SuperannuationLine* line)
+	internal unsafe static void DestroySuperannuationLine(SuperannuationLine* line)
 	{
-		recordDestroy((byte*)line, 244);
+		DestroyRecord((byte*)line, 244);
 	}
 
-	internal unsafe static void knk(ReimbursementLine* line)
+	internal unsafe static void DestroyReimbursementLine(ReimbursementLine* line)
 	{
-		recordDestroy((byte*)line, 124);
+		DestroyRecord((byte*)line, 124);
 	}
 
-	internal unsafe static void knl(LeaveAccrualLine* line)
+	internal unsafe static void DestroyLeaveAccrualLine(LeaveAccrualLine* line)
 	{
-		recordDestroy((byte*)line, 100);
+		DestroyRecord((byte*)line, 100);
 	}
 
-	internal unsafe static void knm(DeductionLine* line)
+	internal unsafe static void DestroyDeductionLine(DeductionLine* line)
 	{
-		recordDestroy((byte*)line, 124);
+		DestroyRecord((byte*)line, 124);
 	}
 
-	internal unsafe static void knn(TimesheetEarningsLine* line)
+	internal unsafe static void DestroyTimesheetEarningsLine(TimesheetEarningsLine* line)
 	{
-		recordDestroy((byte*)line, 100);
+		DestroyRecord((byte*)line, 100);
 	}
 
-	internal unsafe static void kno(EarningsLine* line)
+	internal unsafe static void DestroyEarningsLine(EarningsLine* line)
 	{
-		recordDestroy((byte*)line, 124);
+		DestroyRecord((byte*)line, 124);
 	}
 
 	/// <summary>
@@ -434,19 +434,19 @@ internal partial class Module1
 	/// callers.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool knr(PaySchedule* schedule)
+	internal unsafe static bool PayScheduleDefaultFlag(PaySchedule* schedule)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kns(PaySchedule* schedule)
+	internal unsafe static bool PayScheduleEnabledFlag(PaySchedule* schedule)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool knt(PaySchedule* schedule)
+	internal unsafe static bool PayScheduleHasRequiredFields(PaySchedule* schedule)
 	{
 		// The schedule passes only when all four 32-bit values at offsets 44, 68, 92 and 116 are
 		// non-zero. A single zero fails it, and the checks stop at the first zero.
@@ -457,19 +457,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool koe(Payslip* payslip)
+	internal unsafe static bool PayslipDefaultFlag(Payslip* payslip)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kof(Payslip* payslip)
+	internal unsafe static bool PayslipEnabledFlag(Payslip* payslip)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kog(Payslip* payslip)
+	internal unsafe static bool PayslipHasRequiredFields(Payslip* payslip)
 	{
 		// The payslip passes only when the 32-bit values at offsets 44 and 68 are both non-zero.
 		return *(int*)((byte*)payslip + 44) != 0
@@ -477,7 +477,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kox(ach* _Left, ach* _Right)
+	internal unsafe static bool LeaveEarningsLineConstIteratorDiffers(ach* _Left, ach* _Right)
 	{
 		// Iterators are compared by the address they hold, so two iterators are equal only when
 		// they point at the same slot.
@@ -487,18 +487,18 @@ internal partial class Module1
 	/// <summary>
 	/// Moves to the next element by adding the 100-byte element size to the held address.
 	/// </summary>
-	internal unsafe static aci* koy(aci* iterator)
+	internal unsafe static aci* LeaveEarningsLineIteratorNext(aci* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static LeaveEarningsLine* koz(aci* iterator)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineIteratorValue(aci* iterator)
 	{
 		return (LeaveEarningsLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kpa(zk* vector, LeaveEarningsLine* _Val)
+	internal unsafe static void PushBackLeaveEarningsLine(zk* vector, LeaveEarningsLine* _Val)
 	{
 		// The list keeps three 32-bit addresses: first element at offset 0, one past the last
 		// element at 4, and end of capacity at 8. Addresses are stored as int, so this layout
@@ -517,7 +517,7 @@ internal partial class Module1
 			// made before anything is copied.
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				krx(vector, 1u);
+				ReserveLeaveEarningsLineVector(vector, 1u);
 			}
 			// The source address is rebuilt from the saved index and the first address as it
 			// stands after any growth, never from the old _Val.
@@ -536,7 +536,7 @@ internal partial class Module1
 				{
 					// Copy-constructs the element from the source. If this throws, constructed
 					// stays false and the finally block releases the slot.
-					iuk(target, source);
+					CopyConstructLeaveEarningsLine(target, source);
 					constructed = true;
 				}
 			}
@@ -556,7 +556,7 @@ internal partial class Module1
 		// because _Val cannot move with the storage.
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			krx(vector, 1u);
+			ReserveLeaveEarningsLineVector(vector, 1u);
 		}
 		LeaveEarningsLine* end = (LeaveEarningsLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -568,7 +568,7 @@ internal partial class Module1
 			}
 			else
 			{
-				iuk(end, _Val);
+				CopyConstructLeaveEarningsLine(end, _Val);
 				built = true;
 			}
 		}
@@ -582,7 +582,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint kpb(zk* vector)
+	internal unsafe static uint LeaveEarningsLineVectorSize(zk* vector)
 	{
 		// The count is the byte span divided by the element size. A span of 500 bytes holds 5
 		// elements, and an emptied list where both addresses are 0 gives 0.
@@ -592,7 +592,7 @@ internal partial class Module1
 	/// <summary>
 	/// The end iterator takes the one-past-last address at offset 4. It must never be read through.
 	/// </summary>
-	internal unsafe static aci* kpc(zk* vector, aci* iterator)
+	internal unsafe static aci* LeaveEarningsLineVectorEnd(zk* vector, aci* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
@@ -602,7 +602,7 @@ internal partial class Module1
 	/// The begin iterator takes the first address at offset 0. It equals end when the list is
 	/// empty.
 	/// </summary>
-	internal unsafe static aci* kpd(zk* vector, aci* iterator)
+	internal unsafe static aci* LeaveEarningsLineVectorBegin(zk* vector, aci* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
@@ -612,7 +612,7 @@ internal partial class Module1
 	/// Sets first, last and capacity end all to zero, which is the empty state. The count is then 0
 	/// and the start and end iterators compare equal.
 	/// </summary>
-	internal unsafe static zk* kpe(zk* vector)
+	internal unsafe static zk* InitLeaveEarningsLineVector(zk* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -621,26 +621,26 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kpf(acj* _Left, acj* _Right)
+	internal unsafe static bool TaxLineConstIteratorDiffers(acj* _Left, acj* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
 	/// <summary>
-	/// The step is 124 bytes, matching the TaxLine size used in kpi and kpj.
+	/// The step is 124 bytes, matching the TaxLine size used in PushBackTaxLine and TaxLineVectorSize.
 	/// </summary>
-	internal unsafe static ack* kpg(ack* iterator)
+	internal unsafe static ack* TaxLineIteratorNext(ack* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static TaxLine* kph(ack* iterator)
+	internal unsafe static TaxLine* TaxLineIteratorValue(ack* iterator)
 	{
 		return (TaxLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kpi(zl* vector, TaxLine* _Val)
+	internal unsafe static void PushBackTaxLine(zl* vector, TaxLine* _Val)
 	{
 		// Same aliasing rule as the 100-byte list, with a 124-byte element. An address 248 bytes
 		// past first gives index 2.
@@ -648,11 +648,11 @@ internal partial class Module1
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because ksg may move the storage.
+			// The index is taken before any growth because ReserveTaxLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 124;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				ksg(vector, 1u);
+				ReserveTaxLineVector(vector, 1u);
 			}
 			TaxLine* source = (TaxLine*)(index * 124 + *(int*)vector);
 			TaxLine* target = (TaxLine*)*(int*)((byte*)vector + 4);
@@ -665,7 +665,7 @@ internal partial class Module1
 				}
 				else
 				{
-					lep(target, source);
+					CopyConstructTaxLine(target, source);
 					constructed = true;
 				}
 			}
@@ -681,7 +681,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			ksg(vector, 1u);
+			ReserveTaxLineVector(vector, 1u);
 		}
 		TaxLine* end = (TaxLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -693,7 +693,7 @@ internal partial class Module1
 			}
 			else
 			{
-				lep(end, _Val);
+				CopyConstructTaxLine(end, _Val);
 				built = true;
 			}
 		}
@@ -707,25 +707,25 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint kpj(zl* vector)
+	internal unsafe static uint TaxLineVectorSize(zl* vector)
 	{
 		// The count uses a 124-byte element, so a span of 372 bytes holds 3 elements.
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static ack* kpk(zl* vector, ack* iterator)
+	internal unsafe static ack* TaxLineVectorEnd(zl* vector, ack* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static ack* kpl(zl* vector, ack* iterator)
+	internal unsafe static ack* TaxLineVectorBegin(zl* vector, ack* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zl* kpm(zl* vector)
+	internal unsafe static zl* InitTaxLineVector(zl* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -734,26 +734,26 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kpn(acl* _Left, acl* _Right)
+	internal unsafe static bool SuperannuationLineConstIteratorDiffers(acl* _Left, acl* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
 	/// <summary>
-	/// The step is 244 bytes, matching the SuperannuationLine size used in kpq and kpr.
+	/// The step is 244 bytes, matching the SuperannuationLine size used in PushBackSuperannuationLine and SuperannuationLineVectorSize.
 	/// </summary>
-	internal unsafe static acm* kpo(acm* iterator)
+	internal unsafe static acm* SuperannuationLineIteratorNext(acm* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 244;
 		return iterator;
 	}
 
-	internal unsafe static SuperannuationLine* kpp(acm* iterator)
+	internal unsafe static SuperannuationLine* SuperannuationLineIteratorValue(acm* iterator)
 	{
 		return (SuperannuationLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kpq(zm* vector, SuperannuationLine* _Val)
+	internal unsafe static void PushBackSuperannuationLine(zm* vector, SuperannuationLine* _Val)
 	{
 		// Same aliasing rule, with a 244-byte element. An address 488 bytes past first gives index
 		// 2.
@@ -761,11 +761,11 @@ internal partial class Module1
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because ksp may move the storage.
+			// The index is taken before any growth because ReserveSuperannuationLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 244;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				ksp(vector, 1u);
+				ReserveSuperannuationLineVector(vector, 1u);
 			}
 			SuperannuationLine* source = (SuperannuationLine*)(index * 244 + *(int*)vector);
 			SuperannuationLine* target = (SuperannuationLine*)*(int*)((byte*)vector + 4);
@@ -778,7 +778,7 @@ internal partial class Module1
 				}
 				else
 				{
-					leq(target, source);
+					CopyConstructSuperannuationLine(target, source);
 					constructed = true;
 				}
 			}
@@ -794,7 +794,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			ksp(vector, 1u);
+			ReserveSuperannuationLineVector(vector, 1u);
 		}
 		SuperannuationLine* end = (SuperannuationLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -806,7 +806,7 @@ internal partial class Module1
 			}
 			else
 			{
-				leq(end, _Val);
+				CopyConstructSuperannuationLine(end, _Val);
 				built = true;
 			}
 		}
@@ -820,25 +820,25 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 244;
 	}
 
-	internal unsafe static uint kpr(zm* vector)
+	internal unsafe static uint SuperannuationLineVectorSize(zm* vector)
 	{
 		// The count uses a 244-byte element, so a span of 732 bytes holds 3 elements.
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 244);
 	}
 
-	internal unsafe static acm* kps(zm* vector, acm* iterator)
+	internal unsafe static acm* SuperannuationLineVectorEnd(zm* vector, acm* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acm* kpt(zm* vector, acm* iterator)
+	internal unsafe static acm* SuperannuationLineVectorBegin(zm* vector, acm* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zm* kpu(zm* vector)
+	internal unsafe static zm* InitSuperannuationLineVector(zm* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -847,34 +847,34 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kpv(acn* _Left, acn* _Right)
+	internal unsafe static bool ReimbursementLineConstIteratorDiffers(acn* _Left, acn* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static aco* kpw(aco* iterator)
+	internal unsafe static aco* ReimbursementLineIteratorNext(aco* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static ReimbursementLine* kpx(aco* iterator)
+	internal unsafe static ReimbursementLine* ReimbursementLineIteratorValue(aco* iterator)
 	{
 		return (ReimbursementLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kpy(zn* vector, ReimbursementLine* _Val)
+	internal unsafe static void PushBackReimbursementLine(zn* vector, ReimbursementLine* _Val)
 	{
 		// Same aliasing rule, with a 124-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because ksy may move the storage.
+			// The index is taken before any growth because ReserveReimbursementLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 124;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				ksy(vector, 1u);
+				ReserveReimbursementLineVector(vector, 1u);
 			}
 			ReimbursementLine* source = (ReimbursementLine*)(index * 124 + *(int*)vector);
 			ReimbursementLine* target = (ReimbursementLine*)*(int*)((byte*)vector + 4);
@@ -887,7 +887,7 @@ internal partial class Module1
 				}
 				else
 				{
-					ler(target, source);
+					CopyConstructReimbursementLine(target, source);
 					constructed = true;
 				}
 			}
@@ -903,7 +903,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			ksy(vector, 1u);
+			ReserveReimbursementLineVector(vector, 1u);
 		}
 		ReimbursementLine* end = (ReimbursementLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -915,7 +915,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ler(end, _Val);
+				CopyConstructReimbursementLine(end, _Val);
 				built = true;
 			}
 		}
@@ -929,24 +929,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint kpz(zn* vector)
+	internal unsafe static uint ReimbursementLineVectorSize(zn* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static aco* kqa(zn* vector, aco* iterator)
+	internal unsafe static aco* ReimbursementLineVectorEnd(zn* vector, aco* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static aco* kqb(zn* vector, aco* iterator)
+	internal unsafe static aco* ReimbursementLineVectorBegin(zn* vector, aco* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zn* kqc(zn* vector)
+	internal unsafe static zn* InitReimbursementLineVector(zn* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -955,34 +955,34 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kqd(acp* _Left, acp* _Right)
+	internal unsafe static bool LeaveAccrualLineConstIteratorDiffers(acp* _Left, acp* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acq* kqe(acq* iterator)
+	internal unsafe static acq* LeaveAccrualLineIteratorNext(acq* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static LeaveAccrualLine* kqf(acq* iterator)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineIteratorValue(acq* iterator)
 	{
 		return (LeaveAccrualLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kqg(zo* vector, LeaveAccrualLine* _Val)
+	internal unsafe static void PushBackLeaveAccrualLine(zo* vector, LeaveAccrualLine* _Val)
 	{
 		// Same aliasing rule, with a 100-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because kth may move the storage.
+			// The index is taken before any growth because ReserveLeaveAccrualLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 100;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				kth(vector, 1u);
+				ReserveLeaveAccrualLineVector(vector, 1u);
 			}
 			LeaveAccrualLine* source = (LeaveAccrualLine*)(index * 100 + *(int*)vector);
 			LeaveAccrualLine* target = (LeaveAccrualLine*)*(int*)((byte*)vector + 4);
@@ -995,7 +995,7 @@ internal partial class Module1
 				}
 				else
 				{
-					itf(target, source);
+					CopyConstructLeaveAccrualLine(target, source);
 					constructed = true;
 				}
 			}
@@ -1011,7 +1011,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			kth(vector, 1u);
+			ReserveLeaveAccrualLineVector(vector, 1u);
 		}
 		LeaveAccrualLine* end = (LeaveAccrualLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -1023,7 +1023,7 @@ internal partial class Module1
 			}
 			else
 			{
-				itf(end, _Val);
+				CopyConstructLeaveAccrualLine(end, _Val);
 				built = true;
 			}
 		}
@@ -1037,24 +1037,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint kqh(zo* vector)
+	internal unsafe static uint LeaveAccrualLineVectorSize(zo* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static acq* kqi(zo* vector, acq* iterator)
+	internal unsafe static acq* LeaveAccrualLineVectorEnd(zo* vector, acq* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acq* kqj(zo* vector, acq* iterator)
+	internal unsafe static acq* LeaveAccrualLineVectorBegin(zo* vector, acq* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zo* kqk(zo* vector)
+	internal unsafe static zo* InitLeaveAccrualLineVector(zo* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1063,34 +1063,34 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kql(acr* _Left, acr* _Right)
+	internal unsafe static bool DeductionLineConstIteratorDiffers(acr* _Left, acr* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acs* kqm(acs* iterator)
+	internal unsafe static acs* DeductionLineIteratorNext(acs* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static DeductionLine* kqn(acs* iterator)
+	internal unsafe static DeductionLine* DeductionLineIteratorValue(acs* iterator)
 	{
 		return (DeductionLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kqo(zp* vector, DeductionLine* _Val)
+	internal unsafe static void PushBackDeductionLine(zp* vector, DeductionLine* _Val)
 	{
 		// Same aliasing rule, with a 124-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because ktq may move the storage.
+			// The index is taken before any growth because ReserveDeductionLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 124;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				ktq(vector, 1u);
+				ReserveDeductionLineVector(vector, 1u);
 			}
 			DeductionLine* source = (DeductionLine*)(index * 124 + *(int*)vector);
 			DeductionLine* target = (DeductionLine*)*(int*)((byte*)vector + 4);
@@ -1103,7 +1103,7 @@ internal partial class Module1
 				}
 				else
 				{
-					hls(target, source);
+					CopyConstructDeductionLine(target, source);
 					constructed = true;
 				}
 			}
@@ -1119,7 +1119,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			ktq(vector, 1u);
+			ReserveDeductionLineVector(vector, 1u);
 		}
 		DeductionLine* end = (DeductionLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -1131,7 +1131,7 @@ internal partial class Module1
 			}
 			else
 			{
-				hls(end, _Val);
+				CopyConstructDeductionLine(end, _Val);
 				built = true;
 			}
 		}
@@ -1145,24 +1145,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint kqp(zp* vector)
+	internal unsafe static uint DeductionLineVectorSize(zp* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static acs* kqq(zp* vector, acs* iterator)
+	internal unsafe static acs* DeductionLineVectorEnd(zp* vector, acs* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acs* kqr(zp* vector, acs* iterator)
+	internal unsafe static acs* DeductionLineVectorBegin(zp* vector, acs* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zp* kqs(zp* vector)
+	internal unsafe static zp* InitDeductionLineVector(zp* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1171,34 +1171,34 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool kqt(act* _Left, act* _Right)
+	internal unsafe static bool TimesheetEarningsLineConstIteratorDiffers(act* _Left, act* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acu* kqu(acu* iterator)
+	internal unsafe static acu* TimesheetEarningsLineIteratorNext(acu* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static TimesheetEarningsLine* kqv(acu* iterator)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineIteratorValue(acu* iterator)
 	{
 		return (TimesheetEarningsLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void kqw(zq* vector, TimesheetEarningsLine* _Val)
+	internal unsafe static void PushBackTimesheetEarningsLine(zq* vector, TimesheetEarningsLine* _Val)
 	{
 		// Same aliasing rule, with a 100-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
 		bool inside = !((uint)_Val >= last) && !((uint)*(int*)vector > (uint)_Val);
 		if (inside)
 		{
-			// The index is taken before any growth because ktz may move the storage.
+			// The index is taken before any growth because ReserveTimesheetEarningsLineVector may move the storage.
 			int index = ((int)_Val - *(int*)vector) / 100;
 			if ((int)last == *(int*)((byte*)vector + 8))
 			{
-				ktz(vector, 1u);
+				ReserveTimesheetEarningsLineVector(vector, 1u);
 			}
 			TimesheetEarningsLine* source = (TimesheetEarningsLine*)(index * 100 + *(int*)vector);
 			TimesheetEarningsLine* target = (TimesheetEarningsLine*)*(int*)((byte*)vector + 4);
@@ -1211,7 +1211,7 @@ internal partial class Module1
 				}
 				else
 				{
-					les(target, source);
+					CopyConstructTimesheetEarningsLine(target, source);
 					constructed = true;
 				}
 			}
@@ -1227,7 +1227,7 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((byte*)vector + 8))
 		{
-			ktz(vector, 1u);
+			ReserveTimesheetEarningsLineVector(vector, 1u);
 		}
 		TimesheetEarningsLine* end = (TimesheetEarningsLine*)*(int*)((byte*)vector + 4);
 		bool built = false;
@@ -1239,7 +1239,7 @@ internal partial class Module1
 			}
 			else
 			{
-				les(end, _Val);
+				CopyConstructTimesheetEarningsLine(end, _Val);
 				built = true;
 			}
 		}
@@ -1253,24 +1253,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint kqx(zq* vector)
+	internal unsafe static uint TimesheetEarningsLineVectorSize(zq* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static acu* kqy(zq* vector, acu* iterator)
+	internal unsafe static acu* TimesheetEarningsLineVectorEnd(zq* vector, acu* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acu* kqz(zq* vector, acu* iterator)
+	internal unsafe static acu* TimesheetEarningsLineVectorBegin(zq* vector, acu* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zq* kra(zq* vector)
+	internal unsafe static zq* InitTimesheetEarningsLineVector(zq* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1279,18 +1279,18 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool krb(acv* _Left, acv* _Right)
+	internal unsafe static bool EarningsLineConstIteratorDiffers(acv* _Left, acv* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acw* krc(acw* iterator)
+	internal unsafe static acw* EarningsLineIteratorNext(acw* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static EarningsLine* krd(acw* iterator)
+	internal unsafe static EarningsLine* EarningsLineIteratorValue(acw* iterator)
 	{
 		return (EarningsLine*)*(int*)iterator;
 	}
@@ -1298,38 +1298,38 @@ internal partial class Module1
 	/// <summary>
 	/// _Reserve: when fewer than _Count slots are free, the lines move into a block grown by half
 	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
-	/// capacity. Past the maximum size it throws and the list stays as it was. ksg to kui do the
+	/// capacity. Past the maximum size it throws and the list stays as it was. ReserveTaxLineVector to ReserveEarningsLineVector do the
 	/// same for the other line lists.
 	/// </summary>
-	internal unsafe static void krx(std.zk* vector, uint _Count)
+	internal unsafe static void ReserveLeaveEarningsLineVector(std.zk* vector, uint _Count)
 	{
-		if (LeaveEarningsUnusedCapacity(vector) < _Count)
+		if (LeaveEarningsLineUnusedCapacity(vector) < _Count)
 		{
-			if (LeaveEarningsMaxSize(vector) - kpb(vector) < _Count)
+			if (LeaveEarningsLineMaxSize(vector) - LeaveEarningsLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kpb(vector);
-			uint capacity = LeaveEarningsGrowTo(vector, size + _Count);
-			LeaveEarningsLine* ptr = LeaveEarningsAllocate((std.zs*)vector, capacity);
+			uint size = LeaveEarningsLineVectorSize(vector);
+			uint capacity = LeaveEarningsLineGrowTo(vector, size + _Count);
+			LeaveEarningsLine* ptr = LeaveEarningsLineAllocate((std.zs*)vector, capacity);
 			LeaveEarningsLine* first = (LeaveEarningsLine*)*(int*)vector;
 			LeaveEarningsLine* last = (LeaveEarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				lds(first, last, ptr, (std.zs*)vector);
+				UninitializedMoveLeaveEarningsLineRange(first, last, ptr, (std.zs*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 100u);
+				DeallocateElements(ptr, capacity, 100u);
 				throw;
 			}
 			if (first != null)
 			{
 				for (LeaveEarningsLine* line = first; line != last; line = (LeaveEarningsLine*)((byte*)line + 100))
 				{
-					knh(line);
+					DestroyLeaveEarningsLine(line);
 				}
-				fdg(first, LeaveEarningsCapacity(vector), 100u);
+				DeallocateElements(first, LeaveEarningsLineCapacity(vector), 100u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
@@ -1337,35 +1337,35 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ksg(std.zl* vector, uint _Count)
+	internal unsafe static void ReserveTaxLineVector(std.zl* vector, uint _Count)
 	{
-		if (TaxUnusedCapacity(vector) < _Count)
+		if (TaxLineUnusedCapacity(vector) < _Count)
 		{
-			if (TaxMaxSize(vector) - kpj(vector) < _Count)
+			if (TaxLineMaxSize(vector) - TaxLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kpj(vector);
-			uint capacity = TaxGrowTo(vector, size + _Count);
-			TaxLine* ptr = TaxAllocate((std.zv*)vector, capacity);
+			uint size = TaxLineVectorSize(vector);
+			uint capacity = TaxLineGrowTo(vector, size + _Count);
+			TaxLine* ptr = TaxLineAllocate((std.zv*)vector, capacity);
 			TaxLine* first = (TaxLine*)*(int*)vector;
 			TaxLine* last = (TaxLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				ldv(first, last, ptr, (std.zv*)vector);
+				UninitializedMoveTaxLineRange(first, last, ptr, (std.zv*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 124u);
+				DeallocateElements(ptr, capacity, 124u);
 				throw;
 			}
 			if (first != null)
 			{
 				for (TaxLine* line = first; line != last; line = (TaxLine*)((byte*)line + 124))
 				{
-					kni(line);
+					DestroyTaxLine(line);
 				}
-				fdg(first, TaxCapacity(vector), 124u);
+				DeallocateElements(first, TaxLineCapacity(vector), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
@@ -1373,35 +1373,35 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ksp(std.zm* vector, uint _Count)
+	internal unsafe static void ReserveSuperannuationLineVector(std.zm* vector, uint _Count)
 	{
-		if (SuperannuationUnusedCapacity(vector) < _Count)
+		if (SuperannuationLineUnusedCapacity(vector) < _Count)
 		{
-			if (SuperannuationMaxSize(vector) - kpr(vector) < _Count)
+			if (SuperannuationLineMaxSize(vector) - SuperannuationLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kpr(vector);
-			uint capacity = SuperannuationGrowTo(vector, size + _Count);
-			SuperannuationLine* ptr = SuperannuationAllocate((std.zy*)vector, capacity);
+			uint size = SuperannuationLineVectorSize(vector);
+			uint capacity = SuperannuationLineGrowTo(vector, size + _Count);
+			SuperannuationLine* ptr = SuperannuationLineAllocate((std.zy*)vector, capacity);
 			SuperannuationLine* first = (SuperannuationLine*)*(int*)vector;
 			SuperannuationLine* last = (SuperannuationLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				ldy(first, last, ptr, (std.zy*)vector);
+				UninitializedMoveSuperannuationLineRange(first, last, ptr, (std.zy*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 244u);
+				DeallocateElements(ptr, capacity, 244u);
 				throw;
 			}
 			if (first != null)
 			{
 				for (SuperannuationLine* line = first; line != last; line = (SuperannuationLine*)((byte*)line + 244))
 				{
-					knj(line);
+					DestroySuperannuationLine(line);
 				}
-				fdg(first, SuperannuationCapacity(vector), 244u);
+				DeallocateElements(first, SuperannuationLineCapacity(vector), 244u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 244;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 244;
@@ -1409,35 +1409,35 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ksy(std.zn* vector, uint _Count)
+	internal unsafe static void ReserveReimbursementLineVector(std.zn* vector, uint _Count)
 	{
-		if (ReimbursementUnusedCapacity(vector) < _Count)
+		if (ReimbursementLineUnusedCapacity(vector) < _Count)
 		{
-			if (ReimbursementMaxSize(vector) - kpz(vector) < _Count)
+			if (ReimbursementLineMaxSize(vector) - ReimbursementLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kpz(vector);
-			uint capacity = ReimbursementGrowTo(vector, size + _Count);
-			ReimbursementLine* ptr = ReimbursementAllocate((std.aab*)vector, capacity);
+			uint size = ReimbursementLineVectorSize(vector);
+			uint capacity = ReimbursementLineGrowTo(vector, size + _Count);
+			ReimbursementLine* ptr = ReimbursementLineAllocate((std.aab*)vector, capacity);
 			ReimbursementLine* first = (ReimbursementLine*)*(int*)vector;
 			ReimbursementLine* last = (ReimbursementLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				leb(first, last, ptr, (std.aab*)vector);
+				UninitializedMoveReimbursementLineRange(first, last, ptr, (std.aab*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 124u);
+				DeallocateElements(ptr, capacity, 124u);
 				throw;
 			}
 			if (first != null)
 			{
 				for (ReimbursementLine* line = first; line != last; line = (ReimbursementLine*)((byte*)line + 124))
 				{
-					knk(line);
+					DestroyReimbursementLine(line);
 				}
-				fdg(first, ReimbursementCapacity(vector), 124u);
+				DeallocateElements(first, ReimbursementLineCapacity(vector), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
@@ -1445,35 +1445,35 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void kth(std.zo* vector, uint _Count)
+	internal unsafe static void ReserveLeaveAccrualLineVector(std.zo* vector, uint _Count)
 	{
-		if (LeaveAccrualUnusedCapacity(vector) < _Count)
+		if (LeaveAccrualLineUnusedCapacity(vector) < _Count)
 		{
-			if (LeaveAccrualMaxSize(vector) - kqh(vector) < _Count)
+			if (LeaveAccrualLineMaxSize(vector) - LeaveAccrualLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kqh(vector);
-			uint capacity = LeaveAccrualGrowTo(vector, size + _Count);
-			LeaveAccrualLine* ptr = LeaveAccrualAllocate((std.aae*)vector, capacity);
+			uint size = LeaveAccrualLineVectorSize(vector);
+			uint capacity = LeaveAccrualLineGrowTo(vector, size + _Count);
+			LeaveAccrualLine* ptr = LeaveAccrualLineAllocate((std.aae*)vector, capacity);
 			LeaveAccrualLine* first = (LeaveAccrualLine*)*(int*)vector;
 			LeaveAccrualLine* last = (LeaveAccrualLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				lee(first, last, ptr, (std.aae*)vector);
+				UninitializedMoveLeaveAccrualLineRange(first, last, ptr, (std.aae*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 100u);
+				DeallocateElements(ptr, capacity, 100u);
 				throw;
 			}
 			if (first != null)
 			{
 				for (LeaveAccrualLine* line = first; line != last; line = (LeaveAccrualLine*)((byte*)line + 100))
 				{
-					knl(line);
+					DestroyLeaveAccrualLine(line);
 				}
-				fdg(first, LeaveAccrualCapacity(vector), 100u);
+				DeallocateElements(first, LeaveAccrualLineCapacity(vector), 100u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
@@ -1481,32 +1481,32 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ktq(std.zp* vector, uint _Count)
+	internal unsafe static void ReserveDeductionLineVector(std.zp* vector, uint _Count)
 	{
-		if (DeductionUnusedCapacity(vector) < _Count)
+		if (DeductionLineUnusedCapacity(vector) < _Count)
 		{
-			if (DeductionMaxSize(vector) - kqp(vector) < _Count)
+			if (DeductionLineMaxSize(vector) - DeductionLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kqp(vector);
-			uint capacity = DeductionGrowTo(vector, size + _Count);
-			DeductionLine* ptr = DeductionAllocate((std.aah*)vector, capacity);
+			uint size = DeductionLineVectorSize(vector);
+			uint capacity = DeductionLineGrowTo(vector, size + _Count);
+			DeductionLine* ptr = DeductionLineAllocate((std.aah*)vector, capacity);
 			DeductionLine* first = (DeductionLine*)*(int*)vector;
 			DeductionLine* last = (DeductionLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				leh(first, last, ptr, (std.aah*)vector);
+				UninitializedMoveDeductionLineRange(first, last, ptr, (std.aah*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 124u);
+				DeallocateElements(ptr, capacity, 124u);
 				throw;
 			}
 			if (first != null)
 			{
-				kla(first, last, (std.aah*)vector, kli(first, last));
-				fdg(first, DeductionCapacity(vector), 124u);
+				DestroyDeductionLineRange(first, last, (std.aah*)vector, DeductionLinePointerCategory(first, last));
+				DeallocateElements(first, DeductionLineCapacity(vector), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;
@@ -1514,32 +1514,32 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ktz(std.zq* vector, uint _Count)
+	internal unsafe static void ReserveTimesheetEarningsLineVector(std.zq* vector, uint _Count)
 	{
-		if (TimesheetEarningsUnusedCapacity(vector) < _Count)
+		if (TimesheetEarningsLineUnusedCapacity(vector) < _Count)
 		{
-			if (TimesheetEarningsMaxSize(vector) - kqx(vector) < _Count)
+			if (TimesheetEarningsLineMaxSize(vector) - TimesheetEarningsLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = kqx(vector);
-			uint capacity = TimesheetEarningsGrowTo(vector, size + _Count);
-			TimesheetEarningsLine* ptr = (TimesheetEarningsLine*)fdf(capacity, 100u, true);
+			uint size = TimesheetEarningsLineVectorSize(vector);
+			uint capacity = TimesheetEarningsLineGrowTo(vector, size + _Count);
+			TimesheetEarningsLine* ptr = (TimesheetEarningsLine*)AllocateElements(capacity, 100u, true);
 			TimesheetEarningsLine* first = (TimesheetEarningsLine*)*(int*)vector;
 			TimesheetEarningsLine* last = (TimesheetEarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				lek(first, last, ptr, (std.aak*)vector);
+				UninitializedMoveTimesheetEarningsLineRange(first, last, ptr, (std.aak*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 100u);
+				DeallocateElements(ptr, capacity, 100u);
 				throw;
 			}
 			if (first != null)
 			{
-				klb(first, last, (std.aak*)vector, klj(first, last));
-				fdg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 100), 100u);
+				DestroyTimesheetEarningsLineRange(first, last, (std.aak*)vector, TimesheetEarningsLinePointerCategory(first, last));
+				DeallocateElements(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 100), 100u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 100;
@@ -1547,32 +1547,32 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void kui(std.zr* vector, uint _Count)
+	internal unsafe static void ReserveEarningsLineVector(std.zr* vector, uint _Count)
 	{
-		if (EarningsUnusedCapacity(vector) < _Count)
+		if (EarningsLineUnusedCapacity(vector) < _Count)
 		{
-			if (EarningsMaxSize(vector) - EarningsVectorSize(vector) < _Count)
+			if (EarningsLineMaxSize(vector) - EarningsLineVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = EarningsVectorSize(vector);
-			uint capacity = EarningsGrowTo(vector, size + _Count);
-			EarningsLine* ptr = (EarningsLine*)fdf(capacity, 124u, true);
+			uint size = EarningsLineVectorSize(vector);
+			uint capacity = EarningsLineGrowTo(vector, size + _Count);
+			EarningsLine* ptr = (EarningsLine*)AllocateElements(capacity, 124u, true);
 			EarningsLine* first = (EarningsLine*)*(int*)vector;
 			EarningsLine* last = (EarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				len(first, last, ptr, (std.aan*)vector);
+				UninitializedMoveEarningsLineRange(first, last, ptr, (std.aan*)vector);
 			}
 			catch
 			{
-				fdg(ptr, capacity, 124u);
+				DeallocateElements(ptr, capacity, 124u);
 				throw;
 			}
 			if (first != null)
 			{
-				klc(first, last, (std.aan*)vector, klk(first, last));
-				fdg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 124), 124u);
+				DestroyEarningsLineRange(first, last, (std.aan*)vector, EarningsLinePointerCategory(first, last));
+				DeallocateElements(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 124), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
 			*(int*)((byte*)vector + 4) = (int)ptr + (int)size * 124;

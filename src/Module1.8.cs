@@ -10,86 +10,86 @@ internal partial class Module1
 	// EarningsLine (124) and BenefitLine (76) are known only by size: each is taken as the plainest
 	// layout, the vptr word @0 and then strings from @4 to its end, as the other line records are.
 
-	internal unsafe static void gzc(BenefitLine* a, BenefitLine* _Right)
+	internal unsafe static void CopyConstructBenefitLine(BenefitLine* a, BenefitLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 76);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 76);
 	}
 
-	internal unsafe static void hls(DeductionLine* a, DeductionLine* _Right)
+	internal unsafe static void CopyConstructDeductionLine(DeductionLine* a, DeductionLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void hms(EarningsLine* a, EarningsLine* _Right)
+	internal unsafe static void CopyConstructEarningsLine(EarningsLine* a, EarningsLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void itf(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	internal unsafe static void CopyConstructLeaveAccrualLine(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
-	/// Copy-constructs a LeaveEarningsLine into raw storage at a. gzc, hls, hms, itf, lep, leq, ler
-	/// and les do the same for the other line records.
+	/// Copy-constructs a LeaveEarningsLine into raw storage at a. CopyConstructBenefitLine, CopyConstructDeductionLine, CopyConstructEarningsLine, CopyConstructLeaveAccrualLine, CopyConstructTaxLine, CopyConstructSuperannuationLine, CopyConstructReimbursementLine
+	/// and CopyConstructTimesheetEarningsLine do the same for the other line records.
 	/// </summary>
-	internal unsafe static void iuk(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	internal unsafe static void CopyConstructLeaveEarningsLine(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
-	/// The non-scalar iterator tag selects the lex overload that copies elements one at a time into
+	/// The non-scalar iterator tag selects the UninitializedMoveTaxLines overload that copies elements one at a time into
 	/// _Dest. The result is one past the last constructed element.
 	/// </summary>
-	internal unsafe static TaxLine* lcu(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
+	internal unsafe static TaxLine* UninitializedMoveTaxLineRangeAlt(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lex(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveTaxLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static SuperannuationLine* lcv(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRangeAlt(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lez(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveSuperannuationLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static ReimbursementLine* lcw(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRangeAlt(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfb(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveReimbursementLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static LeaveAccrualLine* lcx(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRangeAlt(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfd(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveLeaveAccrualLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static DeductionLine* lcy(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRangeAlt(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lff(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveDeductionLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static TimesheetEarningsLine* lcz(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRangeAlt(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfh(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveTimesheetEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static EarningsLine* lda(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRangeAlt(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfj(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
 	/// <summary>
-	/// This constructs a LeaveEarningsLine at _Ptr from A_2 through iuk. A null _Ptr is skipped
+	/// This constructs a LeaveEarningsLine at _Ptr from A_2 through CopyConstructLeaveEarningsLine. A null _Ptr is skipped
 	/// without error.
 	/// </summary>
-	internal unsafe static void ldb(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -100,12 +100,12 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			iuk(_Ptr, A_2);
+			CopyConstructLeaveEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
 		{
-			// The flag stays false only when iuk throws. _Ptr then goes to the placement delete,
+			// The flag stays false only when CopyConstructLeaveEarningsLine throws. _Ptr then goes to the placement delete,
 			// which frees nothing: the slot belongs to the caller.
 			if (!flag)
 			{
@@ -114,7 +114,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldc(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocatorAlt(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -125,7 +125,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			iuk(_Ptr, A_2);
+			CopyConstructLeaveEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -138,9 +138,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for TaxLine through lep.
+	/// This is the same guarded construction for TaxLine through CopyConstructTaxLine.
 	/// </summary>
-	internal unsafe static void ldd(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -151,7 +151,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			lep(_Ptr, A_2);
+			CopyConstructTaxLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -163,7 +163,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void lde(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocatorAlt(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -174,7 +174,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			lep(_Ptr, A_2);
+			CopyConstructTaxLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -187,9 +187,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for SuperannuationLine through leq.
+	/// This is the same guarded construction for SuperannuationLine through CopyConstructSuperannuationLine.
 	/// </summary>
-	internal unsafe static void ldf(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -200,7 +200,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			leq(_Ptr, A_2);
+			CopyConstructSuperannuationLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -212,7 +212,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldg(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocatorAlt(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -223,7 +223,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			leq(_Ptr, A_2);
+			CopyConstructSuperannuationLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -236,9 +236,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for ReimbursementLine through ler.
+	/// This is the same guarded construction for ReimbursementLine through CopyConstructReimbursementLine.
 	/// </summary>
-	internal unsafe static void ldh(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -249,7 +249,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			ler(_Ptr, A_2);
+			CopyConstructReimbursementLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -261,7 +261,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldi(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocatorAlt(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -272,7 +272,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			ler(_Ptr, A_2);
+			CopyConstructReimbursementLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -285,9 +285,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for LeaveAccrualLine through itf.
+	/// This is the same guarded construction for LeaveAccrualLine through CopyConstructLeaveAccrualLine.
 	/// </summary>
-	internal unsafe static void ldj(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -298,7 +298,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			itf(_Ptr, A_2);
+			CopyConstructLeaveAccrualLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -310,7 +310,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldk(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocatorAlt(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -321,7 +321,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			itf(_Ptr, A_2);
+			CopyConstructLeaveAccrualLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -334,9 +334,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for DeductionLine through hls.
+	/// This is the same guarded construction for DeductionLine through CopyConstructDeductionLine.
 	/// </summary>
-	internal unsafe static void ldl(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -347,7 +347,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			hls(_Ptr, A_2);
+			CopyConstructDeductionLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -359,7 +359,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldm(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocatorAlt(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -370,7 +370,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			hls(_Ptr, A_2);
+			CopyConstructDeductionLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -383,9 +383,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for TimesheetEarningsLine through les.
+	/// This is the same guarded construction for TimesheetEarningsLine through CopyConstructTimesheetEarningsLine.
 	/// </summary>
-	internal unsafe static void ldn(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -396,7 +396,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			les(_Ptr, A_2);
+			CopyConstructTimesheetEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -408,7 +408,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldo(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocatorAlt(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -419,7 +419,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			les(_Ptr, A_2);
+			CopyConstructTimesheetEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -432,9 +432,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the same guarded construction for EarningsLine through hms.
+	/// This is the same guarded construction for EarningsLine through CopyConstructEarningsLine.
 	/// </summary>
-	internal unsafe static void ldp(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -445,7 +445,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			hms(_Ptr, A_2);
+			CopyConstructEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -457,7 +457,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ldq(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocatorAlt(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -468,7 +468,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			hms(_Ptr, A_2);
+			CopyConstructEarningsLine(_Ptr, A_2);
 			flag = true;
 		}
 		finally
@@ -480,186 +480,186 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static LeaveEarningsLine* ldr(LeaveEarningsLine* _Src)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineUnchecked(LeaveEarningsLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static LeaveEarningsLine* lds(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al)
+	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLineRange(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lev(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveLeaveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
 	/// <summary>
 	/// This stores the pointer as a 32-bit int, so the layout assumes a 32-bit process.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine** ldt(LeaveEarningsLine** _Dest, LeaveEarningsLine* _Src)
+	internal unsafe static LeaveEarningsLine** LeaveEarningsLineRechecked(LeaveEarningsLine** _Dest, LeaveEarningsLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static TaxLine* ldu(TaxLine* _Src)
+	internal unsafe static TaxLine* TaxLineUnchecked(TaxLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static TaxLine* ldv(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
+	internal unsafe static TaxLine* UninitializedMoveTaxLineRange(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lex(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveTaxLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static TaxLine** ldw(TaxLine** _Dest, TaxLine* _Src)
+	internal unsafe static TaxLine** TaxLineRechecked(TaxLine** _Dest, TaxLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static SuperannuationLine* ldx(SuperannuationLine* _Src)
+	internal unsafe static SuperannuationLine* SuperannuationLineUnchecked(SuperannuationLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static SuperannuationLine* ldy(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRange(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lez(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveSuperannuationLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static SuperannuationLine** ldz(SuperannuationLine** _Dest, SuperannuationLine* _Src)
+	internal unsafe static SuperannuationLine** SuperannuationLineRechecked(SuperannuationLine** _Dest, SuperannuationLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static ReimbursementLine* lea(ReimbursementLine* _Src)
+	internal unsafe static ReimbursementLine* ReimbursementLineUnchecked(ReimbursementLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static ReimbursementLine* leb(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRange(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfb(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveReimbursementLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static ReimbursementLine** lec(ReimbursementLine** _Dest, ReimbursementLine* _Src)
+	internal unsafe static ReimbursementLine** ReimbursementLineRechecked(ReimbursementLine** _Dest, ReimbursementLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static LeaveAccrualLine* led(LeaveAccrualLine* _Src)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineUnchecked(LeaveAccrualLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static LeaveAccrualLine* lee(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRange(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfd(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveLeaveAccrualLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static LeaveAccrualLine** lef(LeaveAccrualLine** _Dest, LeaveAccrualLine* _Src)
+	internal unsafe static LeaveAccrualLine** LeaveAccrualLineRechecked(LeaveAccrualLine** _Dest, LeaveAccrualLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static DeductionLine* leg(DeductionLine* _Src)
+	internal unsafe static DeductionLine* DeductionLineUnchecked(DeductionLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static DeductionLine* leh(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lff(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveDeductionLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static DeductionLine** lei(DeductionLine** _Dest, DeductionLine* _Src)
+	internal unsafe static DeductionLine** DeductionLineRechecked(DeductionLine** _Dest, DeductionLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static TimesheetEarningsLine* lej(TimesheetEarningsLine* _Src)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineUnchecked(TimesheetEarningsLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static TimesheetEarningsLine* lek(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfh(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveTimesheetEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static TimesheetEarningsLine** lel(TimesheetEarningsLine** _Dest, TimesheetEarningsLine* _Src)
+	internal unsafe static TimesheetEarningsLine** TimesheetEarningsLineRechecked(TimesheetEarningsLine** _Dest, TimesheetEarningsLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static EarningsLine* lem(EarningsLine* _Src)
+	internal unsafe static EarningsLine* EarningsLineUnchecked(EarningsLine* _Src)
 	{
 		return _Src;
 	}
 
-	internal unsafe static EarningsLine* len(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
-		return lfj(_First, _Last, _Dest, _Al, (uint)0, _);
+		return UninitializedMoveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static EarningsLine** leo(EarningsLine** _Dest, EarningsLine* _Src)
+	internal unsafe static EarningsLine** EarningsLineRechecked(EarningsLine** _Dest, EarningsLine* _Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal unsafe static void lep(TaxLine* a, TaxLine* _Right)
+	internal unsafe static void CopyConstructTaxLine(TaxLine* a, TaxLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void leq(SuperannuationLine* a, SuperannuationLine* _Right)
+	internal unsafe static void CopyConstructSuperannuationLine(SuperannuationLine* a, SuperannuationLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 244);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 244);
 	}
 
-	internal unsafe static void ler(ReimbursementLine* a, ReimbursementLine* _Right)
+	internal unsafe static void CopyConstructReimbursementLine(ReimbursementLine* a, ReimbursementLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void les(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	internal unsafe static void CopyConstructTimesheetEarningsLine(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
 	{
-		recordCopy((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
 	/// <summary>
 	/// This ignores its argument and always returns null.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* leu(LeaveEarningsLine* A_0)
+	internal unsafe static LeaveEarningsLine* NullLeaveEarningsLine(LeaveEarningsLine* A_0)
 	{
 		return null;
 	}
 
 	/// <summary>
 	/// Move-constructs [_First, _Last) into raw storage at _Dest and returns the end of what it
-	/// built. If a construction throws, the lines built so far are destroyed first. lex to lfj do
+	/// built. If a construction throws, the lines built so far are destroyed first. UninitializedMoveTaxLines to UninitializedMoveEarningsLines do
 	/// the same for the other line records.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* lev(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLines(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		LeaveEarningsLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (LeaveEarningsLine*)((nint)_First + 100))
 			{
-				lfk(_Al, _Dest, _First);
+				ConstructLeaveEarningsLineMove(_Al, _Dest, _First);
 				_Dest = (LeaveEarningsLine*)((nint)_Dest + 100);
 			}
 		}
@@ -667,26 +667,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (LeaveEarningsLine*)((nint)next + 100))
 			{
-				klm(_Al, next);
+				DestroyLeaveEarningsLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static TaxLine* lew(TaxLine* A_0)
+	internal unsafe static TaxLine* NullTaxLine(TaxLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static TaxLine* lex(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TaxLine* UninitializedMoveTaxLines(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		TaxLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (TaxLine*)((nint)_First + 124))
 			{
-				lfl(_Al, _Dest, _First);
+				ConstructTaxLineMove(_Al, _Dest, _First);
 				_Dest = (TaxLine*)((nint)_Dest + 124);
 			}
 		}
@@ -694,26 +694,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (TaxLine*)((nint)next + 124))
 			{
-				klo(_Al, next);
+				DestroyTaxLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static SuperannuationLine* ley(SuperannuationLine* A_0)
+	internal unsafe static SuperannuationLine* NullSuperannuationLine(SuperannuationLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static SuperannuationLine* lez(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLines(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		SuperannuationLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (SuperannuationLine*)((nint)_First + 244))
 			{
-				lfm(_Al, _Dest, _First);
+				ConstructSuperannuationLineMove(_Al, _Dest, _First);
 				_Dest = (SuperannuationLine*)((nint)_Dest + 244);
 			}
 		}
@@ -721,26 +721,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (SuperannuationLine*)((nint)next + 244))
 			{
-				klq(_Al, next);
+				DestroySuperannuationLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static ReimbursementLine* lfa(ReimbursementLine* A_0)
+	internal unsafe static ReimbursementLine* NullReimbursementLine(ReimbursementLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static ReimbursementLine* lfb(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLines(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		ReimbursementLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (ReimbursementLine*)((nint)_First + 124))
 			{
-				lfn(_Al, _Dest, _First);
+				ConstructReimbursementLineMove(_Al, _Dest, _First);
 				_Dest = (ReimbursementLine*)((nint)_Dest + 124);
 			}
 		}
@@ -748,26 +748,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (ReimbursementLine*)((nint)next + 124))
 			{
-				kls(_Al, next);
+				DestroyReimbursementLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static LeaveAccrualLine* lfc(LeaveAccrualLine* A_0)
+	internal unsafe static LeaveAccrualLine* NullLeaveAccrualLine(LeaveAccrualLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static LeaveAccrualLine* lfd(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLines(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		LeaveAccrualLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (LeaveAccrualLine*)((nint)_First + 100))
 			{
-				lfo(_Al, _Dest, _First);
+				ConstructLeaveAccrualLineMove(_Al, _Dest, _First);
 				_Dest = (LeaveAccrualLine*)((nint)_Dest + 100);
 			}
 		}
@@ -775,26 +775,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (LeaveAccrualLine*)((nint)next + 100))
 			{
-				klu(_Al, next);
+				DestroyLeaveAccrualLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static DeductionLine* lfe(DeductionLine* A_0)
+	internal unsafe static DeductionLine* NullDeductionLine(DeductionLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static DeductionLine* lff(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLines(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		DeductionLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (DeductionLine*)((nint)_First + 124))
 			{
-				lfp(_Al, _Dest, _First);
+				ConstructDeductionLineMove(_Al, _Dest, _First);
 				_Dest = (DeductionLine*)((nint)_Dest + 124);
 			}
 		}
@@ -802,26 +802,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (DeductionLine*)((nint)next + 124))
 			{
-				klw(_Al, next);
+				DestroyDeductionLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static TimesheetEarningsLine* lfg(TimesheetEarningsLine* A_0)
+	internal unsafe static TimesheetEarningsLine* NullTimesheetEarningsLine(TimesheetEarningsLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static TimesheetEarningsLine* lfh(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLines(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		TimesheetEarningsLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (TimesheetEarningsLine*)((nint)_First + 100))
 			{
-				lfq(_Al, _Dest, _First);
+				ConstructTimesheetEarningsLineMove(_Al, _Dest, _First);
 				_Dest = (TimesheetEarningsLine*)((nint)_Dest + 100);
 			}
 		}
@@ -829,26 +829,26 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (TimesheetEarningsLine*)((nint)next + 100))
 			{
-				kly(_Al, next);
+				DestroyTimesheetEarningsLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
 		return _Dest;
 	}
 
-	internal unsafe static EarningsLine* lfi(EarningsLine* A_0)
+	internal unsafe static EarningsLine* NullEarningsLine(EarningsLine* A_0)
 	{
 		return null;
 	}
 
-	internal unsafe static EarningsLine* lfj(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLines(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		EarningsLine* next = _Dest;
 		try
 		{
 			for (; _First != _Last; _First = (EarningsLine*)((nint)_First + 124))
 			{
-				lfr(_Al, _Dest, _First);
+				ConstructEarningsLineMove(_Al, _Dest, _First);
 				_Dest = (EarningsLine*)((nint)_Dest + 124);
 			}
 		}
@@ -856,7 +856,7 @@ internal partial class Module1
 		{
 			for (; next != _Dest; next = (EarningsLine*)((nint)next + 124))
 			{
-				kma(_Al, next);
+				DestroyEarningsLineViaWrappedAllocator(_Al, next);
 			}
 			throw;
 		}
@@ -864,316 +864,316 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A null target is skipped. Otherwise rwh constructs the line at _Ptr from A_2.
+	/// A null target is skipped. Otherwise MoveConstructLeaveEarningsLine constructs the line at _Ptr from A_2.
 	/// </summary>
-	internal unsafe static void lfk(std.zs* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMove(std.zs* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwh(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfl(std.zv* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMove(std.zv* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwi(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfm(std.zy* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMove(std.zy* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwj(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfn(std.aab* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMove(std.aab* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwk(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfo(std.aae* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMove(std.aae* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwl(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfp(std.aah* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMove(std.aah* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwm(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfq(std.aak* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMove(std.aak* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwn(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lfr(std.aan* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMove(std.aan* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwo(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static LeaveEarningsLine* lfs(LeaveEarningsLine* _Arg)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineMoveArg(LeaveEarningsLine* _Arg)
 	{
 		return _Arg;
 	}
 
 	/// <summary>
-	/// This does the same as lfk but through the other allocator type. Both paths reach rwh.
+	/// This does the same as ConstructLeaveEarningsLineMove but through the other allocator type. Both paths reach MoveConstructLeaveEarningsLine.
 	/// </summary>
-	internal unsafe static void lft(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveWithAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwh(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static TaxLine* lfu(TaxLine* _Arg)
+	internal unsafe static TaxLine* TaxLineMoveArg(TaxLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lfv(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveWithAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwi(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static SuperannuationLine* lfw(SuperannuationLine* _Arg)
+	internal unsafe static SuperannuationLine* SuperannuationLineMoveArg(SuperannuationLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lfx(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveWithAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwj(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static ReimbursementLine* lfy(ReimbursementLine* _Arg)
+	internal unsafe static ReimbursementLine* ReimbursementLineMoveArg(ReimbursementLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lfz(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveWithAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwk(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static LeaveAccrualLine* lga(LeaveAccrualLine* _Arg)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineMoveArg(LeaveAccrualLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lgb(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveWithAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwl(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static DeductionLine* lgc(DeductionLine* _Arg)
+	internal unsafe static DeductionLine* DeductionLineMoveArg(DeductionLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lgd(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveWithAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwm(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static TimesheetEarningsLine* lge(TimesheetEarningsLine* _Arg)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineMoveArg(TimesheetEarningsLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lgf(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveWithAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwn(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static EarningsLine* lgg(EarningsLine* _Arg)
+	internal unsafe static EarningsLine* EarningsLineMoveArg(EarningsLine* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void lgh(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveWithAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwo(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgi(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveViaAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwh(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgj(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveViaAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwi(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgk(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveViaAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwj(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgl(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveViaAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwk(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgm(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveViaAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwl(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgn(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveViaAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwm(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgo(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveViaAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwn(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
 		}
 	}
 
-	internal unsafe static void lgp(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveViaAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
 		{
-			rwo(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, A_2);
 		}
 	}
 
 	/// <summary>
-	/// Move-constructs a LeaveEarningsLine into raw storage at a; rwi to rwo do the same for the
+	/// Move-constructs a LeaveEarningsLine into raw storage at a; MoveConstructTaxLine to MoveConstructEarningsLine do the same for the
 	/// other line records.
 	/// </summary>
-	internal unsafe static void rwh(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	internal unsafe static void MoveConstructLeaveEarningsLine(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void rwi(TaxLine* a, TaxLine* _Right)
+	internal unsafe static void MoveConstructTaxLine(TaxLine* a, TaxLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void rwj(SuperannuationLine* a, SuperannuationLine* _Right)
+	internal unsafe static void MoveConstructSuperannuationLine(SuperannuationLine* a, SuperannuationLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 244);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 244);
 	}
 
-	internal unsafe static void rwk(ReimbursementLine* a, ReimbursementLine* _Right)
+	internal unsafe static void MoveConstructReimbursementLine(ReimbursementLine* a, ReimbursementLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void rwl(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	internal unsafe static void MoveConstructLeaveAccrualLine(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void rwm(DeductionLine* a, DeductionLine* _Right)
+	internal unsafe static void MoveConstructDeductionLine(DeductionLine* a, DeductionLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void rwn(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	internal unsafe static void MoveConstructTimesheetEarningsLine(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void rwo(EarningsLine* a, EarningsLine* _Right)
+	internal unsafe static void MoveConstructEarningsLine(EarningsLine* a, EarningsLine* _Right)
 	{
-		recordMove((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
 	}
 
 	/// <summary>
 	/// This always answers false, whatever pay stub is passed.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lgs(PayStub* A_0)
+	internal unsafe static bool PayStubDefaultFlag(PayStub* A_0)
 	{
 		return false;
 	}
@@ -1182,13 +1182,13 @@ internal partial class Module1
 	/// This always answers true.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lgt(PayStub* A_0)
+	internal unsafe static bool PayStubEnabledFlag(PayStub* A_0)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lgu(PayStub* a)
+	internal unsafe static bool PayStubHasRequiredFields(PayStub* a)
 	{
 		// This reports whether the 32-bit field at offset 44 of the PayStub is nonzero.
 		return *(int*)((nint)a + 44) != 0;
@@ -1197,24 +1197,24 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys a BenefitLine in place (strings @52, 28, 4) without freeing it.
 	/// </summary>
-	internal unsafe static void lgz(BenefitLine* a)
+	internal unsafe static void DestroyBenefitLine(BenefitLine* a)
 	{
-		recordDestroy((byte*)a, 76);
+		DestroyRecord((byte*)a, 76);
 	}
 
 	/// <summary>
 	/// Destroys a TimeOffLine in place (strings @76, 52, 28, 4) without freeing it.
 	/// </summary>
-	internal unsafe static void lha(TimeOffLine* a)
+	internal unsafe static void DestroyTimeOffLine(TimeOffLine* a)
 	{
-		recordDestroy((byte*)a, 100);
+		DestroyRecord((byte*)a, 100);
 	}
 
 	/// <summary>
 	/// Iterators are compared only by their 32-bit address word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lhm(std.adp* a, std.adp* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorDiffers(std.adp* a, std.adp* _Right)
 	{
 		return *(int*)a != *(int*)_Right;
 	}
@@ -1222,25 +1222,25 @@ internal partial class Module1
 	/// <summary>
 	/// This advances the iterator by one TimeOffLine, which is 100 bytes. It does no bounds check.
 	/// </summary>
-	internal unsafe static std.adq* lhn(std.adq* a)
+	internal unsafe static std.adq* TimeOffLineIteratorNext(std.adq* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TimeOffLine* lho(std.adq* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValue(std.adq* A_0)
 	{
 		return (TimeOffLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static void lhp(std.adr* a, TimeOffLine* _Val)
+	internal unsafe static void PushBackTimeOffLine(std.adr* a, TimeOffLine* _Val)
 	{
 		uint num = (uint)(*(int*)((nint)a + 4));
 		// This branch handles _Val pointing at an element already stored in this vector. The same
-		// range test is used by lit.
+		// range test is used by TimeOffLineVectorContains.
 		if ((nuint)(nint)_Val < num && (uint)(*(int*)a) <= (nuint)(nint)_Val)
 		{
-			// The element's index is taken before growing, because lis may move the storage and
+			// The element's index is taken before growing, because ReserveTimeOffLineVector may move the storage and
 			// leave _Val dangling. Example: with first = 1000 and _Val = 1300, the index is (1300
 			// - 1000) / 100 = 3.
 			nint num3 = ((nint)_Val - *(int*)a) / 100;
@@ -1248,10 +1248,10 @@ internal partial class Module1
 			// before constructing.
 			if ((int)num == *(int*)((nint)a + 8))
 			{
-				lis(a, 1u);
+				ReserveTimeOffLineVector(a, 1u);
 			}
 			// The source address is rebuilt from the saved index and the possibly new first
-			// pointer. Using _Val here could read freed memory after lis reallocates.
+			// pointer. Using _Val here could read freed memory after ReserveTimeOffLineVector reallocates.
 			TimeOffLine* ptr = (TimeOffLine*)(num3 * 100L + *(int*)a);
 			TimeOffLine* ptr2 = (TimeOffLine*)(*(int*)((nint)a + 4));
 			TimeOffLine* ptr3 = ptr2;
@@ -1266,13 +1266,13 @@ internal partial class Module1
 				}
 				else
 				{
-					lmu(ptr2, ptr);
+					CopyConstructTimeOffLine(ptr2, ptr);
 					num4 = true;
 				}
 			}
 			finally
 			{
-				// If lmu throws, the flag is never set and the slot goes to the placement delete,
+				// If CopyConstructTimeOffLine throws, the flag is never set and the slot goes to the placement delete,
 				// which frees nothing, before the exception leaves the method.
 				if (!num4)
 				{
@@ -1287,7 +1287,7 @@ internal partial class Module1
 			// copied directly.
 			if ((int)num == *(int*)((nint)a + 8))
 			{
-				lis(a, 1u);
+				ReserveTimeOffLineVector(a, 1u);
 			}
 			TimeOffLine* ptr4 = (TimeOffLine*)(*(int*)((nint)a + 4));
 			TimeOffLine* ptr5 = ptr4;
@@ -1300,7 +1300,7 @@ internal partial class Module1
 				}
 				else
 				{
-					lmu(ptr4, _Val);
+					CopyConstructTimeOffLine(ptr4, _Val);
 					num4 = true;
 				}
 			}
@@ -1319,7 +1319,7 @@ internal partial class Module1
 	/// This is the element count, computed from the 32-bit first (+0) and last (+4) words. Example:
 	/// last - first = 300 gives 3 lines.
 	/// </summary>
-	internal unsafe static uint lhq(std.adr* a)
+	internal unsafe static uint TimeOffLineVectorSize(std.adr* a)
 	{
 		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 100);
 	}
@@ -1327,7 +1327,7 @@ internal partial class Module1
 	/// <summary>
 	/// This returns an iterator at last (+4), one past the final TimeOffLine.
 	/// </summary>
-	internal unsafe static std.adq* lhr(std.adr* a, std.adq* b)
+	internal unsafe static std.adq* TimeOffLineVectorEnd(std.adr* a, std.adq* b)
 	{
 		*(int*)b = *(int*)((nint)a + 4);
 		return b;
@@ -1336,22 +1336,22 @@ internal partial class Module1
 	/// <summary>
 	/// This returns an iterator at first (+0). It equals the end iterator when the vector is empty.
 	/// </summary>
-	internal unsafe static std.adq* lhs(std.adr* a, std.adq* b)
+	internal unsafe static std.adq* TimeOffLineVectorBegin(std.adr* a, std.adq* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void lht(std.adr* a)
+	internal unsafe static void DestroyTimeOffLineVector(std.adr* a)
 	{
-		lir(a);
+		TidyTimeOffLineVector(a);
 	}
 
 	/// <summary>
-	/// This makes an empty TimeOffLine vector with first, last and end all zero. lir and lhq rely
+	/// This makes an empty TimeOffLine vector with first, last and end all zero. TidyTimeOffLineVector and TimeOffLineVectorSize rely
 	/// on this zero state.
 	/// </summary>
-	internal unsafe static std.adr* lhu(std.adr* A_0)
+	internal unsafe static std.adr* InitTimeOffLineVector(std.adr* A_0)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1360,7 +1360,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lhv(std.ads* a, std.ads* _Right)
+	internal unsafe static bool BenefitLineConstIteratorDiffers(std.ads* a, std.ads* _Right)
 	{
 		return *(int*)a != *(int*)_Right;
 	}
@@ -1368,31 +1368,31 @@ internal partial class Module1
 	/// <summary>
 	/// This advances by one BenefitLine, which is 76 bytes.
 	/// </summary>
-	internal unsafe static std.adt* lhw(std.adt* a)
+	internal unsafe static std.adt* BenefitLineIteratorNext(std.adt* a)
 	{
 		*(int*)a += 76;
 		return a;
 	}
 
-	internal unsafe static BenefitLine* lhx(std.adt* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValue(std.adt* A_0)
 	{
 		return (BenefitLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static void lhy(std.adu* a, BenefitLine* _Val)
+	internal unsafe static void PushBackBenefitLine(std.adu* a, BenefitLine* _Val)
 	{
 		uint num = (uint)(*(int*)((nint)a + 4));
-		// This is the same aliasing guard as lhp, for 76-byte BenefitLine elements.
+		// This is the same aliasing guard as PushBackTimeOffLine, for 76-byte BenefitLine elements.
 		if ((nuint)(nint)_Val < num && (uint)(*(int*)a) <= (nuint)(nint)_Val)
 		{
-			// The index is taken before ljh can move the storage. Example: _Val - first = 228
+			// The index is taken before ReserveBenefitLineVector can move the storage. Example: _Val - first = 228
 			// gives index 3.
 			nint num3 = ((nint)_Val - *(int*)a) / 76;
-			// The storage is full when last equals end, so one slot is reserved before gzc
+			// The storage is full when last equals end, so one slot is reserved before CopyConstructBenefitLine
 			// constructs into it.
 			if ((int)num == *(int*)((nint)a + 8))
 			{
-				ljh(a, 1u);
+				ReserveBenefitLineVector(a, 1u);
 			}
 			// The source is rebuilt from the current first pointer, because _Val may be stale
 			// after growth.
@@ -1408,13 +1408,13 @@ internal partial class Module1
 				}
 				else
 				{
-					gzc(ptr2, ptr);
+					CopyConstructBenefitLine(ptr2, ptr);
 					num4 = true;
 				}
 			}
 			finally
 			{
-				// If gzc throws, the slot goes to the placement delete (which frees nothing) and last
+				// If CopyConstructBenefitLine throws, the slot goes to the placement delete (which frees nothing) and last
 				// is not advanced.
 				if (!num4)
 				{
@@ -1427,7 +1427,7 @@ internal partial class Module1
 		{
 			if ((int)num == *(int*)((nint)a + 8))
 			{
-				ljh(a, 1u);
+				ReserveBenefitLineVector(a, 1u);
 			}
 			BenefitLine* ptr4 = (BenefitLine*)(*(int*)((nint)a + 4));
 			BenefitLine* ptr5 = ptr4;
@@ -1440,7 +1440,7 @@ internal partial class Module1
 				}
 				else
 				{
-					gzc(ptr4, _Val);
+					CopyConstructBenefitLine(ptr4, _Val);
 					num4 = true;
 				}
 			}
@@ -1455,7 +1455,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static uint lhz(std.adu* a)
+	internal unsafe static uint BenefitLineVectorSize(std.adu* a)
 	{
 		// This is the count for 76-byte BenefitLine elements. Example: last - first = 152 gives 2.
 		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 76);
@@ -1464,7 +1464,7 @@ internal partial class Module1
 	/// <summary>
 	/// This returns the end iterator (last) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.adt* lia(std.adu* a, std.adt* b)
+	internal unsafe static std.adt* BenefitLineVectorEnd(std.adu* a, std.adt* b)
 	{
 		*(int*)b = *(int*)((nint)a + 4);
 		return b;
@@ -1473,21 +1473,21 @@ internal partial class Module1
 	/// <summary>
 	/// This returns the begin iterator (first) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.adt* lib(std.adu* a, std.adt* b)
+	internal unsafe static std.adt* BenefitLineVectorBegin(std.adu* a, std.adt* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void lic(std.adu* a)
+	internal unsafe static void DestroyBenefitLineVector(std.adu* a)
 	{
-		ljg(a);
+		TidyBenefitLineVector(a);
 	}
 
 	/// <summary>
 	/// This makes an empty BenefitLine vector with all three words zero.
 	/// </summary>
-	internal unsafe static std.adu* lid(std.adu* A_0)
+	internal unsafe static std.adu* InitBenefitLineVector(std.adu* A_0)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1495,37 +1495,37 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static BenefitLine* lie(BenefitLine* _Val)
+	internal unsafe static BenefitLine* ForwardBenefitLine(BenefitLine* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static TimeOffLine* lif(TimeOffLine* _Val)
+	internal unsafe static TimeOffLine* ForwardTimeOffLine(TimeOffLine* _Val)
 	{
 		return _Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lig(std.adp* a, std.adp* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorEquals(std.adp* a, std.adp* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 
 	/// <summary>
-	/// This uses the same 100-byte step as lhn.
+	/// This uses the same 100-byte step as TimeOffLineIteratorNext.
 	/// </summary>
-	internal unsafe static std.adp* lih(std.adp* a)
+	internal unsafe static std.adp* TimeOffLineConstIteratorNext(std.adp* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TimeOffLine* lii(std.adq* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValueAlt(std.adq* A_0)
 	{
 		return (TimeOffLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static std.adq* lij(std.adq* a, TimeOffLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.adq* InitTimeOffLineIterator(std.adq* a, TimeOffLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -1534,37 +1534,37 @@ internal partial class Module1
 	/// <summary>
 	/// The end-of-storage pointer sits at offset 8, last at 4 and first at 0.
 	/// </summary>
-	internal unsafe static TimeOffLine** lik(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorage(std.adx* a)
 	{
 		return (TimeOffLine**)((nint)a + 8);
 	}
 
-	internal unsafe static TimeOffLine** lil(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLast(std.adx* a)
 	{
 		return (TimeOffLine**)((nint)a + 4);
 	}
 
-	internal unsafe static TimeOffLine** rwq(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLastConst(std.adx* a)
 	{
 		return (TimeOffLine**)((nint)a + 4);
 	}
 
-	internal unsafe static TimeOffLine** lim(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirst(std.adx* a)
 	{
 		return (TimeOffLine**)a;
 	}
 
-	internal unsafe static TimeOffLine** rwr(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirstConst(std.adx* a)
 	{
 		return (TimeOffLine**)a;
 	}
 
-	internal unsafe static std.ady* lin(std.adx* a)
+	internal unsafe static std.ady* TimeOffLineVectorValues(std.adx* a)
 	{
 		return (std.ady*)(int*)a;
 	}
 
-	internal unsafe static std.adz* lio(std.adx* a)
+	internal unsafe static std.adz* TimeOffLineVectorAllocator(std.adx* a)
 	{
 		return (std.adz*)(int*)a;
 	}
@@ -1572,7 +1572,7 @@ internal partial class Module1
 	/// <summary>
 	/// The A_1 argument is not read. The three pointer words are zeroed so the vector starts empty.
 	/// </summary>
-	internal unsafe static std.adx* lip(std.adx* A_0, std.aeb* A_1)
+	internal unsafe static std.adx* InitTimeOffLineVectorAlloc(std.adx* A_0, std.aeb* A_1)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1583,16 +1583,16 @@ internal partial class Module1
 	/// <summary>
 	/// This is intentionally empty. The range arguments are not used.
 	/// </summary>
-	internal unsafe static void liq(std.adr* a, TimeOffLine* A_0, TimeOffLine* A_1)
+	internal unsafe static void OrphanTimeOffLineRange(std.adr* a, TimeOffLine* A_0, TimeOffLine* A_1)
 	{
 	}
 
 	/// <summary>
-	/// This releases the TimeOffLine vector. Every element in [first, last) is torn down by lha
+	/// This releases the TimeOffLine vector. Every element in [first, last) is torn down by DestroyTimeOffLine
 	/// before the block is freed. Afterwards all three words are zero, so calling it again does
 	/// nothing.
 	/// </summary>
-	internal unsafe static void lir(std.adr* a)
+	internal unsafe static void TidyTimeOffLineVector(std.adr* a)
 	{
 		uint num = (uint)(*(int*)a);
 		// A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
@@ -1605,15 +1605,15 @@ internal partial class Module1
 			{
 				do
 				{
-					lha(ptr2);
+					DestroyTimeOffLine(ptr2);
 					ptr2 = (TimeOffLine*)((nint)ptr2 + 100);
 				}
 				while (ptr2 != ptr);
 			}
 			num = (uint)(*(int*)a);
-			// The capacity in elements is passed to fdg. Example: end - first = 500 means 5 slots
+			// The capacity in elements is passed to DeallocateElements. Example: end - first = 500 means 5 slots
 			// of 100 bytes.
-			fdg((void*)num, (uint)((*(int*)((nint)a + 8) - (int)num) / 100), 100u);
+			DeallocateElements((void*)num, (uint)((*(int*)((nint)a + 8) - (int)num) / 100), 100u);
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -1625,32 +1625,32 @@ internal partial class Module1
 	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
 	/// capacity. Past the maximum size it throws and the vector stays as it was.
 	/// </summary>
-	internal unsafe static void lis(std.adr* a, uint _Count)
+	internal unsafe static void ReserveTimeOffLineVector(std.adr* a, uint _Count)
 	{
-		if (ljw(a) < _Count)
+		if (TimeOffLineVectorUnusedCapacity(a) < _Count)
 		{
-			if (ljv(a) - lhq(a) < _Count)
+			if (TimeOffLineVectorMaxSize(a) - TimeOffLineVectorSize(a) < _Count)
 			{
 				throw new InvalidOperationException("vector<T> too long");
 			}
-			uint size = lhq(a);
-			uint capacity = ljt(a, size + _Count);
-			TimeOffLine* ptr = lkl((std.adz*)a, capacity);
+			uint size = TimeOffLineVectorSize(a);
+			uint capacity = GrowTimeOffLineCapacity(a, size + _Count);
+			TimeOffLine* ptr = AllocateTimeOffLines((std.adz*)a, capacity);
 			TimeOffLine* first = (TimeOffLine*)(*(int*)a);
 			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)a + 4));
 			try
 			{
-				lli(a, first, last, ptr);
+				TimeOffLineVectorUninitializedMove(a, first, last, ptr);
 			}
 			catch
 			{
-				ljp((std.adz*)a, ptr, capacity);
+				DeallocateTimeOffLines((std.adz*)a, ptr, capacity);
 				throw;
 			}
 			if (first != null)
 			{
-				lju(a, first, last);
-				ljp((std.adz*)a, first, lkm(a));
+				DestroyTimeOffLinesInVector(a, first, last);
+				DeallocateTimeOffLines((std.adz*)a, first, TimeOffLineVectorCapacity(a));
 			}
 			*(int*)((nint)a + 8) = (int)ptr + (int)capacity * 100;
 			*(int*)((nint)a + 4) = (int)ptr + (int)size * 100;
@@ -1659,7 +1659,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool lit(std.adr* a, TimeOffLine* _Ptr)
+	internal unsafe static bool TimeOffLineVectorContains(std.adr* a, TimeOffLine* _Ptr)
 	{
 		// True only when _Ptr lies in [first, last) of the TimeOffLine vector. The upper bound is
 		// exclusive, so the one-past-end address counts as outside.
@@ -1670,32 +1670,32 @@ internal partial class Module1
 		return false;
 	}
 
-	internal unsafe static std.aeb* liu(std.aeb* A_0)
+	internal unsafe static std.aeb* AssignTimeOffLineAllocator(std.aeb* A_0)
 	{
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool liv(std.ads* a, std.ads* _Right)
+	internal unsafe static bool BenefitLineConstIteratorEquals(std.ads* a, std.ads* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 
 	/// <summary>
-	/// This uses the same 76-byte step as lhw.
+	/// This uses the same 76-byte step as BenefitLineIteratorNext.
 	/// </summary>
-	internal unsafe static std.ads* liw(std.ads* a)
+	internal unsafe static std.ads* BenefitLineConstIteratorNext(std.ads* a)
 	{
 		*(int*)a += 76;
 		return a;
 	}
 
-	internal unsafe static BenefitLine* lix(std.adt* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValueAlt(std.adt* A_0)
 	{
 		return (BenefitLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static std.adt* liy(std.adt* a, BenefitLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.adt* InitBenefitLineIterator(std.adt* a, BenefitLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -1705,37 +1705,37 @@ internal partial class Module1
 	/// This uses the same three-word layout for BenefitLine storage: first at 0, last at 4, end at
 	/// 8.
 	/// </summary>
-	internal unsafe static BenefitLine** liz(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorEndOfStorage(std.aec* a)
 	{
 		return (BenefitLine**)((nint)a + 8);
 	}
 
-	internal unsafe static BenefitLine** lja(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLast(std.aec* a)
 	{
 		return (BenefitLine**)((nint)a + 4);
 	}
 
-	internal unsafe static BenefitLine** rww(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLastConst(std.aec* a)
 	{
 		return (BenefitLine**)((nint)a + 4);
 	}
 
-	internal unsafe static BenefitLine** ljb(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirst(std.aec* a)
 	{
 		return (BenefitLine**)a;
 	}
 
-	internal unsafe static BenefitLine** rwx(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirstConst(std.aec* a)
 	{
 		return (BenefitLine**)a;
 	}
 
-	internal unsafe static std.aed* ljc(std.aec* a)
+	internal unsafe static std.aed* BenefitLineVectorValues(std.aec* a)
 	{
 		return (std.aed*)(int*)a;
 	}
 
-	internal unsafe static std.aee* ljd(std.aec* a)
+	internal unsafe static std.aee* BenefitLineVectorAllocator(std.aec* a)
 	{
 		return (std.aee*)(int*)a;
 	}
@@ -1743,7 +1743,7 @@ internal partial class Module1
 	/// <summary>
 	/// The A_1 argument is not read. The result is an empty BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.aec* lje(std.aec* A_0, std.aeg* A_1)
+	internal unsafe static std.aec* InitBenefitLineVectorAlloc(std.aec* A_0, std.aeg* A_1)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1752,9 +1752,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is empty, like liq.
+	/// This is empty, like OrphanTimeOffLineRange.
 	/// </summary>
-	internal unsafe static void ljf(std.adu* A_0, BenefitLine* A_1, BenefitLine* A_2)
+	internal unsafe static void OrphanBenefitLineRange(std.adu* A_0, BenefitLine* A_1, BenefitLine* A_2)
 	{
 	}
 }

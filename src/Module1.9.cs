@@ -9,10 +9,10 @@ internal partial class Module1
     /// <summary>
     /// Tears down a list of 76-byte BenefitLine records. The header holds three addresses: the
     /// first element at offset 0, the end of the used elements at 4, and the end of the reserved
-    /// block at 8. Each used element is destroyed with lgz before the block is released. The header
+    /// block at 8. Each used element is destroyed with DestroyBenefitLine before the block is released. The header
     /// is then zeroed, so a second call sees an empty list and does nothing.
     /// </summary>
-    internal unsafe static void ljg(std.adu* benefitLines)
+    internal unsafe static void TidyBenefitLineVector(std.adu* benefitLines)
     {
         BenefitLine* current;
         uint first = (uint)(*(int*)benefitLines);
@@ -26,16 +26,16 @@ internal partial class Module1
             {
                 do
                 {
-                    lgz(current);
+                    DestroyBenefitLine(current);
                     current = (BenefitLine*)((byte*)current + 76);
                 }
                 while (current != last);
             }
             first = (uint)(*(int*)benefitLines);
-            // The count passed to fdg covers the whole reserved block, not just the used part.
+            // The count passed to DeallocateElements covers the whole reserved block, not just the used part.
             // With first at 1000 and block end at 1760, it frees 10 elements of 76 bytes even if
             // only 3 were in use.
-            fdg((void*)first, (uint)((*(int*)((byte*)benefitLines + 8) - (int)first) / 76), 76u);
+            DeallocateElements((void*)first, (uint)((*(int*)((byte*)benefitLines + 8) - (int)first) / 76), 76u);
             *(int*)benefitLines = 0;
             *(int*)((byte*)benefitLines + 4) = 0;
             *(int*)((byte*)benefitLines + 8) = 0;
@@ -43,37 +43,37 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// _Reserve for the benefit list, as lis is for time-off lines: when fewer than _Count slots
+    /// _Reserve for the benefit list, as ReserveTimeOffLineVector is for time-off lines: when fewer than _Count slots
     /// are free, the lines move into a block grown by half (or to size + _Count if that is more),
     /// and the old block is destroyed and freed by its capacity. Past the maximum size it throws
     /// and the list stays as it was.
     /// </summary>
-    internal unsafe static void ljh(std.adu* benefitLines, uint _Count)
+    internal unsafe static void ReserveBenefitLineVector(std.adu* benefitLines, uint _Count)
     {
-        if (lkj(benefitLines) < _Count)
+        if (BenefitLineVectorUnusedCapacity(benefitLines) < _Count)
         {
-            if (lki(benefitLines) - lhz(benefitLines) < _Count)
+            if (BenefitLineVectorMaxSize(benefitLines) - BenefitLineVectorSize(benefitLines) < _Count)
             {
                 throw new System.InvalidOperationException("vector<T> too long");
             }
-            uint size = lhz(benefitLines);
-            uint capacity = lkg(benefitLines, size + _Count);
-            BenefitLine* block = lkp((std.aee*)benefitLines, capacity);
+            uint size = BenefitLineVectorSize(benefitLines);
+            uint capacity = GrowBenefitLineCapacity(benefitLines, size + _Count);
+            BenefitLine* block = AllocateBenefitLines((std.aee*)benefitLines, capacity);
             BenefitLine* first = (BenefitLine*)(*(int*)benefitLines);
             BenefitLine* last = (BenefitLine*)(*(int*)((byte*)benefitLines + 4));
             try
             {
-                llk(benefitLines, first, last, block);
+                BenefitLineVectorUninitializedMove(benefitLines, first, last, block);
             }
             catch
             {
-                lkc((std.aee*)benefitLines, block, capacity);
+                DeallocateBenefitLines((std.aee*)benefitLines, block, capacity);
                 throw;
             }
             if (first != null)
             {
-                lkh(benefitLines, first, last);
-                lkc((std.aee*)benefitLines, first, lkq(benefitLines));
+                DestroyBenefitLinesInVector(benefitLines, first, last);
+                DeallocateBenefitLines((std.aee*)benefitLines, first, BenefitLineVectorCapacity(benefitLines));
             }
             *(int*)((byte*)benefitLines + 8) = (int)block + (int)capacity * 76;
             *(int*)((byte*)benefitLines + 4) = (int)block + (int)size * 76;
@@ -85,7 +85,7 @@ internal partial class Module1
     /// Tests whether _Ptr points into the used part of the benefit list.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lji(std.adu* benefitLines, BenefitLine* _Ptr)
+    internal unsafe static bool BenefitLineVectorContains(std.adu* benefitLines, BenefitLine* _Ptr)
     {
         bool inside;
         uint address = (uint)_Ptr;
@@ -103,29 +103,29 @@ internal partial class Module1
         return inside;
     }
 
-    internal unsafe static std.aeg* ljj(std.aeg* allocator)
+    internal unsafe static std.aeg* AssignBenefitLineAllocator(std.aeg* allocator)
     {
         return allocator;
     }
 
-    internal unsafe static std.ady* ljk(std.aeh* pair)
+    internal unsafe static std.ady* TimeOffLinePairValues(std.aeh* pair)
     {
         return (std.ady*)pair;
     }
 
-    internal unsafe static std.adz* ljl(std.aeh* pair)
+    internal unsafe static std.adz* TimeOffLinePairAllocator(std.aeh* pair)
     {
         return (std.adz*)pair;
     }
 
-    internal unsafe static void ljm(std.adp* iterator, std.adp* other)
+    internal unsafe static void TimeOffLineConstIteratorCompat(std.adp* iterator, std.adp* other)
     {
     }
 
     /// <summary>
     /// Reads the element address back from the iterator's first word.
     /// </summary>
-    internal unsafe static TimeOffLine* ljn(std.adp* iterator)
+    internal unsafe static TimeOffLine* TimeOffLineConstIteratorValue(std.adp* iterator)
     {
         return *(TimeOffLine**)iterator;
     }
@@ -133,23 +133,23 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg as the iterator's only state. _Pvector is not read.
     /// </summary>
-    internal unsafe static std.adp* ljo(std.adp* iterator, TimeOffLine* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.adp* InitTimeOffLineConstIterator(std.adp* iterator, TimeOffLine* _Parg, std._Container_base0* _Pvector)
     {
         *(TimeOffLine**)iterator = _Parg;
         return iterator;
     }
 
-    internal unsafe static void ljp(std.adz* allocator, TimeOffLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateTimeOffLines(std.adz* allocator, TimeOffLine* _Ptr, uint _Count)
     {
-        fdg((void*)_Ptr, _Count, 100u);
+        DeallocateElements((void*)_Ptr, _Count, 100u);
     }
 
-    internal unsafe static std.ady* rws(std.adx* vectorAlloc)
+    internal unsafe static std.ady* TimeOffLineVectorValuesConst(std.adx* vectorAlloc)
     {
         return (std.ady*)vectorAlloc;
     }
 
-    internal unsafe static void ljq(std.adx* vectorAlloc)
+    internal unsafe static void DestroyTimeOffLineVectorAlloc(std.adx* vectorAlloc)
     {
     }
 
@@ -158,14 +158,14 @@ internal partial class Module1
     /// elements. The capacity grows by half, or jumps straight to _Count if that is larger. With
     /// capacity 10: a request for 12 gives 15, and a request for 20 gives 20.
     /// </summary>
-    internal unsafe static uint ljt(std.adr* timeOffLines, uint _Count)
+    internal unsafe static uint GrowTimeOffLineCapacity(std.adr* timeOffLines, uint _Count)
     {
         // Capacity counts reserved slots (block end minus first), not used ones.
         uint capacity = (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)timeOffLines) / 100);
         uint half = capacity >> 1;
         uint grown;
         // The test is written as a subtraction so that the test itself cannot wrap around. If
-        // growing by half would pass the limit that ljv also returns, grown is set to 0 and the
+        // growing by half would pass the limit that TimeOffLineVectorMaxSize also returns, grown is set to 0 and the
         // result falls back to _Count.
         if (42949672u - half < capacity)
         {
@@ -188,25 +188,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys each time-off line in [_First, _Last) with lha, stepping 100 bytes, and never frees
+    /// Destroys each time-off line in [_First, _Last) with DestroyTimeOffLine, stepping 100 bytes, and never frees
     /// the storage. Equal pointers do nothing. _Last must be reachable from _First in whole
     /// 100-byte steps, or the != test never stops the loop.
     /// </summary>
-    internal unsafe static void lju(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last)
+    internal unsafe static void DestroyTimeOffLinesInVector(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last)
     {
         TimeOffLine* current = _First;
         if (_First != _Last)
         {
             do
             {
-                lha(current);
+                DestroyTimeOffLine(current);
                 current = (TimeOffLine*)((byte*)current + 100);
             }
             while (current != _Last);
         }
     }
 
-    internal unsafe static uint ljv(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorMaxSize(std.adr* timeOffLines)
     {
         return 42949672u;
     }
@@ -215,26 +215,26 @@ internal partial class Module1
     /// Counts the free slots between the used end and the block end. With the used end at 1300 and
     /// the block end at 1500, this gives 200 / 100 = 2.
     /// </summary>
-    internal unsafe static uint ljw(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorUnusedCapacity(std.adr* timeOffLines)
     {
         return (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)((byte*)timeOffLines + 4)) / 100);
     }
 
-    internal unsafe static std.aed* ljx(std.aei* pair)
+    internal unsafe static std.aed* BenefitLinePairValues(std.aei* pair)
     {
         return (std.aed*)pair;
     }
 
-    internal unsafe static std.aee* ljy(std.aei* pair)
+    internal unsafe static std.aee* BenefitLinePairAllocator(std.aei* pair)
     {
         return (std.aee*)pair;
     }
 
-    internal unsafe static void ljz(std.ads* iterator, std.ads* other)
+    internal unsafe static void BenefitLineConstIteratorCompat(std.ads* iterator, std.ads* other)
     {
     }
 
-    internal unsafe static BenefitLine* lka(std.ads* iterator)
+    internal unsafe static BenefitLine* BenefitLineConstIteratorValue(std.ads* iterator)
     {
         return *(BenefitLine**)iterator;
     }
@@ -242,31 +242,31 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg as the iterator's only state. _Pvector is not read.
     /// </summary>
-    internal unsafe static std.ads* lkb(std.ads* iterator, BenefitLine* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.ads* InitBenefitLineConstIterator(std.ads* iterator, BenefitLine* _Parg, std._Container_base0* _Pvector)
     {
         *(BenefitLine**)iterator = _Parg;
         return iterator;
     }
 
-    internal unsafe static void lkc(std.aee* allocator, BenefitLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateBenefitLines(std.aee* allocator, BenefitLine* _Ptr, uint _Count)
     {
-        fdg((void*)_Ptr, _Count, 76u);
+        DeallocateElements((void*)_Ptr, _Count, 76u);
     }
 
-    internal unsafe static std.aed* rwy(std.aec* vectorAlloc)
+    internal unsafe static std.aed* BenefitLineVectorValuesConst(std.aec* vectorAlloc)
     {
         return (std.aed*)vectorAlloc;
     }
 
-    internal unsafe static void lkd(std.aec* vectorAlloc)
+    internal unsafe static void DestroyBenefitLineVectorAlloc(std.aec* vectorAlloc)
     {
     }
 
     /// <summary>
-    /// Uses the same growth rule as ljt, for 76-byte benefit lines, capped by the value lki
+    /// Uses the same growth rule as GrowTimeOffLineCapacity, for 76-byte benefit lines, capped by the value BenefitLineVectorMaxSize
     /// returns. Capacity 4 grows to 6, and capacity 1 stays at 1 because half rounds down to 0.
     /// </summary>
-    internal unsafe static uint lkg(std.adu* benefitLines, uint _Count)
+    internal unsafe static uint GrowBenefitLineCapacity(std.adu* benefitLines, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)benefitLines) / 76);
         uint half = capacity >> 1;
@@ -292,59 +292,59 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys each benefit line in [_First, _Last) with lgz, stepping 76 bytes, without freeing.
+    /// Destroys each benefit line in [_First, _Last) with DestroyBenefitLine, stepping 76 bytes, without freeing.
     /// The same reachability rule applies with a 76-byte step.
     /// </summary>
-    internal unsafe static void lkh(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last)
+    internal unsafe static void DestroyBenefitLinesInVector(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last)
     {
         BenefitLine* current = _First;
         if (_First != _Last)
         {
             do
             {
-                lgz(current);
+                DestroyBenefitLine(current);
                 current = (BenefitLine*)((byte*)current + 76);
             }
             while (current != _Last);
         }
     }
 
-    internal unsafe static uint lki(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorMaxSize(std.adu* benefitLines)
     {
         return 56512727u;
     }
 
-    internal unsafe static uint lkj(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorUnusedCapacity(std.adu* benefitLines)
     {
         // Gives the free benefit slots as the same difference divided by 76.
         return (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)((byte*)benefitLines + 4)) / 76);
     }
 
-    internal unsafe static std.ady* rxb(std.aeh* pair)
+    internal unsafe static std.ady* TimeOffLinePairValuesConst(std.aeh* pair)
     {
         return (std.ady*)pair;
     }
 
-    internal unsafe static uint lkk(std.adz* allocator, std._Nil nil)
+    internal unsafe static uint TimeOffLineAllocatorMaxSize(std.adz* allocator, std._Nil nil)
     {
         return 42949672u;
     }
 
     /// <summary>
-    /// Element sizes of 100 here and 76 for benefit lines must match the sizes used by the fdg
+    /// Element sizes of 100 here and 76 for benefit lines must match the sizes used by the DeallocateElements
     /// frees and by every pointer step. Otherwise counts and addresses drift apart.
     /// </summary>
-    internal unsafe static TimeOffLine* lkl(std.adz* allocator, uint _Count)
+    internal unsafe static TimeOffLine* AllocateTimeOffLines(std.adz* allocator, uint _Count)
     {
-        return (TimeOffLine*)fdf(_Count, 100u, true);
+        return (TimeOffLine*)AllocateElements(_Count, 100u, true);
     }
 
-    internal unsafe static TimeOffLine** rwp(std.adx* vectorAlloc)
+    internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorageConst(std.adx* vectorAlloc)
     {
         return (TimeOffLine**)((byte*)vectorAlloc + 8);
     }
 
-    internal unsafe static std.adz* rwt(std.adx* vectorAlloc)
+    internal unsafe static std.adz* TimeOffLineVectorAllocatorConst(std.adx* vectorAlloc)
     {
         return (std.adz*)vectorAlloc;
     }
@@ -352,103 +352,103 @@ internal partial class Module1
     /// <summary>
     /// Counts all reserved slots, used or not, from first to block end.
     /// </summary>
-    internal unsafe static uint lkm(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorCapacity(std.adr* timeOffLines)
     {
         return (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)timeOffLines) / 100);
     }
 
-    internal unsafe static void lkn(std.aeb* allocator, TimeOffLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateTimeOffLinesRaw(std.aeb* allocator, TimeOffLine* _Ptr, uint _Count)
     {
-        fdg((void*)_Ptr, _Count, 100u);
+        DeallocateElements((void*)_Ptr, _Count, 100u);
     }
 
-    internal unsafe static std.aed* rxd(std.aei* pair)
+    internal unsafe static std.aed* BenefitLinePairValuesConst(std.aei* pair)
     {
         return (std.aed*)pair;
     }
 
-    internal unsafe static uint lko(std.aee* allocator, std._Nil nil)
+    internal unsafe static uint BenefitLineAllocatorMaxSize(std.aee* allocator, std._Nil nil)
     {
         return 56512727u;
     }
 
-    internal unsafe static BenefitLine* lkp(std.aee* allocator, uint _Count)
+    internal unsafe static BenefitLine* AllocateBenefitLines(std.aee* allocator, uint _Count)
     {
-        return (BenefitLine*)fdf(_Count, 76u, true);
+        return (BenefitLine*)AllocateElements(_Count, 76u, true);
     }
 
-    internal unsafe static BenefitLine** rwv(std.aec* vectorAlloc)
+    internal unsafe static BenefitLine** BenefitLineVectorEndOfStorageConst(std.aec* vectorAlloc)
     {
         return (BenefitLine**)((byte*)vectorAlloc + 8);
     }
 
-    internal unsafe static std.aee* rwz(std.aec* vectorAlloc)
+    internal unsafe static std.aee* BenefitLineVectorAllocatorConst(std.aec* vectorAlloc)
     {
         return (std.aee*)vectorAlloc;
     }
 
-    internal unsafe static uint lkq(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorCapacity(std.adu* benefitLines)
     {
         return (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)benefitLines) / 76);
     }
 
-    internal unsafe static void lkr(std.aeg* allocator, BenefitLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateBenefitLinesRaw(std.aeg* allocator, BenefitLine* _Ptr, uint _Count)
     {
-        fdg((void*)_Ptr, _Count, 76u);
+        DeallocateElements((void*)_Ptr, _Count, 76u);
     }
 
-    internal unsafe static std.adz* rxc(std.aeh* pair)
+    internal unsafe static std.adz* TimeOffLinePairAllocatorConst(std.aeh* pair)
     {
         return (std.adz*)pair;
     }
 
-    internal unsafe static uint lks(std.aeb* allocator)
+    internal unsafe static uint TimeOffLineAllocatorMaxSizeStatic(std.aeb* allocator)
     {
         return 42949672u;
     }
 
-    internal unsafe static TimeOffLine* lkt(std.aeb* allocator, uint _Count)
+    internal unsafe static TimeOffLine* AllocateTimeOffLinesRaw(std.aeb* allocator, uint _Count)
     {
-        return (TimeOffLine*)fdf(_Count, 100u, true);
+        return (TimeOffLine*)AllocateElements(_Count, 100u, true);
     }
 
-    internal unsafe static std.aee* rxe(std.aei* pair)
+    internal unsafe static std.aee* BenefitLinePairAllocatorConst(std.aei* pair)
     {
         return (std.aee*)pair;
     }
 
-    internal unsafe static uint lku(std.aeg* allocator)
+    internal unsafe static uint BenefitLineAllocatorMaxSizeStatic(std.aeg* allocator)
     {
         return 56512727u;
     }
 
-    internal unsafe static BenefitLine* lkv(std.aeg* allocator, uint _Count)
+    internal unsafe static BenefitLine* AllocateBenefitLinesRaw(std.aeg* allocator, uint _Count)
     {
-        return (BenefitLine*)fdf(_Count, 76u, true);
+        return (BenefitLine*)AllocateElements(_Count, 76u, true);
     }
 
-    internal unsafe static uint lkw(std.aeb* allocator)
+    internal unsafe static uint TimeOffLineAllocatorMaxSizeOf(std.aeb* allocator)
     {
         return 42949672u;
     }
 
-    internal unsafe static uint lkx(std.aeg* allocator)
+    internal unsafe static uint BenefitLineAllocatorMaxSizeOf(std.aeg* allocator)
     {
         return 56512727u;
     }
 
-    internal unsafe static TimeOffLine* lky(TimeOffLine* _Val)
+    internal unsafe static TimeOffLine* ForwardTimeOffLineAlt(TimeOffLine* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Copies *source into the slot at _Ptr through lmu. A null _Ptr builds nothing and still sets
-    /// the flag, so the finally block does nothing. If lmu throws, the flag stays false and the
-    /// finally block calls delete on target before the exception moves on. lla, lls, llu, lmi and
-    /// lmj follow the same pattern with lmu. llc, lld, llx, llz, lmk and lml follow it with gzc.
+    /// Copies *source into the slot at _Ptr through CopyConstructTimeOffLine. A null _Ptr builds nothing and still sets
+    /// the flag, so the finally block does nothing. If CopyConstructTimeOffLine throws, the flag stays false and the
+    /// finally block calls delete on target before the exception moves on. ConstructTimeOffLineAlt, ConstructTimeOffLineWithAllocator, ConstructTimeOffLineWithAllocatorAlt, ConstructTimeOffLineViaAllocator and
+    /// ConstructTimeOffLineViaAllocatorAlt follow the same pattern with CopyConstructTimeOffLine. ConstructBenefitLine, ConstructBenefitLineAlt, ConstructBenefitLineWithAllocator, ConstructBenefitLineWithAllocatorAlt, ConstructBenefitLineViaAllocator and ConstructBenefitLineViaAllocatorAlt follow it with CopyConstructBenefitLine.
     /// </summary>
-    internal unsafe static void lkz(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLine(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -460,7 +460,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -473,7 +473,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void lla(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineAlt(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -485,7 +485,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -498,12 +498,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* llb(BenefitLine* _Val)
+    internal unsafe static BenefitLine* ForwardBenefitLineAlt(BenefitLine* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void llc(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLine(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -515,7 +515,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -528,7 +528,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void lld(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineAlt(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -540,7 +540,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -553,12 +553,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* lle(BenefitLine* _Val)
+    internal unsafe static BenefitLine* BenefitLineMoveValue(BenefitLine* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static TimeOffLine* llf(TimeOffLine* _Val)
+    internal unsafe static TimeOffLine* TimeOffLineMoveValue(TimeOffLine* _Val)
     {
         return _Val;
     }
@@ -566,7 +566,7 @@ internal partial class Module1
     /// <summary>
     /// Leaves the list empty by zeroing all three header addresses. _Val1 is never read.
     /// </summary>
-    internal unsafe static std.aeh* llg(std.aeh* pair, std._One_then_variadic_args_t tag, std.aeb* _Val1)
+    internal unsafe static std.aeh* InitTimeOffLineVectorPair(std.aeh* pair, std._One_then_variadic_args_t tag, std.aeb* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -574,7 +574,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal unsafe static std.aei* llh(std.aei* pair, std._One_then_variadic_args_t tag, std.aeg* _Val1)
+    internal unsafe static std.aei* InitBenefitLineVectorPair(std.aei* pair, std._One_then_variadic_args_t tag, std.aeg* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -583,26 +583,26 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the list header to lmw as if it were the allocator, with 0 and a default tag, and
-    /// returns whatever lmw returns.
+    /// Passes the list header to UninitializedMoveTimeOffLines as if it were the allocator, with 0 and a default tag, and
+    /// returns whatever UninitializedMoveTimeOffLines returns.
     /// </summary>
-    internal unsafe static TimeOffLine* lli(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Ptr)
+    internal unsafe static TimeOffLine* TimeOffLineVectorUninitializedMove(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmw(_First, _Last, _Ptr, (std.adz*)timeOffLines, 0, tag);
+        return UninitializedMoveTimeOffLines(_First, _Last, _Ptr, (std.adz*)timeOffLines, 0, tag);
     }
 
     /// <summary>
-    /// Has the same destroy-only loop as lju. _Al is not used.
+    /// Has the same destroy-only loop as DestroyTimeOffLinesInVector. _Al is not used.
     /// </summary>
-    internal unsafe static void llj(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al)
+    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al)
     {
         TimeOffLine* current = _First;
         if (_First != _Last)
         {
             do
             {
-                lha(current);
+                DestroyTimeOffLine(current);
                 current = (TimeOffLine*)((byte*)current + 100);
             }
             while (current != _Last);
@@ -610,25 +610,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Does the same as lli for benefit lines, through lmz.
+    /// Does the same as TimeOffLineVectorUninitializedMove for benefit lines, through UninitializedMoveBenefitLines.
     /// </summary>
-    internal unsafe static BenefitLine* llk(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Ptr)
+    internal unsafe static BenefitLine* BenefitLineVectorUninitializedMove(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmz(_First, _Last, _Ptr, (std.aee*)benefitLines, 0, tag);
+        return UninitializedMoveBenefitLines(_First, _Last, _Ptr, (std.aee*)benefitLines, 0, tag);
     }
 
     /// <summary>
-    /// Has the same destroy-only loop as lkh. _Al is not used.
+    /// Has the same destroy-only loop as DestroyBenefitLinesInVector. _Al is not used.
     /// </summary>
-    internal unsafe static void lll(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al)
+    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al)
     {
         BenefitLine* current = _First;
         if (_First != _Last)
         {
             do
             {
-                lgz(current);
+                DestroyBenefitLine(current);
                 current = (BenefitLine*)((byte*)current + 76);
             }
             while (current != _Last);
@@ -636,10 +636,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroing all three addresses gives the empty state that ljg checks for through the first
+    /// Zeroing all three addresses gives the empty state that TidyBenefitLineVector checks for through the first
     /// address.
     /// </summary>
-    internal unsafe static std.ady* llm(std.ady* values)
+    internal unsafe static std.ady* InitTimeOffLineVectorStorage(std.ady* values)
     {
         *(int*)values = 0;
         *(int*)((byte*)values + 4) = 0;
@@ -647,12 +647,12 @@ internal partial class Module1
         return values;
     }
 
-    internal unsafe static std.adz* lln(std.adz* allocator, std.aeb* _Right)
+    internal unsafe static std.adz* WrapTimeOffLineAllocator(std.adz* allocator, std.aeb* _Right)
     {
         return allocator;
     }
 
-    internal unsafe static std.aed* llo(std.aed* values)
+    internal unsafe static std.aed* InitBenefitLineVectorStorage(std.aed* values)
     {
         *(int*)values = 0;
         *(int*)((byte*)values + 4) = 0;
@@ -660,34 +660,34 @@ internal partial class Module1
         return values;
     }
 
-    internal unsafe static std.aee* llp(std.aee* allocator, std.aeg* _Right)
+    internal unsafe static std.aee* WrapBenefitLineAllocator(std.aee* allocator, std.aeg* _Right)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal unsafe static std.aeb* liu(std.aeb* allocator, std.aeb* other)
+    internal unsafe static std.aeb* AssignTimeOffLineAllocator(std.aeb* allocator, std.aeb* other)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal unsafe static std.aeg* ljj(std.aeg* allocator, std.aeg* other)
+    internal unsafe static std.aeg* AssignBenefitLineAllocator(std.aeg* allocator, std.aeg* other)
     {
         return allocator;
     }
 
-    internal unsafe static TimeOffLine* llq(TimeOffLine* _Val, std.bl tag)
+    internal unsafe static TimeOffLine* TimeOffLineUnfancy(TimeOffLine* _Val, std.bl tag)
     {
         return _Val;
     }
 
-    internal unsafe static TimeOffLine* llr(TimeOffLine* _Arg)
+    internal unsafe static TimeOffLine* ForwardTimeOffLineArg(TimeOffLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void lls(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -699,7 +699,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -712,12 +712,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static TimeOffLine* llt(TimeOffLine* _Arg)
+    internal unsafe static TimeOffLine* ForwardTimeOffLineArgAlt(TimeOffLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void llu(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineWithAllocatorAlt(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -729,7 +729,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -742,17 +742,17 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* llv(BenefitLine* _Val, std.bl tag)
+    internal unsafe static BenefitLine* BenefitLineUnfancy(BenefitLine* _Val, std.bl tag)
     {
         return _Val;
     }
 
-    internal unsafe static BenefitLine* llw(BenefitLine* _Arg)
+    internal unsafe static BenefitLine* ForwardBenefitLineArg(BenefitLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void llx(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineWithAllocator(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -764,7 +764,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -777,12 +777,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* lly(BenefitLine* _Arg)
+    internal unsafe static BenefitLine* ForwardBenefitLineArgAlt(BenefitLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void llz(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineWithAllocatorAlt(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -794,7 +794,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -807,83 +807,83 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* lma(BenefitLine* _Val, std.bl tag)
+    internal unsafe static BenefitLine* BenefitLineUnfancyAlt(BenefitLine* _Val, std.bl tag)
     {
         return _Val;
     }
 
-    internal unsafe static TimeOffLine* lmb(TimeOffLine* _Val, std.bl tag)
+    internal unsafe static TimeOffLine* TimeOffLineUnfancyAlt(TimeOffLine* _Val, std.bl tag)
     {
         return _Val;
     }
 
-    internal unsafe static std.aeb* lmc(std.aeb* _Arg)
+    internal unsafe static std.aeb* ForwardTimeOffLineAllocator(std.aeb* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.aeg* lmd(std.aeg* _Arg)
+    internal unsafe static std.aeg* ForwardBenefitLineAllocator(std.aeg* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static TimeOffLine* lme(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmw(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveTimeOffLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag lmf(TimeOffLine* first, TimeOffLine* last)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag TimeOffLinePointerCategory(TimeOffLine* first, TimeOffLine* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     /// <summary>
-    /// This overload differs from the three-argument llj only in the ignored tag, and it advances
+    /// This overload differs from the three-argument DestroyTimeOffLineRange only in the ignored tag, and it advances
     /// _First itself.
     /// </summary>
-    internal unsafe static void llj(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
             do
             {
-                lha(_First);
+                DestroyTimeOffLine(_First);
                 _First = (TimeOffLine*)((byte*)_First + 100);
             }
             while (_First != _Last);
         }
     }
 
-    internal unsafe static BenefitLine* lmg(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmz(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveBenefitLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag lmh(BenefitLine* first, BenefitLine* last)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag BenefitLinePointerCategory(BenefitLine* first, BenefitLine* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     /// <summary>
-    /// This overload differs from the three-argument lll only in the ignored tag, and it advances
+    /// This overload differs from the three-argument DestroyBenefitLineRange only in the ignored tag, and it advances
     /// _First itself.
     /// </summary>
-    internal unsafe static void lll(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
             do
             {
-                lgz(_First);
+                DestroyBenefitLine(_First);
                 _First = (BenefitLine*)((byte*)_First + 76);
             }
             while (_First != _Last);
         }
     }
 
-    internal unsafe static void lmi(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -895,7 +895,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -908,7 +908,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void lmj(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineViaAllocatorAlt(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -920,7 +920,7 @@ internal partial class Module1
             }
             else
             {
-                lmu(_Ptr, source);
+                CopyConstructTimeOffLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -933,7 +933,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void lmk(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineViaAllocator(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -945,7 +945,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -958,7 +958,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void lml(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineViaAllocatorAlt(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -970,7 +970,7 @@ internal partial class Module1
             }
             else
             {
-                gzc(_Ptr, source);
+                CopyConstructBenefitLine(_Ptr, source);
                 constructed = true;
             }
         }
@@ -983,82 +983,82 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static TimeOffLine* lmm(TimeOffLine* _Src)
+    internal unsafe static TimeOffLine* TimeOffLineUnchecked(TimeOffLine* _Src)
     {
         return _Src;
     }
 
-    internal unsafe static TimeOffLine* lmn(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRangeAlt(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmw(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveTimeOffLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
     /// <summary>
     /// Writes _Src through _Dest and returns _Dest, so calls can be chained.
     /// </summary>
-    internal unsafe static TimeOffLine** lmo(TimeOffLine** _Dest, TimeOffLine* _Src)
+    internal unsafe static TimeOffLine** TimeOffLineRechecked(TimeOffLine** _Dest, TimeOffLine* _Src)
     {
         *_Dest = _Src;
         return _Dest;
     }
 
-    internal unsafe static void lmp(std.adz* allocator, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineViaWrappedAllocator(std.adz* allocator, TimeOffLine* _Ptr)
     {
-        lha(_Ptr);
+        DestroyTimeOffLine(_Ptr);
     }
 
-    internal unsafe static BenefitLine* lmq(BenefitLine* _Src)
+    internal unsafe static BenefitLine* BenefitLineUnchecked(BenefitLine* _Src)
     {
         return _Src;
     }
 
-    internal unsafe static BenefitLine* lmr(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRangeAlt(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return lmz(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedMoveBenefitLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal unsafe static BenefitLine** lms(BenefitLine** _Dest, BenefitLine* _Src)
+    internal unsafe static BenefitLine** BenefitLineRechecked(BenefitLine** _Dest, BenefitLine* _Src)
     {
         *_Dest = _Src;
         return _Dest;
     }
 
-    internal unsafe static void lmt(std.aee* allocator, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineViaWrappedAllocator(std.aee* allocator, BenefitLine* _Ptr)
     {
-        lgz(_Ptr);
+        DestroyBenefitLine(_Ptr);
     }
 
     /// <summary>
     /// Copy-constructs a TimeOffLine (strings @4, 28, 52, 76) into raw storage at line.
     /// </summary>
-    internal unsafe static void lmu(TimeOffLine* line, TimeOffLine* source)
+    internal unsafe static void CopyConstructTimeOffLine(TimeOffLine* line, TimeOffLine* source)
     {
-        recordCopy((byte*)line, (byte*)source, 100);
+        CopyConstructRecord((byte*)line, (byte*)source, 100);
     }
 
     /// <summary>
-    /// Returns null whatever source holds. lmy does the same for benefit lines.
+    /// Returns null whatever source holds. NullBenefitLine does the same for benefit lines.
     /// </summary>
-    internal unsafe static TimeOffLine* lmv(TimeOffLine* source)
+    internal unsafe static TimeOffLine* NullTimeOffLine(TimeOffLine* source)
     {
         return null;
     }
 
     /// <summary>
-    /// Move-constructs [_First, _Last) into raw storage at _Dest through rxh and returns the end of
-    /// what it built. If a construction throws, the lines built so far are destroyed first. lmz
-    /// does the same for benefit lines through rxi.
+    /// Move-constructs [_First, _Last) into raw storage at _Dest through MoveConstructTimeOffLine and returns the end of
+    /// what it built. If a construction throws, the lines built so far are destroyed first. UninitializedMoveBenefitLines
+    /// does the same for benefit lines through MoveConstructBenefitLine.
     /// </summary>
-    internal unsafe static TimeOffLine* lmw(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLines(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         TimeOffLine* next = _Dest;
         try
         {
             for (; _First != _Last; _First = (TimeOffLine*)((byte*)_First + 100))
             {
-                lnb(_Al, _Dest, _First);
+                ConstructTimeOffLineMove(_Al, _Dest, _First);
                 _Dest = (TimeOffLine*)((byte*)_Dest + 100);
             }
         }
@@ -1066,31 +1066,31 @@ internal partial class Module1
         {
             for (; next != _Dest; next = (TimeOffLine*)((byte*)next + 100))
             {
-                lmp(_Al, next);
+                DestroyTimeOffLineViaWrappedAllocator(_Al, next);
             }
             throw;
         }
         return _Dest;
     }
 
-    internal unsafe static void lmx(std.aeb* _Al, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr)
     {
-        lha(_Ptr);
+        DestroyTimeOffLine(_Ptr);
     }
 
-    internal unsafe static BenefitLine* lmy(BenefitLine* source)
+    internal unsafe static BenefitLine* NullBenefitLine(BenefitLine* source)
     {
         return null;
     }
 
-    internal unsafe static BenefitLine* lmz(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLines(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         BenefitLine* next = _Dest;
         try
         {
             for (; _First != _Last; _First = (BenefitLine*)((byte*)_First + 76))
             {
-                lnd(_Al, _Dest, _First);
+                ConstructBenefitLineMove(_Al, _Dest, _First);
                 _Dest = (BenefitLine*)((byte*)_Dest + 76);
             }
         }
@@ -1098,55 +1098,55 @@ internal partial class Module1
         {
             for (; next != _Dest; next = (BenefitLine*)((byte*)next + 76))
             {
-                lmt(_Al, next);
+                DestroyBenefitLineViaWrappedAllocator(_Al, next);
             }
             throw;
         }
         return _Dest;
     }
 
-    internal unsafe static void lna(std.aeg* _Al, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineWithAllocator(std.aeg* _Al, BenefitLine* _Ptr)
     {
-        lgz(_Ptr);
+        DestroyBenefitLine(_Ptr);
     }
 
     /// <summary>
-    /// A null _Ptr skips rxh entirely. lni and lnl do the same for time-off lines, and lnd, lnk and
-    /// lnm for benefit lines through rxi.
+    /// A null _Ptr skips MoveConstructTimeOffLine entirely. ConstructTimeOffLineMoveWithAllocator and ConstructTimeOffLineMoveViaAllocator do the same for time-off lines, and ConstructBenefitLineMove, ConstructBenefitLineMoveWithAllocator and
+    /// ConstructBenefitLineMoveViaAllocator for benefit lines through MoveConstructBenefitLine.
     /// </summary>
-    internal unsafe static void lnb(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMove(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
-            rxh(_Ptr, source);
+            MoveConstructTimeOffLine(_Ptr, source);
         }
     }
 
-    internal unsafe static void lnc(std.aeb* allocator, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr)
     {
-        lha(_Ptr);
+        DestroyTimeOffLine(_Ptr);
     }
 
-    internal unsafe static void lnd(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMove(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
-            rxi(_Ptr, source);
+            MoveConstructBenefitLine(_Ptr, source);
         }
     }
 
-    internal unsafe static void lne(std.aeg* allocator, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineViaAllocator(std.aeg* allocator, BenefitLine* _Ptr)
     {
-        lgz(_Ptr);
+        DestroyBenefitLine(_Ptr);
     }
 
     /// <summary>
     /// Destroys the line, then frees its 100 bytes only when bit 0 of flags is set. It returns the
     /// same pointer either way. After a freeing call that pointer no longer refers to owned memory.
     /// </summary>
-    internal unsafe static void* lnf(TimeOffLine* line, uint flags)
+    internal unsafe static void* DeleteTimeOffLine(TimeOffLine* line, uint flags)
     {
-        lha(line);
+        DestroyTimeOffLine(line);
         if ((flags & 1U) != 0)
         {
             delete((void*)line, 100u);
@@ -1155,11 +1155,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Does the same as lnf for a 76-byte benefit line.
+    /// Does the same as DeleteTimeOffLine for a 76-byte benefit line.
     /// </summary>
-    internal unsafe static void* lng(BenefitLine* line, uint flags)
+    internal unsafe static void* DeleteBenefitLine(BenefitLine* line, uint flags)
     {
-        lgz(line);
+        DestroyBenefitLine(line);
         if ((flags & 1U) != 0)
         {
             delete((void*)line, 76u);
@@ -1167,74 +1167,74 @@ internal partial class Module1
         return (void*)line;
     }
 
-    internal unsafe static TimeOffLine* lnh(TimeOffLine* _Arg)
+    internal unsafe static TimeOffLine* TimeOffLineMoveArg(TimeOffLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void lni(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMoveWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
-            rxh(_Ptr, source);
+            MoveConstructTimeOffLine(_Ptr, source);
         }
     }
 
-    internal unsafe static BenefitLine* lnj(BenefitLine* _Arg)
+    internal unsafe static BenefitLine* BenefitLineMoveArg(BenefitLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void lnk(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMoveWithAllocator(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
-            rxi(_Ptr, source);
+            MoveConstructBenefitLine(_Ptr, source);
         }
     }
 
-    internal unsafe static void lnl(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMoveViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
-            rxh(_Ptr, source);
+            MoveConstructTimeOffLine(_Ptr, source);
         }
     }
 
-    internal unsafe static void lnm(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMoveViaAllocator(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
-            rxi(_Ptr, source);
+            MoveConstructBenefitLine(_Ptr, source);
         }
     }
 
     /// <summary>
     /// Move-constructs a TimeOffLine into raw storage at line; the strings of source are left
-    /// empty. rxi does the same for a BenefitLine.
+    /// empty. MoveConstructBenefitLine does the same for a BenefitLine.
     /// </summary>
-    internal unsafe static void rxh(TimeOffLine* line, TimeOffLine* source)
+    internal unsafe static void MoveConstructTimeOffLine(TimeOffLine* line, TimeOffLine* source)
     {
-        recordMove((byte*)line, (byte*)source, 100);
+        MoveConstructRecord((byte*)line, (byte*)source, 100);
     }
 
-    internal unsafe static void rxi(BenefitLine* line, BenefitLine* source)
+    internal unsafe static void MoveConstructBenefitLine(BenefitLine* line, BenefitLine* source)
     {
-        recordMove((byte*)line, (byte*)source, 76);
+        MoveConstructRecord((byte*)line, (byte*)source, 76);
     }
 
-    internal unsafe static void lnn(PayTemplate* payTemplate)
+    internal unsafe static void PayTemplateNoOp(PayTemplate* payTemplate)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lnp(PayTemplate* payTemplate)
+    internal unsafe static bool PayTemplateDefaultFlag(PayTemplate* payTemplate)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lnq(PayTemplate* payTemplate)
+    internal unsafe static bool PayTemplateSecondaryFlag(PayTemplate* payTemplate)
     {
         return false;
     }
@@ -1245,7 +1245,7 @@ internal partial class Module1
     /// empty field gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lnr(PayTemplate* payTemplate)
+    internal unsafe static bool PayTemplateHasRequiredFields(PayTemplate* payTemplate)
     {
         byte* fields = (byte*)payTemplate;
         bool complete;
@@ -1261,13 +1261,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lob(Phone* phone)
+    internal unsafe static bool PhoneDefaultFlag(Phone* phone)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool loc(Phone* phone)
+    internal unsafe static bool PhoneSecondaryFlag(Phone* phone)
     {
         return false;
     }
@@ -1277,7 +1277,7 @@ internal partial class Module1
     /// It returns false only when all four are zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lod(Phone* phone)
+    internal unsafe static bool PhoneHasAnyField(Phone* phone)
     {
         byte* fields = (byte*)phone;
         bool anySet;
@@ -1293,13 +1293,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lov(Prepayment* prepayment)
+    internal unsafe static bool PrepaymentDefaultFlag(Prepayment* prepayment)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool low(Prepayment* prepayment)
+    internal unsafe static bool PrepaymentEnabledFlag(Prepayment* prepayment)
     {
         return true;
     }
@@ -1308,7 +1308,7 @@ internal partial class Module1
     /// Returns true when either field, at 1216 or 1192, is nonzero. Both must be zero for false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lox(Prepayment* prepayment)
+    internal unsafe static bool PrepaymentHasAnyField(Prepayment* prepayment)
     {
         byte* fields = (byte*)prepayment;
         bool anySet;
@@ -1327,7 +1327,7 @@ internal partial class Module1
     /// The result depends only on the field at offset 44.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lpg(Prepayment* prepayment)
+    internal unsafe static bool PrepaymentHasFirstField(Prepayment* prepayment)
     {
         return *(int*)((byte*)prepayment + 44) != 0;
     }
@@ -1336,79 +1336,79 @@ internal partial class Module1
     /// The result depends only on the field at offset 1240.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lph(Prepayment* prepayment)
+    internal unsafe static bool PrepaymentHasLastField(Prepayment* prepayment)
     {
         return *(int*)((byte*)prepayment + 1240) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lpj(PurchaseDetails* details)
+    internal unsafe static bool PurchaseDetailsDefaultFlag(PurchaseDetails* details)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lpk(PurchaseDetails* details)
+    internal unsafe static bool PurchaseDetailsSecondaryFlag(PurchaseDetails* details)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lpl(PurchaseDetails* details)
+    internal unsafe static bool PurchaseDetailsEnabledFlag(PurchaseDetails* details)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lqc(PurchaseOrder* order)
+    internal unsafe static bool PurchaseOrderDefaultFlag(PurchaseOrder* order)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lqd(PurchaseOrder* order)
+    internal unsafe static bool PurchaseOrderEnabledFlag(PurchaseOrder* order)
     {
         return true;
     }
 
     /// <summary>
-    /// Passes a count of 1 with _Ch to fgy and returns the stream that fgy gives back.
+    /// Passes a count of 1 with _Ch to StringAssign and returns the stream that StringAssign gives back.
     /// </summary>
-    internal unsafe static std.cu* foy(std.cu* stream, sbyte _Ch)
+    internal unsafe static std.cu* StringAssignOperator(std.cu* stream, sbyte _Ch)
     {
-        return fgy(stream, 1u, _Ch);
+        return StringAssign(stream, 1u, _Ch);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lqt(Receipt* receipt)
+    internal unsafe static bool ReceiptDefaultFlag(Receipt* receipt)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lqu(Receipt* receipt)
+    internal unsafe static bool ReceiptEnabledFlag(Receipt* receipt)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lsm(ReimbursementLine* line)
+    internal unsafe static bool ReimbursementLineDefaultFlag(ReimbursementLine* line)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lsn(ReimbursementLine* line)
+    internal unsafe static bool ReimbursementLineEnabledFlag(ReimbursementLine* line)
     {
         return true;
     }
 
     /// <summary>
-    /// All four fields at 44, 68, 92 and 116 must be nonzero. Unlike lod, one zero field is enough
+    /// All four fields at 44, 68, 92 and 116 must be nonzero. Unlike PhoneHasAnyField, one zero field is enough
     /// for false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lso(ReimbursementLine* line)
+    internal unsafe static bool ReimbursementLineHasRequiredFields(ReimbursementLine* line)
     {
         byte* fields = (byte*)line;
         bool complete;
@@ -1424,13 +1424,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lsy(ReimbursementType* type)
+    internal unsafe static bool ReimbursementTypeDefaultFlag(ReimbursementType* type)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lsz(ReimbursementType* type)
+    internal unsafe static bool ReimbursementTypeEnabledFlag(ReimbursementType* type)
     {
         return true;
     }
@@ -1439,7 +1439,7 @@ internal partial class Module1
     /// Both fields, at 44 and 68, must be nonzero for true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool lta(ReimbursementType* type)
+    internal unsafe static bool ReimbursementTypeHasRequiredFields(ReimbursementType* type)
     {
         byte* fields = (byte*)type;
         bool complete;
@@ -1455,19 +1455,19 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ltk(SalesDetails* details)
+    internal unsafe static bool SalesDetailsDefaultFlag(SalesDetails* details)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ltl(SalesDetails* details)
+    internal unsafe static bool SalesDetailsSecondaryFlag(SalesDetails* details)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ltm(SalesDetails* details)
+    internal unsafe static bool SalesDetailsEnabledFlag(SalesDetails* details)
     {
         return true;
     }

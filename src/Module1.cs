@@ -1,89 +1,89 @@
 internal partial class Module1
 {
-    internal static unsafe std.gm* fkc(std.gm* a, std.gm* _Al)
+    internal static unsafe std.gm* CopyWideCharAllocator(std.gm* a, std.gm* _Al)
     {
         return a;
     }
 
-    internal static unsafe std.hg* fkd(std.hg* a, std.gm* _Right)
+    internal static unsafe std.hg* WrapWideCharAllocator(std.hg* a, std.gm* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.hj* fke(std.hi* a)
+    internal static unsafe std.hj* StringPairValues(std.hi* a)
     {
         return (std.hj*)a;
     }
 
-    internal static unsafe std.hj* rlc(std.hi* a)
+    internal static unsafe std.hj* StringPairValuesConst(std.hi* a)
     {
         return (std.hj*)a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fkf(std.bf* a, std.bf* _Right)
+    internal static unsafe bool StringConstIteratorEquals(std.bf* a, std.bf* _Right)
     {
         return *(int*)a == *(int*)_Right;
     }
 
-    internal static unsafe std.bf* fkg(std.bf* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.bf* InitStringConstIterator(std.bf* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe std.bk* fkh(std.bk* a, int _Off)
+    internal static unsafe std.bk* StringIteratorAdvanceBy(std.bk* a, int _Off)
     {
         *(int*)a += _Off;
         return a;
     }
 
-    internal static unsafe uint fkk(std.dp* a)
+    internal static unsafe uint WideStringMaxSize(std.dp* a)
     {
         return 2147483646u;
     }
 
-    internal static unsafe uint fkm(std.cu* a)
+    internal static unsafe uint StringMaxSize(std.cu* a)
     {
         return 4294967294u;
     }
 
-    internal static unsafe void fkn(std.gm* a, char* _Ptr, uint _Count)
+    internal static unsafe void DeallocateWideChars(std.gm* a, char* _Ptr, uint _Count)
     {
-        fdg(_Ptr, _Count, 2u);
+        DeallocateElements(_Ptr, _Count, 2u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gm* fko(std.gm* a, std.gm* A_0)
+    internal static unsafe std.gm* AssignWideCharAllocator(std.gm* a, std.gm* A_0)
     {
         return a;
     }
 
-    internal static unsafe void fkp(std.gq* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe void DeallocateChars(std.gq* a, sbyte* _Ptr, uint _Count)
     {
-        fdg(_Ptr, _Count, 1u);
+        DeallocateElements(_Ptr, _Count, 1u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gq* fha(std.gq* a, std.gq* A_0)
+    internal static unsafe std.gq* AssignCharAllocator(std.gq* a, std.gq* A_0)
     {
         return a;
     }
 
-    internal static unsafe std.gb* rkl(std.gs* a)
+    internal static unsafe std.gb* JsonObjectComparePairComparator(std.gs* a)
     {
         return (std.gb*)a;
     }
 
-    internal static unsafe std.fz* rkn(std.gt* a)
+    internal static unsafe std.fz* JsonObjectAllocPairAllocator(std.gt* a)
     {
         return (std.fz*)a;
     }
 
-    internal static unsafe std.bg* fjn(std.bg* a)
+    internal static unsafe std.bg* InitJsonObjectConstIterator(std.bg* a)
     {
         std.bs* _Pfinal = (std.bs*)a;
-        flm(_Pfinal);
+        InitJsonObjectIteratorBase(_Pfinal);
         return a;
     }
 
@@ -91,42 +91,42 @@ internal partial class Module1
     /// In tree nodes, byte 0 holds the first link, byte 4 the second and byte 8 the third. Byte 12
     /// and byte 13 hold single-byte flags.
     /// </summary>
-    internal static unsafe std.fx** fkq(std.fx* _Pnode)
+    internal static unsafe std.fx** JsonObjectNodeRight(std.fx* _Pnode)
     {
         return (std.fx**)((byte*)_Pnode + 8);
     }
 
-    internal static unsafe std.fx** fkr(std.fx* _Pnode)
+    internal static unsafe std.fx** JsonObjectNodeParent(std.fx* _Pnode)
     {
         return (std.fx**)((byte*)_Pnode + 4);
     }
 
-    internal static unsafe std.fx** fks(std.fx* _Pnode)
+    internal static unsafe std.fx** JsonObjectNodeLeft(std.fx* _Pnode)
     {
         return (std.fx**)_Pnode;
     }
 
-    internal static unsafe void fkt(std.gv* a, std.fx* _Ptr, uint _Count)
+    internal static unsafe void DeallocateJsonObjectNodes(std.gv* a, std.fx* _Ptr, uint _Count)
     {
-        fdg(_Ptr, _Count, 56u);
+        DeallocateElements(_Ptr, _Count, 56u);
     }
 
-    internal static unsafe uint* fku(std.ga* a)
+    internal static unsafe uint* JsonObjectSizeSlot(std.ga* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.fx** rjx(std.ga* a)
+    internal static unsafe std.fx** JsonObjectHeadSlot(std.ga* a)
     {
         return (std.fx**)a;
     }
 
-    internal static unsafe sbyte* fky(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeIsNil(std.fx* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* fkz(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeColor(std.fx* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 12);
     }
@@ -135,152 +135,152 @@ internal partial class Module1
     /// Follows the stored head-node pointer and returns the address of that node's link at byte 4;
     /// the next method uses the link at byte 8.
     /// </summary>
-    internal static unsafe std.fx** flb(std.bh* a)
+    internal static unsafe std.fx** JsonObjectRoot(std.bh* a)
     {
         return (std.fx**)(*(int*)a + 4);
     }
 
-    internal static unsafe std.fx** flc(std.bh* a)
+    internal static unsafe std.fx** JsonObjectRightmost(std.bh* a)
     {
         return (std.fx**)(*(int*)a + 8);
     }
 
-    internal static unsafe uint flf(std.gg* _Al)
+    internal static unsafe uint JsonValueAllocatorMaxSizeStatic(std.gg* _Al)
     {
         return 268435455u;
     }
 
-    internal static unsafe uint flg(std.hg* a, std._Nil A_0)
+    internal static unsafe uint WideCharAllocatorMaxSize(std.hg* a, std._Nil A_0)
     {
         return 2147483647u;
     }
 
-    internal static unsafe char* flh(std.hg* a, uint _Count)
+    internal static unsafe char* AllocateWideChars(std.hg* a, uint _Count)
     {
-        return (char*)fdf(_Count, 2u, true);
+        return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe void fli(std.bf* a, std.bf* A_0)
+    internal static unsafe void StringConstIteratorCompat(std.bf* a, std.bf* A_0)
     {
     }
 
-    internal static unsafe std.bf* flj(std.bf* a, int _Off)
+    internal static unsafe std.bf* StringConstIteratorAdvanceBy(std.bf* a, int _Off)
     {
         *(int*)a += _Off;
         return a;
     }
 
-    internal static unsafe uint flk(std.gn* a, std._Nil A_0)
+    internal static unsafe uint CharAllocatorMaxSize(std.gn* a, std._Nil A_0)
     {
         return 4294967295u;
     }
 
-    internal static unsafe sbyte* fll(std.gn* a, uint _Count)
+    internal static unsafe sbyte* AllocateChars(std.gn* a, uint _Count)
     {
-        return (sbyte*)fdf(_Count, 1u, true);
+        return (sbyte*)AllocateElements(_Count, 1u, true);
     }
 
-    internal static unsafe sbyte* flp(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeIsNilAlt(std.fx* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* flq(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeColorAlt(std.fx* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 12);
     }
 
-    internal static unsafe std.fx* flr(std.fz* a, uint _Count)
+    internal static unsafe std.fx* AllocateJsonObjectNodes(std.fz* a, uint _Count)
     {
-        return (std.fx*)fdf(_Count, 56u, true);
+        return (std.fx*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe std.fy* rjy(std.ga* a)
+    internal static unsafe std.fy* JsonObjectTreeValues(std.ga* a)
     {
         return (std.fy*)a;
     }
 
-    internal static unsafe uint fls(std.gg* a)
+    internal static unsafe uint JsonValueAllocatorMaxSizeOf(std.gg* a)
     {
         return 268435455u;
     }
 
-    internal static unsafe uint flt(std.gm* _Al)
+    internal static unsafe uint WideCharAllocatorMaxSizeStatic(std.gm* _Al)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint flu(std.gq* _Al)
+    internal static unsafe uint CharAllocatorMaxSizeStatic(std.gq* _Al)
     {
         return 4294967295u;
     }
 
-    internal static unsafe char* flv(std.gm* a, uint _Count)
+    internal static unsafe char* AllocateWideCharsRaw(std.gm* a, uint _Count)
     {
-        return (char*)fdf(_Count, 2u, true);
+        return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe sbyte* flw(std.gq* a, uint _Count)
+    internal static unsafe sbyte* AllocateCharsRaw(std.gq* a, uint _Count)
     {
-        return (sbyte*)fdf(_Count, 1u, true);
+        return (sbyte*)AllocateElements(_Count, 1u, true);
     }
 
-    internal static unsafe std.fy* rkm(std.gt* a)
+    internal static unsafe std.fy* JsonObjectAllocPairValues(std.gt* a)
     {
         return (std.fy*)a;
     }
 
-    internal static unsafe std.fx* flx(std.gv* a, uint _Count)
+    internal static unsafe std.fx* AllocateJsonObjectNodesRaw(std.gv* a, uint _Count)
     {
-        return (std.fx*)fdf(_Count, 56u, true);
+        return (std.fx*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe uint fly(std.gm* a)
+    internal static unsafe uint WideCharAllocatorMaxSizeOf(std.gm* a)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint flz(std.gq* a)
+    internal static unsafe uint CharAllocatorMaxSizeOf(std.gq* a)
     {
         return 4294967295u;
     }
 
     /// <summary>
-    /// Registers fnh to run when the process exits.
+    /// Registers DestroyStaticObjects to run when the process exits.
     /// </summary>
-    internal static unsafe void fma()
+    internal static unsafe void InitStaticObjects()
     {
-        _atexit_m(&fnh);
+        _atexit_m(&DestroyStaticObjects);
 
         return;
     }
 
-    internal static unsafe std.gc* fmc(std.gc* a, std.gv* A_0)
+    internal static unsafe std.gc* RebindJsonObjectEntryAllocator(std.gc* a, std.gv* A_0)
     {
         return a;
     }
 
-    internal static unsafe std.gn* fme(std.gn* _Arg)
+    internal static unsafe std.gn* ForwardWrappedCharAllocator(std.gn* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.cu* fmf(std.cu* _Arg)
+    internal static unsafe std.cu* ForwardString(std.cu* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.eh* fmg(std.eh* _Val)
+    internal static unsafe std.eh* JsonObjectEntryAddressOf(std.eh* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.gg* fmj(std.gg* _Arg)
+    internal static unsafe std.gg* ForwardJsonValueAllocator(std.gg* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gw* fmk(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
+    internal static unsafe std.gw* InitJsonValueVectorPair(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -288,7 +288,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gw* fml(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
+    internal static unsafe std.gw* InitJsonValueVectorPairAlt(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -301,7 +301,7 @@ internal partial class Module1
     /// characters and length, and a negative result means the left sorts first.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fmm(std.cu* _Left, std.cu* _Right)
+    internal static unsafe bool StringLess(std.cu* _Left, std.cu* _Right)
     {
         sbyte* _Ptr;
         uint _Result_length = (uint)(*(int*)((byte*)_Right + 16));
@@ -316,47 +316,47 @@ internal partial class Module1
             _Ptr = (sbyte*)_Right;
         }
 
-        return fff(_Left, 0U, (uint)(*(int*)((byte*)_Left + 16)), _Ptr, _Result_length) < 0;
+        return StringCompare(_Left, 0U, (uint)(*(int*)((byte*)_Left + 16)), _Ptr, _Result_length) < 0;
     }
 
-    internal static unsafe std.gq* fmn(std.gq* _Arg)
+    internal static unsafe std.gq* ForwardCharAllocator(std.gq* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hi* fmo(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
+    internal static unsafe std.hi* InitStringPair(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe std.hi* fmp(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
+    internal static unsafe std.hi* InitStringPairAlt(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe void fmq(std.hg* a, char** _Ptr)
+    internal static unsafe void DestroyWideCharPointer(std.hg* a, char** _Ptr)
     {
     }
 
-    internal static unsafe char* fmr(char* _Val)
-    {
-        return _Val;
-    }
-
-    internal static unsafe void fms(std.gn* a, sbyte** _Ptr)
-    {
-    }
-
-    internal static unsafe sbyte* fmt(sbyte* _Val)
+    internal static unsafe char* WideCharAddressOf(char* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void fmu(std.gn* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void DestroyCharPointer(std.gn* a, sbyte** _Ptr)
+    {
+    }
+
+    internal static unsafe sbyte* CharAddressOf(sbyte* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void ConstructCharPointer(std.gn* a, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -364,16 +364,16 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fx** fmv(std.fx** _Val)
+    internal static unsafe std.fx** JsonObjectNodePointerAddressOf(std.fx** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void fmw(std.fz* a, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointer(std.fz* a, std.fx** _Ptr)
     {
     }
 
-    internal static unsafe std.gs* fmy(std.gs* a, std._One_then_variadic_args_t __unnamed000, std.gb* _Val1, std._One_then_variadic_args_t* b, std.gc* c)
+    internal static unsafe std.gs* InitJsonObjectComparePair(std.gs* a, std._One_then_variadic_args_t __unnamed000, std.gb* _Val1, std._One_then_variadic_args_t* b, std.gc* c)
     {
         std._One_then_variadic_args_t _Val2 = *b;
         *(int*)a = 0;
@@ -381,7 +381,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.cu* fmz(std.eh* _Val)
+    internal static unsafe std.cu* JsonObjectEntryKey(std.eh* _Val)
     {
         return (std.cu*)_Val;
     }
@@ -390,32 +390,32 @@ internal partial class Module1
     /// Destroys each value in [_First, _Last) in order. An empty range is left alone because the
     /// loop tests the pointers before the first step.
     /// </summary>
-    internal static unsafe void fna(picojson.value* _First, picojson.value* _Last, std.gd* _Al)
+    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std.gd* _Al)
     {
         picojson.value* _UFirst = _First;
         if (_First == _Last) return;
 
         do
         {
-            fea(_UFirst);
+            JsonValueDestroy(_UFirst);
             _UFirst += 1;
         }
         while (_UFirst != _Last);
     }
 
-    internal static unsafe std.gm* fnb(std.gm* _Arg)
+    internal static unsafe std.gm* ForwardWideCharAllocator(std.gm* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hp* fnc(std.hp* a, std._One_then_variadic_args_t __unnamed000, std.gm* _Val1)
+    internal static unsafe std.hp* InitWideStringPair(std.hp* a, std._One_then_variadic_args_t __unnamed000, std.gm* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe void fnd(std.hg* a, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointer(std.hg* a, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -426,14 +426,14 @@ internal partial class Module1
     /// <summary>
     /// Exchanges the two bytes the pointers refer to.
     /// </summary>
-    internal static unsafe void fne(sbyte* _Left, sbyte* _Right)
+    internal static unsafe void SwapChars(sbyte* _Left, sbyte* _Right)
     {
         sbyte _Tmp = *_Left;
         *_Left = *_Right;
         *_Right = _Tmp;
     }
 
-    internal static unsafe void fng(std.fz* a, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructJsonObjectNodePointer(std.fz* a, std.fx** _Ptr, std.fx** b)
     {
         if (_Ptr != null)
         {
@@ -442,17 +442,17 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fnj(std.bh* a, std.cu* _Left, std.cu* _Right)
+    internal static unsafe bool JsonObjectKeyLess(std.bh* a, std.cu* _Left, std.cu* _Right)
     {
-        return fmm(_Left, _Right);
+        return StringLess(_Left, _Right);
     }
 
-    internal static unsafe uint fnk(std.bh* a)
+    internal static unsafe uint JsonObjectSize(std.bh* a)
     {
         return (uint)(*(int*)((byte*)a + 4));
     }
 
-    internal static unsafe std.gy* fnl(std.gy* a)
+    internal static unsafe std.gy* InitJsonValueVectorStorage(std.gy* a)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
@@ -460,37 +460,37 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.hz* fgj(std.de* a, std.hz* b)
+    internal static unsafe std.hz* JsonValueVectorEnd(std.de* a, std.hz* b)
     {
         *(int*)b = *((int*)a + 1);
         return b;
     }
 
-    internal static unsafe std.hf* fnm(std.hf* a)
+    internal static unsafe std.hf* InitWideStringStorage(std.hf* a)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe std.hj* fnn(std.hj* a)
+    internal static unsafe std.hj* InitStringStorage(std.hj* a)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe uint* rld(std.ga* a)
+    internal static unsafe uint* JsonObjectSizeSlotConst(std.ga* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe picojson.value* fno(std.bd* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValue(std.bd* a)
     {
         return (picojson.value*)(*(int*)a);
     }
 
-    internal static unsafe std.hz* fnp(std.hz* a, picojson.value* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hz* InitJsonValueIterator(std.hz* a, picojson.value* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)a = (int)_Parg;
         return a;
@@ -499,76 +499,76 @@ internal partial class Module1
     /// <summary>
     /// The gap between two character positions, in bytes.
     /// </summary>
-    internal static unsafe int fnq(std.bf* a, std.bf* _Right)
+    internal static unsafe int StringConstIteratorDistance(std.bf* a, std.bf* _Right)
     {
         return *(int*)a - *(int*)_Right;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gi* fnr(std.gi* a, std.gi* A_0)
+    internal static unsafe std.gi* AssignStatelessObject(std.gi* a, std.gi* A_0)
     {
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gk* fns(std.gk* a, std.gk* A_0)
+    internal static unsafe std.gk* AssignStatelessObjectAlt(std.gk* a, std.gk* A_0)
     {
         return a;
     }
 
-    internal static void fnu()
+    internal static void StaticNoOp()
     {
     }
 
-    internal static unsafe std.eh* fnw(std.eh* _Val, std.bl __unnamed001)
-    {
-        return _Val;
-    }
-
-    internal static unsafe std.gg* fny(std.gg* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std.gg* fnz(std.gg* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std.gq* foa(std.gq* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std.gq* fob(std.gq* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe void foc(std.gm* _Al, char** _Ptr)
-    {
-    }
-
-    internal static unsafe char* fod(char* _Val, std.bl __unnamed001)
+    internal static unsafe std.eh* JsonObjectEntryAddressOfImpl(std.eh* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void foe(std.gq* _Al, sbyte** _Ptr)
-    {
-    }
-
-    internal static unsafe sbyte* fof(sbyte* _Val, std.bl __unnamed001)
-    {
-        return _Val;
-    }
-
-    internal static unsafe sbyte** fog(sbyte** _Arg)
+    internal static unsafe std.gg* ForwardJsonValueAllocatorAlt(std.gg* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void foh(std.gq* _Al, sbyte** _Ptr, sbyte** b)
+    internal static unsafe std.gg* ForwardJsonValueAllocatorAlt2(std.gg* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.gq* ForwardCharAllocatorAlt(std.gq* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.gq* ForwardCharAllocatorAlt2(std.gq* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DestroyWideCharPointerWithAllocator(std.gm* _Al, char** _Ptr)
+    {
+    }
+
+    internal static unsafe char* WideCharAddressOfImpl(char* _Val, std.bl __unnamed001)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void DestroyCharPointerWithAllocator(std.gq* _Al, sbyte** _Ptr)
+    {
+    }
+
+    internal static unsafe sbyte* CharAddressOfImpl(sbyte* _Val, std.bl __unnamed001)
+    {
+        return _Val;
+    }
+
+    internal static unsafe sbyte** ForwardCharPointer(sbyte** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructCharPointerWithAllocator(std.gq* _Al, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -576,66 +576,66 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fx** foi(std.fx** _Val, std.bl __unnamed001)
+    internal static unsafe std.fx** JsonObjectNodePointerAddressOfImpl(std.fx** _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void foj(std.gv* _Al, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointerWithAllocator(std.gv* _Al, std.fx** _Ptr)
     {
     }
 
-    internal static unsafe std.gb* fok(std.gb* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std._One_then_variadic_args_t* fol(std._One_then_variadic_args_t* _Arg)
+    internal static unsafe std.gb* ForwardJsonObjectComparator(std.gb* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gc* fom(std.gc* _Arg)
+    internal static unsafe std._One_then_variadic_args_t* ForwardOneThenVariadicArgs(std._One_then_variadic_args_t* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gt* fon(std.gt* a, std._One_then_variadic_args_t __unnamed000, std.gc* _Val1)
+    internal static unsafe std.gc* ForwardJsonObjectEntryAllocator(std.gc* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.gt* InitJsonObjectAllocPair(std.gt* a, std._One_then_variadic_args_t __unnamed000, std.gc* _Val1)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
         return a;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag foo(picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategory(picojson.value* __unnamed000, picojson.value* __unnamed001)
     {
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe void fna(picojson.value* _First, picojson.value* _Last, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
             do
             {
-                fea(_First);
+                JsonValueDestroy(_First);
                 _First += 1;
             }
             while (_First != _Last);
         }
     }
 
-    internal static unsafe std.gm* fop(std.gm* _Arg)
+    internal static unsafe std.gm* ForwardWideCharAllocatorAlt(std.gm* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe char** foq(char** _Arg)
+    internal static unsafe char** ForwardWideCharPointer(char** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void fos(std.gm* _Al, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointerWithAllocator(std.gm* _Al, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -643,17 +643,17 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe sbyte* fot(sbyte* _Arg)
+    internal static unsafe sbyte* ForwardChar(sbyte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.fx** fov(std.fx** _Arg)
+    internal static unsafe std.fx** ForwardJsonObjectNodePointer(std.fx** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void fow(std.gv* _Al, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructJsonObjectNodePointerWithAllocator(std.gv* _Al, std.fx** _Ptr, std.fx** b)
     {
         if (_Ptr != null)
         {
@@ -661,7 +661,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fy* fox(std.fy* a)
+    internal static unsafe std.fy* InitJsonObjectStorage(std.fy* a)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
@@ -672,7 +672,7 @@ internal partial class Module1
     /// Gives a pointer one past the last character: data start plus the length at byte 16. The same
     /// inline-or-buffer rule picks the data start.
     /// </summary>
-    internal static unsafe std.bf* fjj(std.cu* a, std.bf* b)
+    internal static unsafe std.bf* StringEndConst(std.cu* a, std.bf* b)
     {
         sbyte* _Ptr;
         if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -688,7 +688,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe std.bf* fgx(std.cu* a, std.bf* b)
+    internal static unsafe std.bf* StringBeginConst(std.cu* a, std.bf* b)
     {
         sbyte* _Ptr;
         if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -708,7 +708,7 @@ internal partial class Module1
     /// Assigns from a zero-terminated string. The length is found by scanning to the terminator,
     /// with the terminator itself not counted; an empty input gives length 0.
     /// </summary>
-    internal static unsafe std.cu* foy(std.cu* a, sbyte* _Ptr)
+    internal static unsafe std.cu* StringAssignOperator(std.cu* a, sbyte* _Ptr)
     {
         sbyte* _First = _Ptr;
         uint _Count;
@@ -727,40 +727,40 @@ internal partial class Module1
             _Count = 0U;
         }
 
-        return fgy(a, _Ptr, _Count);
+        return StringAssign(a, _Ptr, _Count);
     }
 
-    internal static unsafe picojson.value* fpb(picojson.value* _Src)
+    internal static unsafe picojson.value* JsonValueUnchecked(picojson.value* _Src)
     {
         return _Src;
     }
 
-    internal static unsafe picojson.value* fpc(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedCopyJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return fpx(_First, _Last, _Dest, _Al, _Tag);
+        return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    internal static unsafe picojson.value** fpd(picojson.value** _Dest, picojson.value* _Src)
+    internal static unsafe picojson.value** JsonValueRechecked(picojson.value** _Dest, picojson.value* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe std.fx* fpe(std.bh* a, std.eh* _Val, std.bh._Copy_tag __unnamed001, std.bl __unnamed002)
+    internal static unsafe std.fx* JsonObjectCopyNode(std.bh* a, std.eh* _Val, std.bh._Copy_tag __unnamed001, std.bl __unnamed002)
     {
-        return fpy((std.ga*)a, _Val);
+        return JsonObjectBuyNode((std.ga*)a, _Val);
     }
 
-    internal static unsafe void fpf(std.gm* a, char** _Ptr)
-    {
-    }
-
-    internal static unsafe void fpg(std.gq* a, sbyte** _Ptr)
+    internal static unsafe void DestroyWideCharPointerViaAllocator(std.gm* a, char** _Ptr)
     {
     }
 
-    internal static unsafe void fph(std.gq* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void DestroyCharPointerViaAllocator(std.gq* a, sbyte** _Ptr)
+    {
+    }
+
+    internal static unsafe void ConstructCharPointerViaAllocator(std.gq* a, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -768,34 +768,26 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void fpi(std.gv* a, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointerViaAllocator(std.gv* a, std.fx** _Ptr)
     {
     }
 
-    internal static unsafe std.fz* fpj(std.fz* a, std.gc* _Right)
+    internal static unsafe std.fz* WrapJsonObjectNodeAllocator(std.fz* a, std.gc* _Right)
     {
         return a;
     }
 
-    internal static unsafe picojson.value* fpk(picojson.value* _Val)
+    internal static unsafe picojson.value* JsonValueAddressOf(picojson.value* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void fpl(std.gd* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueWithWrapper(std.gd* a, picojson.value* _Ptr)
     {
-        fea(_Ptr);
+        JsonValueDestroy(_Ptr);
     }
 
-    internal static unsafe void fpm(std.gm* a, char** _Ptr, char** b)
-    {
-        if (_Ptr != null)
-        {
-            *(int*)_Ptr = *(int*)b;
-        }
-    }
-
-    internal static unsafe void fpo(std.gv* a, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructWideCharPointerViaAllocator(std.gm* a, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -803,12 +795,20 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int fpr(picojson.ig* a)
+    internal static unsafe void ConstructJsonObjectNodePointerViaAllocator(std.gv* a, std.fx** _Ptr, std.fx** b)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)b;
+        }
+    }
+
+    internal static unsafe int JsonInputLine(picojson.input* a)
     {
         return *((int*)a + 4);
     }
 
-    internal static unsafe sbyte* fps(picojson.ig* a)
+    internal static unsafe sbyte* JsonInputCur(picojson.input* a)
     {
         return (sbyte*)(*(int*)a);
     }
@@ -817,7 +817,7 @@ internal partial class Module1
     /// Sets up the reader over [first, last): no saved character (-1), no pending push-back, and
     /// the counter at slot 4 starting at 1.
     /// </summary>
-    internal static unsafe picojson.ig* fpu(picojson.ig* a, sbyte** first, sbyte** last)
+    internal static unsafe picojson.input* InitJsonInput(picojson.input* a, sbyte** first, sbyte** last)
     {
         *(int*)a = *(int*)first;
         *((int*)a + 1) = *(int*)last;
@@ -827,41 +827,41 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe picojson.value* fpv(std.bd* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValueAlt(std.bd* a)
     {
         return (picojson.value*)(*(int*)a);
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag rle(picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategoryConst(picojson.value* __unnamed000, picojson.value* __unnamed001)
     {
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe std.gv* fpw(std.gv* a, std.gc* __unnamed001)
+    internal static unsafe std.gv* RebindJsonObjectNodeAllocator(std.gv* a, std.gc* __unnamed001)
     {
         return a;
     }
 
-    internal static unsafe picojson.value* fpz(picojson.value* _Val, std.bl __unnamed001)
+    internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.bl __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void fqa(std.gg* _Al, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueWithAllocator(std.gg* _Al, picojson.value* _Ptr)
     {
-        fea(_Ptr);
+        JsonValueDestroy(_Ptr);
     }
 
     /// <summary>
     /// Consumes space, tab, LF and CR until some other character or end of input, then pushes that
     /// last character back so the next read sees it.
     /// </summary>
-    internal static unsafe void fqc(picojson.ig* a)
+    internal static unsafe void JsonInputSkipWhitespace(picojson.input* a)
     {
         int _Ch;
         do
         {
-            _Ch = fpt(a);
+            _Ch = JsonInputGetc(a);
         }
         while (_Ch == 32 || _Ch == 9 || _Ch == 10 || _Ch == 13);
 
@@ -873,7 +873,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void fqd(picojson.ig* a)
+    internal static unsafe void JsonInputUngetc(picojson.input* a)
     {
         if (*((int*)a + 2) != -1)
         {
@@ -884,16 +884,16 @@ internal partial class Module1
     /// <summary>
     /// Frees one 56-byte tree node, which is the size used when nodes are allocated.
     /// </summary>
-    internal static unsafe void fqe(std.ga* a, std.fx* _Pnode)
+    internal static unsafe void JsonObjectFreeNode(std.ga* a, std.fx* _Pnode)
     {
-        fdg(_Pnode, 1u, 56u);
+        DeallocateElements(_Pnode, 1u, 56u);
     }
 
     /// <summary>
     /// Builds a copy of *b at _Ptr. A null _Ptr is skipped quietly; the finally frees the slot only
     /// if the copy threw before finishing.
     /// </summary>
-    internal static unsafe void fqk(std.gd* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValue(std.gd* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -905,7 +905,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, b);
+                JsonValueCopy(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -918,12 +918,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.eh* fql(std.eh* _Arg)
+    internal static unsafe std.eh* ForwardJsonObjectEntry(std.eh* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void fqm(std.fz* a, std.eh* _Ptr, std.eh* b)
+    internal static unsafe void ConstructJsonObjectEntry(std.fz* a, std.eh* _Ptr, std.eh* b)
     {
         std.eh* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -935,7 +935,7 @@ internal partial class Module1
             }
             else
             {
-                fsc(_Ptr, b);
+                CopyConstructJsonObjectEntry(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -948,9 +948,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void fqn(std.gg* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueViaAllocator(std.gg* a, picojson.value* _Ptr)
     {
-        fea(_Ptr);
+        JsonValueDestroy(_Ptr);
     }
 
     /// <summary>
@@ -959,10 +959,10 @@ internal partial class Module1
     /// same place.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fqo(picojson.ig* a, int expect)
+    internal static unsafe bool JsonInputExpect(picojson.input* a, int expect)
     {
-        fqc(a);
-        if (fpt(a) != expect)
+        JsonInputSkipWhitespace(a);
+        if (JsonInputGetc(a) != expect)
         {
             if (*((int*)a + 2) != -1)
             {
@@ -978,7 +978,7 @@ internal partial class Module1
     /// Appends a copy of *_Val. If _Val points into this list's own storage, growing could move it,
     /// so its offset is saved first and the source address is rebuilt after the grow.
     /// </summary>
-    internal static unsafe void fqr(std.de* a, picojson.value* _Val)
+    internal static unsafe void PushBackJsonValue(std.de* a, picojson.value* _Val)
     {
         picojson.value* _Oldlast = *((picojson.value**)a + 1);
         bool _Special_case;
@@ -1002,7 +1002,7 @@ internal partial class Module1
             // one element before the new slot is written.
             if ((int)_Oldlast == *((int*)a + 2))
             {
-                fqv(a, 1u);
+                ReserveJsonValueVector(a, 1u);
             }
 
             picojson.value* _UOldlast;
@@ -1018,7 +1018,7 @@ internal partial class Module1
                 {
                     // Uses the begin pointer read after the grow, so the copy comes from where the
                     // element now lives.
-                    fdz(_UOldlast, (picojson.value*)(_Off * 16 + *(int*)a));
+                    JsonValueCopy(_UOldlast, (picojson.value*)(_Off * 16 + *(int*)a));
                     _Uninit = true;
                 }
             }
@@ -1036,7 +1036,7 @@ internal partial class Module1
 
         if ((int)_Oldlast == *((int*)a + 2))
         {
-            fqv(a, 1u);
+            ReserveJsonValueVector(a, 1u);
         }
 
         picojson.value* _UOldlast_5 = *((picojson.value**)a + 1);
@@ -1050,7 +1050,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_UOldlast_5, _Val);
+                JsonValueCopy(_UOldlast_5, _Val);
                 _Uninit_2 = true;
             }
         }
@@ -1066,12 +1066,12 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe picojson.value* fqt(std.hz* a)
+    internal static unsafe picojson.value* JsonValueIteratorValue(std.hz* a)
     {
         return (picojson.value*)(*(int*)a);
     }
 
-    internal static unsafe void fqu(std.de* a, picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe void OrphanJsonValueRange(std.de* a, picojson.value* __unnamed000, picojson.value* __unnamed001)
     {
     }
 
@@ -1080,7 +1080,7 @@ internal partial class Module1
     /// detect aliasing.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fqw(std.de* a, picojson.value* _Ptr)
+    internal static unsafe bool JsonValueVectorContains(std.de* a, picojson.value* _Ptr)
     {
         int _Result;
         if ((uint)(nint)_Ptr >= (uint)(*((picojson.value**)a + 1)) || (uint)*(picojson.value**)a > (uint)(nint)_Ptr)
@@ -1099,7 +1099,7 @@ internal partial class Module1
     /// Steps back by _Off elements; each element is 16 bytes, so an offset of 2 moves the stored
     /// pointer down by 32 bytes.
     /// </summary>
-    internal static unsafe std.hz* fqx(std.hz* a, int _Off)
+    internal static unsafe std.hz* JsonValueIteratorRetreatBy(std.hz* a, int _Off)
     {
         *(int*)a += _Off * -16;
         return a;
@@ -1110,7 +1110,7 @@ internal partial class Module1
     /// capacity 10 asking for 11 gives 15; capacity 1 asking for 2 gives 2 because 1 + 0 is too
     /// small.
     /// </summary>
-    internal static unsafe uint fqz(std.de* a, uint _Count)
+    internal static unsafe uint GrowJsonValueCapacity(std.de* a, uint _Count)
     {
         uint _Capacity;
         // Capacity in elements is (end of storage minus begin) divided by the 16-byte element
@@ -1138,7 +1138,7 @@ internal partial class Module1
         return _Temp_capacity;
     }
 
-    internal static unsafe uint fra(std.de* a)
+    internal static unsafe uint JsonValueVectorUnusedCapacity(std.de* a)
     {
         // Free slots left before a grow is needed: end of storage minus last, in elements.
         return (uint)(*((int*)a + 2) - *((int*)a + 1) >> 4);
@@ -1147,34 +1147,34 @@ internal partial class Module1
     /// <summary>
     /// Steps forward by _Off elements of 16 bytes each.
     /// </summary>
-    internal static unsafe std.hz* frb(std.hz* a, int _Off)
+    internal static unsafe std.hz* JsonValueIteratorAdvanceBy(std.hz* a, int _Off)
     {
         *(int*)a += _Off * 16;
         return a;
     }
 
-    internal static unsafe picojson.value** rkp(std.gf* a)
+    internal static unsafe picojson.value** JsonValueVectorEndOfStorage(std.gf* a)
     {
         return (picojson.value**)((byte*)a + 8);
     }
 
-    internal static unsafe uint frc(std.de* a)
+    internal static unsafe uint JsonValueVectorCapacity(std.de* a)
     {
         return (uint)(*((int*)a + 2) - *(int*)a >> 4);
     }
 
-    internal static unsafe std.bd* frd(std.bd* a, int _Off)
+    internal static unsafe std.bd* JsonValueConstIteratorAdvanceBy(std.bd* a, int _Off)
     {
         *(int*)a += _Off * 16;
         return a;
     }
 
-    internal static unsafe picojson.value* frh(picojson.value* _Arg)
+    internal static unsafe picojson.value* ForwardJsonValue(picojson.value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void fri(std.gg* _Al, picojson.value* _Ptr, picojson.value* a)
+    internal static unsafe void ConstructJsonValueWithAllocator(std.gg* _Al, picojson.value* _Ptr, picojson.value* a)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1186,7 +1186,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, a);
+                JsonValueCopy(_Ptr, a);
                 _Uninit = true;
             }
         }
@@ -1199,7 +1199,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void frj(std.gv* _Al, std.eh* _Ptr, std.eh* a)
+    internal static unsafe void ConstructJsonObjectEntryWithAllocator(std.gv* _Al, std.eh* _Ptr, std.eh* a)
     {
         std.eh* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1211,7 +1211,7 @@ internal partial class Module1
             }
             else
             {
-                fsc(_Ptr, a);
+                CopyConstructJsonObjectEntry(_Ptr, a);
                 _Uninit = true;
             }
         }
@@ -1224,7 +1224,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ih* frk(std.ih* a, std.cu* b)
+    internal static unsafe std.ih* MakeJsonObjectKeyTuple(std.ih* a, std.cu* b)
     {
         *(int*)a = (int)b;
         return a;
@@ -1234,19 +1234,19 @@ internal partial class Module1
     /// Builds a node from the piecewise arguments, then links it at _Where using the key stored 16
     /// bytes into the node.
     /// </summary>
-    internal static unsafe std.eg* frl(std.bh* a, std.eg* b, std.bg _Where, std.piecewise_construct_t* c, std.ih* d, std.dd* e)
+    internal static unsafe std.eg* JsonObjectEmplaceHint(std.bh* a, std.eg* b, std.bg _Where, std.piecewise_construct_t* c, std.ih* d, std.dd* e)
     {
-        var f = frx((std.ga*)a, c, d, e);
-        fry(a, b, _Where, (std.eh*)((byte*)f + 16), f);
+        var f = JsonObjectBuyNodePiecewise((std.ga*)a, c, d, e);
+        JsonObjectInsertHint(a, b, _Where, (std.eh*)((byte*)f + 16), f);
         return b;
     }
 
-    internal static unsafe picojson.value* frm(picojson.value* _Arg)
+    internal static unsafe picojson.value* ForwardJsonValueAlt(picojson.value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void frn(std.gd* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueAlt(std.gd* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1258,7 +1258,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, b);
+                JsonValueCopy(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -1271,19 +1271,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* fro(std.de* a, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
+    internal static unsafe picojson.value* UninitializedMoveJsonValues(std.de* a, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return fsw(_First, _Last, _Ptr, (std.gd*)a, 0, _Tag);
+        return UninitializedMoveJsonValueRange(_First, _Last, _Ptr, (std.gd*)a, 0, _Tag);
     }
 
-    internal static unsafe std.ih* frp(std.ih* a, std.cu* _This_arg)
+    internal static unsafe std.ih* InitJsonObjectKeyTuple(std.ih* a, std.cu* _This_arg)
     {
         *(int*)a = (int)_This_arg;
         return a;
     }
 
-    internal static unsafe void frr(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocator(std.gg* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1295,7 +1295,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, b);
+                JsonValueCopy(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -1308,7 +1308,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void frs(std.gv* a, std.eh* _Ptr, std.eh* b)
+    internal static unsafe void ConstructJsonObjectEntryViaAllocator(std.gv* a, std.eh* _Ptr, std.eh* b)
     {
         std.eh* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1320,7 +1320,7 @@ internal partial class Module1
             }
             else
             {
-                fsc(_Ptr, b);
+                CopyConstructJsonObjectEntry(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -1333,27 +1333,27 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.cu* frt(std.cu* _Arg)
+    internal static unsafe std.cu* ForwardStringAlt(std.cu* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.piecewise_construct_t* fru(std.piecewise_construct_t* _Arg)
+    internal static unsafe std.piecewise_construct_t* ForwardPiecewiseConstruct(std.piecewise_construct_t* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.ih* frv(std.ih* _Arg)
+    internal static unsafe std.ih* ForwardJsonObjectKeyTuple(std.ih* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.dd* frw(std.dd* _Arg)
+    internal static unsafe std.dd* ForwardEmptyTuple(std.dd* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void frz(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt(std.gg* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1365,7 +1365,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, b);
+                JsonValueCopy(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -1378,32 +1378,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* fsa(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return fsw(_First, _Last, _Dest, _Al, 0, _Tag);
+        return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std.ii* fsb(std.ii* a, std.cu* _Arg)
+    internal static unsafe std.ii* InitJsonObjectKeyTupleValue(std.ii* a, std.cu* _Arg)
     {
         *(int*)a = (int)_Arg;
         return a;
     }
 
-    internal static unsafe std.bg* fsd(std.bg* a)
+    internal static unsafe std.bg* InitJsonObjectConstIteratorAlt(std.bg* a)
     {
         std.bs* _Pfinal = (std.bs*)a;
-        fsf(_Pfinal);
+        InitJsonObjectIteratorBaseAlt(_Pfinal);
         return a;
     }
 
-    internal static unsafe std.bg* fhf(std.bg* a)
+    internal static unsafe std.bg* InitJsonObjectConstIteratorAlt2(std.bg* a)
     {
         *(int*)a = 0;
         return a;
     }
 
-    internal static unsafe std.bs* fjm(std.bs* a)
+    internal static unsafe std.bs* InitJsonObjectIteratorBaseAlt2(std.bs* a)
     {
         *(int*)a = 0;
         return a;
@@ -1414,7 +1414,7 @@ internal partial class Module1
     /// input or on the first non-hex character. For example "00e9" gives 0*4096 + 0*256 + 14*16 + 9
     /// = 233.
     /// </summary>
-    internal static unsafe int fsg(picojson.ig* @in)
+    internal static unsafe int JsonInputParseQuadHex(picojson.input* @in)
     {
         int _Result = 0;
         int _Val;
@@ -1423,7 +1423,7 @@ internal partial class Module1
         {
             // Each digit is consumed before it is checked, so on failure the bad character has
             // already been taken from the input.
-            _Val = fpt(@in);
+            _Val = JsonInputGetc(@in);
             if (_Val == -1)
             {
                 return -1;
@@ -1466,12 +1466,12 @@ internal partial class Module1
         return _Result;
     }
 
-    internal static unsafe void fsh(std.fz* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewise(std.fz* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
     {
-        fsx((std.gv*)a, _Ptr, b, c, d);
+        ConstructJsonObjectEntryPiecewiseViaAllocator((std.gv*)a, _Ptr, b, c, d);
     }
 
-    internal static unsafe void fsk(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt2(std.gg* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1483,7 +1483,7 @@ internal partial class Module1
             }
             else
             {
-                fdz(_Ptr, b);
+                JsonValueCopy(_Ptr, b);
                 _Uninit = true;
             }
         }
@@ -1496,44 +1496,44 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* fsl(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocatorAlt(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return fsw(_First, _Last, _Dest, _Al, 0, _Tag);
+        return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std.eg* fsm(std.eg* a)
+    internal static unsafe std.eg* InitJsonObjectIterator(std.eg* a)
     {
         std.bs* _Pfinal = (std.bs*)a;
-        fsf(_Pfinal);
+        InitJsonObjectIteratorBaseAlt(_Pfinal);
         return a;
     }
 
     /// <summary>
     /// Largest node count allowed for this table; it is the same limit as in the next method.
     /// </summary>
-    internal static unsafe uint fsn(std.bh* a)
+    internal static unsafe uint JsonObjectMaxSize(std.bh* a)
     {
         return 76695844u;
     }
 
-    internal static unsafe uint fso(std.fz* a, std._Nil __unnamed001)
+    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std.fz* a, std._Nil __unnamed001)
     {
         return 76695844u;
     }
 
     /// <summary>
-    /// The C++ runtime ran fma at start-up; here it runs once when Module1 is first used.
+    /// The C++ runtime ran InitStaticObjects at start-up; here it runs once when Module1 is first used.
     /// </summary>
     static Module1()
     {
-        fma();
+        InitStaticObjects();
     }
 
     /// <summary>
-    /// Destructor of the static object that fma registers; the static holds nothing to free here.
+    /// Destructor of the static object that InitStaticObjects registers; the static holds nothing to free here.
     /// </summary>
-    internal static void fnh()
+    internal static void DestroyStaticObjects()
     {
     }
 
@@ -1541,7 +1541,7 @@ internal partial class Module1
     /// Allocates _Count elements of _Sz bytes from native memory; 0 elements give null, and a
     /// byte count past 32 bits throws.
     /// </summary>
-    internal static unsafe void* fdf(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    internal static unsafe void* AllocateElements(uint _Count, uint _Sz, bool _Try_aligned_allocation)
     {
         if (_Count == 0U)
         {
@@ -1557,9 +1557,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees a block that fdf allocated; _Count is the count it was allocated with.
+    /// Frees a block that AllocateElements allocated; _Count is the count it was allocated with.
     /// </summary>
-    internal static unsafe void fdg(void* _Ptr, uint _Count, uint _Sz)
+    internal static unsafe void DeallocateElements(void* _Ptr, uint _Count, uint _Sz)
     {
         System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)_Ptr);
     }
@@ -1569,7 +1569,7 @@ internal partial class Module1
     /// move back inline and the buffer is freed. The string is left inline (capacity 15) with
     /// size _Newsize.
     /// </summary>
-    internal static unsafe void fgv(std.cu* a, bool _Built, uint _Newsize)
+    internal static unsafe void StringTidy(std.cu* a, bool _Built, uint _Newsize)
     {
         if (_Built && (uint)(*(int*)((byte*)a + 20)) >= 16U)
         {
@@ -1579,7 +1579,7 @@ internal partial class Module1
                 memmove((sbyte*)a, _Ptr, _Newsize);
             }
 
-            fdg(_Ptr, (uint)(*(int*)((byte*)a + 20)) + 1U, 1U);
+            DeallocateElements(_Ptr, (uint)(*(int*)((byte*)a + 20)) + 1U, 1U);
         }
 
         *(int*)((byte*)a + 20) = 15;
@@ -1591,9 +1591,9 @@ internal partial class Module1
     /// Makes room for _Newsize characters before an assign; the old characters are not kept. A new
     /// buffer is count | 15 or capacity plus half, whichever is larger, within max_size.
     /// </summary>
-    private static unsafe sbyte* fgyReserve(std.cu* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
+    private static unsafe sbyte* StringReserveForAssign(std.cu* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
     {
-        if (fkm(a) < _Newsize)
+        if (StringMaxSize(a) < _Newsize)
         {
             throw new System.InvalidOperationException("string too long");
         }
@@ -1605,22 +1605,22 @@ internal partial class Module1
         }
 
         uint _Newres = _Newsize | 15U;
-        if (fkm(a) < _Newres)
+        if (StringMaxSize(a) < _Newres)
         {
             _Newres = _Newsize;
         }
         else if (_Oldres / 2U > _Newres / 3U)
         {
-            _Newres = _Oldres <= fkm(a) - _Oldres / 2U ? _Oldres + _Oldres / 2U : fkm(a);
+            _Newres = _Oldres <= StringMaxSize(a) - _Oldres / 2U ? _Oldres + _Oldres / 2U : StringMaxSize(a);
         }
 
-        sbyte* _Ptr = (sbyte*)fdf(_Newres + 1U, 1U, true);
+        sbyte* _Ptr = (sbyte*)AllocateElements(_Newres + 1U, 1U, true);
         if (_Keepcount != 0U)
         {
             memmove(_Ptr, _Keep, _Keepcount);
         }
 
-        fgv(a, true, 0U);
+        StringTidy(a, true, 0U);
         *(int*)a = (int)_Ptr;
         *(int*)((byte*)a + 20) = (int)_Newres;
         return _Ptr;
@@ -1629,9 +1629,9 @@ internal partial class Module1
     /// <summary>
     /// assign(_Ptr, _Count); _Ptr may point into this string.
     /// </summary>
-    internal static unsafe std.cu* fgy(std.cu* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe std.cu* StringAssign(std.cu* a, sbyte* _Ptr, uint _Count)
     {
-        sbyte* _Data = fgyReserve(a, _Count, _Ptr, _Count);
+        sbyte* _Data = StringReserveForAssign(a, _Count, _Ptr, _Count);
         if (_Data != _Ptr)
         {
             memmove(_Data, _Ptr, _Count);
@@ -1645,9 +1645,9 @@ internal partial class Module1
     /// <summary>
     /// assign(_Count, _Ch).
     /// </summary>
-    internal static unsafe std.cu* fgy(std.cu* a, uint _Count, sbyte _Ch)
+    internal static unsafe std.cu* StringAssign(std.cu* a, uint _Count, sbyte _Ch)
     {
-        sbyte* _Data = fgyReserve(a, _Count, null, 0U);
+        sbyte* _Data = StringReserveForAssign(a, _Count, null, 0U);
         for (uint i = 0U; i < _Count; i++)
         {
             _Data[i] = _Ch;
@@ -1662,7 +1662,7 @@ internal partial class Module1
     /// assign(_Right, _Roff, _Count): _Count is clipped to what _Right holds past _Roff; _Right may
     /// be this string.
     /// </summary>
-    internal static unsafe std.cu* fgy(std.cu* a, std.cu* _Right, uint _Roff, uint _Count)
+    internal static unsafe std.cu* StringAssign(std.cu* a, std.cu* _Right, uint _Roff, uint _Count)
     {
         uint _Rsize = (uint)(*(int*)((byte*)_Right + 16));
         if (_Rsize < _Roff)
@@ -1676,14 +1676,14 @@ internal partial class Module1
         }
 
         sbyte* _Rptr = (uint)(*(int*)((byte*)_Right + 20)) >= 16U ? (sbyte*)(*(int*)_Right) : (sbyte*)_Right;
-        return fgy(a, _Rptr + _Roff, _Count);
+        return StringAssign(a, _Rptr + _Roff, _Count);
     }
 
     /// <summary>
     /// Moves _Right into the empty string a: inline characters are copied, a buffer is taken over,
     /// and _Right is left empty.
     /// </summary>
-    internal static unsafe void fgz(std.cu* a, std.cu* _Right)
+    internal static unsafe void StringMoveFrom(std.cu* a, std.cu* _Right)
     {
         if ((uint)(*(int*)((byte*)_Right + 20)) < 16U)
         {
@@ -1697,13 +1697,13 @@ internal partial class Module1
 
         *(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
         *(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
-        fgv(_Right, false, 0U);
+        StringTidy(_Right, false, 0U);
     }
 
     /// <summary>
     /// compare(_Off, _N0, _Ptr, _Count): bytes compare unsigned, then the shorter sorts first.
     /// </summary>
-    internal static unsafe int fff(std.cu* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    internal static unsafe int StringCompare(std.cu* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
     {
         uint _Size = (uint)(*(int*)((byte*)a + 16));
         if (_Size < _Off)
@@ -1732,11 +1732,11 @@ internal partial class Module1
     /// <summary>
     /// String copy-assignment into the live string a.
     /// </summary>
-    internal static unsafe std.cu* rlh(std.cu* a, std.cu* _Right)
+    internal static unsafe std.cu* StringCopyAssign(std.cu* a, std.cu* _Right)
     {
         if (a != _Right)
         {
-            fgy(a, _Right, 0U, uint.MaxValue);
+            StringAssign(a, _Right, 0U, uint.MaxValue);
         }
 
         return a;
@@ -1745,12 +1745,12 @@ internal partial class Module1
     /// <summary>
     /// Move-constructs a string into raw storage.
     /// </summary>
-    internal static unsafe void rjw(std.cu* a, std.cu* _Right)
+    internal static unsafe void StringMoveConstruct(std.cu* a, std.cu* _Right)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 0;
-        fgv(a, false, 0U);
-        fgz(a, _Right);
+        StringTidy(a, false, 0U);
+        StringMoveFrom(a, _Right);
     }
 
     /// <summary>
@@ -1758,7 +1758,7 @@ internal partial class Module1
     /// bytes from @4) into raw storage at a. If a string copy throws, the strings built so far are
     /// destroyed before the exception goes on.
     /// </summary>
-    internal static unsafe void recordCopy(byte* a, byte* _Right, int size)
+    internal static unsafe void CopyConstructRecord(byte* a, byte* _Right, int size)
     {
         *(int*)a = *(int*)_Right;
         int offset = 4;
@@ -1768,15 +1768,15 @@ internal partial class Module1
             {
                 *(int*)(a + offset + 16) = 0;
                 *(int*)(a + offset + 20) = 0;
-                fgv((std.cu*)(a + offset), false, 0u);
-                fgy((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
+                StringTidy((std.cu*)(a + offset), false, 0u);
+                StringAssign((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
             }
         }
         catch
         {
             while ((offset -= 24) >= 4)
             {
-                fgv((std.cu*)(a + offset), true, 0u);
+                StringTidy((std.cu*)(a + offset), true, 0u);
             }
             throw;
         }
@@ -1785,32 +1785,32 @@ internal partial class Module1
     /// <summary>
     /// Move-constructs such a record into raw storage at a; the strings of _Right are left empty.
     /// </summary>
-    internal static unsafe void recordMove(byte* a, byte* _Right, int size)
+    internal static unsafe void MoveConstructRecord(byte* a, byte* _Right, int size)
     {
         *(int*)a = *(int*)_Right;
         for (int offset = 4; offset < size; offset += 24)
         {
-            rjw((std.cu*)(a + offset), (std.cu*)(_Right + offset));
+            StringMoveConstruct((std.cu*)(a + offset), (std.cu*)(_Right + offset));
         }
     }
 
     /// <summary>
     /// Destroys the strings of such a record, last first; the record itself is not freed.
     /// </summary>
-    internal static unsafe void recordDestroy(byte* a, int size)
+    internal static unsafe void DestroyRecord(byte* a, int size)
     {
         for (int offset = size - 24; offset >= 4; offset -= 24)
         {
-            fgv((std.cu*)(a + offset), true, 0u);
+            StringTidy((std.cu*)(a + offset), true, 0u);
         }
     }
 
-    internal static unsafe void flm(std.bs* a)
+    internal static unsafe void InitJsonObjectIteratorBase(std.bs* a)
     {
         *(int*)a = 0;
     }
 
-    internal static unsafe void fsf(std.bs* a)
+    internal static unsafe void InitJsonObjectIteratorBaseAlt(std.bs* a)
     {
         *(int*)a = 0;
     }
@@ -1819,7 +1819,7 @@ internal partial class Module1
     /// input::getc: a pushed-back character comes first; at the end of input the saved character
     /// becomes -1; a newline read before bumps the line counter at slot 4.
     /// </summary>
-    internal static unsafe int fpt(picojson.ig* a)
+    internal static unsafe int JsonInputGetc(picojson.input* a)
     {
         if (*((sbyte*)a + 12) != 0)
         {
@@ -1847,33 +1847,33 @@ internal partial class Module1
     /// Copy-constructs a value into raw storage: a string, array or object is copied into a new
     /// block of its own; the other types copy the 8 bytes at byte 8.
     /// </summary>
-    internal static unsafe void fdz(picojson.value* a, picojson.value* _Right)
+    internal static unsafe void JsonValueCopy(picojson.value* a, picojson.value* _Right)
     {
         int _Type = *(int*)_Right;
         *(int*)a = _Type;
         if (_Type == 3)
         {
-            std.cu* _Str = (std.cu*)fdf(1U, 24U, true);
+            std.cu* _Str = (std.cu*)AllocateElements(1U, 24U, true);
             *(int*)((byte*)_Str + 16) = 0;
             *(int*)((byte*)_Str + 20) = 0;
-            fgv(_Str, false, 0U);
-            fgy(_Str, *(std.cu**)((byte*)_Right + 8), 0U, uint.MaxValue);
+            StringTidy(_Str, false, 0U);
+            StringAssign(_Str, *(std.cu**)((byte*)_Right + 8), 0U, uint.MaxValue);
             *(int*)((byte*)a + 8) = (int)_Str;
         }
         else if (_Type == 4)
         {
             std.de* _Src = *(std.de**)((byte*)_Right + 8);
-            std.de* _Arr = (std.de*)fdf(1U, 12U, true);
+            std.de* _Arr = (std.de*)AllocateElements(1U, 12U, true);
             *(int*)_Arr = 0;
             *((int*)_Arr + 1) = 0;
             *((int*)_Arr + 2) = 0;
             uint _Count = (uint)(*((int*)_Src + 1) - *(int*)_Src >> 4);
             if (_Count != 0U)
             {
-                picojson.value* _Ptr = (picojson.value*)fdf(_Count, 16U, true);
+                picojson.value* _Ptr = (picojson.value*)AllocateElements(_Count, 16U, true);
                 *(int*)_Arr = (int)_Ptr;
                 *((int*)_Arr + 2) = (int)(_Ptr + _Count);
-                *((int*)_Arr + 1) = (int)fpc(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std.gd*)_Arr);
+                *((int*)_Arr + 1) = (int)UninitializedCopyJsonValuesWithAllocator(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std.gd*)_Arr);
             }
 
             *(int*)((byte*)a + 8) = (int)_Arr;
@@ -1881,8 +1881,8 @@ internal partial class Module1
         else if (_Type == 5)
         {
             std.bh* _Src = *(std.bh**)((byte*)_Right + 8);
-            std.bh* _Map = (std.bh*)fdf(1U, 8U, true);
-            std.fx* _Head = (std.fx*)fdf(1U, 56U, true);
+            std.bh* _Map = (std.bh*)AllocateElements(1U, 8U, true);
+            std.fx* _Head = (std.fx*)AllocateElements(1U, 56U, true);
             *(int*)_Head = (int)_Head;
             *((int*)_Head + 1) = (int)_Head;
             *((int*)_Head + 2) = (int)_Head;
@@ -1891,24 +1891,24 @@ internal partial class Module1
             *(int*)_Map = (int)_Head;
             *((int*)_Map + 1) = 0;
             std.fx* _Srchead = *(std.fx**)_Src;
-            std.fx* _Root = fdzCopyNodes(_Map, *fkr(_Srchead), _Srchead, _Head);
-            *fkr(_Head) = _Root;
+            std.fx* _Root = JsonObjectCopySubtree(_Map, *JsonObjectNodeParent(_Srchead), _Srchead, _Head);
+            *JsonObjectNodeParent(_Head) = _Root;
             if (_Root != _Head)
             {
                 std.fx* _Node = _Root;
-                while (*((byte*)*fks(_Node) + 13) == 0)
+                while (*((byte*)*JsonObjectNodeLeft(_Node) + 13) == 0)
                 {
-                    _Node = *fks(_Node);
+                    _Node = *JsonObjectNodeLeft(_Node);
                 }
 
-                *fks(_Head) = _Node;
+                *JsonObjectNodeLeft(_Head) = _Node;
                 _Node = _Root;
-                while (*((byte*)*fkq(_Node) + 13) == 0)
+                while (*((byte*)*JsonObjectNodeRight(_Node) + 13) == 0)
                 {
-                    _Node = *fkq(_Node);
+                    _Node = *JsonObjectNodeRight(_Node);
                 }
 
-                *fkq(_Head) = _Node;
+                *JsonObjectNodeRight(_Head) = _Node;
             }
 
             *((int*)_Map + 1) = *((int*)_Src + 1);
@@ -1924,63 +1924,63 @@ internal partial class Module1
     /// Copies the subtree at _Srcnode (ending at the source head) under _Parent, with the same
     /// shape and colours; gives the copy's root, or the new head for an empty subtree.
     /// </summary>
-    private static unsafe std.fx* fdzCopyNodes(std.bh* a, std.fx* _Srcnode, std.fx* _Srchead, std.fx* _Parent)
+    private static unsafe std.fx* JsonObjectCopySubtree(std.bh* a, std.fx* _Srcnode, std.fx* _Srchead, std.fx* _Parent)
     {
         if (_Srcnode == _Srchead)
         {
             return *(std.fx**)a;
         }
 
-        std.fx* _Node = fpe(a, (std.eh*)((byte*)_Srcnode + 16), new std.bh._Copy_tag(), new std.bl());
-        *fkr(_Node) = _Parent;
+        std.fx* _Node = JsonObjectCopyNode(a, (std.eh*)((byte*)_Srcnode + 16), new std.bh._Copy_tag(), new std.bl());
+        *JsonObjectNodeParent(_Node) = _Parent;
         *((byte*)_Node + 12) = *((byte*)_Srcnode + 12);
-        *fks(_Node) = fdzCopyNodes(a, *fks(_Srcnode), _Srchead, _Node);
-        *fkq(_Node) = fdzCopyNodes(a, *fkq(_Srcnode), _Srchead, _Node);
+        *JsonObjectNodeLeft(_Node) = JsonObjectCopySubtree(a, *JsonObjectNodeLeft(_Srcnode), _Srchead, _Node);
+        *JsonObjectNodeRight(_Node) = JsonObjectCopySubtree(a, *JsonObjectNodeRight(_Srcnode), _Srchead, _Node);
         return _Node;
     }
 
     /// <summary>
     /// Destroys a value: a string, array or object is torn down and its block freed.
     /// </summary>
-    internal static unsafe void fea(picojson.value* a)
+    internal static unsafe void JsonValueDestroy(picojson.value* a)
     {
         int _Type = *(int*)a;
         if (_Type == 3)
         {
             std.cu* _Str = *(std.cu**)((byte*)a + 8);
-            fgv(_Str, true, 0U);
-            fdg(_Str, 1U, 24U);
+            StringTidy(_Str, true, 0U);
+            DeallocateElements(_Str, 1U, 24U);
         }
         else if (_Type == 4)
         {
             std.de* _Arr = *(std.de**)((byte*)a + 8);
             if (*(int*)_Arr != 0)
             {
-                fna(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std.gd*)_Arr);
-                fdg(*(picojson.value**)_Arr, frc(_Arr), 16U);
+                DestroyJsonValueRange(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std.gd*)_Arr);
+                DeallocateElements(*(picojson.value**)_Arr, JsonValueVectorCapacity(_Arr), 16U);
             }
 
-            fdg(_Arr, 1U, 12U);
+            DeallocateElements(_Arr, 1U, 12U);
         }
         else if (_Type == 5)
         {
             std.ga* _Map = *(std.ga**)((byte*)a + 8);
             std.fx* _Head = *(std.fx**)_Map;
-            feaEraseNodes(_Map, *fkr(_Head));
-            fqe(_Map, _Head);
-            fdg(_Map, 1U, 8U);
+            JsonObjectEraseSubtree(_Map, *JsonObjectNodeParent(_Head));
+            JsonObjectFreeNode(_Map, _Head);
+            DeallocateElements(_Map, 1U, 8U);
         }
     }
 
-    private static unsafe void feaEraseNodes(std.ga* a, std.fx* _Node)
+    private static unsafe void JsonObjectEraseSubtree(std.ga* a, std.fx* _Node)
     {
         while (*((byte*)_Node + 13) == 0)
         {
-            feaEraseNodes(a, *fkq(_Node));
-            std.fx* _Left = *fks(_Node);
-            fgv((std.cu*)((byte*)_Node + 16), true, 0U);
-            fea((picojson.value*)((byte*)_Node + 40));
-            fqe(a, _Node);
+            JsonObjectEraseSubtree(a, *JsonObjectNodeRight(_Node));
+            std.fx* _Left = *JsonObjectNodeLeft(_Node);
+            StringTidy((std.cu*)((byte*)_Node + 16), true, 0U);
+            JsonValueDestroy((picojson.value*)((byte*)_Node + 40));
+            JsonObjectFreeNode(a, _Node);
             _Node = _Left;
         }
     }
@@ -1989,19 +1989,19 @@ internal partial class Module1
     /// Copies [_First, _Last) into raw storage at _Dest; if a copy throws, what was built is
     /// destroyed again.
     /// </summary>
-    internal static unsafe picojson.value* fpx(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    internal static unsafe picojson.value* UninitializedCopyJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
     {
         picojson.value* _Next = _Dest;
         try
         {
             for (; _First != _Last; _First += 1, _Dest += 1)
             {
-                frn(_Al, _Dest, _First);
+                ConstructJsonValueAlt(_Al, _Dest, _First);
             }
         }
         catch
         {
-            fna(_Next, _Dest, _Al);
+            DestroyJsonValueRange(_Next, _Dest, _Al);
             throw;
         }
 
@@ -2009,46 +2009,46 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The moving form of fpx; values have no move constructor, so they are copied.
+    /// The moving form of UninitializedCopyJsonValueRange; values have no move constructor, so they are copied.
     /// </summary>
-    internal static unsafe picojson.value* fsw(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe picojson.value* UninitializedMoveJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
-        return fpx(_First, _Last, _Dest, _Al, __unnamed005);
+        return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, __unnamed005);
     }
 
     /// <summary>
     /// _Reserve: when fewer than _Count slots are free, the elements move to a block grown by
-    /// fqz, and the old block is destroyed and freed.
+    /// GrowJsonValueCapacity, and the old block is destroyed and freed.
     /// </summary>
-    internal static unsafe void fqv(std.de* a, uint _Count)
+    internal static unsafe void ReserveJsonValueVector(std.de* a, uint _Count)
     {
-        if (fra(a) >= _Count)
+        if (JsonValueVectorUnusedCapacity(a) >= _Count)
         {
             return;
         }
 
         uint _Size = (uint)(*((int*)a + 1) - *(int*)a >> 4);
-        if (fls((std.gg*)a) - _Size < _Count)
+        if (JsonValueAllocatorMaxSizeOf((std.gg*)a) - _Size < _Count)
         {
             throw new System.InvalidOperationException("vector<T> too long");
         }
 
-        uint _Newcap = fqz(a, _Size + _Count);
-        picojson.value* _Ptr = (picojson.value*)fdf(_Newcap, 16U, true);
+        uint _Newcap = GrowJsonValueCapacity(a, _Size + _Count);
+        picojson.value* _Ptr = (picojson.value*)AllocateElements(_Newcap, 16U, true);
         try
         {
-            fro(a, *(picojson.value**)a, *((picojson.value**)a + 1), _Ptr);
+            UninitializedMoveJsonValues(a, *(picojson.value**)a, *((picojson.value**)a + 1), _Ptr);
         }
         catch
         {
-            fdg(_Ptr, _Newcap, 16U);
+            DeallocateElements(_Ptr, _Newcap, 16U);
             throw;
         }
 
         if (*(int*)a != 0)
         {
-            fna(*(picojson.value**)a, *((picojson.value**)a + 1), (std.gd*)a);
-            fdg(*(picojson.value**)a, frc(a), 16U);
+            DestroyJsonValueRange(*(picojson.value**)a, *((picojson.value**)a + 1), (std.gd*)a);
+            DeallocateElements(*(picojson.value**)a, JsonValueVectorCapacity(a), 16U);
         }
 
         *((int*)a + 2) = (int)(_Ptr + _Newcap);
@@ -2059,25 +2059,25 @@ internal partial class Module1
     /// <summary>
     /// _Buynode: a new red node whose three links point at the head, holding a copy of *_Val.
     /// </summary>
-    internal static unsafe std.fx* fpy(std.ga* a, std.eh* _Val)
+    internal static unsafe std.fx* JsonObjectBuyNode(std.ga* a, std.eh* _Val)
     {
-        std.fx* _Pnode = fpyBuy(a);
+        std.fx* _Pnode = JsonObjectBuyBareNode(a);
         try
         {
-            frj((std.gv*)a, (std.eh*)((byte*)_Pnode + 16), _Val);
+            ConstructJsonObjectEntryWithAllocator((std.gv*)a, (std.eh*)((byte*)_Pnode + 16), _Val);
         }
         catch
         {
-            fqe(a, _Pnode);
+            JsonObjectFreeNode(a, _Pnode);
             throw;
         }
 
         return _Pnode;
     }
 
-    private static unsafe std.fx* fpyBuy(std.ga* a)
+    private static unsafe std.fx* JsonObjectBuyBareNode(std.ga* a)
     {
-        std.fx* _Pnode = (std.fx*)fdf(1U, 56U, true);
+        std.fx* _Pnode = (std.fx*)AllocateElements(1U, 56U, true);
         *(int*)_Pnode = *(int*)a;
         *((int*)_Pnode + 1) = *(int*)a;
         *((int*)_Pnode + 2) = *(int*)a;
@@ -2089,16 +2089,16 @@ internal partial class Module1
     /// <summary>
     /// _Buynode from piecewise arguments: the key is copied and the value starts as null.
     /// </summary>
-    internal static unsafe std.fx* frx(std.ga* a, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe std.fx* JsonObjectBuyNodePiecewise(std.ga* a, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
     {
-        std.fx* _Pnode = fpyBuy(a);
+        std.fx* _Pnode = JsonObjectBuyBareNode(a);
         try
         {
-            fsh((std.fz*)a, (std.eh*)((byte*)_Pnode + 16), b, c, d);
+            ConstructJsonObjectEntryPiecewise((std.fz*)a, (std.eh*)((byte*)_Pnode + 16), b, c, d);
         }
         catch
         {
-            fqe(a, _Pnode);
+            JsonObjectFreeNode(a, _Pnode);
             throw;
         }
 
@@ -2108,19 +2108,19 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs a key and value pair into raw storage.
     /// </summary>
-    internal static unsafe void fsc(std.eh* a, std.eh* _Right)
+    internal static unsafe void CopyConstructJsonObjectEntry(std.eh* a, std.eh* _Right)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 0;
-        fgv((std.cu*)a, false, 0U);
-        fgy((std.cu*)a, (std.cu*)_Right, 0U, uint.MaxValue);
+        StringTidy((std.cu*)a, false, 0U);
+        StringAssign((std.cu*)a, (std.cu*)_Right, 0U, uint.MaxValue);
         try
         {
-            fdz((picojson.value*)((byte*)a + 24), (picojson.value*)((byte*)_Right + 24));
+            JsonValueCopy((picojson.value*)((byte*)a + 24), (picojson.value*)((byte*)_Right + 24));
         }
         catch
         {
-            fgv((std.cu*)a, true, 0U);
+            StringTidy((std.cu*)a, true, 0U);
             throw;
         }
     }
@@ -2128,12 +2128,12 @@ internal partial class Module1
     /// <summary>
     /// Piecewise construct: the key is a copy of the string the tuple refers to, the value null.
     /// </summary>
-    internal static unsafe void fsx(std.gv* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewiseViaAllocator(std.gv* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
     {
         *(int*)((byte*)_Ptr + 16) = 0;
         *(int*)((byte*)_Ptr + 20) = 0;
-        fgv((std.cu*)_Ptr, false, 0U);
-        fgy((std.cu*)_Ptr, *(std.cu**)c, 0U, uint.MaxValue);
+        StringTidy((std.cu*)_Ptr, false, 0U);
+        StringAssign((std.cu*)_Ptr, *(std.cu**)c, 0U, uint.MaxValue);
         *(int*)((byte*)_Ptr + 24) = 0;
         *(long*)((byte*)_Ptr + 32) = 0L;
     }
@@ -2143,104 +2143,104 @@ internal partial class Module1
     /// it allow, else where a search from the root puts it. A key already held keeps its node and
     /// the new one is destroyed. *b receives the node that holds the key.
     /// </summary>
-    internal static unsafe std.eg* fry(std.bh* a, std.eg* b, std.bg _Where, std.eh* _Val, std.fx* _Newnode)
+    internal static unsafe std.eg* JsonObjectInsertHint(std.bh* a, std.eg* b, std.bg _Where, std.eh* _Val, std.fx* _Newnode)
     {
         std.fx* _Head = *(std.fx**)a;
         std.fx* _Wnode = *(std.fx**)&_Where;
         std.cu* _Key = (std.cu*)_Val;
-        if (fnk(a) == 0U)
+        if (JsonObjectSize(a) == 0U)
         {
-            *(int*)b = (int)fryInsertAt(a, true, _Head, _Newnode);
+            *(int*)b = (int)JsonObjectInsertAt(a, true, _Head, _Newnode);
             return b;
         }
 
-        if (_Wnode == *fks(_Head))
+        if (_Wnode == *JsonObjectNodeLeft(_Head))
         {
-            if (fmm(_Key, (std.cu*)((byte*)_Wnode + 16)))
+            if (StringLess(_Key, (std.cu*)((byte*)_Wnode + 16)))
             {
-                *(int*)b = (int)fryInsertAt(a, true, _Wnode, _Newnode);
+                *(int*)b = (int)JsonObjectInsertAt(a, true, _Wnode, _Newnode);
                 return b;
             }
         }
         else if (_Wnode == _Head)
         {
-            if (fmm((std.cu*)((byte*)*fkq(_Head) + 16), _Key))
+            if (StringLess((std.cu*)((byte*)*JsonObjectNodeRight(_Head) + 16), _Key))
             {
-                *(int*)b = (int)fryInsertAt(a, false, *fkq(_Head), _Newnode);
+                *(int*)b = (int)JsonObjectInsertAt(a, false, *JsonObjectNodeRight(_Head), _Newnode);
                 return b;
             }
         }
-        else if (fmm(_Key, (std.cu*)((byte*)_Wnode + 16)))
+        else if (StringLess(_Key, (std.cu*)((byte*)_Wnode + 16)))
         {
-            std.fx* _Prev = fryPrev(_Head, _Wnode);
-            if (fmm((std.cu*)((byte*)_Prev + 16), _Key))
+            std.fx* _Prev = JsonObjectNodePrev(_Head, _Wnode);
+            if (StringLess((std.cu*)((byte*)_Prev + 16), _Key))
             {
-                bool _Noright = *((byte*)*fkq(_Prev) + 13) != 0;
-                *(int*)b = (int)fryInsertAt(a, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
+                bool _Noright = *((byte*)*JsonObjectNodeRight(_Prev) + 13) != 0;
+                *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
                 return b;
             }
         }
-        else if (fmm((std.cu*)((byte*)_Wnode + 16), _Key))
+        else if (StringLess((std.cu*)((byte*)_Wnode + 16), _Key))
         {
-            std.fx* _Next = fryNext(_Head, _Wnode);
-            if (_Next == _Head || fmm(_Key, (std.cu*)((byte*)_Next + 16)))
+            std.fx* _Next = JsonObjectNodeNext(_Head, _Wnode);
+            if (_Next == _Head || StringLess(_Key, (std.cu*)((byte*)_Next + 16)))
             {
-                bool _Noright = *((byte*)*fkq(_Wnode) + 13) != 0;
-                *(int*)b = (int)fryInsertAt(a, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
+                bool _Noright = *((byte*)*JsonObjectNodeRight(_Wnode) + 13) != 0;
+                *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
                 return b;
             }
         }
 
-        std.fx* _Trynode = *fkr(_Head);
+        std.fx* _Trynode = *JsonObjectNodeParent(_Head);
         std.fx* _Wherenode = _Head;
         bool _Addleft = true;
         while (*((byte*)_Trynode + 13) == 0)
         {
             _Wherenode = _Trynode;
-            _Addleft = fmm(_Key, (std.cu*)((byte*)_Trynode + 16));
-            _Trynode = _Addleft ? *fks(_Trynode) : *fkq(_Trynode);
+            _Addleft = StringLess(_Key, (std.cu*)((byte*)_Trynode + 16));
+            _Trynode = _Addleft ? *JsonObjectNodeLeft(_Trynode) : *JsonObjectNodeRight(_Trynode);
         }
 
         std.fx* _Before = _Wherenode;
         if (_Addleft)
         {
-            if (_Wherenode == *fks(_Head))
+            if (_Wherenode == *JsonObjectNodeLeft(_Head))
             {
-                *(int*)b = (int)fryInsertAt(a, true, _Wherenode, _Newnode);
+                *(int*)b = (int)JsonObjectInsertAt(a, true, _Wherenode, _Newnode);
                 return b;
             }
 
-            _Before = fryPrev(_Head, _Wherenode);
+            _Before = JsonObjectNodePrev(_Head, _Wherenode);
         }
 
-        if (fmm((std.cu*)((byte*)_Before + 16), _Key))
+        if (StringLess((std.cu*)((byte*)_Before + 16), _Key))
         {
-            *(int*)b = (int)fryInsertAt(a, _Addleft, _Wherenode, _Newnode);
+            *(int*)b = (int)JsonObjectInsertAt(a, _Addleft, _Wherenode, _Newnode);
             return b;
         }
 
-        fgv((std.cu*)((byte*)_Newnode + 16), true, 0U);
-        fea((picojson.value*)((byte*)_Newnode + 40));
-        fqe((std.ga*)a, _Newnode);
+        StringTidy((std.cu*)((byte*)_Newnode + 16), true, 0U);
+        JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
+        JsonObjectFreeNode((std.ga*)a, _Newnode);
         *(int*)b = (int)_Before;
         return b;
     }
 
-    private static unsafe std.fx* fryPrev(std.fx* _Head, std.fx* _Node)
+    private static unsafe std.fx* JsonObjectNodePrev(std.fx* _Head, std.fx* _Node)
     {
-        if (*((byte*)*fks(_Node) + 13) == 0)
+        if (*((byte*)*JsonObjectNodeLeft(_Node) + 13) == 0)
         {
-            _Node = *fks(_Node);
-            while (*((byte*)*fkq(_Node) + 13) == 0)
+            _Node = *JsonObjectNodeLeft(_Node);
+            while (*((byte*)*JsonObjectNodeRight(_Node) + 13) == 0)
             {
-                _Node = *fkq(_Node);
+                _Node = *JsonObjectNodeRight(_Node);
             }
 
             return _Node;
         }
 
         std.fx* _Parent;
-        while (*((byte*)(_Parent = *fkr(_Node)) + 13) == 0 && _Node == *fks(_Parent))
+        while (*((byte*)(_Parent = *JsonObjectNodeParent(_Node)) + 13) == 0 && _Node == *JsonObjectNodeLeft(_Parent))
         {
             _Node = _Parent;
         }
@@ -2248,21 +2248,21 @@ internal partial class Module1
         return _Parent;
     }
 
-    private static unsafe std.fx* fryNext(std.fx* _Head, std.fx* _Node)
+    private static unsafe std.fx* JsonObjectNodeNext(std.fx* _Head, std.fx* _Node)
     {
-        if (*((byte*)*fkq(_Node) + 13) == 0)
+        if (*((byte*)*JsonObjectNodeRight(_Node) + 13) == 0)
         {
-            _Node = *fkq(_Node);
-            while (*((byte*)*fks(_Node) + 13) == 0)
+            _Node = *JsonObjectNodeRight(_Node);
+            while (*((byte*)*JsonObjectNodeLeft(_Node) + 13) == 0)
             {
-                _Node = *fks(_Node);
+                _Node = *JsonObjectNodeLeft(_Node);
             }
 
             return _Node;
         }
 
         std.fx* _Parent;
-        while (*((byte*)(_Parent = *fkr(_Node)) + 13) == 0 && _Node == *fkq(_Parent))
+        while (*((byte*)(_Parent = *JsonObjectNodeParent(_Node)) + 13) == 0 && _Node == *JsonObjectNodeRight(_Parent))
         {
             _Node = _Parent;
         }
@@ -2274,49 +2274,49 @@ internal partial class Module1
     /// _Insert_at: links _Newnode as the left or right child of _Wherenode, counts it, and
     /// rebalances red-black from there up (red is 0, black 1).
     /// </summary>
-    private static unsafe std.fx* fryInsertAt(std.bh* a, bool _Addleft, std.fx* _Wherenode, std.fx* _Newnode)
+    private static unsafe std.fx* JsonObjectInsertAt(std.bh* a, bool _Addleft, std.fx* _Wherenode, std.fx* _Newnode)
     {
         std.fx* _Head = *(std.fx**)a;
-        if (fsn(a) - 1U <= fnk(a))
+        if (JsonObjectMaxSize(a) - 1U <= JsonObjectSize(a))
         {
-            fgv((std.cu*)((byte*)_Newnode + 16), true, 0U);
-            fea((picojson.value*)((byte*)_Newnode + 40));
-            fqe((std.ga*)a, _Newnode);
+            StringTidy((std.cu*)((byte*)_Newnode + 16), true, 0U);
+            JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
+            JsonObjectFreeNode((std.ga*)a, _Newnode);
             throw new System.InvalidOperationException("map/set<T> too long");
         }
 
         *((int*)a + 1) += 1;
-        *fkr(_Newnode) = _Wherenode;
+        *JsonObjectNodeParent(_Newnode) = _Wherenode;
         if (_Wherenode == _Head)
         {
-            *fkr(_Head) = _Newnode;
-            *fks(_Head) = _Newnode;
-            *fkq(_Head) = _Newnode;
+            *JsonObjectNodeParent(_Head) = _Newnode;
+            *JsonObjectNodeLeft(_Head) = _Newnode;
+            *JsonObjectNodeRight(_Head) = _Newnode;
         }
         else if (_Addleft)
         {
-            *fks(_Wherenode) = _Newnode;
-            if (_Wherenode == *fks(_Head))
+            *JsonObjectNodeLeft(_Wherenode) = _Newnode;
+            if (_Wherenode == *JsonObjectNodeLeft(_Head))
             {
-                *fks(_Head) = _Newnode;
+                *JsonObjectNodeLeft(_Head) = _Newnode;
             }
         }
         else
         {
-            *fkq(_Wherenode) = _Newnode;
-            if (_Wherenode == *fkq(_Head))
+            *JsonObjectNodeRight(_Wherenode) = _Newnode;
+            if (_Wherenode == *JsonObjectNodeRight(_Head))
             {
-                *fkq(_Head) = _Newnode;
+                *JsonObjectNodeRight(_Head) = _Newnode;
             }
         }
 
         std.fx* _Pnode = _Newnode;
-        while (*((byte*)*fkr(_Pnode) + 12) == 0)
+        while (*((byte*)*JsonObjectNodeParent(_Pnode) + 12) == 0)
         {
-            std.fx* _Parent = *fkr(_Pnode);
-            std.fx* _Grand = *fkr(_Parent);
-            bool _Leftside = _Parent == *fks(_Grand);
-            std.fx* _Uncle = _Leftside ? *fkq(_Grand) : *fks(_Grand);
+            std.fx* _Parent = *JsonObjectNodeParent(_Pnode);
+            std.fx* _Grand = *JsonObjectNodeParent(_Parent);
+            bool _Leftside = _Parent == *JsonObjectNodeLeft(_Grand);
+            std.fx* _Uncle = _Leftside ? *JsonObjectNodeRight(_Grand) : *JsonObjectNodeLeft(_Grand);
             if (*((byte*)_Uncle + 12) == 0)
             {
                 *((byte*)_Parent + 12) = 1;
@@ -2326,50 +2326,50 @@ internal partial class Module1
                 continue;
             }
 
-            if (_Pnode == (_Leftside ? *fkq(_Parent) : *fks(_Parent)))
+            if (_Pnode == (_Leftside ? *JsonObjectNodeRight(_Parent) : *JsonObjectNodeLeft(_Parent)))
             {
                 _Pnode = _Parent;
-                fryRotate(_Head, _Pnode, _Leftside);
+                JsonObjectRotate(_Head, _Pnode, _Leftside);
             }
 
-            *((byte*)*fkr(_Pnode) + 12) = 1;
-            *((byte*)*fkr(*fkr(_Pnode)) + 12) = 0;
-            fryRotate(_Head, *fkr(*fkr(_Pnode)), !_Leftside);
+            *((byte*)*JsonObjectNodeParent(_Pnode) + 12) = 1;
+            *((byte*)*JsonObjectNodeParent(*JsonObjectNodeParent(_Pnode)) + 12) = 0;
+            JsonObjectRotate(_Head, *JsonObjectNodeParent(*JsonObjectNodeParent(_Pnode)), !_Leftside);
         }
 
-        *((byte*)*fkr(_Head) + 12) = 1;
+        *((byte*)*JsonObjectNodeParent(_Head) + 12) = 1;
         return _Newnode;
     }
 
     /// <summary>
     /// Rotates left (the right child rises) when _Left is true, else right.
     /// </summary>
-    private static unsafe void fryRotate(std.fx* _Head, std.fx* _Wherenode, bool _Left)
+    private static unsafe void JsonObjectRotate(std.fx* _Head, std.fx* _Wherenode, bool _Left)
     {
-        std.fx** _Up = _Left ? fkq(_Wherenode) : fks(_Wherenode);
+        std.fx** _Up = _Left ? JsonObjectNodeRight(_Wherenode) : JsonObjectNodeLeft(_Wherenode);
         std.fx* _Pnode = *_Up;
-        std.fx** _Down = _Left ? fks(_Pnode) : fkq(_Pnode);
+        std.fx** _Down = _Left ? JsonObjectNodeLeft(_Pnode) : JsonObjectNodeRight(_Pnode);
         *_Up = *_Down;
         if (*((byte*)*_Down + 13) == 0)
         {
-            *fkr(*_Down) = _Wherenode;
+            *JsonObjectNodeParent(*_Down) = _Wherenode;
         }
 
-        *fkr(_Pnode) = *fkr(_Wherenode);
-        if (_Wherenode == *fkr(_Head))
+        *JsonObjectNodeParent(_Pnode) = *JsonObjectNodeParent(_Wherenode);
+        if (_Wherenode == *JsonObjectNodeParent(_Head))
         {
-            *fkr(_Head) = _Pnode;
+            *JsonObjectNodeParent(_Head) = _Pnode;
         }
-        else if (_Wherenode == *fks(*fkr(_Wherenode)))
+        else if (_Wherenode == *JsonObjectNodeLeft(*JsonObjectNodeParent(_Wherenode)))
         {
-            *fks(*fkr(_Wherenode)) = _Pnode;
+            *JsonObjectNodeLeft(*JsonObjectNodeParent(_Wherenode)) = _Pnode;
         }
         else
         {
-            *fkq(*fkr(_Wherenode)) = _Pnode;
+            *JsonObjectNodeRight(*JsonObjectNodeParent(_Wherenode)) = _Pnode;
         }
 
         *_Down = _Wherenode;
-        *fkr(_Wherenode) = _Pnode;
+        *JsonObjectNodeParent(_Wherenode) = _Pnode;
     }
 }

@@ -68,7 +68,7 @@ using System.Runtime.InteropServices;
 namespace picojson
 {
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct value { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct ig { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct input { }
 }
 
 // The records that only Module1.3.cs uses, in the namespace its using line names.

@@ -1,5 +1,5 @@
-// Reads the JSON file named on the command line with the library's input steps (fpu, fpt, fqc, fqo,
-// fqd, fsg), builds the values with its array and object methods (fqr, frl) and prints them back
+// Reads the JSON file named on the command line with the library's input steps (InitJsonInput, JsonInputGetc, JsonInputSkipWhitespace, JsonInputExpect,
+// JsonInputUngetc, JsonInputParseQuadHex), builds the values with its array and object methods (PushBackJsonValue, JsonObjectEmplaceHint) and prints them back
 // with object keys in the map's order. Run it under the 32-bit Mono (see README.md).
 using System;
 using System.Globalization;
@@ -20,23 +20,23 @@ internal static unsafe class Program
         fixed (byte* data = bytes)
         {
             sbyte* first = (sbyte*)data, last = first + bytes.Length;
-            picojson.ig input;
-            Module1.fpu(&input, &first, &last);
+            picojson.input input;
+            Module1.InitJsonInput(&input, &first, &last);
             picojson.value* root = NewValue(0);
             bool ok = Parse(&input, root);
-            Module1.fqc(&input);
-            if (!ok || Module1.fpt(&input) != -1)
+            Module1.JsonInputSkipWhitespace(&input);
+            if (!ok || Module1.JsonInputGetc(&input) != -1)
             {
-                Console.Error.WriteLine("syntax error near line " + Module1.fpr(&input));
+                Console.Error.WriteLine("syntax error near line " + Module1.JsonInputLine(&input));
                 return 1;
             }
 
             var text = new StringBuilder();
             Print(root, text);
             Console.WriteLine(text);
-            Console.WriteLine("lines read: " + Module1.fpr(&input));
-            Module1.fea(root);
-            Module1.fdg(root, 1, 16);
+            Console.WriteLine("lines read: " + Module1.JsonInputLine(&input));
+            Module1.JsonValueDestroy(root);
+            Module1.DeallocateElements(root, 1, 16);
         }
 
         return 0;
@@ -44,7 +44,7 @@ internal static unsafe class Program
 
     private static picojson.value* NewValue(int type)
     {
-        picojson.value* v = (picojson.value*)Module1.fdf(1, 16, true);
+        picojson.value* v = (picojson.value*)Module1.AllocateElements(1, 16, true);
         *(int*)v = type;
         *(long*)((byte*)v + 8) = 0;
         return v;
@@ -54,16 +54,16 @@ internal static unsafe class Program
     // source block freed without destroying what it handed over.
     private static void Store(picojson.value* dst, picojson.value* src)
     {
-        Module1.fea(dst);
+        Module1.JsonValueDestroy(dst);
         *(int*)dst = *(int*)src;
         *(long*)((byte*)dst + 8) = *(long*)((byte*)src + 8);
-        Module1.fdg(src, 1, 16);
+        Module1.DeallocateElements(src, 1, 16);
     }
 
-    private static bool Parse(picojson.ig* input, picojson.value* v)
+    private static bool Parse(picojson.input* input, picojson.value* v)
     {
-        Module1.fqc(input);
-        int ch = Module1.fpt(input);
+        Module1.JsonInputSkipWhitespace(input);
+        int ch = Module1.JsonInputGetc(input);
         switch (ch)
         {
             case 'n': return Match(input, "ull");
@@ -78,10 +78,10 @@ internal static unsafe class Program
         while (ch != -1 && "0123456789+-.eE".IndexOf((char)ch) >= 0)
         {
             number.Append((char)ch);
-            ch = Module1.fpt(input);
+            ch = Module1.JsonInputGetc(input);
         }
 
-        Module1.fqd(input);
+        Module1.JsonInputUngetc(input);
         if (!double.TryParse(number.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out double d))
         {
             return false;
@@ -92,13 +92,13 @@ internal static unsafe class Program
         return true;
     }
 
-    private static bool Match(picojson.ig* input, string rest)
+    private static bool Match(picojson.input* input, string rest)
     {
         foreach (char c in rest)
         {
-            if (Module1.fpt(input) != c)
+            if (Module1.JsonInputGetc(input) != c)
             {
-                Module1.fqd(input);
+                Module1.JsonInputUngetc(input);
                 return false;
             }
         }
@@ -106,7 +106,7 @@ internal static unsafe class Program
         return true;
     }
 
-    private static bool ParseString(picojson.ig* input, picojson.value* v)
+    private static bool ParseString(picojson.input* input, picojson.value* v)
     {
         // The input's bytes are kept as they are (UTF-8); \u escapes are gathered as UTF-16 units
         // and encoded together, so a surrogate pair stays whole.
@@ -114,16 +114,16 @@ internal static unsafe class Program
         var units = new StringBuilder();
         while (true)
         {
-            int ch = Module1.fpt(input);
+            int ch = Module1.JsonInputGetc(input);
             if (ch == -1) return false;
             if (ch == '"') break;
             if (ch == '\\')
             {
-                ch = Module1.fpt(input);
+                ch = Module1.JsonInputGetc(input);
                 int at = "\"\\/bfnrt".IndexOf((char)ch);
                 if (ch == 'u')
                 {
-                    int unit = Module1.fsg(input);
+                    int unit = Module1.JsonInputParseQuadHex(input);
                     if (unit == -1) return false;
                     units.Append((char)unit);
                     continue;
@@ -139,11 +139,11 @@ internal static unsafe class Program
 
         Flush(units, bytes);
         byte[] utf8 = bytes.ToArray();
-        std.cu* s = (std.cu*)Module1.fdf(1, 24, true);
+        std.cu* s = (std.cu*)Module1.AllocateElements(1, 24, true);
         *(int*)((byte*)s + 16) = 0;
         *(int*)((byte*)s + 20) = 0;
-        Module1.fgv(s, false, 0);
-        fixed (byte* p = utf8) Module1.fgy(s, (sbyte*)p, (uint)utf8.Length);
+        Module1.StringTidy(s, false, 0);
+        fixed (byte* p = utf8) Module1.StringAssign(s, (sbyte*)p, (uint)utf8.Length);
         *(int*)v = 3;
         *(int*)((byte*)v + 8) = (int)s;
         return true;
@@ -157,31 +157,31 @@ internal static unsafe class Program
         units.Clear();
     }
 
-    private static bool ParseArray(picojson.ig* input, picojson.value* v)
+    private static bool ParseArray(picojson.input* input, picojson.value* v)
     {
-        std.de* array = (std.de*)Module1.fdf(1, 12, true);
+        std.de* array = (std.de*)Module1.AllocateElements(1, 12, true);
         *(long*)array = 0;
         *((int*)array + 2) = 0;
         *(int*)v = 4;
         *(int*)((byte*)v + 8) = (int)array;
-        if (Module1.fqo(input, ']')) return true;
+        if (Module1.JsonInputExpect(input, ']')) return true;
         do
         {
             picojson.value* item = NewValue(0);
             bool ok = Parse(input, item);
-            Module1.fqr(array, item);
-            Module1.fea(item);
-            Module1.fdg(item, 1, 16);
+            Module1.PushBackJsonValue(array, item);
+            Module1.JsonValueDestroy(item);
+            Module1.DeallocateElements(item, 1, 16);
             if (!ok) return false;
         }
-        while (Module1.fqo(input, ','));
-        return Module1.fqo(input, ']');
+        while (Module1.JsonInputExpect(input, ','));
+        return Module1.JsonInputExpect(input, ']');
     }
 
-    private static bool ParseObject(picojson.ig* input, picojson.value* v)
+    private static bool ParseObject(picojson.input* input, picojson.value* v)
     {
-        std.bh* map = (std.bh*)Module1.fdf(1, 8, true);
-        byte* head = (byte*)Module1.fdf(1, 56, true);
+        std.bh* map = (std.bh*)Module1.AllocateElements(1, 8, true);
+        byte* head = (byte*)Module1.AllocateElements(1, 56, true);
         *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)head;
         head[12] = 1;
         head[13] = 1;
@@ -189,36 +189,36 @@ internal static unsafe class Program
         *((int*)map + 1) = 0;
         *(int*)v = 5;
         *(int*)((byte*)v + 8) = (int)map;
-        if (Module1.fqo(input, '}')) return true;
+        if (Module1.JsonInputExpect(input, '}')) return true;
         do
         {
             picojson.value* key = NewValue(0);
             picojson.value* item = NewValue(0);
-            bool ok = Module1.fqo(input, '"') && ParseString(input, key) && Module1.fqo(input, ':') && Parse(input, item);
+            bool ok = Module1.JsonInputExpect(input, '"') && ParseString(input, key) && Module1.JsonInputExpect(input, ':') && Parse(input, item);
             if (ok)
             {
                 std.ih tuple;
-                Module1.frk(&tuple, *(std.cu**)((byte*)key + 8));
+                Module1.MakeJsonObjectKeyTuple(&tuple, *(std.cu**)((byte*)key + 8));
                 std.piecewise_construct_t pc;
                 std.dd none;
                 std.eg node;
                 std.bg where;
                 *(int*)&where = (int)head;
-                Module1.frl(map, &node, where, &pc, &tuple, &none);
+                Module1.JsonObjectEmplaceHint(map, &node, where, &pc, &tuple, &none);
                 Store((picojson.value*)(*(byte**)&node + 40), item);
             }
             else
             {
-                Module1.fea(item);
-                Module1.fdg(item, 1, 16);
+                Module1.JsonValueDestroy(item);
+                Module1.DeallocateElements(item, 1, 16);
             }
 
-            Module1.fea(key);
-            Module1.fdg(key, 1, 16);
+            Module1.JsonValueDestroy(key);
+            Module1.DeallocateElements(key, 1, 16);
             if (!ok) return false;
         }
-        while (Module1.fqo(input, ','));
-        return Module1.fqo(input, '}');
+        while (Module1.JsonInputExpect(input, ','));
+        return Module1.JsonInputExpect(input, '}');
     }
 
     private static void Print(picojson.value* v, StringBuilder text)

@@ -45,23 +45,23 @@ public unsafe class AccountListTests
 {
     const int S = 388;
 
-    static std.ym* NewList() => Module1.kbx((std.ym*)Alloc(12));
+    static std.ym* NewList() => Module1.InitAccountVector((std.ym*)Alloc(12));
 
     [Fact]
     public void AccountListPushBackSizeWalkDestroy()
     {
         std.ym* v = NewList();
-        for (int i = 0; i < 5; i++) Module1.kbr(v, (Account*)Recs.Make(S, "a" + i));
-        Assert.Equal(5u, Module1.kbt(v));
+        for (int i = 0; i < 5; i++) Module1.PushBackAccount(v, (Account*)Recs.Make(S, "a" + i));
+        Assert.Equal(5u, Module1.AccountVectorSize(v));
         std.yl it, end;
         int n = 0;
-        for (Module1.kbv(v, &it), Module1.kbu(v, &end); Module1.kbo((std.yk*)&it, (std.yk*)&end); Module1.kbp(&it))
+        for (Module1.AccountVectorBegin(v, &it), Module1.AccountVectorEnd(v, &end); Module1.AccountConstIteratorDiffers((std.yk*)&it, (std.yk*)&end); Module1.AccountIteratorNext(&it))
         {
-            Assert.Equal(7, Word(Module1.kbq(&it), 0));
-            Recs.Check(Module1.kbq(&it), S, "a" + n++);
+            Assert.Equal(7, Word(Module1.AccountIteratorValue(&it), 0));
+            Recs.Check(Module1.AccountIteratorValue(&it), S, "a" + n++);
         }
         Assert.Equal(5, n);
-        Module1.kbw(v);
+        Module1.DestroyAccountVector(v);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Word(v, 0), Word(v, 4), Word(v, 8) });
     }
 
@@ -70,11 +70,11 @@ public unsafe class AccountListTests
     {
         byte* src = Recs.Make(S, "k");
         Account* a = (Account*)Alloc(S), b = (Account*)Alloc(S);
-        Module1.kdu(null, a, (Account*)src);
-        Module1.kdu(null, b, (Account*)src);
-        Assert.True(Module1.kem(a, 0) == a);
+        Module1.ConstructAccountWithAllocator(null, a, (Account*)src);
+        Module1.ConstructAccountWithAllocator(null, b, (Account*)src);
+        Assert.True(Module1.DeleteAccount(a, 0) == a);
         Recs.Check(a, S, null);
-        Assert.True(Module1.kem(b, 1) == b);
+        Assert.True(Module1.DeleteAccount(b, 1) == b);
         Recs.Check(src, S, "k");
     }
 
@@ -82,29 +82,29 @@ public unsafe class AccountListTests
     public static IEnumerable<object[]> PayrollTypes() => new[]
     {
         new object[] { 100, new Ops(
-            (d, s) => Module1.jvk(null, (ReimbursementType*)d, (ReimbursementType*)s),
-            (d, s) => Module1.jxi(null, (ReimbursementType*)d, (ReimbursementType*)s),
-            (f, l, d) => (byte*)Module1.jvt((ReimbursementType*)f, (ReimbursementType*)l, (ReimbursementType*)d, null),
-            p => Module1.jwl(null, (ReimbursementType*)p),
-            (p, f) => (byte*)Module1.jxd((ReimbursementType*)p, f)) },
+            (d, s) => Module1.ConstructReimbursementTypeViaAllocator(null, (ReimbursementType*)d, (ReimbursementType*)s),
+            (d, s) => Module1.ConstructReimbursementTypeMoveWithAllocator(null, (ReimbursementType*)d, (ReimbursementType*)s),
+            (f, l, d) => (byte*)Module1.UninitializedMoveReimbursementTypeRange((ReimbursementType*)f, (ReimbursementType*)l, (ReimbursementType*)d, null),
+            p => Module1.DestroyReimbursementTypeWithAllocator(null, (ReimbursementType*)p),
+            (p, f) => (byte*)Module1.DeleteReimbursementType((ReimbursementType*)p, f)) },
         new object[] { 196, new Ops(
-            (d, s) => Module1.jvm(null, (LeaveType*)d, (LeaveType*)s),
-            (d, s) => Module1.jxk(null, (LeaveType*)d, (LeaveType*)s),
-            (f, l, d) => (byte*)Module1.jvx((LeaveType*)f, (LeaveType*)l, (LeaveType*)d, null),
-            p => Module1.jwo(null, (LeaveType*)p),
-            (p, f) => (byte*)Module1.jxe((LeaveType*)p, f)) },
+            (d, s) => Module1.ConstructLeaveTypeViaAllocator(null, (LeaveType*)d, (LeaveType*)s),
+            (d, s) => Module1.ConstructLeaveTypeMoveWithAllocator(null, (LeaveType*)d, (LeaveType*)s),
+            (f, l, d) => (byte*)Module1.UninitializedMoveLeaveTypeRange((LeaveType*)f, (LeaveType*)l, (LeaveType*)d, null),
+            p => Module1.DestroyLeaveTypeWithAllocator(null, (LeaveType*)p),
+            (p, f) => (byte*)Module1.DeleteLeaveType((LeaveType*)p, f)) },
         new object[] { 148, new Ops(
-            (d, s) => Module1.jvo(null, (DeductionType*)d, (DeductionType*)s),
-            (d, s) => Module1.jxm(null, (DeductionType*)d, (DeductionType*)s),
-            (f, l, d) => (byte*)Module1.jwb((DeductionType*)f, (DeductionType*)l, (DeductionType*)d, null),
-            p => Module1.jwr(null, (DeductionType*)p),
-            (p, f) => (byte*)Module1.jxf((DeductionType*)p, f)) },
+            (d, s) => Module1.ConstructDeductionTypeViaAllocator(null, (DeductionType*)d, (DeductionType*)s),
+            (d, s) => Module1.ConstructDeductionTypeMoveWithAllocator(null, (DeductionType*)d, (DeductionType*)s),
+            (f, l, d) => (byte*)Module1.UninitializedMoveDeductionTypeRange((DeductionType*)f, (DeductionType*)l, (DeductionType*)d, null),
+            p => Module1.DestroyDeductionTypeWithAllocator(null, (DeductionType*)p),
+            (p, f) => (byte*)Module1.DeleteDeductionType((DeductionType*)p, f)) },
         new object[] { 340, new Ops(
-            (d, s) => Module1.jvq(null, (EarningsRate*)d, (EarningsRate*)s),
-            (d, s) => Module1.jxo(null, (EarningsRate*)d, (EarningsRate*)s),
-            (f, l, d) => (byte*)Module1.jvi((EarningsRate*)f, (EarningsRate*)l, (EarningsRate*)d, null),
-            p => Module1.jwu(null, (EarningsRate*)p),
-            (p, f) => (byte*)Module1.jxg((EarningsRate*)p, f)) },
+            (d, s) => Module1.ConstructEarningsRateViaAllocator(null, (EarningsRate*)d, (EarningsRate*)s),
+            (d, s) => Module1.ConstructEarningsRateMoveWithAllocator(null, (EarningsRate*)d, (EarningsRate*)s),
+            (f, l, d) => (byte*)Module1.UninitializedMoveEarningsRateRange((EarningsRate*)f, (EarningsRate*)l, (EarningsRate*)d, null),
+            p => Module1.DestroyEarningsRateWithAllocator(null, (EarningsRate*)p),
+            (p, f) => (byte*)Module1.DeleteEarningsRate((EarningsRate*)p, f)) },
     };
 
     public delegate void Two(byte* d, byte* s);
@@ -153,17 +153,17 @@ public unsafe class AccountListTests
         var caps = new List<uint>();
         for (int i = 0; i < 7; i++)
         {
-            Module1.kbr(v, (Account*)r);
-            caps.Add(Module1.kde(v));
+            Module1.PushBackAccount(v, (Account*)r);
+            caps.Add(Module1.AccountVectorCapacity(v));
         }
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9 }, caps);
         int first = Word(v, 0);
         // max_size 11069503 less the 7 held: one more is too long; exactly that many is only too big to allocate.
-        Assert.Throws<InvalidOperationException>(() => Module1.kcm(v, 11069497u));
-        Assert.Throws<OutOfMemoryException>(() => Module1.kcm(v, 11069496u));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveAccountVector(v, 11069497u));
+        Assert.Throws<OutOfMemoryException>(() => Module1.ReserveAccountVector(v, 11069496u));
         Assert.Equal(first, Word(v, 0));
-        Assert.Equal(7u, Module1.kbt(v));
-        Assert.Equal(9u, Module1.kde(v));
+        Assert.Equal(7u, Module1.AccountVectorSize(v));
+        Assert.Equal(9u, Module1.AccountVectorCapacity(v));
     }
 
     [Fact]
@@ -171,17 +171,17 @@ public unsafe class AccountListTests
     {
         std.ym* v = NewList();
         Native.TakeLowBlocks(1400 * S);
-        Module1.kcm(v, 1400u);
+        Module1.ReserveAccountVector(v, 1400u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         byte* blank = Alloc(S);
-        Module1.kbr(v, (Account*)blank);
-        Module1.kbr(v, (Account*)Recs.Make(S, "x"));
-        Module1.kbr(v, (Account*)(Word(v, 0) + S));
+        Module1.PushBackAccount(v, (Account*)blank);
+        Module1.PushBackAccount(v, (Account*)Recs.Make(S, "x"));
+        Module1.PushBackAccount(v, (Account*)(Word(v, 0) + S));
         Recs.Check((byte*)Word(v, 4) - S, S, "x");
-        while (Module1.kbt(v) < 1400u) Module1.kbr(v, (Account*)blank);
-        Module1.kbr(v, (Account*)(Word(v, 0) + S));
-        Assert.Equal(1401u, Module1.kbt(v));
-        Assert.Equal(2100u, Module1.kde(v));
+        while (Module1.AccountVectorSize(v) < 1400u) Module1.PushBackAccount(v, (Account*)blank);
+        Module1.PushBackAccount(v, (Account*)(Word(v, 0) + S));
+        Assert.Equal(1401u, Module1.AccountVectorSize(v));
+        Assert.Equal(2100u, Module1.AccountVectorCapacity(v));
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         Recs.Check((byte*)Word(v, 4) - S, S, "x");
         Recs.Check((byte*)Word(v, 0) + S, S, "x");
@@ -191,26 +191,26 @@ public unsafe class AccountListTests
     public void AccountListPushBackThatThrowsLeavesTheListAsItWas()
     {
         std.ym* v = NewList();
-        Module1.kbr(v, (Account*)Recs.Make(S, "r"));
+        Module1.PushBackAccount(v, (Account*)Recs.Make(S, "r"));
         byte* bad = Recs.Make(S, "b");
         Recs.Poison(bad + 100);
-        Assert.Throws<OutOfMemoryException>(() => Module1.kbr(v, (Account*)bad));
-        Assert.Equal(1u, Module1.kbt(v));
+        Assert.Throws<OutOfMemoryException>(() => Module1.PushBackAccount(v, (Account*)bad));
+        Assert.Equal(1u, Module1.AccountVectorSize(v));
         Recs.Check((byte*)Word(v, 0), S, "r");
     }
 
     [Fact]
     public void PaymentPaymentTermAndPayrollCalendarPredicates()
     {
-        Assert.True(Module1.jxw((Payment*)Recs.With(484, 28, 52, 124, 148, 172, 220)));
-        Assert.True(Module1.jxw((Payment*)Recs.With(484, 148, 172, 220)));
-        Assert.False(Module1.jxw((Payment*)Recs.With(484, 172, 220)));
-        Assert.False(Module1.jxw((Payment*)Recs.With(484, 28, 52, 124, 148, 172)));
-        Assert.False(Module1.jxw((Payment*)Recs.With(484)));
-        Assert.True(Module1.jzu((PaymentTerm*)Recs.With(124, 28, 52, 76, 100)));
-        Assert.False(Module1.jzu((PaymentTerm*)Recs.With(124, 28, 52, 76)));
-        Assert.True(Module1.kap((PayrollCalendar*)Recs.With(148, 28, 52, 76, 100)));
-        Assert.False(Module1.kap((PayrollCalendar*)Recs.With(148, 52, 76, 100)));
-        Assert.False(Module1.kap((PayrollCalendar*)Recs.With(148)));
+        Assert.True(Module1.PaymentHasRequiredFields((Payment*)Recs.With(484, 28, 52, 124, 148, 172, 220)));
+        Assert.True(Module1.PaymentHasRequiredFields((Payment*)Recs.With(484, 148, 172, 220)));
+        Assert.False(Module1.PaymentHasRequiredFields((Payment*)Recs.With(484, 172, 220)));
+        Assert.False(Module1.PaymentHasRequiredFields((Payment*)Recs.With(484, 28, 52, 124, 148, 172)));
+        Assert.False(Module1.PaymentHasRequiredFields((Payment*)Recs.With(484)));
+        Assert.True(Module1.PaymentTermHasRequiredFields((PaymentTerm*)Recs.With(124, 28, 52, 76, 100)));
+        Assert.False(Module1.PaymentTermHasRequiredFields((PaymentTerm*)Recs.With(124, 28, 52, 76)));
+        Assert.True(Module1.PayrollCalendarHasRequiredFields((PayrollCalendar*)Recs.With(148, 28, 52, 76, 100)));
+        Assert.False(Module1.PayrollCalendarHasRequiredFields((PayrollCalendar*)Recs.With(148, 52, 76, 100)));
+        Assert.False(Module1.PayrollCalendarHasRequiredFields((PayrollCalendar*)Recs.With(148)));
     }
 }

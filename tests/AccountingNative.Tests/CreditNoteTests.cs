@@ -6,7 +6,7 @@ using M = Module1;
 
 /// <summary>
 /// Module1.3: credit notes, payments, prepayments, details, the journal-line list, predicates. The
-/// piece's own record types are reached through its iterator dereferences (iis, imj).
+/// piece's own record types are reached through its iterator dereferences (CreditNoteIteratorValue, JournalLineIteratorValue).
 /// </summary>
 public unsafe class CreditNoteTests
 {
@@ -15,7 +15,7 @@ public unsafe class CreditNoteTests
     static std.sh* W(byte* p) { var w = (std.sh*)Native.Alloc(4); *(byte**)w = p; return w; }
     static std.ua* U(byte* p) => (std.ua*)W(p);
 
-    // A credit note's strings: iho's list, then its Contact's (76 + 4, 28, ..., 748).
+    // A credit note's strings: AssignCreditNote's list, then its Contact's (76 + 4, 28, ..., 748).
     static int[] Run(int from, int n) => Enumerable.Range(0, n).Select(i => from + 24 * i).ToArray();
     static readonly int[] NoteStrings = Run(4, 3).Concat(Run(852, 3)).Concat(Run(936, 11)).Concat(Run(80, 32)).ToArray();
     static readonly int[] PrepaymentStrings = NoteStrings.Concat(Run(1200, 2)).ToArray();
@@ -24,7 +24,7 @@ public unsafe class CreditNoteTests
     static string TextAt(int off, string tag) => (off % 48 == 4 ? Long : "") + tag + off;
 
     // A record: word @0 0x4E, strings tag + offset; with a list count, Contact word @848 = tag
-    // length and that many strings assigned by gcl at +924.
+    // length and that many strings assigned by AssignStringVector at +924.
     static byte* Record(int size, int[] strings, string tag, int list = -1)
     {
         byte* r = Native.Alloc(size);
@@ -37,7 +37,7 @@ public unsafe class CreditNoteTests
         int* v = (int*)Native.Alloc(12);
         v[0] = (int)block;
         v[1] = v[2] = (int)(block + 24 * list);
-        M.gcl((std.nt*)(r + 924), (std.nt*)v);
+        M.AssignStringVector((std.nt*)(r + 924), (std.nt*)v);
         return r;
     }
 
@@ -63,15 +63,15 @@ public unsafe class CreditNoteTests
     {
         byte* t = Note("old", 1), s = Note("new", 3);
         *(int*)t = 1;
-        var target = M.iis(W(t));
-        Assert.True(M.iho(target, M.iis(W(s))) == target);
+        var target = M.CreditNoteIteratorValue(W(t));
+        Assert.True(M.AssignCreditNote(target, M.CreditNoteIteratorValue(W(s))) == target);
         Check(t, NoteStrings, "new", 3);
         Check(s, NoteStrings, "new", 3);
         int block = Native.Word(t, 924);
         // The list at +924 assigned shorter, longer within its capacity, then empty: same block.
         foreach (var (tag, n) in new[] { ("s", 2), ("w", 3), ("e", 0) })
         {
-            M.iho(target, M.iis(W(Note(tag, n))));
+            M.AssignCreditNote(target, M.CreditNoteIteratorValue(W(Note(tag, n))));
             Check(t, NoteStrings, tag, n);
         }
         Assert.Equal(new[] { 1, block, block + 72 }, new[] { Native.Word(t, 0), Native.Word(t, 924), Native.Word(t, 932) });
@@ -81,29 +81,29 @@ public unsafe class CreditNoteTests
     public void CreditNoteCopyMoveAndDeletingDestructor()
     {
         byte* s = Note("cn", 2), c = Native.Alloc(1200), m = Native.Alloc(1200);
-        M.ihu(null, M.iis(W(c)), M.iis(W(s)));
+        M.ConstructCreditNoteViaAllocator(null, M.CreditNoteIteratorValue(W(c)), M.CreditNoteIteratorValue(W(s)));
         Check(c, NoteStrings, "cn", 2);
         Assert.Equal(0x4E, Native.Word(c, 0));
         Assert.NotEqual(Native.Word(s, 924), Native.Word(c, 924));
-        M.ijl(null, M.iis(W(m)), M.iis(W(s)));
+        M.ConstructCreditNoteMove(null, M.CreditNoteIteratorValue(W(m)), M.CreditNoteIteratorValue(W(s)));
         Check(m, NoteStrings, "cn", 2);
         // The moved-from note keeps no strings and no list.
         Assert.Equal(new[] { 0, 0 }, new[] { Native.Word(s, 4 + 16), Native.Word(s, 924) });
-        Assert.True(M.ijn(M.iis(W(c)), 0) == c);
+        Assert.True(M.DeleteCreditNote(M.CreditNoteIteratorValue(W(c)), 0) == c);
         Destroyed(c, NoteStrings);
-        M.ijn(M.iis(W(m)), 1);
+        M.DeleteCreditNote(M.CreditNoteIteratorValue(W(m)), 1);
     }
 
     [Fact]
     public void CreditNoteRangeCopyRollsBack()
     {
         byte* src = Native.Alloc(3600), d = Native.Alloc(3600), e = Native.Alloc(3600);
-        for (int i = 0; i < 3; i++) M.ihu(null, M.iis(W(src + 1200 * i)), M.iis(W(Note("r" + i, i))));
-        Assert.True((byte*)M.ihx(M.iis(W(src)), M.iis(W(src + 3600)), M.iis(W(d)), null) == d + 3600);
+        for (int i = 0; i < 3; i++) M.ConstructCreditNoteViaAllocator(null, M.CreditNoteIteratorValue(W(src + 1200 * i)), M.CreditNoteIteratorValue(W(Note("r" + i, i))));
+        Assert.True((byte*)M.UninitializedCopyCreditNoteRange(M.CreditNoteIteratorValue(W(src)), M.CreditNoteIteratorValue(W(src + 3600)), M.CreditNoteIteratorValue(W(d)), null) == d + 3600);
         for (int i = 0; i < 3; i++) Check(d + 1200 * i, NoteStrings, "r" + i, i);
         // A string of note 2 too long to copy: notes 0 and 1, already built, are destroyed again.
         *(int*)(src + 2400 + 1176 + 16) = -1;
-        Assert.Throws<InvalidOperationException>(() => { M.ihx(M.iis(W(src)), M.iis(W(src + 3600)), M.iis(W(e)), null); });
+        Assert.Throws<InvalidOperationException>(() => { M.UninitializedCopyCreditNoteRange(M.CreditNoteIteratorValue(W(src)), M.CreditNoteIteratorValue(W(src + 3600)), M.CreditNoteIteratorValue(W(e)), null); });
         Destroyed(e, NoteStrings);
         Destroyed(e + 1200, NoteStrings);
     }
@@ -114,39 +114,39 @@ public unsafe class CreditNoteTests
         byte* s = Record(484, PaymentStrings, "pay"), t = Record(484, PaymentStrings, "old");
         byte* c = Native.Alloc(484), m = Native.Alloc(484);
         *(int*)t = 1;
-        Assert.True((byte*)M.ihp((Payment*)t, (Payment*)s) == t);
+        Assert.True((byte*)M.AssignPayment((Payment*)t, (Payment*)s) == t);
         Check(t, PaymentStrings, "pay");
         Assert.Equal(1, Native.Word(t, 0));
-        M.iib(null, (Payment*)c, (Payment*)s);
+        M.ConstructPaymentViaAllocator(null, (Payment*)c, (Payment*)s);
         Check(c, PaymentStrings, "pay");
-        M.ijm(null, (Payment*)m, (Payment*)s);
+        M.ConstructPaymentMove(null, (Payment*)m, (Payment*)s);
         Check(m, PaymentStrings, "pay");
         Assert.Equal("", Native.Text(s + 460));
-        Assert.True(M.ijo((Payment*)c, 0) == c);
+        Assert.True(M.DeletePayment((Payment*)c, 0) == c);
         Destroyed(c, PaymentStrings);
-        M.ijo((Payment*)m, 1);
+        M.DeletePayment((Payment*)m, 1);
     }
 
     [Fact]
     public void PrepaymentCopyMoveDelete()
     {
         byte* s = Record(1248, PrepaymentStrings, "pre", 2), c = Native.Alloc(1248), m = Native.Alloc(1248);
-        M.ihs(null, (Prepayment*)c, (Prepayment*)s);
+        M.ConstructPrepaymentViaAllocator(null, (Prepayment*)c, (Prepayment*)s);
         Check(c, PrepaymentStrings, "pre", 2);
-        M.ijj(null, (Prepayment*)m, (Prepayment*)s);
+        M.ConstructPrepaymentMove(null, (Prepayment*)m, (Prepayment*)s);
         Check(m, PrepaymentStrings, "pre", 2);
         Assert.Equal(new[] { 0, 0 }, new[] { Native.Word(s, 1224 + 16), Native.Word(s, 924) });
-        Assert.True(M.ijp((Prepayment*)c, 0) == c);
+        Assert.True(M.DeletePrepayment((Prepayment*)c, 0) == c);
         Destroyed(c, PrepaymentStrings);
-        M.ijp((Prepayment*)m, 1);
+        M.DeletePrepayment((Prepayment*)m, 1);
     }
 
     [Fact]
     public void PurchaseAndSalesDetailsAssignment()
     {
         byte* t = Record(100, DetailStrings, "old"), u = Record(100, DetailStrings, "old");
-        Assert.True((byte*)M.ikk((PurchaseDetails*)t, (PurchaseDetails*)Record(100, DetailStrings, "buy")) == t);
-        Assert.True((byte*)M.ikl((SalesDetails*)u, (SalesDetails*)Record(100, DetailStrings, "sell")) == u);
+        Assert.True((byte*)M.AssignPurchaseDetails((PurchaseDetails*)t, (PurchaseDetails*)Record(100, DetailStrings, "buy")) == t);
+        Assert.True((byte*)M.AssignSalesDetails((SalesDetails*)u, (SalesDetails*)Record(100, DetailStrings, "sell")) == u);
         Check(t, DetailStrings, "buy");
         Check(u, DetailStrings, "sell");
     }
@@ -160,16 +160,16 @@ public unsafe class CreditNoteTests
         return l;
     }
 
-    // Walks the list: begin imo, end imn, != imh, ++ imu, * inw.
+    // Walks the list: begin JournalLineVectorBegin, end JournalLineVectorEnd, != JournalLineConstIteratorDiffers, ++ JournalLineConstIteratorNext, * JournalLineConstIteratorValue.
     static List<string> Lines(std.tz* v)
     {
         var tags = new List<string>();
         std.ty it, end;
-        M.imo(v, &it);
-        M.imn(v, &end);
-        for (; M.imh(&it, &end); M.imu(&it))
+        M.JournalLineVectorBegin(v, &it);
+        M.JournalLineVectorEnd(v, &end);
+        for (; M.JournalLineConstIteratorDiffers(&it, &end); M.JournalLineConstIteratorNext(&it))
         {
-            byte* l = (byte*)M.inw(&it);
+            byte* l = (byte*)M.JournalLineConstIteratorValue(&it);
             string tag = Native.Text(l + 28);
             tag = tag.Substring(0, tag.Length - 2);
             Check(l, LineStrings, tag);
@@ -181,30 +181,30 @@ public unsafe class CreditNoteTests
 
     static std.tz* Lines(params string[] tags)
     {
-        var v = M.imr((std.tz*)Native.Alloc(12));
-        foreach (string t in tags) M.imk(v, M.imj(U(Line(t))));
+        var v = M.InitJournalLineVector((std.tz*)Native.Alloc(12));
+        foreach (string t in tags) M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line(t))));
         return v;
     }
 
     [Fact]
     public void JournalLineList()
     {
-        Assert.True(M.inp(Lines()));
+        Assert.True(M.JournalLineVectorIsEmpty(Lines()));
         std.tz* v = Lines("a", "b", "c");
-        Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
+        Assert.Equal(new[] { 3u, 3u }, new[] { M.JournalLineVectorSize(v), M.JournalLineVectorCapacity(v) });
         // Full: its own line 1 is copied after the growth.
-        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280)));
-        Assert.Equal(new[] { 4u, 4u }, new[] { M.imm(v), M.inq(v) });
+        M.PushBackJournalLine(v, M.JournalLineIteratorValue(U((byte*)Native.Word(v, 0) + 280)));
+        Assert.Equal(new[] { 4u, 4u }, new[] { M.JournalLineVectorSize(v), M.JournalLineVectorCapacity(v) });
         Assert.Equal(new[] { "a", "b", "c", "b" }, Lines(v));
-        Assert.False(M.inp(v));
-        // iop assigns lines 0 and 1 over the live lines 2 and 3.
+        Assert.False(M.JournalLineVectorIsEmpty(v));
+        // CopyJournalLines assigns lines 0 and 1 over the live lines 2 and 3.
         byte* first = (byte*)Native.Word(v, 0);
-        Assert.True((byte*)M.iop(M.imj(U(first)), M.imj(U(first + 560)), M.imj(U(first + 560))) == first + 1120);
+        Assert.True((byte*)M.CopyJournalLines(M.JournalLineIteratorValue(U(first)), M.JournalLineIteratorValue(U(first + 560)), M.JournalLineIteratorValue(U(first + 560))) == first + 1120);
         Assert.Equal(new[] { "a", "b", "a", "b" }, Lines(v));
-        M.ino(v);
-        Assert.True(M.inp(v));
-        Assert.Equal(new[] { 0u, 4u }, new[] { M.imm(v), M.inq(v) });
-        M.imq(v);
+        M.ClearJournalLineVector(v);
+        Assert.True(M.JournalLineVectorIsEmpty(v));
+        Assert.Equal(new[] { 0u, 4u }, new[] { M.JournalLineVectorSize(v), M.JournalLineVectorCapacity(v) });
+        M.DestroyJournalLineVector(v);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(v, 0), Native.Word(v, 4), Native.Word(v, 8) });
     }
 
@@ -215,14 +215,14 @@ public unsafe class CreditNoteTests
         var caps = new List<uint>();
         for (int i = 0; i < 7; i++)
         {
-            M.imk(v, M.imj(U(Line("g" + i))));
-            caps.Add(M.inq(v));
+            M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line("g" + i))));
+            caps.Add(M.JournalLineVectorCapacity(v));
         }
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9 }, caps);
         // A reserve past the step gets what it asks; past max_size it throws.
-        M.ink(v, 93);
-        Assert.Equal(100u, M.inq(v));
-        Assert.Throws<InvalidOperationException>(() => M.ink(v, 15339168u - 6));
+        M.ReserveJournalLineVector(v, 93);
+        Assert.Equal(100u, M.JournalLineVectorCapacity(v));
+        Assert.Throws<InvalidOperationException>(() => M.ReserveJournalLineVector(v, 15339168u - 6));
         Assert.Equal(Enumerable.Range(0, 7).Select(i => "g" + i), Lines(v));
     }
 
@@ -231,11 +231,11 @@ public unsafe class CreditNoteTests
     {
         std.tz* v = Lines();
         Native.TakeLowBlocks(1900 * 280);
-        M.ink(v, 1900);
+        M.ReserveJournalLineVector(v, 1900);
         Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
-        for (int i = 0; i < 1900; i++) M.imk(v, M.imj(U(Line("h" + i))));
-        M.imk(v, M.imj(U((byte*)Native.Word(v, 0) + 280 * 1200)));
-        Assert.Equal(2850u, M.inq(v));
+        for (int i = 0; i < 1900; i++) M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line("h" + i))));
+        M.PushBackJournalLine(v, M.JournalLineIteratorValue(U((byte*)Native.Word(v, 0) + 280 * 1200)));
+        Assert.Equal(2850u, M.JournalLineVectorCapacity(v));
         Assert.Equal(Enumerable.Range(0, 1900).Select(i => "h" + i).Append("h1200"), Lines(v));
     }
 
@@ -246,13 +246,13 @@ public unsafe class CreditNoteTests
         byte* bad = Line("x");
         *(int*)(bad + 28 + 16) = -1;
         // push_back grows, the copy throws: nothing is added.
-        Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(bad))));
-        M.imk(v, M.imj(U(Line("c"))));
-        Assert.Equal(new[] { 3u, 3u }, new[] { M.imm(v), M.inq(v) });
+        Assert.Throws<InvalidOperationException>(() => M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(bad))));
+        M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line("c"))));
+        Assert.Equal(new[] { 3u, 3u }, new[] { M.JournalLineVectorSize(v), M.JournalLineVectorCapacity(v) });
         // A line of the list can't be copied while it grows: the list is left as it was.
         int first = Native.Word(v, 0);
         *(int*)(first + 280 + 28 + 16) = -1;
-        Assert.Throws<InvalidOperationException>(() => M.imk(v, M.imj(U(Line("d")))));
+        Assert.Throws<InvalidOperationException>(() => M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line("d")))));
         *(int*)(first + 280 + 28 + 16) = 3;
         Assert.Equal(new[] { first, 3 * 280 }, new[] { Native.Word(v, 0), Native.Word(v, 8) - first });
         Assert.Equal(new[] { "a", "b", "c" }, Lines(v));
@@ -262,11 +262,11 @@ public unsafe class CreditNoteTests
     public void ItemAndJournalPredicates()
     {
         byte* item = Native.Alloc(324), journal = Native.Alloc(160);
-        Assert.False(M.ikf((Item*)item));
+        Assert.False(M.ItemHasRequiredFields((Item*)item));
         Native.Str(item + 52, "code");
-        Assert.True(M.ikf((Item*)item));
-        Assert.False(M.ilj((Journal*)journal));
+        Assert.True(M.ItemHasRequiredFields((Item*)item));
+        Assert.False(M.JournalHasRequiredFields((Journal*)journal));
         Native.SetStrings(journal, "set", 4, 28, 52, 76, 100, 124);
-        Assert.False(M.ilj((Journal*)journal));
+        Assert.False(M.JournalHasRequiredFields((Journal*)journal));
     }
 }

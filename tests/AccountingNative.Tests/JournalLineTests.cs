@@ -7,12 +7,12 @@ public unsafe class JournalLineTests
 {
     const int L = 136, C = 112, X = 76;
 
-    /// <summary>A manual journal line with strings tagged tag and, at 124, a list (a block of fdf) of
+    /// <summary>A manual journal line with strings tagged tag and, at 124, a list (a block of AllocateElements) of
     /// TrackingCategories with strings tagged cats.</summary>
     static ManualJournalLine* Line(string tag, params string[] cats)
     {
         byte* line = Recs.Make(L, tag, 124);
-        byte* block = (byte*)Module1.fdf((uint)cats.Length, C, true);
+        byte* block = (byte*)Module1.AllocateElements((uint)cats.Length, C, true);
         for (int i = 0; i < cats.Length * C; i++) block[i] = 0;
         for (int i = 0; i < cats.Length; i++) Recs.Fill(block + i * C, C, cats[i], 100);
         *(int*)(line + 124) = (int)block;
@@ -34,15 +34,15 @@ public unsafe class JournalLineTests
     public void CopyJournalLineAssignsStringsAndList()
     {
         ManualJournalLine* a = Line("a", "c0", "c1", "c2"), b = Line("b", "d0");
-        Module1.CopyJournalLine(b, a);
+        Module1.AssignManualJournalLine(b, a);
         Check(b, "a", "c0", "c1", "c2");
         Check(a, "a", "c0", "c1", "c2");
         int block = Word(b, 124);
         Assert.NotEqual(Word(a, 124), block);
-        Module1.CopyJournalLine(b, Line("e", "e0"));
+        Module1.AssignManualJournalLine(b, Line("e", "e0"));
         Check(b, "e", "e0");
         Recs.Check((byte*)block + C, C, null, 100);
-        Module1.CopyJournalLine(b, Line("f", "f0", "f1"));
+        Module1.AssignManualJournalLine(b, Line("f", "f0", "f1"));
         Check(b, "f", "f0", "f1");
         Assert.Equal(block, Word(b, 124));
         Assert.Equal(block + 3 * C, Word(b, 132));
@@ -52,31 +52,31 @@ public unsafe class JournalLineTests
     public void JournalLineCopyMoveDestroyDelete()
     {
         ManualJournalLine* src = Line("s", "c0", "c1"), copy = (ManualJournalLine*)Alloc(L), moved = (ManualJournalLine*)Alloc(L);
-        Module1.ConstructJournalLine(null, copy, src);
+        Module1.ConstructManualJournalLine(null, copy, src);
         Check(copy, "s", "c0", "c1");
         Check(src, "s", "c0", "c1");
         int block = Word(copy, 124);
         Assert.NotEqual(Word(src, 124), block);
-        Module1.MoveConstructJournalLine(null, moved, copy);
+        Module1.ConstructManualJournalLineMove(null, moved, copy);
         Check(moved, "s", "c0", "c1");
         Assert.Equal(block, Word(moved, 124));
         Check(copy, null);
-        Module1.DestroyJournalLine(null, moved);
+        Module1.DestroyManualJournalLineViaWrappedAllocator(null, moved);
         Recs.Check(moved, L, null, 124);
-        Module1.ConstructJournalLine(null, copy, src);
-        Assert.True(Module1.DeleteJournalLine(copy, 0) == copy);
+        Module1.ConstructManualJournalLine(null, copy, src);
+        Assert.True(Module1.DeleteManualJournalLine(copy, 0) == copy);
         Recs.Check(copy, L, null, 124);
-        Module1.ConstructJournalLine(null, copy = (ManualJournalLine*)Alloc(L), src);
-        Assert.True(Module1.DeleteJournalLine(copy, 1) == copy);
+        Module1.ConstructManualJournalLine(null, copy = (ManualJournalLine*)Alloc(L), src);
+        Assert.True(Module1.DeleteManualJournalLine(copy, 1) == copy);
     }
 
     [Fact]
     public void JournalLineRangeCopyAndMoveRollBack()
     {
         ManualJournalLine* src = (ManualJournalLine*)Alloc(3 * L), dest = (ManualJournalLine*)Alloc(3 * L), moved = (ManualJournalLine*)Alloc(3 * L);
-        for (int i = 0; i < 3; i++) Module1.ConstructJournalLine(null, src + i, Line("r" + i, "c" + i));
-        Assert.True(Module1.UninitializedMoveJournalLineRange(src, src + 3, dest, null) == dest + 3);
-        Assert.True(Module1.UninitializedCopyJournalLineRange(dest, dest + 3, moved, null) == moved + 3);
+        for (int i = 0; i < 3; i++) Module1.ConstructManualJournalLine(null, src + i, Line("r" + i, "c" + i));
+        Assert.True(Module1.UninitializedCopyManualJournalLineRange(src, src + 3, dest, null) == dest + 3);
+        Assert.True(Module1.UninitializedMoveManualJournalLineRange(dest, dest + 3, moved, null) == moved + 3);
         for (int i = 0; i < 3; i++)
         {
             Check(src + i, "r" + i, "c" + i);
@@ -85,7 +85,7 @@ public unsafe class JournalLineTests
         }
         ManualJournalLine* part = (ManualJournalLine*)Alloc(3 * L);
         Recs.Poison((byte*)(src + 2) + 100);
-        Assert.Throws<OutOfMemoryException>(() => Module1.TransferJournalLineRange(src, src + 3, part, null));
+        Assert.Throws<OutOfMemoryException>(() => Module1.UninitializedCopyManualJournalLineRangeAlt2(src, src + 3, part, null));
         Recs.Check(part, L, null, 124);
         Recs.Check(part + 1, L, null, 124);
     }
@@ -93,19 +93,19 @@ public unsafe class JournalLineTests
     [Fact]
     public void JournalLineListBeginEndCapacityGrowth()
     {
-        std.ve* v = (std.ve*)Module1.InitJournalLineVectorPair((std.vm*)Alloc(12), default, null);
-        ManualJournalLine* src = (ManualJournalLine*)Alloc(3 * L), block = Module1.AllocateJournalLines((std.vh*)v, 4);
-        for (int i = 0; i < 3; i++) Module1.ConstructJournalLine(null, src + i, Line("g" + i));
+        std.ve* v = (std.ve*)Module1.InitManualJournalLineVectorPair((std.vm*)Alloc(12), default, null);
+        ManualJournalLine* src = (ManualJournalLine*)Alloc(3 * L), block = Module1.AllocateManualJournalLines((std.vh*)v, 4);
+        for (int i = 0; i < 3; i++) Module1.ConstructManualJournalLine(null, src + i, Line("g" + i));
         *(int*)v = (int)block;
         *(int*)((byte*)v + 8) = (int)(block + 4);
-        *(int*)((byte*)v + 4) = (int)Module1.UninitializedMoveJournalLines(v, src, src + 3, block);
+        *(int*)((byte*)v + 4) = (int)Module1.ManualJournalLineVectorUninitializedCopy(v, src, src + 3, block);
         std.vd b, e;
-        Assert.True(Module1.JournalLineIteratorPointer(Module1.JournalLineVectorBegin(v, &b)) == block);
-        Assert.True(Module1.JournalLineIteratorPointer(Module1.JournalLineVectorEnd(v, &e)) == block + 3);
+        Assert.True(Module1.ManualJournalLineIteratorPointer(Module1.ManualJournalLineVectorBegin(v, &b)) == block);
+        Assert.True(Module1.ManualJournalLineIteratorPointer(Module1.ManualJournalLineVectorEnd(v, &e)) == block + 3);
         Check(block + 2, "g2");
-        Assert.Equal(4u, Module1.JournalLineVectorCapacity(v));
-        Assert.Equal(6u, Module1.GrowJournalLineCapacity(v, 5));
-        Assert.Equal(9u, Module1.GrowJournalLineCapacity(v, 9));
+        Assert.Equal(4u, Module1.ManualJournalLineVectorCapacity(v));
+        Assert.Equal(6u, Module1.GrowManualJournalLineCapacity(v, 5));
+        Assert.Equal(9u, Module1.GrowManualJournalLineCapacity(v, 9));
     }
 
     [Fact]
@@ -138,7 +138,7 @@ public unsafe class JournalLineTests
         Recs.Fill(src + X, X, "s1");
         Recs.Fill(dst, X, "d0");
         Recs.Fill(dst + X, X, "d1");
-        Assert.True(Module1.MoveExternalLinks((ExternalLink*)src, (ExternalLink*)(src + 2 * X), (ExternalLink*)dst) == dst + 2 * X);
+        Assert.True(Module1.CopyExternalLinks((ExternalLink*)src, (ExternalLink*)(src + 2 * X), (ExternalLink*)dst) == dst + 2 * X);
         Recs.Check(dst, X, "s0");
         Recs.Check(dst + X, X, "s1");
         Recs.Check(src, X, "s0");
@@ -149,7 +149,7 @@ public unsafe class JournalLineTests
     {
         std.vv* v = Links();
         Native.TakeLowBlocks(7000 * X);
-        Module1.jhz(v, 7000u);
+        Module1.ReserveExternalLinkVector(v, 7000u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
         ExternalLink* blank = (ExternalLink*)Alloc(X);
         Module1.PushBackExternalLink(v, blank);
@@ -168,7 +168,7 @@ public unsafe class JournalLineTests
         std.vv* v = Links();
         Module1.PushBackExternalLink(v, (ExternalLink*)Recs.Make(X, "k0"));
         // max_size 56512727 less the one held.
-        Assert.Throws<InvalidOperationException>(() => Module1.jhz(v, 56512727u));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveExternalLinkVector(v, 56512727u));
         byte* bad = Recs.Make(X, "b");
         Recs.Poison(bad + 28);
         Assert.Throws<OutOfMemoryException>(() => Module1.PushBackExternalLink(v, (ExternalLink*)bad));
@@ -179,7 +179,7 @@ public unsafe class JournalLineTests
         long saved = *(long*)(second + 44);
         Recs.Poison(second + 28);
         int[] words = { Word(v, 0), Word(v, 4), Word(v, 8) };
-        Assert.Throws<OutOfMemoryException>(() => Module1.jhz(v, 1u));
+        Assert.Throws<OutOfMemoryException>(() => Module1.ReserveExternalLinkVector(v, 1u));
         Assert.Equal(words, new[] { Word(v, 0), Word(v, 4), Word(v, 8) });
         *(long*)(second + 44) = saved;
         Recs.Check((byte*)Word(v, 0), X, "k0");
@@ -190,9 +190,9 @@ public unsafe class JournalLineTests
     [Fact]
     public void JournalLineAndOpeningBalanceRequiredFields()
     {
-        Assert.True(Module1.JournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 28, 52)));
-        Assert.False(Module1.JournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 28)));
-        Assert.False(Module1.JournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 52)));
+        Assert.True(Module1.ManualJournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 28, 52)));
+        Assert.False(Module1.ManualJournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 28)));
+        Assert.False(Module1.ManualJournalLineHasRequiredFields((ManualJournalLine*)Recs.With(L, 52)));
         Assert.True(Module1.OpeningBalanceHasRequiredFields((OpeningBalance*)Recs.With(X, 28, 52)));
         Assert.False(Module1.OpeningBalanceHasRequiredFields((OpeningBalance*)Recs.With(X, 52)));
         Assert.False(Module1.OpeningBalanceHasRequiredFields((OpeningBalance*)Recs.With(X)));

@@ -31,17 +31,17 @@ public unsafe class JsonTests
         return (std.bh*)map;
     }
 
-    // operator[]'s insert path: frl builds the node from the key and links it at the hint.
+    // operator[]'s insert path: JsonObjectEmplaceHint builds the node from the key and links it at the hint.
     static std.fx* Insert(std.bh* map, string key, std.fx* hint)
     {
         std.ih tuple;
-        Module1.frk(&tuple, Native.Str(key));
+        Module1.MakeJsonObjectKeyTuple(&tuple, Native.Str(key));
         std.piecewise_construct_t pc;
         std.dd none;
         std.eg result;
         std.bg where;
         *(int*)&where = (int)hint;
-        Module1.frl(map, &result, where, &pc, &tuple, &none);
+        Module1.JsonObjectEmplaceHint(map, &result, where, &pc, &tuple, &none);
         return *(std.fx**)&result;
     }
 
@@ -74,14 +74,14 @@ public unsafe class JsonTests
         return l + n[12];
     }
 
-    static picojson.ig* Input(string text)
+    static picojson.input* Input(string text)
     {
         byte* buffer = Native.Alloc(text.Length + 1);
         byte[] bytes = Encoding.ASCII.GetBytes(text);
         for (int i = 0; i < bytes.Length; i++) buffer[i] = bytes[i];
         sbyte* first = (sbyte*)buffer, last = first + bytes.Length;
-        picojson.ig* input = (picojson.ig*)Native.Alloc(20);
-        Module1.fpu(input, &first, &last);
+        picojson.input* input = (picojson.input*)Native.Alloc(20);
+        Module1.InitJsonInput(input, &first, &last);
         return input;
     }
 
@@ -92,15 +92,15 @@ public unsafe class JsonTests
         var capacities = new List<uint>();
         for (int i = 0; i < 10; i++)
         {
-            Module1.fqr(array, StringValue("item" + i));
-            capacities.Add(Module1.frc(array));
+            Module1.PushBackJsonValue(array, StringValue("item" + i));
+            capacities.Add(Module1.JsonValueVectorCapacity(array));
         }
 
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9, 9, 9, 13 }, capacities);
         picojson.value* first = *(picojson.value**)array;
         for (int i = 0; i < 10; i++) Assert.Equal("item" + i, TextOf(first + i));
         std.hz end;
-        Assert.Equal((int)(first + 10), *(int*)Module1.fgj(array, &end));
+        Assert.Equal((int)(first + 10), *(int*)Module1.JsonValueVectorEnd(array, &end));
     }
 
     [Fact]
@@ -108,15 +108,15 @@ public unsafe class JsonTests
     {
         std.de* array = NewArray();
         Native.TakeLowBlocks(40000 * 16);
-        Module1.fqv(array, 40000);
-        for (int i = 0; i < 40000; i++) Module1.fqr(array, i == 7 ? StringValue("seventh") : Value(2, i));
+        Module1.ReserveJsonValueVector(array, 40000);
+        for (int i = 0; i < 40000; i++) Module1.PushBackJsonValue(array, i == 7 ? StringValue("seventh") : Value(2, i));
         Assert.True(*(uint*)array >= 0x80000000u, "the block should lie above 2 GB here");
-        Assert.Equal(40000u, Module1.frc(array));
+        Assert.Equal(40000u, Module1.JsonValueVectorCapacity(array));
 
-        Module1.fqr(array, *(picojson.value**)array + 7);
+        Module1.PushBackJsonValue(array, *(picojson.value**)array + 7);
 
         picojson.value* first = *(picojson.value**)array;
-        Assert.Equal(60000u, Module1.frc(array));
+        Assert.Equal(60000u, Module1.JsonValueVectorCapacity(array));
         Assert.Equal("seventh", TextOf(first + 40000));
         Assert.Equal("seventh", TextOf(first + 7));
         Assert.Equal(39999, *(int*)((byte*)(first + 39999) + 8));
@@ -127,29 +127,29 @@ public unsafe class JsonTests
     {
         std.bh* obj = NewObject();
         std.fx* node = Insert(obj, "name", Head(obj));
-        Module1.fdz((picojson.value*)((byte*)node + 40), StringValue("inner"));
+        Module1.JsonValueCopy((picojson.value*)((byte*)node + 40), StringValue("inner"));
         std.de* array = NewArray();
-        Module1.fqr(array, StringValue("text"));
-        Module1.fqr(array, Value(5, (int)obj));
-        Module1.fqr(array, Value(1, 1));
+        Module1.PushBackJsonValue(array, StringValue("text"));
+        Module1.PushBackJsonValue(array, Value(5, (int)obj));
+        Module1.PushBackJsonValue(array, Value(1, 1));
         picojson.value* original = Value(4, (int)array);
 
         picojson.value* copy = Value(0, 0);
-        Module1.fdz(copy, original);
-        Module1.fea(original);
+        Module1.JsonValueCopy(copy, original);
+        Module1.JsonValueDestroy(original);
 
         std.de* copied = *(std.de**)((byte*)copy + 8);
         Assert.NotEqual((int)array, (int)copied);
         picojson.value* items = *(picojson.value**)copied;
         Assert.Equal("text", TextOf(items));
         std.bh* copiedObj = *(std.bh**)((byte*)(items + 1) + 8);
-        Assert.Equal(1u, Module1.fnk(copiedObj));
+        Assert.Equal(1u, Module1.JsonObjectSize(copiedObj));
         byte* root = *(byte**)((byte*)Head(copiedObj) + 4);
         Assert.Equal("name", Native.Text(root + 16));
         Assert.Equal("inner", TextOf((picojson.value*)(root + 40)));
         Assert.Equal((int)root, *(int*)Head(copiedObj));
         Assert.Equal(1, *(int*)((byte*)(items + 2) + 8));
-        Module1.fea(copy);
+        Module1.JsonValueDestroy(copy);
     }
 
     [Fact]
@@ -163,9 +163,9 @@ public unsafe class JsonTests
         Insert(obj, "e", b);
 
         Assert.Equal(new[] { "a", "b", "c", "d", "e" }, Keys(obj));
-        Assert.Equal(5u, Module1.fnk(obj));
+        Assert.Equal(5u, Module1.JsonObjectSize(obj));
         Assert.Equal((int)b, (int)Insert(obj, "b", Head(obj)));
-        Assert.Equal(5u, Module1.fnk(obj));
+        Assert.Equal(5u, Module1.JsonObjectSize(obj));
         Assert.Equal("a", Native.Text((byte*)*(std.fx**)Head(obj) + 16));
         Assert.Equal("e", Native.Text((byte*)*(std.fx**)((byte*)Head(obj) + 8) + 16));
     }
@@ -192,32 +192,32 @@ public unsafe class JsonTests
     [Fact]
     public void ReadingCountsLinesSkipsSpaceAndPushesBack()
     {
-        picojson.ig* input = Input(" \t\n x\n[}");
-        Assert.Equal(1, Module1.fpr(input));
-        Module1.fqc(input);
-        Assert.Equal('x', Module1.fpt(input));
-        Assert.Equal(2, Module1.fpr(input));
-        Module1.fqd(input);
-        Assert.Equal('x', Module1.fpt(input));
-        Assert.True(Module1.fqo(input, '['));
-        Assert.Equal(3, Module1.fpr(input));
-        Assert.False(Module1.fqo(input, ']'));
-        Assert.Equal('}', Module1.fpt(input));
-        Assert.Equal(-1, Module1.fpt(input));
-        Module1.fqd(input);
-        Assert.Equal(-1, Module1.fpt(input));
+        picojson.input* input = Input(" \t\n x\n[}");
+        Assert.Equal(1, Module1.JsonInputLine(input));
+        Module1.JsonInputSkipWhitespace(input);
+        Assert.Equal('x', Module1.JsonInputGetc(input));
+        Assert.Equal(2, Module1.JsonInputLine(input));
+        Module1.JsonInputUngetc(input);
+        Assert.Equal('x', Module1.JsonInputGetc(input));
+        Assert.True(Module1.JsonInputExpect(input, '['));
+        Assert.Equal(3, Module1.JsonInputLine(input));
+        Assert.False(Module1.JsonInputExpect(input, ']'));
+        Assert.Equal('}', Module1.JsonInputGetc(input));
+        Assert.Equal(-1, Module1.JsonInputGetc(input));
+        Module1.JsonInputUngetc(input);
+        Assert.Equal(-1, Module1.JsonInputGetc(input));
     }
 
     [Fact]
     public void FourHexDigitsFailOnABadDigitAndAtTheEnd()
     {
-        picojson.ig* input = Input("00e9Fa0fx12g4");
-        Assert.Equal(0xe9, Module1.fsg(input));
-        Assert.Equal(0xfa0f, Module1.fsg(input));
-        Assert.Equal(-1, Module1.fsg(input));
-        Assert.Equal('x', Module1.fpt(input));
-        Assert.Equal(-1, Module1.fsg(input));
-        Assert.Equal('g', Module1.fpt(input));
-        Assert.Equal(-1, Module1.fsg(input));
+        picojson.input* input = Input("00e9Fa0fx12g4");
+        Assert.Equal(0xe9, Module1.JsonInputParseQuadHex(input));
+        Assert.Equal(0xfa0f, Module1.JsonInputParseQuadHex(input));
+        Assert.Equal(-1, Module1.JsonInputParseQuadHex(input));
+        Assert.Equal('x', Module1.JsonInputGetc(input));
+        Assert.Equal(-1, Module1.JsonInputParseQuadHex(input));
+        Assert.Equal('g', Module1.JsonInputGetc(input));
+        Assert.Equal(-1, Module1.JsonInputParseQuadHex(input));
     }
 }

@@ -7,7 +7,7 @@ using System.Text;
 
 /// <summary>
 /// Test helpers: raw native memory, and std::strings made and read through Module1's own
-/// methods (fgv, foy) as the native callers do.
+/// methods (StringTidy, StringAssignOperator) as the native callers do.
 /// </summary>
 internal static unsafe class Native
 {
@@ -39,8 +39,8 @@ internal static unsafe class Native
         std.cu* s = (std.cu*)p;
         *(int*)(p + 16) = 0;
         *(int*)(p + 20) = 0;
-        Module1.fgv(s, false, 0);
-        fixed (byte* t = Latin1.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
+        Module1.StringTidy(s, false, 0);
+        fixed (byte* t = Latin1.GetBytes(text + "\0")) Module1.StringAssignOperator(s, (sbyte*)t);
         return s;
     }
 

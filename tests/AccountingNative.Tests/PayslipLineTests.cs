@@ -33,26 +33,26 @@ public unsafe class PayslipLineTests
     // Wired by type: begin/end/++/* take the iterator, != the const_iterator (both one word).
     static readonly Kind[] Kinds =
     {
-        K(100, v => M.kpe((zk*)v), (v, e) => M.kpa((zk*)v, (LeaveEarningsLine*)e), (v, n) => M.krx((zk*)v, n), v => M.kpb((zk*)v),
-          (v, i) => M.kpd((zk*)v, (aci*)i), (v, i) => M.kpc((zk*)v, (aci*)i), (a, b) => M.kox((ach*)a, (ach*)b), i => M.koy((aci*)i), i => (byte*)M.koz((aci*)i), (p, f) => M.kmz((LeaveEarningsLine*)p, f)),
-        K(124, v => M.kpm((zl*)v), (v, e) => M.kpi((zl*)v, (TaxLine*)e), (v, n) => M.ksg((zl*)v, n), v => M.kpj((zl*)v),
-          (v, i) => M.kpl((zl*)v, (ack*)i), (v, i) => M.kpk((zl*)v, (ack*)i), (a, b) => M.kpf((acj*)a, (acj*)b), i => M.kpg((ack*)i), i => (byte*)M.kph((ack*)i), (p, f) => M.kna((TaxLine*)p, f)),
-        K(244, v => M.kpu((zm*)v), (v, e) => M.kpq((zm*)v, (SuperannuationLine*)e), (v, n) => M.ksp((zm*)v, n), v => M.kpr((zm*)v),
-          (v, i) => M.kpt((zm*)v, (acm*)i), (v, i) => M.kps((zm*)v, (acm*)i), (a, b) => M.kpn((acl*)a, (acl*)b), i => M.kpo((acm*)i), i => (byte*)M.kpp((acm*)i), (p, f) => M.knb((SuperannuationLine*)p, f)),
-        K(124, v => M.kqc((zn*)v), (v, e) => M.kpy((zn*)v, (ReimbursementLine*)e), (v, n) => M.ksy((zn*)v, n), v => M.kpz((zn*)v),
-          (v, i) => M.kqb((zn*)v, (aco*)i), (v, i) => M.kqa((zn*)v, (aco*)i), (a, b) => M.kpv((acn*)a, (acn*)b), i => M.kpw((aco*)i), i => (byte*)M.kpx((aco*)i), (p, f) => M.knc((ReimbursementLine*)p, f)),
-        K(100, v => M.kqk((zo*)v), (v, e) => M.kqg((zo*)v, (LeaveAccrualLine*)e), (v, n) => M.kth((zo*)v, n), v => M.kqh((zo*)v),
-          (v, i) => M.kqj((zo*)v, (acq*)i), (v, i) => M.kqi((zo*)v, (acq*)i), (a, b) => M.kqd((acp*)a, (acp*)b), i => M.kqe((acq*)i), i => (byte*)M.kqf((acq*)i), (p, f) => M.knd((LeaveAccrualLine*)p, f)),
-        K(124, v => M.kqs((zp*)v), (v, e) => M.kqo((zp*)v, (DeductionLine*)e), (v, n) => M.ktq((zp*)v, n), v => M.kqp((zp*)v),
-          (v, i) => M.kqr((zp*)v, (acs*)i), (v, i) => M.kqq((zp*)v, (acs*)i), (a, b) => M.kql((acr*)a, (acr*)b), i => M.kqm((acs*)i), i => (byte*)M.kqn((acs*)i), (p, f) => M.kne((DeductionLine*)p, f)),
-        K(100, v => M.kra((zq*)v), (v, e) => M.kqw((zq*)v, (TimesheetEarningsLine*)e), (v, n) => M.ktz((zq*)v, n), v => M.kqx((zq*)v),
-          (v, i) => M.kqz((zq*)v, (acu*)i), (v, i) => M.kqy((zq*)v, (acu*)i), (a, b) => M.kqt((act*)a, (act*)b), i => M.kqu((acu*)i), i => (byte*)M.kqv((acu*)i), (p, f) => M.knf((TimesheetEarningsLine*)p, f)),
-        K(124, v => M.EarningsVectorInit((zr*)v), (v, e) => M.EarningsVectorPushBack((zr*)v, (EarningsLine*)e), (v, n) => M.kui((zr*)v, n), v => M.EarningsVectorSize((zr*)v),
-          (v, i) => M.EarningsVectorBegin((zr*)v, (acw*)i), (v, i) => M.EarningsVectorEnd((zr*)v, (acw*)i), (a, b) => M.krb((acv*)a, (acv*)b), i => M.krc((acw*)i), i => (byte*)M.krd((acw*)i), (p, f) => M.kng((EarningsLine*)p, f)),
-        K(100, v => M.lhu((adr*)v), (v, e) => M.lhp((adr*)v, (TimeOffLine*)e), (v, n) => M.lis((adr*)v, n), v => M.lhq((adr*)v),
-          (v, i) => M.lhs((adr*)v, (adq*)i), (v, i) => M.lhr((adr*)v, (adq*)i), (a, b) => M.lhm((adp*)a, (adp*)b), i => M.lhn((adq*)i), i => (byte*)M.lho((adq*)i), (p, f) => M.lnf((TimeOffLine*)p, f), v => M.lht((adr*)v)),
-        K(76, v => M.lid((adu*)v), (v, e) => M.lhy((adu*)v, (BenefitLine*)e), (v, n) => M.ljh((adu*)v, n), v => M.lhz((adu*)v),
-          (v, i) => M.lib((adu*)v, (adt*)i), (v, i) => M.lia((adu*)v, (adt*)i), (a, b) => M.lhv((ads*)a, (ads*)b), i => M.lhw((adt*)i), i => (byte*)M.lhx((adt*)i), (p, f) => M.lng((BenefitLine*)p, f), v => M.lic((adu*)v)),
+        K(100, v => M.InitLeaveEarningsLineVector((zk*)v), (v, e) => M.PushBackLeaveEarningsLine((zk*)v, (LeaveEarningsLine*)e), (v, n) => M.ReserveLeaveEarningsLineVector((zk*)v, n), v => M.LeaveEarningsLineVectorSize((zk*)v),
+          (v, i) => M.LeaveEarningsLineVectorBegin((zk*)v, (aci*)i), (v, i) => M.LeaveEarningsLineVectorEnd((zk*)v, (aci*)i), (a, b) => M.LeaveEarningsLineConstIteratorDiffers((ach*)a, (ach*)b), i => M.LeaveEarningsLineIteratorNext((aci*)i), i => (byte*)M.LeaveEarningsLineIteratorValue((aci*)i), (p, f) => M.DeleteLeaveEarningsLine((LeaveEarningsLine*)p, f)),
+        K(124, v => M.InitTaxLineVector((zl*)v), (v, e) => M.PushBackTaxLine((zl*)v, (TaxLine*)e), (v, n) => M.ReserveTaxLineVector((zl*)v, n), v => M.TaxLineVectorSize((zl*)v),
+          (v, i) => M.TaxLineVectorBegin((zl*)v, (ack*)i), (v, i) => M.TaxLineVectorEnd((zl*)v, (ack*)i), (a, b) => M.TaxLineConstIteratorDiffers((acj*)a, (acj*)b), i => M.TaxLineIteratorNext((ack*)i), i => (byte*)M.TaxLineIteratorValue((ack*)i), (p, f) => M.DeleteTaxLine((TaxLine*)p, f)),
+        K(244, v => M.InitSuperannuationLineVector((zm*)v), (v, e) => M.PushBackSuperannuationLine((zm*)v, (SuperannuationLine*)e), (v, n) => M.ReserveSuperannuationLineVector((zm*)v, n), v => M.SuperannuationLineVectorSize((zm*)v),
+          (v, i) => M.SuperannuationLineVectorBegin((zm*)v, (acm*)i), (v, i) => M.SuperannuationLineVectorEnd((zm*)v, (acm*)i), (a, b) => M.SuperannuationLineConstIteratorDiffers((acl*)a, (acl*)b), i => M.SuperannuationLineIteratorNext((acm*)i), i => (byte*)M.SuperannuationLineIteratorValue((acm*)i), (p, f) => M.DeleteSuperannuationLine((SuperannuationLine*)p, f)),
+        K(124, v => M.InitReimbursementLineVector((zn*)v), (v, e) => M.PushBackReimbursementLine((zn*)v, (ReimbursementLine*)e), (v, n) => M.ReserveReimbursementLineVector((zn*)v, n), v => M.ReimbursementLineVectorSize((zn*)v),
+          (v, i) => M.ReimbursementLineVectorBegin((zn*)v, (aco*)i), (v, i) => M.ReimbursementLineVectorEnd((zn*)v, (aco*)i), (a, b) => M.ReimbursementLineConstIteratorDiffers((acn*)a, (acn*)b), i => M.ReimbursementLineIteratorNext((aco*)i), i => (byte*)M.ReimbursementLineIteratorValue((aco*)i), (p, f) => M.DeleteReimbursementLine((ReimbursementLine*)p, f)),
+        K(100, v => M.InitLeaveAccrualLineVector((zo*)v), (v, e) => M.PushBackLeaveAccrualLine((zo*)v, (LeaveAccrualLine*)e), (v, n) => M.ReserveLeaveAccrualLineVector((zo*)v, n), v => M.LeaveAccrualLineVectorSize((zo*)v),
+          (v, i) => M.LeaveAccrualLineVectorBegin((zo*)v, (acq*)i), (v, i) => M.LeaveAccrualLineVectorEnd((zo*)v, (acq*)i), (a, b) => M.LeaveAccrualLineConstIteratorDiffers((acp*)a, (acp*)b), i => M.LeaveAccrualLineIteratorNext((acq*)i), i => (byte*)M.LeaveAccrualLineIteratorValue((acq*)i), (p, f) => M.DeleteLeaveAccrualLine((LeaveAccrualLine*)p, f)),
+        K(124, v => M.InitDeductionLineVector((zp*)v), (v, e) => M.PushBackDeductionLine((zp*)v, (DeductionLine*)e), (v, n) => M.ReserveDeductionLineVector((zp*)v, n), v => M.DeductionLineVectorSize((zp*)v),
+          (v, i) => M.DeductionLineVectorBegin((zp*)v, (acs*)i), (v, i) => M.DeductionLineVectorEnd((zp*)v, (acs*)i), (a, b) => M.DeductionLineConstIteratorDiffers((acr*)a, (acr*)b), i => M.DeductionLineIteratorNext((acs*)i), i => (byte*)M.DeductionLineIteratorValue((acs*)i), (p, f) => M.DeleteDeductionLine((DeductionLine*)p, f)),
+        K(100, v => M.InitTimesheetEarningsLineVector((zq*)v), (v, e) => M.PushBackTimesheetEarningsLine((zq*)v, (TimesheetEarningsLine*)e), (v, n) => M.ReserveTimesheetEarningsLineVector((zq*)v, n), v => M.TimesheetEarningsLineVectorSize((zq*)v),
+          (v, i) => M.TimesheetEarningsLineVectorBegin((zq*)v, (acu*)i), (v, i) => M.TimesheetEarningsLineVectorEnd((zq*)v, (acu*)i), (a, b) => M.TimesheetEarningsLineConstIteratorDiffers((act*)a, (act*)b), i => M.TimesheetEarningsLineIteratorNext((acu*)i), i => (byte*)M.TimesheetEarningsLineIteratorValue((acu*)i), (p, f) => M.DeleteTimesheetEarningsLine((TimesheetEarningsLine*)p, f)),
+        K(124, v => M.InitEarningsLineVector((zr*)v), (v, e) => M.PushBackEarningsLine((zr*)v, (EarningsLine*)e), (v, n) => M.ReserveEarningsLineVector((zr*)v, n), v => M.EarningsLineVectorSize((zr*)v),
+          (v, i) => M.EarningsLineVectorBegin((zr*)v, (acw*)i), (v, i) => M.EarningsLineVectorEnd((zr*)v, (acw*)i), (a, b) => M.EarningsLineConstIteratorDiffers((acv*)a, (acv*)b), i => M.EarningsLineIteratorNext((acw*)i), i => (byte*)M.EarningsLineIteratorValue((acw*)i), (p, f) => M.DeleteEarningsLine((EarningsLine*)p, f)),
+        K(100, v => M.InitTimeOffLineVector((adr*)v), (v, e) => M.PushBackTimeOffLine((adr*)v, (TimeOffLine*)e), (v, n) => M.ReserveTimeOffLineVector((adr*)v, n), v => M.TimeOffLineVectorSize((adr*)v),
+          (v, i) => M.TimeOffLineVectorBegin((adr*)v, (adq*)i), (v, i) => M.TimeOffLineVectorEnd((adr*)v, (adq*)i), (a, b) => M.TimeOffLineConstIteratorDiffers((adp*)a, (adp*)b), i => M.TimeOffLineIteratorNext((adq*)i), i => (byte*)M.TimeOffLineIteratorValue((adq*)i), (p, f) => M.DeleteTimeOffLine((TimeOffLine*)p, f), v => M.DestroyTimeOffLineVector((adr*)v)),
+        K(76, v => M.InitBenefitLineVector((adu*)v), (v, e) => M.PushBackBenefitLine((adu*)v, (BenefitLine*)e), (v, n) => M.ReserveBenefitLineVector((adu*)v, n), v => M.BenefitLineVectorSize((adu*)v),
+          (v, i) => M.BenefitLineVectorBegin((adu*)v, (adt*)i), (v, i) => M.BenefitLineVectorEnd((adu*)v, (adt*)i), (a, b) => M.BenefitLineConstIteratorDiffers((ads*)a, (ads*)b), i => M.BenefitLineIteratorNext((adt*)i), i => (byte*)M.BenefitLineIteratorValue((adt*)i), (p, f) => M.DeleteBenefitLine((BenefitLine*)p, f), v => M.DestroyBenefitLineVector((adu*)v)),
     };
 
     public static IEnumerable<object[]> All => Enumerable.Range(0, Kinds.Length).Select(k => new object[] { k });
@@ -122,22 +122,22 @@ public unsafe class PayslipLineTests
     public void AssignOneChar()
     {
         cu* s = Native.Str("a text past the inline buffer");
-        Assert.True(M.foy(s, (sbyte)'x') == s);
+        Assert.True(M.StringAssignOperator(s, (sbyte)'x') == s);
         Assert.Equal("x", Native.Text(s));
     }
 
     static readonly (P p, int size, int[] offsets, bool any)[] Predicates =
     {
-        (r => M.knt((PaySchedule*)r), 148, new[] { 28, 52, 76, 100 }, false),
-        (r => M.kog((Payslip*)r), 76, new[] { 28, 52 }, false),
-        (r => M.lnr((PayTemplate*)r), 532, Enumerable.Range(0, 20).Select(i => 52 + 24 * i).ToArray(), false),
-        (r => M.lod((Phone*)r), 124, new[] { 28, 52, 76, 100 }, true),
-        (r => M.lso((ReimbursementLine*)r), 124, new[] { 28, 52, 76, 100 }, false),
-        (r => M.lgu((PayStub*)r), 400, new[] { 28 }, false),
-        (r => M.lox((Prepayment*)r), 1248, new[] { 1176, 1200 }, true),
-        (r => M.lpg((Prepayment*)r), 1248, new[] { 28 }, false),
-        (r => M.lph((Prepayment*)r), 1248, new[] { 1224 }, false),
-        (r => M.lta((ReimbursementType*)r), 100, new[] { 28, 52 }, false),
+        (r => M.PayScheduleHasRequiredFields((PaySchedule*)r), 148, new[] { 28, 52, 76, 100 }, false),
+        (r => M.PayslipHasRequiredFields((Payslip*)r), 76, new[] { 28, 52 }, false),
+        (r => M.PayTemplateHasRequiredFields((PayTemplate*)r), 532, Enumerable.Range(0, 20).Select(i => 52 + 24 * i).ToArray(), false),
+        (r => M.PhoneHasAnyField((Phone*)r), 124, new[] { 28, 52, 76, 100 }, true),
+        (r => M.ReimbursementLineHasRequiredFields((ReimbursementLine*)r), 124, new[] { 28, 52, 76, 100 }, false),
+        (r => M.PayStubHasRequiredFields((PayStub*)r), 400, new[] { 28 }, false),
+        (r => M.PrepaymentHasAnyField((Prepayment*)r), 1248, new[] { 1176, 1200 }, true),
+        (r => M.PrepaymentHasFirstField((Prepayment*)r), 1248, new[] { 28 }, false),
+        (r => M.PrepaymentHasLastField((Prepayment*)r), 1248, new[] { 1224 }, false),
+        (r => M.ReimbursementTypeHasRequiredFields((ReimbursementType*)r), 100, new[] { 28, 52 }, false),
     };
 
     public static IEnumerable<object[]> PredicateRows => Enumerable.Range(0, Predicates.Length).Select(k => new object[] { k });
@@ -223,10 +223,10 @@ public unsafe class PayslipLineTests
         byte* v = NewList(k);
         byte* bad = Line(k.S, "a string on the heap @");
         uint size = *(uint*)(bad + 44);
-        *(uint*)(bad + 44) = 0x80000000u; // the string @28: its copy asks fdf for 2 GB
+        *(uint*)(bad + 44) = 0x80000000u; // the string @28: its copy asks AllocateElements for 2 GB
         Assert.Throws<OutOfMemoryException>(() => k.Push(v, bad));
         Assert.Equal((0u, 1), (k.Size(v), Capacity(k, v)));
-        Assert.NotEqual(Native.Word(v, 0), (int)M.fdf(1, (uint)k.S, true)); // the block was not freed
+        Assert.NotEqual(Native.Word(v, 0), (int)M.AllocateElements(1, (uint)k.S, true)); // the block was not freed
 
         var want = new List<string>();
         for (int i = 0; i < 2; i++)

@@ -4,18 +4,18 @@ public unsafe class StringTests
 {
     static void Assign(std.cu* s, string text)
     {
-        fixed (byte* t = System.Text.Encoding.ASCII.GetBytes(text + "\0")) Module1.foy(s, (sbyte*)t);
+        fixed (byte* t = System.Text.Encoding.ASCII.GetBytes(text + "\0")) Module1.StringAssignOperator(s, (sbyte*)t);
     }
 
     [Fact]
     public void OrderPutsPrefixAndSmallerByteFirst()
     {
-        Assert.True(Module1.fmm(Native.Str("abc"), Native.Str("abd")));
-        Assert.False(Module1.fmm(Native.Str("abd"), Native.Str("abc")));
-        Assert.True(Module1.fmm(Native.Str("ab"), Native.Str("abc")));
-        Assert.False(Module1.fmm(Native.Str("abc"), Native.Str("ab")));
-        Assert.False(Module1.fmm(Native.Str("abc"), Native.Str("abc")));
-        Assert.True(Module1.fmm(Native.Str("z"), Native.Str("\u00e9")));
+        Assert.True(Module1.StringLess(Native.Str("abc"), Native.Str("abd")));
+        Assert.False(Module1.StringLess(Native.Str("abd"), Native.Str("abc")));
+        Assert.True(Module1.StringLess(Native.Str("ab"), Native.Str("abc")));
+        Assert.False(Module1.StringLess(Native.Str("abc"), Native.Str("ab")));
+        Assert.False(Module1.StringLess(Native.Str("abc"), Native.Str("abc")));
+        Assert.True(Module1.StringLess(Native.Str("z"), Native.Str("\u00e9")));
     }
 
     [Fact]
@@ -41,7 +41,7 @@ public unsafe class StringTests
     {
         sbyte* p = (sbyte*)Native.Alloc(64);
         for (int i = 0; i < 64; i++) p[i] = (sbyte)i;
-        Assert.True(Module1.mrg(p, p + 40, p + 3) == p + 43);
+        Assert.True(Module1.CopyCharRange(p, p + 40, p + 3) == p + 43);
         for (int i = 0; i < 40; i++) Assert.Equal(i, p[i + 3]);
     }
 }

@@ -34,16 +34,16 @@ public unsafe class TaxComponentTests
         return (TimesheetLine*)p;
     }
 
-    /// <summary>Walks the list with its const_iterator: begin lyo, end lyn, != lyh, ++ lyu, * lzv.</summary>
+    /// <summary>Walks the list with its const_iterator: begin TaxComponentVectorBegin, end TaxComponentVectorEnd, != TaxComponentConstIteratorDiffers, ++ TaxComponentConstIteratorNext, * TaxComponentConstIteratorValue.</summary>
     private static List<string> Names(std.afb* v)
     {
         var names = new List<string>();
         std.afa it, end;
-        Module1.lyo(v, &it);
-        Module1.lyn(v, &end);
-        for (; Module1.lyh(&it, &end); Module1.lyu(&it))
+        Module1.TaxComponentVectorBegin(v, &it);
+        Module1.TaxComponentVectorEnd(v, &end);
+        for (; Module1.TaxComponentConstIteratorDiffers(&it, &end); Module1.TaxComponentConstIteratorNext(&it))
         {
-            byte* c = (byte*)Module1.lzv(&it);
+            byte* c = (byte*)Module1.TaxComponentConstIteratorValue(&it);
             Assert.Equal(0x7A6, Native.Word(c, 0));
             Assert.Equal(Long + Native.Text(c + 28), Native.Text(c + 76));
             names.Add(Native.Text(c + 28));
@@ -51,16 +51,16 @@ public unsafe class TaxComponentTests
         return names;
     }
 
-    /// <summary>Walks the timesheet lines: begin is the first word, end mds, != mdm, ++ mdn, * mdo.</summary>
+    /// <summary>Walks the timesheet lines: begin is the first word, end TimesheetLineVectorEnd, != TimesheetLineConstIteratorDiffers, ++ TimesheetLineIteratorNext, * TimesheetLineIteratorValue.</summary>
     private static List<string> Lines(std.afr* v)
     {
         var names = new List<string>();
         std.afq it, end;
         *(int*)&it = *(int*)v;
-        Module1.mds(v, &end);
-        for (; Module1.mdm((std.afp*)&it, (std.afp*)&end); Module1.mdn(&it))
+        Module1.TimesheetLineVectorEnd(v, &end);
+        for (; Module1.TimesheetLineConstIteratorDiffers((std.afp*)&it, (std.afp*)&end); Module1.TimesheetLineIteratorNext(&it))
         {
-            byte* l = (byte*)Module1.mdo(&it);
+            byte* l = (byte*)Module1.TimesheetLineIteratorValue(&it);
             int units = Native.Word(l, 76);
             Assert.Equal(-units, Native.Word(l, 84));
             names.Add(Native.Text(l + 28).Substring(Long.Length) + ":" + units);
@@ -72,42 +72,42 @@ public unsafe class TaxComponentTests
     {
         var v = (std.afb*)Native.Alloc(12);
         *(int*)v = *((int*)v + 1) = *((int*)v + 2) = 0x5555;
-        return Module1.lyr(v);
+        return Module1.InitTaxComponentVector(v);
     }
 
     [Fact]
     public void TaxComponentList()
     {
         std.afb* v = NewComponents();
-        Assert.True(Module1.lzp(v));
-        Assert.Equal(0u, Module1.lzq(v));
+        Assert.True(Module1.TaxComponentVectorIsEmpty(v));
+        Assert.Equal(0u, Module1.TaxComponentVectorCapacity(v));
         for (int i = 0; i < 4; i++)
         {
             TaxComponent* c = Component("c" + i);
-            Module1.lyk(v, c);
-            Module1.lxb(c);
+            Module1.PushBackTaxComponent(v, c);
+            Module1.DestroyTaxComponent(c);
         }
-        Assert.Equal(4u, Module1.lym(v));
-        Assert.Equal(4u, Module1.lzq(v));
+        Assert.Equal(4u, Module1.TaxComponentVectorSize(v));
+        Assert.Equal(4u, Module1.TaxComponentVectorCapacity(v));
         // Full: pushing its own element 2 grows the block and still copies c2.
-        Module1.lyk(v, (TaxComponent*)(*(int*)v + 200));
-        Assert.Equal(5u, Module1.lym(v));
-        Assert.Equal(6u, Module1.lzq(v));
-        Assert.False(Module1.lzp(v));
+        Module1.PushBackTaxComponent(v, (TaxComponent*)(*(int*)v + 200));
+        Assert.Equal(5u, Module1.TaxComponentVectorSize(v));
+        Assert.Equal(6u, Module1.TaxComponentVectorCapacity(v));
+        Assert.False(Module1.TaxComponentVectorIsEmpty(v));
         Assert.Equal(new[] { "c0", "c1", "c2", "c3", "c2" }, Names(v));
 
         int first = *(int*)v;
-        Module1.lzo(v);
-        Assert.True(Module1.lzp(v));
-        Assert.Equal(0u, Module1.lym(v));
-        Assert.Equal(6u, Module1.lzq(v));
-        Module1.lyk(v, Component("again"));
+        Module1.ClearTaxComponentVector(v);
+        Assert.True(Module1.TaxComponentVectorIsEmpty(v));
+        Assert.Equal(0u, Module1.TaxComponentVectorSize(v));
+        Assert.Equal(6u, Module1.TaxComponentVectorCapacity(v));
+        Module1.PushBackTaxComponent(v, Component("again"));
         Assert.Equal(first, *(int*)v);
         Assert.Equal(new[] { "again" }, Names(v));
 
-        Module1.lyq(v);
+        Module1.DestroyTaxComponentVector(v);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(v, 0), Native.Word(v, 4), Native.Word(v, 8) });
-        Module1.lyq(v);
+        Module1.DestroyTaxComponentVector(v);
     }
 
     [Fact]
@@ -116,21 +116,21 @@ public unsafe class TaxComponentTests
         TaxComponent* target = Component("old");
         *(int*)target = 0x1111;
         TaxComponent* source = Component("new");
-        Assert.True(Module1.mbm(target, source) == target);
+        Assert.True(Module1.AssignTaxComponent(target, source) == target);
         Assert.Equal(0x1111, Native.Word(target, 0));
         Assert.Equal("new", Native.Text((byte*)target + 28));
         Assert.Equal(Long + "new", Native.Text((byte*)target + 76));
-        Module1.lxb(source);
+        Module1.DestroyTaxComponent(source);
         Assert.Equal(Long + "new", Native.Text((byte*)target + 76));
 
         // Flags 0 tears the strings down and keeps the block; flags 1 also frees it.
-        Assert.True(Module1.mcf(target, 0) == target);
+        Assert.True(Module1.DeleteTaxComponent(target, 0) == target);
         foreach (int off in new[] { 4, 28, 52, 76 })
         {
             Assert.Equal("", Native.Text((byte*)target + off));
             Assert.Equal(15, Native.Word(target, off + 20));
         }
-        Assert.True(Module1.mcf(Component("gone"), 1) != null);
+        Assert.True(Module1.DeleteTaxComponent(Component("gone"), 1) != null);
     }
 
     [Fact]
@@ -139,12 +139,12 @@ public unsafe class TaxComponentTests
         var v = (std.afr*)Native.Alloc(12);
         for (int i = 0; i < 3; i++)
         {
-            Module1.mdp(v, Line("t" + i, i));
+            Module1.PushBackTimesheetLine(v, Line("t" + i, i));
         }
-        Assert.Equal(3u, Module1.mdr(v));
+        Assert.Equal(3u, Module1.TimesheetLineVectorSize(v));
         // Full (capacity 3): its own line 1 is copied after the growth.
-        Module1.mdp(v, (TimesheetLine*)(*(int*)v + 88));
-        Assert.Equal(4u, Module1.mdr(v));
+        Module1.PushBackTimesheetLine(v, (TimesheetLine*)(*(int*)v + 88));
+        Assert.Equal(4u, Module1.TimesheetLineVectorSize(v));
         Assert.Equal(new[] { "t0:0", "t1:1", "t2:2", "t1:1" }, Lines(v));
     }
 
@@ -153,12 +153,12 @@ public unsafe class TaxComponentTests
     {
         var cases = new (int size, int[] checkedAt, int[] skipped, Check check)[]
         {
-            (244, new[] { 28, 52, 76, 100, 124, 148, 172, 196, 220 }, new[] { 4 }, p => Module1.lue((SuperannuationLine*)p)),
-            (124, new[] { 28, 52, 100 }, new[] { 4, 76 }, p => Module1.lve((SuperFundProduct*)p)),
-            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.lvr((TaxComponent*)p)),
-            (124, new[] { 28, 52, 76, 100 }, new[] { 4 }, p => Module1.lwj((TaxLine*)p)),
-            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.mcm((TimeOffLine*)p)),
-            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.mcz((Timesheet*)p)),
+            (244, new[] { 28, 52, 76, 100, 124, 148, 172, 196, 220 }, new[] { 4 }, p => Module1.SuperannuationLineFieldsEmpty((SuperannuationLine*)p)),
+            (124, new[] { 28, 52, 100 }, new[] { 4, 76 }, p => Module1.SuperFundProductFieldsEmpty((SuperFundProduct*)p)),
+            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.TaxComponentFieldsEmpty((TaxComponent*)p)),
+            (124, new[] { 28, 52, 76, 100 }, new[] { 4 }, p => Module1.TaxLineFieldsEmpty((TaxLine*)p)),
+            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.TimeOffLineFieldsEmpty((TimeOffLine*)p)),
+            (100, new[] { 28, 52, 76 }, new[] { 4 }, p => Module1.TimesheetFieldsEmpty((Timesheet*)p)),
         };
         foreach (var c in cases)
         {
@@ -177,9 +177,9 @@ public unsafe class TaxComponentTests
         }
 
         Assert.Equal(new[] { false, true, false, true, false, true, false, false, false, true, false, true, false, true, false, true },
-            new[] { Module1.luc(null), Module1.lud(null), Module1.lup(null), Module1.luq(null), Module1.lvc(null), Module1.lvd(null),
-                Module1.lvp(null), Module1.lvq(null), Module1.lwh(null), Module1.lwi(null), Module1.lwu(null), Module1.lwv(null),
-                Module1.mck(null), Module1.mcl(null), Module1.mcx(null), Module1.mcy(null) });
+            new[] { Module1.SuperannuationLineDefaultFlag(null), Module1.SuperannuationLineEnabledFlag(null), Module1.SuperFundDefaultFlag(null), Module1.SuperFundEnabledFlag(null), Module1.SuperFundProductDefaultFlag(null), Module1.SuperFundProductEnabledFlag(null),
+                Module1.TaxComponentDefaultFlag(null), Module1.TaxComponentSecondaryFlag(null), Module1.TaxLineDefaultFlag(null), Module1.TaxLineEnabledFlag(null), Module1.TaxRateDefaultFlag(null), Module1.TaxRateEnabledFlag(null),
+                Module1.TimeOffLineDefaultFlag(null), Module1.TimeOffLineEnabledFlag(null), Module1.TimesheetDefaultFlag(null), Module1.TimesheetEnabledFlag(null) });
     }
 
     [Fact]
@@ -193,9 +193,9 @@ public unsafe class TaxComponentTests
         TimesheetLine* l = Line("x", 1);
         for (int i = 0; i < 10; i++)
         {
-            Module1.lyk(v, c);
-            components.Add(Module1.lzq(v));
-            Module1.mdp(t, l);
+            Module1.PushBackTaxComponent(v, c);
+            components.Add(Module1.TaxComponentVectorCapacity(v));
+            Module1.PushBackTimesheetLine(t, l);
             lines.Add((uint)((Native.Word(t, 8) - Native.Word(t, 0)) / 88));
         }
         var expected = new uint[] { 1, 2, 3, 4, 6, 6, 9, 9, 9, 13 };
@@ -203,22 +203,22 @@ public unsafe class TaxComponentTests
         Assert.Equal(expected, lines);
 
         // A request beyond half again is taken as it is; one within the free room changes nothing.
-        Module1.lzk(v, 20);
-        Module1.mel(t, 20);
-        Assert.Equal(30u, Module1.lzq(v));
+        Module1.ReserveTaxComponentVector(v, 20);
+        Module1.ReserveTimesheetLineVector(t, 20);
+        Assert.Equal(30u, Module1.TaxComponentVectorCapacity(v));
         Assert.Equal(30, (Native.Word(t, 8) - Native.Word(t, 0)) / 88);
         int before = *(int*)v;
-        Module1.lzk(v, 20);
+        Module1.ReserveTaxComponentVector(v, 20);
         Assert.Equal(before, *(int*)v);
 
         // Past max_size (42949672 and 48806446 elements): length_error, the list untouched.
-        var e = Assert.Throws<InvalidOperationException>(() => Module1.lzk(v, 42949672 - 10 + 1));
+        var e = Assert.Throws<InvalidOperationException>(() => Module1.ReserveTaxComponentVector(v, 42949672 - 10 + 1));
         Assert.Equal("vector<T> too long", e.Message);
-        e = Assert.Throws<InvalidOperationException>(() => Module1.mel(t, 48806446 - 10 + 1));
+        e = Assert.Throws<InvalidOperationException>(() => Module1.ReserveTimesheetLineVector(t, 48806446 - 10 + 1));
         Assert.Equal("vector<T> too long", e.Message);
-        Assert.Equal(30u, Module1.lzq(v));
-        Assert.Equal(10u, Module1.lym(v));
-        Assert.Equal(10u, Module1.mdr(t));
+        Assert.Equal(30u, Module1.TaxComponentVectorCapacity(v));
+        Assert.Equal(10u, Module1.TaxComponentVectorSize(v));
+        Assert.Equal(10u, Module1.TimesheetLineVectorSize(t));
     }
 
     [Fact]
@@ -228,31 +228,31 @@ public unsafe class TaxComponentTests
         std.afb* v = NewComponents();
         var t = (std.afr*)Native.Alloc(12);
         Native.TakeLowBlocks(n * 88);
-        Module1.lzk(v, n);
-        Module1.mel(t, n);
+        Module1.ReserveTaxComponentVector(v, n);
+        Module1.ReserveTimesheetLineVector(t, n);
         TaxComponent* c = Component("");
         TimesheetLine* l = Line("", 0);
         for (int i = 0; i < n; i++)
         {
             Native.Str((byte*)c + 28, "c" + i);
             Native.Str((byte*)c + 76, Long + "c" + i);
-            Module1.lyk(v, c);
+            Module1.PushBackTaxComponent(v, c);
             Native.Str((byte*)l + 28, Long + "t" + i);
             *(int*)((byte*)l + 76) = i;
             *(int*)((byte*)l + 84) = -i;
-            Module1.mdp(t, l);
+            Module1.PushBackTimesheetLine(t, l);
         }
         Assert.True((uint)Native.Word(v, 8) >= 0x80000000u && (uint)Native.Word(t, 8) >= 0x80000000u);
-        Assert.Equal(Module1.lym(v), Module1.lzq(v));
+        Assert.Equal(Module1.TaxComponentVectorSize(v), Module1.TaxComponentVectorCapacity(v));
 
-        Module1.lyk(v, (TaxComponent*)(*(int*)v + 2 * 100));
-        Module1.mdp(t, (TimesheetLine*)(*(int*)t + 3 * 88));
+        Module1.PushBackTaxComponent(v, (TaxComponent*)(*(int*)v + 2 * 100));
+        Module1.PushBackTimesheetLine(t, (TimesheetLine*)(*(int*)t + 3 * 88));
         List<string> names = Names(v), lines = Lines(t);
         Assert.Equal(n + 1, names.Count);
         Assert.Equal(new[] { "c0", "c" + (n - 1), "c2" }, new[] { names[0], names[n - 1], names[n] });
         Assert.Equal(new[] { "t0:0", $"t{n - 1}:{n - 1}", "t3:3" }, new[] { lines[0], lines[n - 1], lines[n] });
 
-        Module1.lyq(v);
+        Module1.DestroyTaxComponentVector(v);
         Assert.Equal(0, Native.Word(v, 8));
     }
 
@@ -263,22 +263,22 @@ public unsafe class TaxComponentTests
         var t = (std.afr*)Native.Alloc(12);
         for (int i = 0; i < 3; i++)
         {
-            Module1.lyk(v, Component("c" + i));
-            Module1.mdp(t, Line("t" + i, i));
+            Module1.PushBackTaxComponent(v, Component("c" + i));
+            Module1.PushBackTimesheetLine(t, Line("t" + i, i));
         }
         // A string whose size word is past max_size makes its copy throw "string too long".
         TaxComponent* bad = Component("bad");
         *(int*)((byte*)bad + 52 + 16) = -1;
-        var e = Assert.Throws<InvalidOperationException>(() => Module1.lyk(v, bad));
+        var e = Assert.Throws<InvalidOperationException>(() => Module1.PushBackTaxComponent(v, bad));
         Assert.Equal("string too long", e.Message);
         Assert.Equal(new[] { "c0", "c1", "c2" }, Names(v));
 
-        // mel copies with mgv: a bad line in the middle undoes the whole reserve.
+        // ReserveTimesheetLineVector copies with CopyConstructTimesheetLine: a bad line in the middle undoes the whole reserve.
         TimesheetLine* line = (TimesheetLine*)(*(int*)t + 88);
         *(int*)((byte*)line + 52 + 16) = -1;
         var words = new[] { Native.Word(t, 0), Native.Word(t, 4), Native.Word(t, 8) };
-        Assert.Throws<InvalidOperationException>(() => Module1.mel(t, 10));
-        Assert.Throws<InvalidOperationException>(() => Module1.mdp(t, line));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveTimesheetLineVector(t, 10));
+        Assert.Throws<InvalidOperationException>(() => Module1.PushBackTimesheetLine(t, line));
         Assert.Equal(words, new[] { Native.Word(t, 0), Native.Word(t, 4), Native.Word(t, 8) });
         *(int*)((byte*)line + 52 + 16) = 2;
         Assert.Equal(new[] { "t0:0", "t1:1", "t2:2" }, Lines(t));

@@ -43,27 +43,27 @@ public unsafe class TrackingCategoryTests
     public void TrackingOptionListMembersAndAssignment()
     {
         var a = (std.px*)Native.Alloc(12);
-        Assert.True(M.gry(a, Options("o", 4)) == a);
+        Assert.True(M.AssignTrackingOptionVector(a, Options("o", 4)) == a);
         Assert.Equal(Seq("o", 4), Names(a));
-        Assert.Equal(new[] { 4u, 4u }, new[] { M.gsl(a), M.gsm(a) });
+        Assert.Equal(new[] { 4u, 4u }, new[] { M.TrackingOptionVectorSize(a), M.TrackingOptionVectorCapacity(a) });
         int first = Native.Word(a, 0);
         Assert.Equal(7, Native.Word((void*)first, 0));
         *(int*)first = 9;
         // Shorter, then longer within the capacity: the block and the live word @0 stay.
-        M.gry(a, Options("p", 2));
+        M.AssignTrackingOptionVector(a, Options("p", 2));
         Assert.Equal(Seq("p", 2), Names(a));
-        M.gry(a, Options("q", 3));
+        M.AssignTrackingOptionVector(a, Options("q", 3));
         Assert.Equal(Seq("q", 3), Names(a));
-        M.gry(a, a);
-        Assert.Equal(new[] { first, 9, 3, 4 }, new[] { Native.Word(a, 0), Native.Word((void*)first, 0), (int)M.gsl(a), (int)M.gsm(a) });
+        M.AssignTrackingOptionVector(a, a);
+        Assert.Equal(new[] { first, 9, 3, 4 }, new[] { Native.Word(a, 0), Native.Word((void*)first, 0), (int)M.TrackingOptionVectorSize(a), (int)M.TrackingOptionVectorCapacity(a) });
         // Larger than the capacity: a new block of the source's size.
-        M.gry(a, Options("r", 6));
+        M.AssignTrackingOptionVector(a, Options("r", 6));
         Assert.Equal(Seq("r", 6), Names(a));
-        Assert.False(M.gsk(a));
-        M.gsj(a);
-        Assert.True(M.gsk(a));
-        Assert.Equal(new[] { 0u, 6u }, new[] { M.gsl(a), M.gsm(a) });
-        M.guj(a);
+        Assert.False(M.TrackingOptionVectorIsEmpty(a));
+        M.ClearTrackingOptionVector(a);
+        Assert.True(M.TrackingOptionVectorIsEmpty(a));
+        Assert.Equal(new[] { 0u, 6u }, new[] { M.TrackingOptionVectorSize(a), M.TrackingOptionVectorCapacity(a) });
+        M.DestroyTrackingOptionVector(a);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(a, 0), Native.Word(a, 4), Native.Word(a, 8) });
     }
 
@@ -74,7 +74,7 @@ public unsafe class TrackingCategoryTests
         *(int*)c = 5;
         Native.SetStrings(c, name, 4, 28, 52);
         Native.Str(c + 76, Long + name);
-        M.gry((std.px*)(c + 100), Options(name, n));
+        M.AssignTrackingOptionVector((std.px*)(c + 100), Options(name, n));
         return (TrackingCategory*)c;
     }
 
@@ -89,14 +89,14 @@ public unsafe class TrackingCategoryTests
     {
         TrackingCategory* source = Category("src", 3);
         byte* copy = Native.Alloc(112);
-        M.gvu(null, (TrackingCategory*)copy, source);
+        M.ConstructTrackingCategory(null, (TrackingCategory*)copy, source);
         CheckCategory(copy, "src", 3);
         Assert.Equal(5, Native.Word(copy, 0));
         Assert.NotEqual(Native.Word(source, 100), Native.Word(copy, 100));
 
         TrackingCategory* target = Category("old", 1);
         *(int*)target = 8;
-        Assert.True(M.grw(target, source) == target);
+        Assert.True(M.AssignTrackingCategory(target, source) == target);
         CheckCategory((byte*)target, "src", 3);
         Assert.Equal(8, Native.Word(target, 0));
 
@@ -104,12 +104,12 @@ public unsafe class TrackingCategoryTests
         int* list = (int*)Native.Alloc(12), moved = (int*)Native.Alloc(12);
         list[0] = (int)copy;
         list[1] = list[2] = (int)(copy + 112);
-        Assert.True(M.roa((std.nv*)moved, (std.nv*)list) == (std.nv*)moved);
+        Assert.True(M.MoveConstructTrackingCategoryVector((std.nv*)moved, (std.nv*)list) == (std.nv*)moved);
         Assert.Equal(new[] { (int)copy, (int)(copy + 112), 0, 0 }, new[] { moved[0], moved[2], list[0], list[2] });
 
-        Assert.True(M.gud(target, 0) == target);
+        Assert.True(M.DeleteTrackingCategory(target, 0) == target);
         Assert.Equal(new[] { 0, 15, 0 }, new[] { Native.Word(target, 76 + 16), Native.Word(target, 76 + 20), Native.Word(target, 100) });
-        M.gud((TrackingCategory*)moved[0], 1);
+        M.DeleteTrackingCategory((TrackingCategory*)moved[0], 1);
     }
 
     [Fact]
@@ -119,16 +119,16 @@ public unsafe class TrackingCategoryTests
         std.px* bad = Options("b", 3);
         *(int*)(Native.Word(bad, 0) + 200 + 52 + 16) = -1;
         var a = (std.px*)Native.Alloc(12);
-        M.gry(a, Options("a", 1));
-        Assert.Throws<InvalidOperationException>(() => { M.gry(a, bad); });
+        M.AssignTrackingOptionVector(a, Options("a", 1));
+        Assert.Throws<InvalidOperationException>(() => { M.AssignTrackingOptionVector(a, bad); });
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(a, 0), Native.Word(a, 4), Native.Word(a, 8) });
 
         // A category range whose second category can't be copied: the first is destroyed.
         byte* src = Native.Alloc(224), dest = Native.Alloc(224);
-        M.gvu(null, (TrackingCategory*)src, Category("c", 2));
-        M.gvu(null, (TrackingCategory*)(src + 112), Category("d", 2));
+        M.ConstructTrackingCategory(null, (TrackingCategory*)src, Category("c", 2));
+        M.ConstructTrackingCategory(null, (TrackingCategory*)(src + 112), Category("d", 2));
         *(int*)(src + 112 + 76 + 16) = -1;
-        Assert.Throws<InvalidOperationException>(() => { M.gtp((TrackingCategory*)src, (TrackingCategory*)(src + 224), (TrackingCategory*)dest, null); });
+        Assert.Throws<InvalidOperationException>(() => { M.UninitializedCopyTrackingCategoryRangeAlt((TrackingCategory*)src, (TrackingCategory*)(src + 224), (TrackingCategory*)dest, null); });
         Assert.Equal(new[] { 0, 15, 0 }, new[] { Native.Word(dest, 4 + 16), Native.Word(dest, 4 + 20), Native.Word(dest, 100) });
     }
 
@@ -160,10 +160,10 @@ public unsafe class TrackingCategoryTests
     [Fact]
     public void ContactPartsCopyDestroyDelete()
     {
-        Part(124, 100, (d, s) => M.gsz(null, (PaymentTerm*)d, (PaymentTerm*)s), p => M.gti(null, (PaymentTerm*)p), (p, f) => M.gtz((PaymentTerm*)p, f));
-        Part(124, 100, (d, s) => M.gtb(null, (Phone*)d, (Phone*)s), p => M.gtj(null, (Phone*)p), (p, f) => M.gua((Phone*)p, f));
-        Part(268, 244, (d, s) => M.gtd(null, (Address*)d, (Address*)s), p => M.gtk(null, (Address*)p), (p, f) => M.gub((Address*)p, f));
-        Part(148, 124, (d, s) => M.gtf(null, (ContactPerson*)d, (ContactPerson*)s), p => M.gtl(null, (ContactPerson*)p), (p, f) => M.guc((ContactPerson*)p, f));
+        Part(124, 100, (d, s) => M.ConstructPaymentTerm(null, (PaymentTerm*)d, (PaymentTerm*)s), p => M.DestroyPaymentTermViaAllocator(null, (PaymentTerm*)p), (p, f) => M.DeletePaymentTerm((PaymentTerm*)p, f));
+        Part(124, 100, (d, s) => M.ConstructPhone(null, (Phone*)d, (Phone*)s), p => M.DestroyPhoneViaAllocator(null, (Phone*)p), (p, f) => M.DeletePhone((Phone*)p, f));
+        Part(268, 244, (d, s) => M.ConstructAddress(null, (Address*)d, (Address*)s), p => M.DestroyAddressViaAllocator(null, (Address*)p), (p, f) => M.DeleteAddress((Address*)p, f));
+        Part(148, 124, (d, s) => M.ConstructContactPerson(null, (ContactPerson*)d, (ContactPerson*)s), p => M.DestroyContactPersonViaAllocator(null, (ContactPerson*)p), (p, f) => M.DeleteContactPerson((ContactPerson*)p, f));
     }
 
     [Fact]
@@ -173,15 +173,15 @@ public unsafe class TrackingCategoryTests
         byte* s = Native.Alloc(256), d = Native.Alloc(256), cat = Native.Alloc(112);
         *(int*)s = 3;
         for (int off = 4; off <= 220; off += 24) Native.Str(s + off, Long + off);
-        M.gvu(null, (TrackingCategory*)cat, Category("t", 2));
+        M.ConstructTrackingCategory(null, (TrackingCategory*)cat, Category("t", 2));
         *(int*)(s + 244) = (int)cat;
         *(int*)(s + 248) = *(int*)(s + 252) = (int)(cat + 112);
-        M.gtm(null, (LineItem*)d, (LineItem*)s);
+        M.ConstructLineItemMove(null, (LineItem*)d, (LineItem*)s);
         Assert.Equal(new[] { 3, (int)cat, (int)(cat + 112), 0, 0 }, new[] { Native.Word(d, 0), Native.Word(d, 244), Native.Word(d, 252), Native.Word(s, 244), Native.Word(s, 252) });
         for (int off = 4; off <= 220; off += 24) Assert.Equal(new[] { Long + off, "" }, new[] { Native.Text(d + off), Native.Text(s + off) });
-        M.gth(null, (LineItem*)s);
-        Assert.True(M.gty((LineItem*)d, 0) == d);
+        M.DestroyLineItemViaAllocator(null, (LineItem*)s);
+        Assert.True(M.DeleteLineItem((LineItem*)d, 0) == d);
         Assert.Equal(new[] { 0, 15 }, new[] { Native.Word(d, 220 + 16), Native.Word(d, 220 + 20) });
-        M.gty((LineItem*)Native.Alloc(256), 1);
+        M.DeleteLineItem((LineItem*)Native.Alloc(256), 1);
     }
 }

@@ -24,20 +24,20 @@ public unsafe class XeroObjectListTests
     public void StringCopyMoveSubstringReplace()
     {
         cu* src = Native.Str(Long), dst = (cu*)Native.Alloc(24), mv = (cu*)Native.Alloc(24), sub = (cu*)Native.Alloc(24);
-        Module1.mkw(null, dst, src);
+        Module1.ConstructStringViaAllocator(null, dst, src);
         Assert.Equal(Long, Native.Text(dst));
         Assert.Equal(Long, Native.Text(src));
-        Module1.mla(null, mv, src);
+        Module1.ConstructStringMove(null, mv, src);
         Assert.Equal(Long, Native.Text(mv));
         Assert.Equal("", Native.Text(src));
-        Module1.ffj(sub, mv, 2, 4, null);
+        Module1.StringInitSubstring(sub, mv, 2, 4, null);
         Assert.Equal("text", Native.Text(sub));
         cu* s = Native.Str("hello world");
-        Module1.fud(s, 0, 5, Native.Str("HELLO"));
+        Module1.StringReplace(s, 0, 5, Native.Str("HELLO"));
         Assert.Equal("HELLO world", Native.Text(s));
-        Module1.fud(s, 6, 99, s);
+        Module1.StringReplace(s, 6, 99, s);
         Assert.Equal("HELLO HELLO world", Native.Text(s));
-        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.fud(Native.Str("ab"), 3, 0, Native.Str("x")));
+        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.StringReplace(Native.Str("ab"), 3, 0, Native.Str("x")));
     }
 
     [Fact]
@@ -49,16 +49,16 @@ public unsafe class XeroObjectListTests
         for (int i = 0; i < 5; i++)
         {
             cu* s = Native.Str(Long + i);
-            Module1.rym(v, s);
+            Module1.PushBackStringMove(v, s);
             Assert.Equal("", Native.Text(s));
             Assert.Equal(caps[i], Cap(v, 24));
         }
-        Module1.rym(v, (cu*)(W(v, 0) + 24));
-        Module1.rym(v, (cu*)(W(v, 0) + 48));
+        Module1.PushBackStringMove(v, (cu*)(W(v, 0) + 24));
+        Module1.PushBackStringMove(v, (cu*)(W(v, 0) + 48));
         Assert.Equal(9u, Cap(v, 24));
         string[] texts = { Long + 0, "", "", Long + 3, Long + 4, Long + 1, Long + 2 };
         for (int i = 0; i < 7; i++) Assert.Equal(texts[i], At(v, 24, i, 0));
-        Module1.msp(m);
+        Module1.XeroObjectManagerClearStringList(m);
         Assert.Equal(0u, Size(v, 24));
         Assert.Equal(9u, Cap(v, 24));
     }
@@ -66,23 +66,23 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void TrackingOptionListPushBackWalkAndGrowth()
     {
-        var v = Module1.gww((px*)Native.Alloc(12));
+        var v = Module1.InitTrackingOptionVector((px*)Native.Alloc(12));
         uint[] caps = { 1, 2, 3, 4, 6, 6 };
         for (int i = 0; i < 6; i++)
         {
             var o = (TrackingOption*)Rec(100, "" + i, 4, 76);
             *(int*)o = 77;
-            if (i < 5) Module1.mmd(v, o); else Module1.ryn(v, o);
+            if (i < 5) Module1.PushBackTrackingOption(v, o); else Module1.PushBackTrackingOptionMove(v, o);
             Assert.Equal(i < 5 ? Long + i : "", Native.Text((byte*)o + 76));
             Assert.Equal(caps[i], Cap(v, 100));
         }
         agp it, end;
-        Module1.gxa(v, &it);
-        Module1.gwz(v, &end);
+        Module1.TrackingOptionVectorBegin(v, &it);
+        Module1.TrackingOptionVectorEnd(v, &end);
         int n = 0;
-        for (; Module1.mma((ns*)&it, (ns*)&end); Module1.mmb(&it), n++)
+        for (; Module1.TrackingOptionConstIteratorDiffers((ns*)&it, (ns*)&end); Module1.TrackingOptionIteratorNext(&it), n++)
         {
-            byte* e = (byte*)Module1.mmc(&it);
+            byte* e = (byte*)Module1.TrackingOptionIteratorValue(&it);
             Assert.Equal(77, *(int*)e);
             foreach (int off in new[] { 4, 28, 52, 76 }) Assert.Equal(Long + n, Native.Text(e + off));
         }
@@ -92,47 +92,47 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void RecordListsPushBackWalkClearDestroy()
     {
-        var lt = Module1.mtf((ahc*)Native.Alloc(12));
-        var ps = Module1.mtq((ahf*)Native.Alloc(12));
+        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        var ps = Module1.InitPayStubVector((ahf*)Native.Alloc(12));
         for (int i = 0; i < 3; i++)
         {
-            Module1.msz(lt, (LinkedTransaction*)Rec(244, "" + i, 4, 220));
+            Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "" + i, 4, 220));
             byte* p = Rec(400, "" + i, 4, 364);
             *(int*)(p + 396) = i;
-            Module1.mtk(ps, (PayStub*)p);
+            Module1.PushBackPayStub(ps, (PayStub*)p);
         }
-        Assert.Equal(3u, Module1.mtb(lt));
-        Assert.Equal(3u, Module1.mtm(ps));
+        Assert.Equal(3u, Module1.LinkedTransactionVectorSize(lt));
+        Assert.Equal(3u, Module1.PayStubVectorSize(ps));
         ahb a, ae;
         ahe b, be;
         int n = 0;
-        for (Module1.mtd(lt, &a), Module1.mtc(lt, &ae); Module1.msv((aha*)&a, (aha*)&ae); Module1.msw(&a), n++)
-            Assert.Equal(Long + n, Native.Text((byte*)Module1.msx(&a) + 220));
+        for (Module1.LinkedTransactionVectorBegin(lt, &a), Module1.LinkedTransactionVectorEnd(lt, &ae); Module1.LinkedTransactionConstIteratorDiffers((aha*)&a, (aha*)&ae); Module1.LinkedTransactionIteratorNext(&a), n++)
+            Assert.Equal(Long + n, Native.Text((byte*)Module1.LinkedTransactionIteratorValue(&a) + 220));
         Assert.Equal(3, n);
         n = 0;
-        for (Module1.mto(ps, &b), Module1.mtn(ps, &be); Module1.mtg((ahd*)&b, (ahd*)&be); Module1.mth(&b), n++)
+        for (Module1.PayStubVectorBegin(ps, &b), Module1.PayStubVectorEnd(ps, &be); Module1.PayStubConstIteratorDiffers((ahd*)&b, (ahd*)&be); Module1.PayStubIteratorNext(&b), n++)
         {
-            Assert.Equal(Long + n, Native.Text((byte*)Module1.mti(&b) + 364));
-            Assert.Equal(n, *(int*)((byte*)Module1.mti(&b) + 396));
+            Assert.Equal(Long + n, Native.Text((byte*)Module1.PayStubIteratorValue(&b) + 364));
+            Assert.Equal(n, *(int*)((byte*)Module1.PayStubIteratorValue(&b) + 396));
         }
         Assert.Equal(3, n);
         int e0 = W(lt, 0);
-        Module1.msy(lt);
-        Module1.mtj(ps);
-        Assert.Equal(0u, Module1.mtb(lt) + Module1.mtm(ps));
+        Module1.ClearLinkedTransactionVector(lt);
+        Module1.ClearPayStubVector(ps);
+        Assert.Equal(0u, Module1.LinkedTransactionVectorSize(lt) + Module1.PayStubVectorSize(ps));
         Assert.Equal(new[] { 3u, 3u }, new[] { Cap(lt, 244), Cap(ps, 400) });
         Assert.Equal(15, Native.Word((byte*)e0, 220 + 20));
-        Module1.msz(lt, (LinkedTransaction*)Rec(244, "x", 4, 220));
+        Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "x", 4, 220));
         Assert.Equal(e0, W(lt, 0));
-        Module1.mte(lt);
-        Module1.mtp(ps);
+        Module1.DestroyLinkedTransactionVector(lt);
+        Module1.DestroyPayStubVector(ps);
         Assert.Equal(0, W(lt, 0) | W(lt, 1) | W(lt, 2) | W(ps, 0) | W(ps, 1) | W(ps, 2));
 
         var sch = (ahi*)Native.Alloc(12);
-        byte* blk = (byte*)Module1.fdf(3, 148, true);
+        byte* blk = (byte*)Module1.AllocateElements(3, 148, true);
         for (int i = 0; i < 2; i++) for (int o = 4; o <= 124; o += 24) Native.Str(blk + 148 * i + o, Long);
         *(int*)sch = (int)blk; *((int*)sch + 1) = (int)blk + 296; *((int*)sch + 2) = (int)blk + 444;
-        Module1.mtu(sch);
+        Module1.ClearPayScheduleVector(sch);
         Assert.Equal((int)blk, W(sch, 1));
         Assert.Equal(3u, Cap(sch, 148));
         Assert.Equal(15, Native.Word(blk, 148 + 124 + 20));
@@ -141,82 +141,82 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void PushBackOfOwnElementAboveTwoGigabytesAndAcrossGrowth()
     {
-        var px = Module1.gww((px*)Native.Alloc(12));
-        var lt = Module1.mtf((ahc*)Native.Alloc(12));
-        var ps = Module1.mtq((ahf*)Native.Alloc(12));
+        var px = Module1.InitTrackingOptionVector((px*)Native.Alloc(12));
+        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        var ps = Module1.InitPayStubVector((ahf*)Native.Alloc(12));
         Native.TakeLowBlocks(600000);
-        Module1.mmm(px, 6000);
-        Module1.nde(lt, 2500);
-        Module1.ndw(ps, 1500);
+        Module1.ReserveTrackingOptionVector(px, 6000);
+        Module1.ReserveLinkedTransactionVector(lt, 2500);
+        Module1.ReservePayStubVector(ps, 1500);
         foreach (int blk in new[] { W(px, 0), W(lt, 0), W(ps, 0) }) Assert.True((uint)blk >= 0x80000000u, "the block should lie above 2 GB");
         for (int i = 0; i < 3; i++)
         {
-            Module1.mmd(px, (TrackingOption*)Rec(100, "" + i, 4, 76));
-            Module1.msz(lt, (LinkedTransaction*)Rec(244, "" + i, 4, 220));
-            Module1.mtk(ps, (PayStub*)Rec(400, "" + i, 4, 364));
+            Module1.PushBackTrackingOption(px, (TrackingOption*)Rec(100, "" + i, 4, 76));
+            Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "" + i, 4, 220));
+            Module1.PushBackPayStub(ps, (PayStub*)Rec(400, "" + i, 4, 364));
         }
-        Module1.mmd(px, (TrackingOption*)(W(px, 0) + 200));
-        Module1.msz(lt, (LinkedTransaction*)(W(lt, 0) + 488));
-        Module1.mtk(ps, (PayStub*)(W(ps, 0) + 800));
+        Module1.PushBackTrackingOption(px, (TrackingOption*)(W(px, 0) + 200));
+        Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)(W(lt, 0) + 488));
+        Module1.PushBackPayStub(ps, (PayStub*)(W(ps, 0) + 800));
         Assert.Equal(Long + 2, At(px, 100, 3, 52));
         Assert.Equal(Long + 2, At(lt, 244, 3, 220));
         Assert.Equal(Long + 2, At(ps, 400, 3, 364));
 
-        var full = Module1.mtf((ahc*)Native.Alloc(12));
-        Module1.msz(full, (LinkedTransaction*)Rec(244, "0", 4, 220));
-        Module1.msz(full, (LinkedTransaction*)Rec(244, "1", 4, 220));
-        Module1.msz(full, (LinkedTransaction*)(W(full, 0) + 244));
+        var full = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)Rec(244, "0", 4, 220));
+        Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)Rec(244, "1", 4, 220));
+        Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)(W(full, 0) + 244));
         Assert.Equal(Long + 1, At(full, 244, 2, 28));
     }
 
     [Fact]
     public void PushBackRollbackAndLengthLimit()
     {
-        var lt = Module1.mtf((ahc*)Native.Alloc(12));
-        Module1.msz(lt, (LinkedTransaction*)Rec(244, "0", 4, 220));
+        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "0", 4, 220));
         byte* e = (byte*)W(lt, 0);
         int[] before = { W(lt, 0), W(lt, 1), W(lt, 2) };
         *(int*)(e + 52 + 16) = 0x7FFFFFF0;
-        Assert.Throws<OutOfMemoryException>(() => Module1.msz(lt, (LinkedTransaction*)Rec(244, "1", 4, 220)));
+        Assert.Throws<OutOfMemoryException>(() => Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "1", 4, 220)));
         Assert.Equal(before, new[] { W(lt, 0), W(lt, 1), W(lt, 2) });
         *(int*)(e + 52 + 16) = Long.Length + 1;
         byte* bad = Rec(244, "", 4, 220);
         *(int*)(bad + 52 + 16) = 0x7FFFFFF0;
-        Assert.Throws<OutOfMemoryException>(() => Module1.msz(lt, (LinkedTransaction*)bad));
-        Assert.Equal(1u, Module1.mtb(lt));
+        Assert.Throws<OutOfMemoryException>(() => Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)bad));
+        Assert.Equal(1u, Module1.LinkedTransactionVectorSize(lt));
         Assert.Equal(Long + 0, At(lt, 244, 0, 52));
-        Assert.Throws<InvalidOperationException>(() => Module1.nde(lt, 17602324));
-        Assert.Throws<InvalidOperationException>(() => Module1.ndw(Module1.mtq((ahf*)Native.Alloc(12)), 10737419));
-        Assert.Throws<InvalidOperationException>(() => Module1.mmm(Module1.gww((px*)Native.Alloc(12)), 42949673));
-        Assert.Throws<InvalidOperationException>(() => Module1.mkg((afs*)Native.Alloc(12), 178956971));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveLinkedTransactionVector(lt, 17602324));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReservePayStubVector(Module1.InitPayStubVector((ahf*)Native.Alloc(12)), 10737419));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveTrackingOptionVector(Module1.InitTrackingOptionVector((px*)Native.Alloc(12)), 42949673));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveStringVector((afs*)Native.Alloc(12), 178956971));
     }
 
     [Fact]
     public void XeroObjectListTeardownAndDeletingDestructor()
     {
-        var v = Module1.mqj((nb*)Native.Alloc(12));
-        byte* blk = (byte*)Module1.fdf(3, 28, true);
+        var v = Module1.InitXeroObjectVector((nb*)Native.Alloc(12));
+        byte* blk = (byte*)Module1.AllocateElements(3, 28, true);
         Native.Str(blk + 4, Long);
         Native.Str(blk + 32, Long);
         *(int*)v = (int)blk; *((int*)v + 1) = (int)blk + 56; *((int*)v + 2) = (int)blk + 84;
-        Module1.mqi(v);
+        Module1.DestroyXeroObjectVector(v);
         Assert.Equal(0, W(v, 0) | W(v, 1) | W(v, 2));
         byte* x = Rec(28, "", 4, 4);
-        Assert.True(Module1.mrq((XeroObject*)x, 0) == x);
+        Assert.True(Module1.DeleteXeroObject((XeroObject*)x, 0) == x);
         Assert.Equal(0, Native.Word(x, 20));
         Assert.Equal(15, Native.Word(x, 24));
         Native.Str(x + 4, Long);
-        Assert.True(Module1.mrq((XeroObject*)x, 1) == x);
+        Assert.True(Module1.DeleteXeroObject((XeroObject*)x, 1) == x);
     }
 
     [Fact]
     public void ClockGivesNowAndLocalFields()
     {
         long t = 0;
-        long r = Module1.mpm(&t);
+        long r = Module1.CurrentTime(&t);
         Assert.Equal(r, t);
         Assert.InRange(r, DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 5, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
-        int* f = (int*)Module1.mpl(&t);
+        int* f = (int*)Module1.LocalTime(&t);
         DateTime l = DateTimeOffset.FromUnixTimeSeconds(t).LocalDateTime;
         Assert.Equal(new[] { l.Second, l.Minute, l.Hour, l.Day, l.Month - 1, l.Year - 1900 }, new[] { f[0], f[1], f[2], f[3], f[4], f[5] });
     }
@@ -225,14 +225,14 @@ public unsafe class XeroObjectListTests
     public void Predicates()
     {
         byte* tc = Native.Alloc(112), to = Native.Alloc(100), wl = Native.Alloc(220);
-        Assert.False(Module1.mlg((TrackingCategory*)tc));
-        Assert.False(Module1.mnj((TrackingOption*)to));
-        Assert.True(Module1.mpc((WorkLocation*)wl));
+        Assert.False(Module1.TrackingCategoryHasRequiredFields((TrackingCategory*)tc));
+        Assert.False(Module1.TrackingOptionHasRequiredFields((TrackingOption*)to));
+        Assert.True(Module1.WorkLocationFieldsEmpty((WorkLocation*)wl));
         Native.Str(tc + 52, "x");
         Native.Str(to + 52, "x");
         Native.Str(wl + 124, "x");
-        Assert.True(Module1.mlg((TrackingCategory*)tc));
-        Assert.True(Module1.mnj((TrackingOption*)to));
-        Assert.False(Module1.mpc((WorkLocation*)wl));
+        Assert.True(Module1.TrackingCategoryHasRequiredFields((TrackingCategory*)tc));
+        Assert.True(Module1.TrackingOptionHasRequiredFields((TrackingOption*)to));
+        Assert.False(Module1.WorkLocationFieldsEmpty((WorkLocation*)wl));
     }
 }
