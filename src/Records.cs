@@ -71,7 +71,7 @@ namespace picojson
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct input { }
 }
 
-// The records that only Module1.3.cs uses, in the namespace its using line names.
+// The records that only Module1.CreditNotesPaymentsAndJournalLines.cs uses, in the namespace its using line names.
 namespace Connect_F2X_Pro
 {
     [StructLayout(LayoutKind.Sequential, Size = 1200)] internal struct CreditNote { }

@@ -5,7 +5,7 @@ using Xunit;
 using M = Module1;
 
 /// <summary>
-/// Module1.3: credit notes, payments, prepayments, details, the journal-line list, predicates. The
+/// Module1.CreditNotesPaymentsAndJournalLines.cs: credit notes, payments, prepayments, details, the journal-line list, predicates. The
 /// piece's own record types are reached through its iterator dereferences (CreditNoteIteratorValue, JournalLineIteratorValue).
 /// </summary>
 public unsafe class CreditNoteTests

@@ -7,8 +7,9 @@ using Xunit;
 using M = Module1;
 
 /// <summary>
-/// The eight payslip line lists (Module1.6/1.7), the TimeOffLine and BenefitLine lists
-/// (Module1.8/1.9), one-char string assign and the predicates of these pieces.
+/// The eight payslip line lists (Module1.PayLineVectors.cs, Module1.PayLineIteratorsAndStorage.cs), the
+/// TimeOffLine and BenefitLine lists (Module1.PayLineCopiesAndTimeOffBenefitVectors.cs,
+/// Module1.TimeOffBenefitInternalsAndChecks.cs), one-char string assign and the predicates of these pieces.
 /// </summary>
 public unsafe class PayslipLineTests
 {

@@ -2,7 +2,7 @@ using System;
 using std;
 using Xunit;
 
-/// <summary>Module1.12.cs and Module1.13.cs: the element layer of the 21 record lists.</summary>
+/// <summary>Module1.RecordListConstruction.cs and Module1.RecordListMovesAndDestruction.cs: the element layer of the 21 record lists.</summary>
 public unsafe class RecordStorageTests
 {
     const string Long = "a text longer than the inline buffer ";

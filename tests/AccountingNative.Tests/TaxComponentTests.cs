@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Xunit;
 
 /// <summary>
-/// Module1.10: the TaxComponent (100 bytes) and TimesheetLine (88 bytes) lists, the TaxComponent
+/// Module1.TaxComponentsAndTimesheetLines.cs: the TaxComponent (100 bytes) and TimesheetLine (88 bytes) lists, the TaxComponent
 /// record, and the validation predicates of the records in that piece.
 /// </summary>
 public unsafe class TaxComponentTests

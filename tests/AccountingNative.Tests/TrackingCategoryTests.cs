@@ -4,7 +4,7 @@ using System.Linq;
 using Xunit;
 using M = Module1;
 
-/// <summary>Module1.2: the TrackingOption list, TrackingCategory and the contact parts.</summary>
+/// <summary>Module1.TrackingCategoriesAndContacts.cs: the TrackingOption list, TrackingCategory and the contact parts.</summary>
 public unsafe class TrackingCategoryTests
 {
     const string Long = "a text long enough for a heap buffer ";

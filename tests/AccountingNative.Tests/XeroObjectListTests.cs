@@ -2,7 +2,7 @@ using System;
 using std;
 using Xunit;
 
-/// <summary>Module1.11.cs: string copies, the string list, the record lists, XeroObject, clock.</summary>
+/// <summary>Module1.StringListTrackingOptionsAndXeroObjects.cs: string copies, the string list, the record lists, XeroObject, clock.</summary>
 public unsafe class XeroObjectListTests
 {
     const string Long = "a text longer than the inline buffer ";
