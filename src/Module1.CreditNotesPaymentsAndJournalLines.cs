@@ -561,14 +561,12 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag CreditNotePointerCategory(CreditNote* first, CreditNote* last)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PaymentPointerCategory(Payment* first, Payment* last)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>

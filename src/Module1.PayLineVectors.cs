@@ -5,8 +5,7 @@ internal partial class Module1
 {
 	internal unsafe static _Nonscalar_ptr_iterator_tag DeductionLinePointerCategory(DeductionLine* _First, DeductionLine* _Last)
 	{
-		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
@@ -32,8 +31,7 @@ internal partial class Module1
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag TimesheetEarningsLinePointerCategory(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last)
 	{
-		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
@@ -55,8 +53,7 @@ internal partial class Module1
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag EarningsLinePointerCategory(EarningsLine* _First, EarningsLine* _Last)
 	{
-		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>

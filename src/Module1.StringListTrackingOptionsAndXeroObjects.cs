@@ -957,8 +957,7 @@ internal partial class Module1
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag XeroObjectPointerCategory(XeroObject *A_0, XeroObject *A_1)
 	{
-		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return nonscalar;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, agu *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
@@ -976,8 +975,7 @@ internal partial class Module1
 
 	internal unsafe static _Scalar_ptr_iterator_tag CharPointerCategory(sbyte *A_0, sbyte *A_1)
 	{
-		_Scalar_ptr_iterator_tag scalar = default(_Scalar_ptr_iterator_tag);
-		return scalar;
+		return default(_Scalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static sbyte *CopyCharRange(sbyte *_First, sbyte *_Last, sbyte *_Dest, _Scalar_ptr_iterator_tag __unnamed003)

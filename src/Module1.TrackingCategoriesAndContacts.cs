@@ -71,26 +71,22 @@ internal partial class Module1
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag PaymentTermPointerCategory(PaymentTerm* _First, PaymentTerm* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag PhonePointerCategory(Phone* _First, Phone* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag AddressPointerCategory(Address* _First, Address* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag ContactPersonPointerCategory(ContactPerson* _First, ContactPerson* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   internal static unsafe void DestroyLineItemWithAllocator(std.of* _Al, LineItem* _Ptr)
@@ -1229,8 +1225,7 @@ internal partial class Module1
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag TrackingOptionPointerCategory(TrackingOption* _First, TrackingOption* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   /// <summary>
@@ -1309,8 +1304,7 @@ internal partial class Module1
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag TrackingCategoryPointerCategory(TrackingCategory* _First, TrackingCategory* _Last)
   {
-    std._Nonscalar_ptr_iterator_tag Nonscalar_ptr_iterator_tag = new std._Nonscalar_ptr_iterator_tag();
-    return Nonscalar_ptr_iterator_tag;
+    return new std._Nonscalar_ptr_iterator_tag();
   }
 
   /// <summary>
