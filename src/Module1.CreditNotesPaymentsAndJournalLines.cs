@@ -4,7 +4,7 @@ using Connect_F2X_Pro;
 
 internal partial class Module1
 {
-	// The container at CreditNote+924 (std.nt, 12 bytes) has no known element type: the plainest
+	// The container at CreditNote+924 (std.vector_string_Alt, 12 bytes) has no known element type: the plainest
 	// reading is taken, a vector (first @0, last @4, end of storage @8) of 24-byte std::strings.
 
 	/// <summary>
@@ -14,7 +14,7 @@ internal partial class Module1
 	/// build throws, what it built is destroyed (and a rebuilt block freed) before the exception
 	/// passes on.
 	/// </summary>
-	internal unsafe static std.nt* AssignStringVector(std.nt* target, std.nt* _Right)
+	internal unsafe static std.vector_string_Alt* AssignStringVector(std.vector_string_Alt* target, std.vector_string_Alt* _Right)
 	{
 		if (target == _Right)
 		{
@@ -22,13 +22,13 @@ internal partial class Module1
 		}
 		uint count = (uint)((*(int*)((byte*)_Right + (nint)4) - *(int*)_Right) / 24);
 		uint size = (uint)((*(int*)((byte*)target + (nint)4) - *(int*)target) / 24);
-		std.cu* source = (std.cu*)(void*)(*(int*)_Right);
-		std.cu* sourceLast = (std.cu*)(void*)(*(int*)((byte*)_Right + (nint)4));
+		std.basic_string* source = (std.basic_string*)(void*)(*(int*)_Right);
+		std.basic_string* sourceLast = (std.basic_string*)(void*)(*(int*)((byte*)_Right + (nint)4));
 		bool rebuilt = count > (uint)((*(int*)((byte*)target + (nint)8) - *(int*)target) / 24);
 		if (rebuilt)
 		{
 			// Not enough capacity: every string is destroyed and the old block freed first.
-			for (std.cu* text = (std.cu*)(void*)(*(int*)target); text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
+			for (std.basic_string* text = (std.basic_string*)(void*)(*(int*)target); text != (std.basic_string*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.basic_string*)((byte*)text + 24))
 			{
 				StringTidy(text, true, 0u);
 			}
@@ -49,33 +49,33 @@ internal partial class Module1
 			*(int*)((byte*)target + (nint)8) = (int)block + (int)count * 24;
 			size = 0u;
 		}
-		std.cu* destination = (std.cu*)(void*)(*(int*)target);
+		std.basic_string* destination = (std.basic_string*)(void*)(*(int*)target);
 		for (uint i = 0u; i < count && i < size; i++)
 		{
 			StringCopyAssign(destination, source);
-			destination = (std.cu*)((byte*)destination + 24);
-			source = (std.cu*)((byte*)source + 24);
+			destination = (std.basic_string*)((byte*)destination + 24);
+			source = (std.basic_string*)((byte*)source + 24);
 		}
 		// Strings past the new size are destroyed; none are left when the list grows.
-		for (std.cu* text = destination; text != (std.cu*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.cu*)((byte*)text + 24))
+		for (std.basic_string* text = destination; text != (std.basic_string*)(void*)(*(int*)((byte*)target + (nint)4)); text = (std.basic_string*)((byte*)text + 24))
 		{
 			StringTidy(text, true, 0u);
 		}
-		std.cu* built = destination;
+		std.basic_string* built = destination;
 		try
 		{
-			for (; source != sourceLast; source = (std.cu*)((byte*)source + 24))
+			for (; source != sourceLast; source = (std.basic_string*)((byte*)source + 24))
 			{
 				*(int*)((byte*)destination + (nint)16) = 0;
 				*(int*)((byte*)destination + (nint)20) = 0;
 				StringTidy(destination, false, 0u);
 				StringAssign(destination, source, 0u, uint.MaxValue);
-				destination = (std.cu*)((byte*)destination + 24);
+				destination = (std.basic_string*)((byte*)destination + 24);
 			}
 		}
 		catch
 		{
-			for (; built != destination; built = (std.cu*)((byte*)built + 24))
+			for (; built != destination; built = (std.basic_string*)((byte*)built + 24))
 			{
 				StringTidy(built, true, 0u);
 			}
@@ -102,18 +102,18 @@ internal partial class Module1
 		*(int*)target = *(int*)source;
 		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
 		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
+			std.basic_string* text = (std.basic_string*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
 			StringTidy(text, false, 0u);
-			StringAssign(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+			StringAssign(text, (std.basic_string*)((byte*)source + offset), 0u, uint.MaxValue);
 		}
 		CopyConstructContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
-		std.nt* list = (std.nt*)((byte*)target + (nint)924);
+		std.vector_string_Alt* list = (std.vector_string_Alt*)((byte*)target + (nint)924);
 		*(int*)list = 0;
 		*(int*)((byte*)list + (nint)4) = 0;
 		*(int*)((byte*)list + (nint)8) = 0;
-		AssignStringVector(list, (std.nt*)((byte*)source + (nint)924));
+		AssignStringVector(list, (std.vector_string_Alt*)((byte*)source + (nint)924));
 	}
 
 	/// <summary>
@@ -133,12 +133,12 @@ internal partial class Module1
 	{
 		for (int offset = 1176; offset >= 936; offset -= 24)
 		{
-			StringTidy((std.cu*)((byte*)creditNote + offset), true, 0u);
+			StringTidy((std.basic_string*)((byte*)creditNote + offset), true, 0u);
 		}
 		int first = *(int*)((byte*)creditNote + (nint)924);
 		if (first != 0)
 		{
-			for (std.cu* text = (std.cu*)(void*)first; text != (std.cu*)(void*)(*(int*)((byte*)creditNote + (nint)928)); text = (std.cu*)((byte*)text + 24))
+			for (std.basic_string* text = (std.basic_string*)(void*)first; text != (std.basic_string*)(void*)(*(int*)((byte*)creditNote + (nint)928)); text = (std.basic_string*)((byte*)text + 24))
 			{
 				StringTidy(text, true, 0u);
 			}
@@ -146,7 +146,7 @@ internal partial class Module1
 		}
 		for (int offset = 900; offset >= 852; offset -= 24)
 		{
-			StringTidy((std.cu*)((byte*)creditNote + offset), true, 0u);
+			StringTidy((std.basic_string*)((byte*)creditNote + offset), true, 0u);
 		}
 		DestroyContact((Contact*)((byte*)creditNote + (nint)76));
 		DestroyRecord((byte*)creditNote, 76);
@@ -163,8 +163,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DestroyPrepayment(Prepayment* prepayment)
 	{
-		StringTidy((std.cu*)((byte*)prepayment + 1224), true, 0u);
-		StringTidy((std.cu*)((byte*)prepayment + 1200), true, 0u);
+		StringTidy((std.basic_string*)((byte*)prepayment + 1224), true, 0u);
+		StringTidy((std.basic_string*)((byte*)prepayment + 1200), true, 0u);
 		DestroyCreditNote((CreditNote*)prepayment);
 	}
 
@@ -175,27 +175,27 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CreditNote* AssignCreditNote(CreditNote* target, CreditNote* source)
 	{
-		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)4), (std.basic_string*)((byte*)source + (nint)4));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)28), (std.basic_string*)((byte*)source + (nint)28));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)52), (std.basic_string*)((byte*)source + (nint)52));
 		AssignContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)852), (std.cu*)((byte*)source + (nint)852));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)876), (std.cu*)((byte*)source + (nint)876));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)900), (std.cu*)((byte*)source + (nint)900));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)852), (std.basic_string*)((byte*)source + (nint)852));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)876), (std.basic_string*)((byte*)source + (nint)876));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)900), (std.basic_string*)((byte*)source + (nint)900));
 		// Offset 924 is copied with AssignStringVector rather than StringCopyAssign, so this field has a different type from
 		// its neighbours.
-		AssignStringVector((std.nt*)((byte*)target + (nint)924), (std.nt*)((byte*)source + (nint)924));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)936), (std.cu*)((byte*)source + (nint)936));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)960), (std.cu*)((byte*)source + (nint)960));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)984), (std.cu*)((byte*)source + (nint)984));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1008), (std.cu*)((byte*)source + (nint)1008));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1032), (std.cu*)((byte*)source + (nint)1032));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1056), (std.cu*)((byte*)source + (nint)1056));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1080), (std.cu*)((byte*)source + (nint)1080));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1104), (std.cu*)((byte*)source + (nint)1104));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1128), (std.cu*)((byte*)source + (nint)1128));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1152), (std.cu*)((byte*)source + (nint)1152));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)1176), (std.cu*)((byte*)source + (nint)1176));
+		AssignStringVector((std.vector_string_Alt*)((byte*)target + (nint)924), (std.vector_string_Alt*)((byte*)source + (nint)924));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)936), (std.basic_string*)((byte*)source + (nint)936));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)960), (std.basic_string*)((byte*)source + (nint)960));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)984), (std.basic_string*)((byte*)source + (nint)984));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1008), (std.basic_string*)((byte*)source + (nint)1008));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1032), (std.basic_string*)((byte*)source + (nint)1032));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1056), (std.basic_string*)((byte*)source + (nint)1056));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1080), (std.basic_string*)((byte*)source + (nint)1080));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1104), (std.basic_string*)((byte*)source + (nint)1104));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1128), (std.basic_string*)((byte*)source + (nint)1128));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1152), (std.basic_string*)((byte*)source + (nint)1152));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)1176), (std.basic_string*)((byte*)source + (nint)1176));
 		return target;
 	}
 
@@ -205,37 +205,37 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Payment* AssignPayment(Payment* target, Payment* source)
 	{
-		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)100), (std.cu*)((byte*)source + (nint)100));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)124), (std.cu*)((byte*)source + (nint)124));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)148), (std.cu*)((byte*)source + (nint)148));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)172), (std.cu*)((byte*)source + (nint)172));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)196), (std.cu*)((byte*)source + (nint)196));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)220), (std.cu*)((byte*)source + (nint)220));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)244), (std.cu*)((byte*)source + (nint)244));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)268), (std.cu*)((byte*)source + (nint)268));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)292), (std.cu*)((byte*)source + (nint)292));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)316), (std.cu*)((byte*)source + (nint)316));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)340), (std.cu*)((byte*)source + (nint)340));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)364), (std.cu*)((byte*)source + (nint)364));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)388), (std.cu*)((byte*)source + (nint)388));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)412), (std.cu*)((byte*)source + (nint)412));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)436), (std.cu*)((byte*)source + (nint)436));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)460), (std.cu*)((byte*)source + (nint)460));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)4), (std.basic_string*)((byte*)source + (nint)4));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)28), (std.basic_string*)((byte*)source + (nint)28));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)52), (std.basic_string*)((byte*)source + (nint)52));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)76), (std.basic_string*)((byte*)source + (nint)76));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)100), (std.basic_string*)((byte*)source + (nint)100));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)124), (std.basic_string*)((byte*)source + (nint)124));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)148), (std.basic_string*)((byte*)source + (nint)148));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)172), (std.basic_string*)((byte*)source + (nint)172));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)196), (std.basic_string*)((byte*)source + (nint)196));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)220), (std.basic_string*)((byte*)source + (nint)220));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)244), (std.basic_string*)((byte*)source + (nint)244));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)268), (std.basic_string*)((byte*)source + (nint)268));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)292), (std.basic_string*)((byte*)source + (nint)292));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)316), (std.basic_string*)((byte*)source + (nint)316));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)340), (std.basic_string*)((byte*)source + (nint)340));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)364), (std.basic_string*)((byte*)source + (nint)364));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)388), (std.basic_string*)((byte*)source + (nint)388));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)412), (std.basic_string*)((byte*)source + (nint)412));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)436), (std.basic_string*)((byte*)source + (nint)436));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)460), (std.basic_string*)((byte*)source + (nint)460));
 		return target;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool CreditNoteAllocatorsEqual(std.tc* left, std.tc* right)
+	internal unsafe static bool CreditNoteAllocatorsEqual(std.allocator_CreditNote* left, std.allocator_CreditNote* right)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PaymentAllocatorsEqual(std.th* left, std.th* right)
+	internal unsafe static bool PaymentAllocatorsEqual(std.allocator_Payment* left, std.allocator_Payment* right)
 	{
 		return true;
 	}
@@ -244,7 +244,7 @@ internal partial class Module1
 	/// Builds a copy of value in the slot at _Ptr. If the copy throws, delete is called on the slot
 	/// and the exception is passed on.
 	/// </summary>
-	internal unsafe static void ConstructPrepaymentViaAllocator(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentViaAllocator(std.allocator_Prepayment* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		Prepayment* place = _Ptr;
 		try
@@ -262,7 +262,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructPrepaymentViaAllocatorAlt(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentViaAllocatorAlt(std.allocator_Prepayment* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		Prepayment* place = _Ptr;
 		try
@@ -279,7 +279,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructCreditNoteViaAllocator(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteViaAllocator(std.allocator_CreditNote* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		CreditNote* place = _Ptr;
 		try
@@ -296,7 +296,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructCreditNoteViaAllocatorAlt(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteViaAllocatorAlt(std.allocator_CreditNote* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		CreditNote* place = _Ptr;
 		try
@@ -318,7 +318,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static CreditNote* UninitializedCopyCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedCopyCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -332,7 +332,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static CreditNote* UninitializedCopyCreditNoteRangeAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedCopyCreditNoteRangeAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -340,7 +340,7 @@ internal partial class Module1
 		return UninitializedCopyCreditNotesAlt(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static void ConstructPaymentViaAllocator(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentViaAllocator(std.allocator_Payment* allocator, Payment* _Ptr, Payment* value)
 	{
 		Payment* place = _Ptr;
 		try
@@ -357,7 +357,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructPaymentViaAllocatorAlt(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentViaAllocatorAlt(std.allocator_Payment* allocator, Payment* _Ptr, Payment* value)
 	{
 		Payment* place = _Ptr;
 		try
@@ -379,7 +379,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static Payment* UninitializedCopyPaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedCopyPaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -393,7 +393,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static Payment* UninitializedCopyPaymentRangeAlt(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedCopyPaymentRangeAlt(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -401,12 +401,12 @@ internal partial class Module1
 		return UninitializedCopyPaymentsAlt(_First, _Last, _Dest, _Al, _Tag);
 	}
 
-	internal unsafe static void DestroyCreditNoteViaWrappedAllocator(std.sy* allocator, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteViaWrappedAllocator(std._Wrap_alloc_CreditNote* allocator, CreditNote* _Ptr)
 	{
 		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void DestroyPaymentViaWrappedAllocator(std.td* allocator, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentViaWrappedAllocator(std._Wrap_alloc_Payment* allocator, Payment* _Ptr)
 	{
 		DestroyPayment(_Ptr);
 	}
@@ -416,7 +416,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static Prepayment* UninitializedMovePrepaymentRange(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al)
+	internal unsafe static Prepayment* UninitializedMovePrepaymentRange(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std._Wrap_alloc_Prepayment* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -430,12 +430,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void DestroyPrepaymentViaWrappedAllocator(std.sv* allocator, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentViaWrappedAllocator(std._Wrap_alloc_Prepayment* allocator, Prepayment* _Ptr)
 	{
 		DestroyPrepayment(_Ptr);
 	}
 
-	internal unsafe static CreditNote* UninitializedMoveCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al)
+	internal unsafe static CreditNote* UninitializedMoveCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -443,7 +443,7 @@ internal partial class Module1
 		return UninitializedMoveCreditNotes(_First, _Last, _Dest, _Al, 0, _Tag);
 	}
 
-	internal unsafe static Payment* UninitializedMovePaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al)
+	internal unsafe static Payment* UninitializedMovePaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
@@ -460,11 +460,11 @@ internal partial class Module1
 		CopyConstructCreditNote((CreditNote*)target, (CreditNote*)source);
 		for (int offset = 1200; offset <= 1224; offset += 24)
 		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
+			std.basic_string* text = (std.basic_string*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
 			StringTidy(text, false, 0u);
-			StringAssign(text, (std.cu*)((byte*)source + offset), 0u, uint.MaxValue);
+			StringAssign(text, (std.basic_string*)((byte*)source + offset), 0u, uint.MaxValue);
 		}
 	}
 
@@ -477,14 +477,14 @@ internal partial class Module1
 		CopyConstructRecord((byte*)target, (byte*)source, 484);
 	}
 
-	internal unsafe static CreditNote* CreditNoteIteratorValue(std.sh* iterator)
+	internal unsafe static CreditNote* CreditNoteIteratorValue(std._Vector_iterator_CreditNote* iterator)
 	{
 		// The iterator holds the element address as a 4-byte value, so this assumes 32-bit
 		// pointers.
 		return (CreditNote*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static Payment* PaymentIteratorValue(std.si* iterator)
+	internal unsafe static Payment* PaymentIteratorValue(std._Vector_iterator_Payment* iterator)
 	{
 		return (Payment*)(void*)(*(int*)iterator);
 	}
@@ -494,7 +494,7 @@ internal partial class Module1
 	/// bytes apart, and returns the end of what it built. If a copy throws, the credit notes built
 	/// so far are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static CreditNote* UninitializedCopyCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedCopyCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		CreditNote* built = _Dest;
 		try
@@ -519,7 +519,7 @@ internal partial class Module1
 	/// <summary>
 	/// The second instantiation of UninitializedCopyCreditNotes, with the same body.
 	/// </summary>
-	internal unsafe static CreditNote* UninitializedCopyCreditNotesAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedCopyCreditNotesAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		return UninitializedCopyCreditNotes(_First, _Last, _Dest, _Al, tag);
 	}
@@ -529,7 +529,7 @@ internal partial class Module1
 	/// apart, and returns the end of what it built. If a copy throws, the payments built so far are
 	/// destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static Payment* UninitializedCopyPayments(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedCopyPayments(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Payment* built = _Dest;
 		try
@@ -554,7 +554,7 @@ internal partial class Module1
 	/// <summary>
 	/// The second instantiation of UninitializedCopyPayments, with the same body.
 	/// </summary>
-	internal unsafe static Payment* UninitializedCopyPaymentsAlt(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedCopyPaymentsAlt(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		return UninitializedCopyPayments(_First, _Last, _Dest, _Al, tag);
 	}
@@ -576,8 +576,8 @@ internal partial class Module1
 	internal unsafe static void MoveConstructPrepayment(Prepayment* target, Prepayment* source)
 	{
 		MoveConstructCreditNote((CreditNote*)target, (CreditNote*)source);
-		StringMoveConstruct((std.cu*)((byte*)target + 1200), (std.cu*)((byte*)source + 1200));
-		StringMoveConstruct((std.cu*)((byte*)target + 1224), (std.cu*)((byte*)source + 1224));
+		StringMoveConstruct((std.basic_string*)((byte*)target + 1200), (std.basic_string*)((byte*)source + 1200));
+		StringMoveConstruct((std.basic_string*)((byte*)target + 1224), (std.basic_string*)((byte*)source + 1224));
 	}
 
 	/// <summary>
@@ -590,11 +590,11 @@ internal partial class Module1
 		*(int*)target = *(int*)source;
 		for (int offset = 4; offset <= 1176; offset += offset == 52 ? 800 : offset == 900 ? 36 : 24)
 		{
-			std.cu* text = (std.cu*)((byte*)target + offset);
+			std.basic_string* text = (std.basic_string*)((byte*)target + offset);
 			*(int*)((byte*)text + (nint)16) = 0;
 			*(int*)((byte*)text + (nint)20) = 0;
 			StringTidy(text, false, 0u);
-			StringMoveFrom(text, (std.cu*)((byte*)source + offset));
+			StringMoveFrom(text, (std.basic_string*)((byte*)source + offset));
 		}
 		CopyConstructContact((Contact*)((byte*)target + (nint)76), (Contact*)((byte*)source + (nint)76));
 		for (int offset = 924; offset <= 932; offset += 4)
@@ -613,12 +613,12 @@ internal partial class Module1
 		MoveConstructRecord((byte*)target, (byte*)source, 484);
 	}
 
-	internal unsafe static void DestroyCreditNoteWithAllocator(std.tc* _Al, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteWithAllocator(std.allocator_CreditNote* _Al, CreditNote* _Ptr)
 	{
 		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void DestroyPaymentWithAllocator(std.th* _Al, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentWithAllocator(std.allocator_Payment* _Al, Payment* _Ptr)
 	{
 		DestroyPayment(_Ptr);
 	}
@@ -633,7 +633,7 @@ internal partial class Module1
 	/// and returns the end of what it built. If a move throws, the prepayments built so far are
 	/// destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static Prepayment* UninitializedMovePrepayments(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std.sv* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Prepayment* UninitializedMovePrepayments(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std._Wrap_alloc_Prepayment* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Prepayment* built = _Dest;
 		try
@@ -655,7 +655,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void DestroyPrepaymentWithAllocator(std.sx* _Al, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentWithAllocator(std.allocator_Prepayment* _Al, Prepayment* _Ptr)
 	{
 		DestroyPrepayment(_Ptr);
 	}
@@ -670,7 +670,7 @@ internal partial class Module1
 	/// apart, and returns the end of what it built. If a move throws, the credit notes built so far
 	/// are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static CreditNote* UninitializedMoveCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std.sy* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static CreditNote* UninitializedMoveCreditNotes(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		CreditNote* built = _Dest;
 		try
@@ -702,7 +702,7 @@ internal partial class Module1
 	/// returns the end of what it built. If a move throws, the payments built so far are destroyed
 	/// and the exception passes on.
 	/// </summary>
-	internal unsafe static Payment* UninitializedMovePayments(Payment* _First, Payment* _Last, Payment* _Dest, std.td* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static Payment* UninitializedMovePayments(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Payment* built = _Dest;
 		try
@@ -724,17 +724,17 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void DestroyCreditNoteViaAllocator(std.tc* allocator, CreditNote* _Ptr)
+	internal unsafe static void DestroyCreditNoteViaAllocator(std.allocator_CreditNote* allocator, CreditNote* _Ptr)
 	{
 		DestroyCreditNote(_Ptr);
 	}
 
-	internal unsafe static void DestroyPaymentViaAllocator(std.th* allocator, Payment* _Ptr)
+	internal unsafe static void DestroyPaymentViaAllocator(std.allocator_Payment* allocator, Payment* _Ptr)
 	{
 		DestroyPayment(_Ptr);
 	}
 
-	internal unsafe static void ConstructPrepaymentMove(std.sv* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMove(std._Wrap_alloc_Prepayment* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -742,12 +742,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DestroyPrepaymentViaAllocator(std.sx* allocator, Prepayment* _Ptr)
+	internal unsafe static void DestroyPrepaymentViaAllocator(std.allocator_Prepayment* allocator, Prepayment* _Ptr)
 	{
 		DestroyPrepayment(_Ptr);
 	}
 
-	internal unsafe static void ConstructCreditNoteMove(std.sy* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMove(std._Wrap_alloc_CreditNote* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
@@ -755,7 +755,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructPaymentMove(std.td* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMove(std._Wrap_alloc_Payment* allocator, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -808,7 +808,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructPrepaymentMoveWithAllocator(std.sx* _Al, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMoveWithAllocator(std.allocator_Prepayment* _Al, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -821,7 +821,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCreditNoteMoveWithAllocator(std.tc* _Al, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMoveWithAllocator(std.allocator_CreditNote* _Al, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
@@ -834,7 +834,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructPaymentMoveWithAllocator(std.th* _Al, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMoveWithAllocator(std.allocator_Payment* _Al, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -842,7 +842,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructPrepaymentMoveViaAllocator(std.sx* allocator, Prepayment* _Ptr, Prepayment* value)
+	internal unsafe static void ConstructPrepaymentMoveViaAllocator(std.allocator_Prepayment* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -850,7 +850,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructCreditNoteMoveViaAllocator(std.tc* allocator, CreditNote* _Ptr, CreditNote* value)
+	internal unsafe static void ConstructCreditNoteMoveViaAllocator(std.allocator_CreditNote* allocator, CreditNote* _Ptr, CreditNote* value)
 	{
 		if (_Ptr != null)
 		{
@@ -858,7 +858,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructPaymentMoveViaAllocator(std.th* allocator, Payment* _Ptr, Payment* value)
+	internal unsafe static void ConstructPaymentMoveViaAllocator(std.allocator_Payment* allocator, Payment* _Ptr, Payment* value)
 	{
 		if (_Ptr != null)
 		{
@@ -890,10 +890,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static PurchaseDetails* AssignPurchaseDetails(PurchaseDetails* target, PurchaseDetails* source)
 	{
-		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)4), (std.basic_string*)((byte*)source + (nint)4));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)28), (std.basic_string*)((byte*)source + (nint)28));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)52), (std.basic_string*)((byte*)source + (nint)52));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)76), (std.basic_string*)((byte*)source + (nint)76));
 		return target;
 	}
 
@@ -903,10 +903,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static SalesDetails* AssignSalesDetails(SalesDetails* target, SalesDetails* source)
 	{
-		StringCopyAssign((std.cu*)((byte*)target + (nint)4), (std.cu*)((byte*)source + (nint)4));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)28), (std.cu*)((byte*)source + (nint)28));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)52), (std.cu*)((byte*)source + (nint)52));
-		StringCopyAssign((std.cu*)((byte*)target + (nint)76), (std.cu*)((byte*)source + (nint)76));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)4), (std.basic_string*)((byte*)source + (nint)4));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)28), (std.basic_string*)((byte*)source + (nint)28));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)52), (std.basic_string*)((byte*)source + (nint)52));
+		StringCopyAssign((std.basic_string*)((byte*)target + (nint)76), (std.basic_string*)((byte*)source + (nint)76));
 		return target;
 	}
 
@@ -941,7 +941,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineConstIteratorDiffers(std.ty* iterator, std.ty* _Right)
+	internal unsafe static bool JournalLineConstIteratorDiffers(std._Vector_const_iterator_JournalLine* iterator, std._Vector_const_iterator_JournalLine* _Right)
 	{
 		// Two iterators differ when the pointers they hold differ.
 		return *(int*)iterator == *(int*)_Right == false;
@@ -950,13 +950,13 @@ internal partial class Module1
 	/// <summary>
 	/// Moves the iterator forward by one 280-byte journal line.
 	/// </summary>
-	internal unsafe static std.ua* JournalLineIteratorNext(std.ua* iterator)
+	internal unsafe static std._Vector_iterator_JournalLine* JournalLineIteratorNext(std._Vector_iterator_JournalLine* iterator)
 	{
 		*(int*)iterator += 280;
 		return iterator;
 	}
 
-	internal unsafe static JournalLine* JournalLineIteratorValue(std.ua* iterator)
+	internal unsafe static JournalLine* JournalLineIteratorValue(std._Vector_iterator_JournalLine* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
@@ -965,7 +965,7 @@ internal partial class Module1
 	/// Appends a copy of _Val to the journal line list. The list keeps three pointers: start at
 	/// offset 0, end of used elements at offset 4, and end of storage at offset 8.
 	/// </summary>
-	internal unsafe static void PushBackJournalLine(std.tz* vector, JournalLine* _Val)
+	internal unsafe static void PushBackJournalLine(std.vector_JournalLine* vector, JournalLine* _Val)
 	{
 		uint last = (uint)(*(int*)((byte*)vector + (nint)4));
 		JournalLine* source;
@@ -1013,25 +1013,25 @@ internal partial class Module1
 		*(int*)((byte*)vector + (nint)4) = *(int*)((byte*)vector + (nint)4) + 280;
 	}
 
-	internal unsafe static uint JournalLineVectorSize(std.tz* vector)
+	internal unsafe static uint JournalLineVectorSize(std.vector_JournalLine* vector)
 	{
 		// Count of used lines: (end - start) / 280, e.g. a span of 840 bytes is 3 lines.
 		return (uint)((*(int*)((byte*)vector + (nint)4) - *(int*)vector) / 280);
 	}
 
-	internal unsafe static std.ua* JournalLineVectorEnd(std.tz* vector, std.ua* result)
+	internal unsafe static std._Vector_iterator_JournalLine* JournalLineVectorEnd(std.vector_JournalLine* vector, std._Vector_iterator_JournalLine* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + (nint)4);
 		return result;
 	}
 
-	internal unsafe static std.ua* JournalLineVectorBegin(std.tz* vector, std.ua* result)
+	internal unsafe static std._Vector_iterator_JournalLine* JournalLineVectorBegin(std.vector_JournalLine* vector, std._Vector_iterator_JournalLine* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static void DestroyJournalLineVector(std.tz* vector)
+	internal unsafe static void DestroyJournalLineVector(std.vector_JournalLine* vector)
 	{
 		TidyJournalLineVector(vector);
 	}
@@ -1039,7 +1039,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets all three pointers to 0, the state TidyJournalLineVector treats as having no storage.
 	/// </summary>
-	internal unsafe static std.tz* InitJournalLineVector(std.tz* vector)
+	internal unsafe static std.vector_JournalLine* InitJournalLineVector(std.vector_JournalLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + (nint)4) = 0;
@@ -1053,90 +1053,90 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineConstIteratorEquals(std.ty* iterator, std.ty* _Right)
+	internal unsafe static bool JournalLineConstIteratorEquals(std._Vector_const_iterator_JournalLine* iterator, std._Vector_const_iterator_JournalLine* _Right)
 	{
 		return *(int*)iterator == *(int*)_Right;
 	}
 
-	internal unsafe static std.ty* JournalLineConstIteratorNext(std.ty* iterator)
+	internal unsafe static std._Vector_const_iterator_JournalLine* JournalLineConstIteratorNext(std._Vector_const_iterator_JournalLine* iterator)
 	{
 		*(int*)iterator += 280;
 		return iterator;
 	}
 
-	internal unsafe static JournalLine* JournalLineIteratorValueAlt(std.ua* iterator)
+	internal unsafe static JournalLine* JournalLineIteratorValueAlt(std._Vector_iterator_JournalLine* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static std.ua* InitJournalLineIterator(std.ua* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_JournalLine* InitJournalLineIterator(std._Vector_iterator_JournalLine* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static void DeallocateJournalLines(std.uc* allocator, JournalLine* _Ptr, uint _Count)
+	internal unsafe static void DeallocateJournalLines(std._Wrap_alloc_JournalLine* allocator, JournalLine* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 280u);
 	}
 
-	internal unsafe static std.uc* SelectJournalLineAllocator(std.uc* allocator, std.uc* result, std._Nil _Nil_val)
+	internal unsafe static std._Wrap_alloc_JournalLine* SelectJournalLineAllocator(std._Wrap_alloc_JournalLine* allocator, std._Wrap_alloc_JournalLine* result, std._Nil _Nil_val)
 	{
 		return result;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorEndOfStorage(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorage(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)8);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorLast(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorLast(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)4);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorLastConst(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorLastConst(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)4);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorFirst(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorFirst(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)data;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorFirstConst(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorFirstConst(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)data;
 	}
 
-	internal unsafe static std.uf* JournalLinePairValues(std.ue* data)
+	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValues(std._Vector_alloc_JournalLine* data)
 	{
-		return (std.uf*)data;
+		return (std._Vector_val_JournalLine*)data;
 	}
 
-	internal unsafe static std.uc* JournalLinePairAllocator(std.ue* data)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocator(std._Vector_alloc_JournalLine* data)
 	{
-		return (std.uc*)data;
+		return (std._Wrap_alloc_JournalLine*)data;
 	}
 
-	internal unsafe static std.uc* JournalLinePairAllocatorConst(std.ue* data)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocatorConst(std._Vector_alloc_JournalLine* data)
 	{
-		return (std.uc*)data;
+		return (std._Wrap_alloc_JournalLine*)data;
 	}
 
-	internal unsafe static void DestroyJournalLinePair(std.ue* data)
+	internal unsafe static void DestroyJournalLinePair(std._Vector_alloc_JournalLine* data)
 	{
 	}
 
-	internal unsafe static void JournalLinePairAllocatorNoOp(std.ue* data, std.uc* _Al)
+	internal unsafe static void JournalLinePairAllocatorNoOp(std._Vector_alloc_JournalLine* data, std._Wrap_alloc_JournalLine* _Al)
 	{
 	}
 
 	/// <summary>
 	/// Starts the list pointers at 0 so the list has no storage.
 	/// </summary>
-	internal unsafe static std.ue* InitJournalLinePair(std.ue* data, std.ug* _Al)
+	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePair(std._Vector_alloc_JournalLine* data, std.allocator_JournalLine* _Al)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1144,7 +1144,7 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static std.ue* InitJournalLinePairAlt(std.ue* data, std.ug* _Al)
+	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePairAlt(std._Vector_alloc_JournalLine* data, std.allocator_JournalLine* _Al)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1152,7 +1152,7 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static void OrphanJournalLineRange(std.tz* vector, JournalLine* first, JournalLine* last)
+	internal unsafe static void OrphanJournalLineRange(std.vector_JournalLine* vector, JournalLine* first, JournalLine* last)
 	{
 	}
 
@@ -1160,7 +1160,7 @@ internal partial class Module1
 	/// Frees the journal line list: each used line is destroyed, then the whole storage is
 	/// released, and the three pointers are reset to 0.
 	/// </summary>
-	internal unsafe static void TidyJournalLineVector(std.tz* vector)
+	internal unsafe static void TidyJournalLineVector(std.vector_JournalLine* vector)
 	{
 		// A start of 0 means no storage was ever allocated, so there is nothing to destroy or
 		// free.
@@ -1192,7 +1192,7 @@ internal partial class Module1
 	/// old one, and the old block is freed. Too many lines throw length_error; if a copy throws, the
 	/// new block is freed and the list is left as it was.
 	/// </summary>
-	internal unsafe static void ReserveJournalLineVector(std.tz* vector, uint _Count)
+	internal unsafe static void ReserveJournalLineVector(std.vector_JournalLine* vector, uint _Count)
 	{
 		if (JournalLineVectorUnusedCapacity(vector) >= _Count)
 		{
@@ -1204,21 +1204,21 @@ internal partial class Module1
 		}
 		uint size = JournalLineVectorSize(vector);
 		uint capacity = GrowJournalLineCapacity(vector, size + _Count);
-		JournalLine* block = AllocateJournalLines((std.uc*)vector, capacity);
+		JournalLine* block = AllocateJournalLines((std._Wrap_alloc_JournalLine*)vector, capacity);
 		try
 		{
 			JournalLineVectorUninitializedMove(vector, (JournalLine*)(void*)(*(int*)vector), (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)), block);
 		}
 		catch
 		{
-			DeallocateJournalLines((std.uc*)vector, block, capacity);
+			DeallocateJournalLines((std._Wrap_alloc_JournalLine*)vector, block, capacity);
 			throw;
 		}
 		int first = *(int*)vector;
 		if (first != 0)
 		{
 			DestroyJournalLineRange(vector, (JournalLine*)(void*)first, (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4)));
-			DeallocateJournalLines((std.uc*)vector, (JournalLine*)(void*)first, (uint)((*(int*)((byte*)vector + (nint)8) - first) / 280));
+			DeallocateJournalLines((std._Wrap_alloc_JournalLine*)vector, (JournalLine*)(void*)first, (uint)((*(int*)((byte*)vector + (nint)8) - first) / 280));
 		}
 		*(int*)((byte*)vector + (nint)8) = (int)block + (int)capacity * 280;
 		*(int*)((byte*)vector + (nint)4) = (int)block + (int)size * 280;
@@ -1226,7 +1226,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineVectorContains(std.tz* vector, JournalLine* _Ptr)
+	internal unsafe static bool JournalLineVectorContains(std.vector_JournalLine* vector, JournalLine* _Ptr)
 	{
 		// Returns true only when _Ptr lies in the used range, start <= _Ptr < end; a pointer at
 		// end itself is outside.
@@ -1240,7 +1240,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each line in [_First, _Last) without freeing storage; an empty range does nothing.
 	/// </summary>
-	internal unsafe static void DestroyJournalLineRange(std.tz* vector, JournalLine* _First, JournalLine* _Last)
+	internal unsafe static void DestroyJournalLineRange(std.vector_JournalLine* vector, JournalLine* _First, JournalLine* _Last)
 	{
 		JournalLine* current = _First;
 		if (_First != _Last)
@@ -1258,7 +1258,7 @@ internal partial class Module1
 	/// Destroys every used line but keeps the storage; setting end back to start leaves capacity
 	/// unchanged and the count at 0.
 	/// </summary>
-	internal unsafe static void ClearJournalLineVector(std.tz* vector)
+	internal unsafe static void ClearJournalLineVector(std.vector_JournalLine* vector)
 	{
 		JournalLine* last = (JournalLine*)(void*)(*(int*)((byte*)vector + (nint)4));
 		JournalLine* current = (JournalLine*)(void*)(*(int*)vector);
@@ -1275,66 +1275,66 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineVectorIsEmpty(std.tz* vector)
+	internal unsafe static bool JournalLineVectorIsEmpty(std.vector_JournalLine* vector)
 	{
 		// The list is empty when start equals end; storage may still be allocated.
 		return *(int*)vector == *(int*)((byte*)vector + (nint)4);
 	}
 
-	internal unsafe static std.ty* JournalLineVectorEnd(std.tz* vector, std.ty* result)
+	internal unsafe static std._Vector_const_iterator_JournalLine* JournalLineVectorEnd(std.vector_JournalLine* vector, std._Vector_const_iterator_JournalLine* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + (nint)4);
 		return result;
 	}
 
-	internal unsafe static std.ty* JournalLineVectorBegin(std.tz* vector, std.ty* result)
+	internal unsafe static std._Vector_const_iterator_JournalLine* JournalLineVectorBegin(std.vector_JournalLine* vector, std._Vector_const_iterator_JournalLine* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static uint JournalLineVectorCapacity(std.tz* vector)
+	internal unsafe static uint JournalLineVectorCapacity(std.vector_JournalLine* vector)
 	{
 		// Capacity in elements: (end of storage - start) / 280.
 		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
 	}
 
-	internal unsafe static std.ug* InitJournalLineAllocator(std.ug* allocator)
+	internal unsafe static std.allocator_JournalLine* InitJournalLineAllocator(std.allocator_JournalLine* allocator)
 	{
 		return allocator;
 	}
 
-	internal unsafe static std.uf* JournalLineVectorValues(std.uh* pair)
+	internal unsafe static std._Vector_val_JournalLine* JournalLineVectorValues(std._Compressed_pair_JournalLine* pair)
 	{
-		return (std.uf*)pair;
+		return (std._Vector_val_JournalLine*)pair;
 	}
 
-	internal unsafe static std.uc* JournalLineVectorAllocator(std.uh* pair)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLineVectorAllocator(std._Compressed_pair_JournalLine* pair)
 	{
-		return (std.uc*)pair;
+		return (std._Wrap_alloc_JournalLine*)pair;
 	}
 
-	internal unsafe static std.uc* JournalLineVectorAllocatorConst(std.uh* pair)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLineVectorAllocatorConst(std._Compressed_pair_JournalLine* pair)
 	{
-		return (std.uc*)pair;
+		return (std._Wrap_alloc_JournalLine*)pair;
 	}
 
-	internal unsafe static void JournalLineConstIteratorCompat(std.ty* iterator, std.ty* other)
+	internal unsafe static void JournalLineConstIteratorCompat(std._Vector_const_iterator_JournalLine* iterator, std._Vector_const_iterator_JournalLine* other)
 	{
 	}
 
-	internal unsafe static JournalLine* JournalLineConstIteratorValue(std.ty* iterator)
+	internal unsafe static JournalLine* JournalLineConstIteratorValue(std._Vector_const_iterator_JournalLine* iterator)
 	{
 		return (JournalLine*)(void*)(*(int*)iterator);
 	}
 
-	internal unsafe static std.ty* InitJournalLineConstIterator(std.ty* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_JournalLine* InitJournalLineConstIterator(std._Vector_const_iterator_JournalLine* iterator, JournalLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static std.ug* CopyJournalLineAllocator(std.ug* allocator, std.ug* _Al)
+	internal unsafe static std.allocator_JournalLine* CopyJournalLineAllocator(std.allocator_JournalLine* allocator, std.allocator_JournalLine* _Al)
 	{
 		return allocator;
 	}
@@ -1342,31 +1342,31 @@ internal partial class Module1
 	/// <summary>
 	/// Allocates room for _Count journal lines of 280 bytes each.
 	/// </summary>
-	internal unsafe static JournalLine* AllocateJournalLines(std.uc* allocator, uint _Count)
+	internal unsafe static JournalLine* AllocateJournalLines(std._Wrap_alloc_JournalLine* allocator, uint _Count)
 	{
 		return (JournalLine*)AllocateElements(_Count, 280u, true);
 	}
 
-	internal unsafe static std.uc* WrapJournalLineAllocator(std.uc* allocator, std.ug* _Right)
+	internal unsafe static std._Wrap_alloc_JournalLine* WrapJournalLineAllocator(std._Wrap_alloc_JournalLine* allocator, std.allocator_JournalLine* _Right)
 	{
 		return allocator;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorEndOfStorageConst(std.ue* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorageConst(std._Vector_alloc_JournalLine* data)
 	{
 		return (JournalLine**)((byte*)data + (nint)8);
 	}
 
-	internal unsafe static std.uf* JournalLinePairValuesConst(std.ue* data)
+	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValuesConst(std._Vector_alloc_JournalLine* data)
 	{
-		return (std.uf*)data;
+		return (std._Vector_val_JournalLine*)data;
 	}
 
 	/// <summary>
 	/// Chooses the new capacity for a list that must hold _Count elements. The normal step is
 	/// capacity plus half of it, e.g. 10 grows to 15.
 	/// </summary>
-	internal unsafe static uint GrowJournalLineCapacity(std.tz* vector, uint _Count)
+	internal unsafe static uint GrowJournalLineCapacity(std.vector_JournalLine* vector, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)vector) / 280);
 		uint half = capacity >> 1;
@@ -1391,49 +1391,49 @@ internal partial class Module1
 		return newCapacity;
 	}
 
-	internal unsafe static uint JournalLineVectorMaxSize(std.tz* vector)
+	internal unsafe static uint JournalLineVectorMaxSize(std.vector_JournalLine* vector)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static uint JournalLineVectorUnusedCapacity(std.tz* vector)
+	internal unsafe static uint JournalLineVectorUnusedCapacity(std.vector_JournalLine* vector)
 	{
 		// Free slots left before the list must grow: (end of storage - end) / 280.
 		return (uint)((*(int*)((byte*)vector + (nint)8) - *(int*)((byte*)vector + (nint)4)) / 280);
 	}
 
-	internal unsafe static void DeallocateJournalLinesRaw(std.ug* allocator, JournalLine* _Ptr, uint _Count)
+	internal unsafe static void DeallocateJournalLinesRaw(std.allocator_JournalLine* allocator, JournalLine* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 280u);
 	}
 
-	internal unsafe static std.uf* JournalLineVectorValuesConst(std.uh* pair)
+	internal unsafe static std._Vector_val_JournalLine* JournalLineVectorValuesConst(std._Compressed_pair_JournalLine* pair)
 	{
-		return (std.uf*)pair;
+		return (std._Vector_val_JournalLine*)pair;
 	}
 
-	internal unsafe static uint JournalLineAllocatorMaxSize(std.uc* allocator, std._Nil nil)
+	internal unsafe static uint JournalLineAllocatorMaxSize(std._Wrap_alloc_JournalLine* allocator, std._Nil nil)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static JournalLine* AllocateJournalLinesRaw(std.ug* allocator, uint _Count)
+	internal unsafe static JournalLine* AllocateJournalLinesRaw(std.allocator_JournalLine* allocator, uint _Count)
 	{
 		return (JournalLine*)AllocateElements(_Count, 280u, true);
 	}
 
 	[SpecialName]
-	internal unsafe static std.ug* InitJournalLineAllocator(std.ug* allocator, std.ug* other)
+	internal unsafe static std.allocator_JournalLine* InitJournalLineAllocator(std.allocator_JournalLine* allocator, std.allocator_JournalLine* other)
 	{
 		return allocator;
 	}
 
-	internal unsafe static uint JournalLineAllocatorMaxSizeStatic(std.ug* _Al)
+	internal unsafe static uint JournalLineAllocatorMaxSizeStatic(std.allocator_JournalLine* _Al)
 	{
 		return 15339168u;
 	}
 
-	internal unsafe static uint JournalLineAllocatorMaxSizeOf(std.ug* allocator)
+	internal unsafe static uint JournalLineAllocatorMaxSizeOf(std.allocator_JournalLine* allocator)
 	{
 		return 15339168u;
 	}
@@ -1443,7 +1443,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void ConstructJournalLine(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLine(std._Wrap_alloc_JournalLine* allocator, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
@@ -1460,7 +1460,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructJournalLineAlt(std.uc* allocator, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineAlt(std._Wrap_alloc_JournalLine* allocator, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
@@ -1478,7 +1478,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineAllocatorsPropagateOnSwap(std.uc* _Left, std.uc* _Right)
+	internal unsafe static bool JournalLineAllocatorsPropagateOnSwap(std._Wrap_alloc_JournalLine* _Left, std._Wrap_alloc_JournalLine* _Right)
 	{
 		return false;
 	}
@@ -1504,12 +1504,12 @@ internal partial class Module1
 		return destination;
 	}
 
-	internal unsafe static JournalLine* JournalLineVectorUninitializedCopy(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	internal unsafe static JournalLine* JournalLineVectorUninitializedCopy(std.vector_JournalLine* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return UninitializedCopyJournalLines(_First, _Last, _Ptr, (std.uc*)vector, _Tag);
+		return UninitializedCopyJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, _Tag);
 	}
 
 	internal unsafe static JournalLine* ForwardJournalLineAlt(JournalLine* _Val)
@@ -1517,11 +1517,11 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void SwapJournalLineAllocators(std.uc* _Left, std.uc* _Right)
+	internal unsafe static void SwapJournalLineAllocators(std._Wrap_alloc_JournalLine* _Left, std._Wrap_alloc_JournalLine* _Right)
 	{
 	}
 
-	internal unsafe static std.ug* ForwardJournalLineAllocator(std.ug* _Arg)
+	internal unsafe static std.allocator_JournalLine* ForwardJournalLineAllocator(std.allocator_JournalLine* _Arg)
 	{
 		return _Arg;
 	}
@@ -1529,7 +1529,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets all three pointers of the pair to 0; the allocator argument is not stored.
 	/// </summary>
-	internal unsafe static std.uh* InitJournalLineVectorPair(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	internal unsafe static std._Compressed_pair_JournalLine* InitJournalLineVectorPair(std._Compressed_pair_JournalLine* pair, std._One_then_variadic_args_t tag, std.allocator_JournalLine* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((byte*)pair + (nint)4) = 0;
@@ -1537,7 +1537,7 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static std.uh* InitJournalLineVectorPairAlt(std.uh* pair, std._One_then_variadic_args_t tag, std.ug* _Val1)
+	internal unsafe static std._Compressed_pair_JournalLine* InitJournalLineVectorPairAlt(std._Compressed_pair_JournalLine* pair, std._One_then_variadic_args_t tag, std.allocator_JournalLine* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((byte*)pair + (nint)4) = 0;
@@ -1548,7 +1548,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each line in [_First, _Last); the allocator argument is not used.
 	/// </summary>
-	internal unsafe static void DestroyJournalLines(JournalLine* _First, JournalLine* _Last, std.uc* _Al)
+	internal unsafe static void DestroyJournalLines(JournalLine* _First, JournalLine* _Last, std._Wrap_alloc_JournalLine* _Al)
 	{
 		JournalLine* current = _First;
 		if (_First != _Last)
@@ -1562,15 +1562,15 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static JournalLine* JournalLineVectorUninitializedMove(std.tz* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
+	internal unsafe static JournalLine* JournalLineVectorUninitializedMove(std.vector_JournalLine* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Tag;
 		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
 		_Tag = emptyTag;
-		return UninitializedMoveJournalLines(_First, _Last, _Ptr, (std.uc*)vector, 0, _Tag);
+		return UninitializedMoveJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, 0, _Tag);
 	}
 
-	internal unsafe static std.uf* InitJournalLineVectorStorage(std.uf* data)
+	internal unsafe static std._Vector_val_JournalLine* InitJournalLineVectorStorage(std._Vector_val_JournalLine* data)
 	{
 		*(int*)data = 0;
 		*(int*)((byte*)data + (nint)4) = 0;
@@ -1578,7 +1578,7 @@ internal partial class Module1
 		return data;
 	}
 
-	internal unsafe static JournalLine* JournalLineUnfancy(JournalLine* _Val, std.bl tag)
+	internal unsafe static JournalLine* JournalLineUnfancy(JournalLine* _Val, std.false_type tag)
 	{
 		return _Val;
 	}
@@ -1588,7 +1588,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructJournalLineWithAllocator(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineWithAllocator(std.allocator_JournalLine* _Al, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
@@ -1610,7 +1610,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructJournalLineWithAllocatorAlt(std.ug* _Al, JournalLine* _Ptr, JournalLine* value)
+	internal unsafe static void ConstructJournalLineWithAllocatorAlt(std.allocator_JournalLine* _Al, JournalLine* _Ptr, JournalLine* value)
 	{
 		JournalLine* place = _Ptr;
 		try
@@ -1628,7 +1628,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool JournalLineAllocatorsEqual(std.uc* _Left, std.uc* _Right)
+	internal unsafe static bool JournalLineAllocatorsEqual(std._Wrap_alloc_JournalLine* _Left, std._Wrap_alloc_JournalLine* _Right)
 	{
 		return true;
 	}
@@ -1641,7 +1641,7 @@ internal partial class Module1
 	{
 		for (int offset = 4; offset <= 244; offset += 24)
 		{
-			StringCopyAssign((std.cu*)((byte*)target + offset), (std.cu*)((byte*)source + offset));
+			StringCopyAssign((std.basic_string*)((byte*)target + offset), (std.basic_string*)((byte*)source + offset));
 		}
 		for (int offset = 268; offset <= 276; offset += 4)
 		{
@@ -1668,7 +1668,7 @@ internal partial class Module1
 	/// bytes apart, and returns the end of what it built. If a copy throws, the lines built so far
 	/// are destroyed and the exception passes on.
 	/// </summary>
-	internal unsafe static JournalLine* UninitializedCopyJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static JournalLine* UninitializedCopyJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std._Wrap_alloc_JournalLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		JournalLine* built = _Dest;
 		try
@@ -1694,7 +1694,7 @@ internal partial class Module1
 	/// The move loop of the journal-line list: a journal line has no move constructor, so each line
 	/// is copied as UninitializedCopyJournalLines does, with the same rollback.
 	/// </summary>
-	internal unsafe static JournalLine* UninitializedMoveJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std.uc* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static JournalLine* UninitializedMoveJournalLines(JournalLine* _First, JournalLine* _Last, JournalLine* _Dest, std._Wrap_alloc_JournalLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		return UninitializedCopyJournalLines(_First, _Last, _Dest, _Al, tag);
 	}

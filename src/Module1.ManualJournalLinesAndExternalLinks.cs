@@ -7,49 +7,49 @@ internal partial class Module1
     /// Vector layout: first element pointer at offset 0, last (one past the final element) at 4,
     /// end of storage at 8. Each is a 32-bit word.
     /// </summary>
-    internal static unsafe std.vd* ManualJournalLineVectorEnd(std.ve* vector, std.vd* result)
+    internal static unsafe std._Vector_iterator_ManualJournalLine* ManualJournalLineVectorEnd(std.vector_ManualJournalLine* vector, std._Vector_iterator_ManualJournalLine* result)
     {
         *(int*)(result) = *(int*)((byte*)(vector) + 4);
         return result;
     }
 
-    internal static unsafe std.vd* ManualJournalLineVectorBegin(std.ve* vector, std.vd* result)
+    internal static unsafe std._Vector_iterator_ManualJournalLine* ManualJournalLineVectorBegin(std.vector_ManualJournalLine* vector, std._Vector_iterator_ManualJournalLine* result)
     {
         *(int*)(result) = *(int*)(vector);
         return result;
     }
 
-    internal static unsafe uint ManualJournalLineVectorCapacity(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorCapacity(std.vector_ManualJournalLine* vector)
     {
         // Capacity in elements. For example, end of storage 1360 bytes past first gives 10.
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
     }
 
-    internal static unsafe std.vl* GetManualJournalLineAllocator(std.vl* allocator)
+    internal static unsafe std.allocator_ManualJournalLine* GetManualJournalLineAllocator(std.allocator_ManualJournalLine* allocator)
     {
         return allocator;
     }
 
-    internal static unsafe std.vk* ManualJournalLinePairValues(std.vm* pair)
+    internal static unsafe std._Vector_val_ManualJournalLine* ManualJournalLinePairValues(std._Compressed_pair_ManualJournalLine* pair)
     {
-        return (std.vk*)(pair);
+        return (std._Vector_val_ManualJournalLine*)(pair);
     }
 
-    internal static unsafe std.vh* ManualJournalLinePairAllocator(std.vm* pair)
+    internal static unsafe std._Wrap_alloc_ManualJournalLine* ManualJournalLinePairAllocator(std._Compressed_pair_ManualJournalLine* pair)
     {
-        return (std.vh*)(pair);
+        return (std._Wrap_alloc_ManualJournalLine*)(pair);
     }
 
-    internal static unsafe std.vh* ManualJournalLinePairAllocatorConst(std.vm* pair)
+    internal static unsafe std._Wrap_alloc_ManualJournalLine* ManualJournalLinePairAllocatorConst(std._Compressed_pair_ManualJournalLine* pair)
     {
-        return (std.vh*)(pair);
+        return (std._Wrap_alloc_ManualJournalLine*)(pair);
     }
 
-    internal static unsafe void ManualJournalLineIteratorCompat(std.vd* iterator, std.vd* other)
+    internal static unsafe void ManualJournalLineIteratorCompat(std._Vector_iterator_ManualJournalLine* iterator, std._Vector_iterator_ManualJournalLine* other)
     {
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointer(std.vd* iterator)
+    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointer(std._Vector_iterator_ManualJournalLine* iterator)
     {
         return *(ManualJournalLine**)(iterator);
     }
@@ -58,13 +58,13 @@ internal partial class Module1
     /// Stores only the element address; _Pvector is not recorded, so the iterator carries no link
     /// to its vector.
     /// </summary>
-    internal static unsafe std.vd* InitManualJournalLineIterator(std.vd* iterator, ManualJournalLine* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_iterator_ManualJournalLine* InitManualJournalLineIterator(std._Vector_iterator_ManualJournalLine* iterator, ManualJournalLine* _Parg, std._Container_base0* _Pvector)
     {
         *(ManualJournalLine**)(iterator) = _Parg;
         return iterator;
     }
 
-    internal static unsafe std.vl* CopyManualJournalLineAllocator(std.vl* allocator, std.vl* _Al)
+    internal static unsafe std.allocator_ManualJournalLine* CopyManualJournalLineAllocator(std.allocator_ManualJournalLine* allocator, std.allocator_ManualJournalLine* _Al)
     {
         return allocator;
     }
@@ -72,24 +72,24 @@ internal partial class Module1
     /// <summary>
     /// AllocateElements receives the element count and the 136-byte element size, not a byte total.
     /// </summary>
-    internal static unsafe ManualJournalLine* AllocateManualJournalLines(std.vh* allocator, uint _Count)
+    internal static unsafe ManualJournalLine* AllocateManualJournalLines(std._Wrap_alloc_ManualJournalLine* allocator, uint _Count)
     {
         return (ManualJournalLine*)AllocateElements(_Count, 136, true);
     }
 
-    internal static unsafe std.vh* WrapManualJournalLineAllocator(std.vh* allocator, std.vl* _Right)
+    internal static unsafe std._Wrap_alloc_ManualJournalLine* WrapManualJournalLineAllocator(std._Wrap_alloc_ManualJournalLine* allocator, std.allocator_ManualJournalLine* _Right)
     {
         return allocator;
     }
 
-    internal static unsafe ManualJournalLine** ManualJournalLineVectorEndOfStorage(std.vj* pair)
+    internal static unsafe ManualJournalLine** ManualJournalLineVectorEndOfStorage(std._Vector_alloc_ManualJournalLine* pair)
     {
         return (ManualJournalLine**)((byte*)(pair) + 8);
     }
 
-    internal static unsafe std.vk* ManualJournalLineVectorValues(std.vj* pair)
+    internal static unsafe std._Vector_val_ManualJournalLine* ManualJournalLineVectorValues(std._Vector_alloc_ManualJournalLine* pair)
     {
-        return (std.vk*)(pair);
+        return (std._Vector_val_ManualJournalLine*)(pair);
     }
 
     /// <summary>
@@ -97,7 +97,7 @@ internal partial class Module1
     /// 15; with _Count 20 the result is 20. If adding half would pass 31580641, the growth is
     /// dropped to 0 and _Count is returned instead.
     /// </summary>
-    internal static unsafe uint GrowManualJournalLineCapacity(std.ve* vector, uint _Count)
+    internal static unsafe uint GrowManualJournalLineCapacity(std.vector_ManualJournalLine* vector, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 136);
         uint half = (capacity >> 1);
@@ -119,14 +119,14 @@ internal partial class Module1
         return newCapacity;
     }
 
-    internal static unsafe uint ManualJournalLineVectorMaxSize(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorMaxSize(std.vector_ManualJournalLine* vector)
     {
         // Keep this value equal to the cap in GrowManualJournalLineCapacity and the journal line
         // allocator max-size helpers.
         return 31580641u;
     }
 
-    internal static unsafe uint ManualJournalLineVectorUnusedCapacity(std.ve* vector)
+    internal static unsafe uint ManualJournalLineVectorUnusedCapacity(std.vector_ManualJournalLine* vector)
     {
         // Free slots between last and end of storage; 0 when the vector is full.
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)((byte*)(vector) + 4)) / 136);
@@ -136,38 +136,38 @@ internal partial class Module1
     /// The count and the 136-byte size go to DeallocateElements, matching the arguments used by
     /// AllocateManualJournalLines.
     /// </summary>
-    internal static unsafe void DeallocateManualJournalLines(std.vl* allocator, ManualJournalLine* _Ptr, uint _Count)
+    internal static unsafe void DeallocateManualJournalLines(std.allocator_ManualJournalLine* allocator, ManualJournalLine* _Ptr, uint _Count)
     {
         DeallocateElements((void*)(_Ptr), _Count, 136);
     }
 
-    internal static unsafe std.vk* ManualJournalLinePairValuesConst(std.vm* pair)
+    internal static unsafe std._Vector_val_ManualJournalLine* ManualJournalLinePairValuesConst(std._Compressed_pair_ManualJournalLine* pair)
     {
-        return (std.vk*)(pair);
+        return (std._Vector_val_ManualJournalLine*)(pair);
     }
 
-    internal static unsafe uint ManualJournalLineAllocatorMaxSize(std.vh* allocator, std._Nil nil)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSize(std._Wrap_alloc_ManualJournalLine* allocator, std._Nil nil)
     {
         return 31580641u;
     }
 
-    internal static unsafe ManualJournalLine* AllocateManualJournalLinesRaw(std.vl* allocator, uint _Count)
+    internal static unsafe ManualJournalLine* AllocateManualJournalLinesRaw(std.allocator_ManualJournalLine* allocator, uint _Count)
     {
         return (ManualJournalLine*)AllocateElements(_Count, 136, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.vl* AssignManualJournalLineAllocator(std.vl* allocator, std.vl* other)
+    internal static unsafe std.allocator_ManualJournalLine* AssignManualJournalLineAllocator(std.allocator_ManualJournalLine* allocator, std.allocator_ManualJournalLine* other)
     {
         return allocator;
     }
 
-    internal static unsafe uint ManualJournalLineAllocatorMaxSizeStatic(std.vl* _Al)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSizeStatic(std.allocator_ManualJournalLine* _Al)
     {
         return 31580641u;
     }
 
-    internal static unsafe uint ManualJournalLineAllocatorMaxSizeOf(std.vl* allocator)
+    internal static unsafe uint ManualJournalLineAllocatorMaxSizeOf(std.allocator_ManualJournalLine* allocator)
     {
         return 31580641u;
     }
@@ -195,7 +195,7 @@ internal partial class Module1
             list[2] = list[0] + (int)(count * 112);
             try
             {
-                list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(list));
+                list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std._Wrap_alloc_TrackingCategory*)(list));
             }
             catch
             {
@@ -209,7 +209,7 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs *source into raw storage at _Ptr through CopyConstructManualJournalLine. A null _Ptr does nothing.
     /// </summary>
-    internal static unsafe void ConstructManualJournalLine(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLine(std._Wrap_alloc_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -235,7 +235,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructManualJournalLineWrapped(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWrapped(std._Wrap_alloc_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -264,7 +264,7 @@ internal partial class Module1
     /// Swapping vectors keeps each side's allocator, since propagation is off.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ManualJournalLineAllocatorsPropagateOnSwap(std.vh* _Left, std.vh* _Right)
+    internal static unsafe bool ManualJournalLineAllocatorsPropagateOnSwap(std._Wrap_alloc_ManualJournalLine* _Left, std._Wrap_alloc_ManualJournalLine* _Right)
     {
         return false;
     }
@@ -294,17 +294,17 @@ internal partial class Module1
     /// The vector address is passed as the allocator pointer. The pointer-category tag selects the
     /// element-by-element overload of UninitializedCopyManualJournalLines.
     /// </summary>
-    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedCopy(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedCopy(std.vector_ManualJournalLine* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyManualJournalLines(_First, _Last, _Ptr, (std.vh*)(vector), tag);
+        return UninitializedCopyManualJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_ManualJournalLine*)(vector), tag);
     }
 
     /// <summary>
     /// Copy-constructs [_First, _Last) into raw storage at _Dest through CopyConstructManualJournalLine. If one throws, the
     /// elements already built are destroyed and the exception goes on.
     /// </summary>
-    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         ManualJournalLine* built = _Dest;
         try
@@ -326,7 +326,7 @@ internal partial class Module1
     /// <summary>
     /// The second instantiation of UninitializedCopyManualJournalLines, with the same body.
     /// </summary>
-    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLinesAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLinesAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
@@ -336,11 +336,11 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void SwapManualJournalLineAllocators(std.vh* _Left, std.vh* _Right)
+    internal static unsafe void SwapManualJournalLineAllocators(std._Wrap_alloc_ManualJournalLine* _Left, std._Wrap_alloc_ManualJournalLine* _Right)
     {
     }
 
-    internal static unsafe std.vl* ForwardManualJournalLineAllocator(std.vl* _Arg)
+    internal static unsafe std.allocator_ManualJournalLine* ForwardManualJournalLineAllocator(std.allocator_ManualJournalLine* _Arg)
     {
         return _Arg;
     }
@@ -348,7 +348,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroed words mean size and capacity 0; the allocator argument is not stored.
     /// </summary>
-    internal static unsafe std.vm* InitManualJournalLineVectorPair(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPair(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ManualJournalLine* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -356,7 +356,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.vm* InitManualJournalLineVectorPairAlt(std.vm* pair, std._One_then_variadic_args_t __unnamed000, std.vl* _Val1)
+    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPairAlt(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ManualJournalLine* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -386,7 +386,7 @@ internal partial class Module1
     /// Runs DestroyManualJournalLine on each element in [_First, _Last) without freeing memory. An empty range does
     /// nothing.
     /// </summary>
-    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al)
+    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         ManualJournalLine* _Next = _First;
         if ((IntPtr)(_First) != (IntPtr)(_Last))
@@ -403,17 +403,17 @@ internal partial class Module1
     /// The vector address is passed as the allocator pointer to UninitializedMoveManualJournalLines, along with the
     /// element-by-element tag.
     /// </summary>
-    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedMove(std.ve* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
+    internal static unsafe ManualJournalLine* ManualJournalLineVectorUninitializedMove(std.vector_ManualJournalLine* vector, ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedMoveManualJournalLines(_First, _Last, _Ptr, (std.vh*)(vector), 0, tag);
+        return UninitializedMoveManualJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_ManualJournalLine*)(vector), 0, tag);
     }
 
     /// <summary>
     /// Move-constructs [_First, _Last) into raw storage at _Dest through MoveConstructManualJournalLine, with the same rollback
     /// as UninitializedCopyManualJournalLines.
     /// </summary>
-    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         ManualJournalLine* built = _Dest;
         try
@@ -432,7 +432,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std.vk* InitManualJournalLineVectorStorage(std.vk* values)
+    internal static unsafe std._Vector_val_ManualJournalLine* InitManualJournalLineVectorStorage(std._Vector_val_ManualJournalLine* values)
     {
         *(int*)(values) = 0;
         *(int*)((byte*)(values) + 4) = 0;
@@ -440,7 +440,7 @@ internal partial class Module1
         return values;
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineUnfancy(ManualJournalLine* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancy(ManualJournalLine* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -450,7 +450,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructManualJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWithAllocator(std.allocator_ManualJournalLine* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -480,7 +480,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructManualJournalLineWithAllocatorConst(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineWithAllocatorConst(std.allocator_ManualJournalLine* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -510,7 +510,7 @@ internal partial class Module1
     /// another.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ManualJournalLineAllocatorsAlwaysEqual(std.vh* _Left, std.vh* _Right)
+    internal static unsafe bool ManualJournalLineAllocatorsAlwaysEqual(std._Wrap_alloc_ManualJournalLine* _Left, std._Wrap_alloc_ManualJournalLine* _Right)
     {
         return true;
     }
@@ -538,32 +538,32 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineUnfancyConst(ManualJournalLine* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancyConst(ManualJournalLine* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void SwapManualJournalLineAllocators(std.vh* left, std.vh* right, std.bl tag)
+    internal static unsafe void SwapManualJournalLineAllocators(std._Wrap_alloc_ManualJournalLine* left, std._Wrap_alloc_ManualJournalLine* right, std.false_type tag)
     {
     }
 
-    internal static unsafe std.vl* ForwardManualJournalLineAllocatorArg(std.vl* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe std.vl* ForwardManualJournalLineAllocatorArgConst(std.vl* _Arg)
+    internal static unsafe std.allocator_ManualJournalLine* ForwardManualJournalLineAllocatorArg(std.allocator_ManualJournalLine* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std.vh* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe std.allocator_ManualJournalLine* ForwardManualJournalLineAllocatorArgConst(std.allocator_ManualJournalLine* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std._Wrap_alloc_ManualJournalLine* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
@@ -575,7 +575,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRange(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveManualJournalLines(_First, _Last, _Dest, _Al, 0, tag);
@@ -587,12 +587,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ManualJournalLine* AssignManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
     {
-        StringCopyAssign((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
-        StringCopyAssign((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
-        StringCopyAssign((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
-        StringCopyAssign((std.cu*)((byte*)(target) + 76), (std.cu*)((byte*)(source) + 76));
-        StringCopyAssign((std.cu*)((byte*)(target) + 100), (std.cu*)((byte*)(source) + 100));
-        AssignTrackingCategoryVector((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 4), (std.basic_string*)((byte*)(source) + 4));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 28), (std.basic_string*)((byte*)(source) + 28));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 52), (std.basic_string*)((byte*)(source) + 52));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 76), (std.basic_string*)((byte*)(source) + 76));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 100), (std.basic_string*)((byte*)(source) + 100));
+        AssignTrackingCategoryVector((std.vector_TrackingCategory*)((byte*)(target) + 124), (std.vector_TrackingCategory*)((byte*)(source) + 124));
         return target;
     }
 
@@ -601,7 +601,7 @@ internal partial class Module1
     /// both sides are assigned with CopyTrackingCategories, target's surplus is destroyed, the rest are copy-built with
     /// UninitializedCopyTrackingCategoryRange; when target's block is too small it is replaced by one of exactly the source's size.
     /// </summary>
-    internal static unsafe std.nv* AssignTrackingCategoryVector(std.nv* target, std.nv* source)
+    internal static unsafe std.vector_TrackingCategory* AssignTrackingCategoryVector(std.vector_TrackingCategory* target, std.vector_TrackingCategory* source)
     {
         if (target != source)
         {
@@ -623,7 +623,7 @@ internal partial class Module1
             {
                 TrackingCategory* middle = (TrackingCategory*)(from[0] + (int)(size * 112));
                 CopyTrackingCategories((TrackingCategory*)(from[0]), middle, (TrackingCategory*)(list[0]), tag);
-                list[1] = (int)UninitializedCopyTrackingCategoryRange(middle, (TrackingCategory*)(from[1]), (TrackingCategory*)(list[1]), (std.pa*)(target));
+                list[1] = (int)UninitializedCopyTrackingCategoryRange(middle, (TrackingCategory*)(from[1]), (TrackingCategory*)(list[1]), (std._Wrap_alloc_TrackingCategory*)(target));
             }
             else
             {
@@ -639,7 +639,7 @@ internal partial class Module1
                 list[2] = list[0] + (int)(count * 112);
                 try
                 {
-                    list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std.pa*)(target));
+                    list[1] = (int)UninitializedCopyTrackingCategoryRange((TrackingCategory*)(from[0]), (TrackingCategory*)(from[1]), (TrackingCategory*)(list[0]), (std._Wrap_alloc_TrackingCategory*)(target));
                 }
                 catch
                 {
@@ -653,12 +653,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ManualJournalLineAllocatorsEqual(std.vl* left, std.vl* right)
+    internal static unsafe bool ManualJournalLineAllocatorsEqual(std.allocator_ManualJournalLine* left, std.allocator_ManualJournalLine* right)
     {
         return true;
     }
 
-    internal static unsafe void ConstructManualJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineViaAllocator(std.allocator_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -683,7 +683,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructManualJournalLineViaAllocatorConst(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineViaAllocatorConst(std.allocator_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
@@ -713,7 +713,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
@@ -725,24 +725,24 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt2(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedCopyManualJournalLineRangeAlt2(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyManualJournalLinesAlt(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe void DestroyManualJournalLineViaWrappedAllocator(std.vh* allocator, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineViaWrappedAllocator(std._Wrap_alloc_ManualJournalLine* allocator, ManualJournalLine* _Ptr)
     {
         DestroyManualJournalLine(_Ptr);
     }
 
-    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std.vh* _Al)
+    internal static unsafe ManualJournalLine* UninitializedMoveManualJournalLineRangeAlt(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Wrap_alloc_ManualJournalLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveManualJournalLines(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointerAlt(std.vd* iterator)
+    internal static unsafe ManualJournalLine* ManualJournalLineIteratorPointerAlt(std._Vector_iterator_ManualJournalLine* iterator)
     {
         return *(ManualJournalLine**)(iterator);
     }
@@ -752,7 +752,7 @@ internal partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyManualJournalLineWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineWithAllocator(std.allocator_ManualJournalLine* _Al, ManualJournalLine* _Ptr)
     {
         DestroyManualJournalLine(_Ptr);
     }
@@ -762,7 +762,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void DestroyManualJournalLineViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr)
+    internal static unsafe void DestroyManualJournalLineViaAllocator(std.allocator_ManualJournalLine* allocator, ManualJournalLine* _Ptr)
     {
         DestroyManualJournalLine(_Ptr);
     }
@@ -774,14 +774,14 @@ internal partial class Module1
     internal static unsafe void MoveConstructManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
     {
         MoveConstructRecord((byte*)target, (byte*)source, 124);
-        MoveConstructTrackingCategoryVector((std.nv*)((byte*)(target) + 124), (std.nv*)((byte*)(source) + 124));
+        MoveConstructTrackingCategoryVector((std.vector_TrackingCategory*)((byte*)(target) + 124), (std.vector_TrackingCategory*)((byte*)(source) + 124));
     }
 
     /// <summary>
     /// Moves source into _Ptr through MoveConstructManualJournalLine. A null _Ptr is skipped, and there is no release path
     /// here, unlike the copy constructors.
     /// </summary>
-    internal static unsafe void ConstructManualJournalLineMove(std.vh* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMove(std._Wrap_alloc_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
@@ -809,7 +809,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructManualJournalLineMoveWithAllocator(std.vl* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMoveWithAllocator(std.allocator_ManualJournalLine* _Al, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
@@ -817,7 +817,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructManualJournalLineMoveViaAllocator(std.vl* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
+    internal static unsafe void ConstructManualJournalLineMoveViaAllocator(std.allocator_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
     {
         if (_Ptr != null)
         {
@@ -899,7 +899,7 @@ internal partial class Module1
     /// Compares only the stored addresses; iterators from different vectors are not detected.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ExternalLinkIteratorsDiffer(std.vu* iterator, std.vu* _Right)
+    internal static unsafe bool ExternalLinkIteratorsDiffer(std._Vector_const_iterator_ExternalLink* iterator, std._Vector_const_iterator_ExternalLink* _Right)
     {
         return *(int*)(iterator) != *(int*)(_Right);
     }
@@ -907,13 +907,13 @@ internal partial class Module1
     /// <summary>
     /// Steps one 76-byte element. There is no bounds check, so the caller must stop at end.
     /// </summary>
-    internal static unsafe std.vw* AdvanceExternalLinkIterator(std.vw* iterator)
+    internal static unsafe std._Vector_iterator_ExternalLink* AdvanceExternalLinkIterator(std._Vector_iterator_ExternalLink* iterator)
     {
         *(int*)(iterator) = *(int*)(iterator) + 76;
         return iterator;
     }
 
-    internal static unsafe ExternalLink* ExternalLinkIteratorPointer(std.vw* iterator)
+    internal static unsafe ExternalLink* ExternalLinkIteratorPointer(std._Vector_iterator_ExternalLink* iterator)
     {
         return *(ExternalLink**)(iterator);
     }
@@ -922,7 +922,7 @@ internal partial class Module1
     /// Appends a copy of *_Val at last and advances last by 76 bytes. _Val may point into this same
     /// vector, so that case is handled apart from an outside value.
     /// </summary>
-    internal static unsafe void PushBackExternalLink(std.vv* vector, ExternalLink* _Val)
+    internal static unsafe void PushBackExternalLink(std.vector_ExternalLink* vector, ExternalLink* _Val)
     {
         uint last = (uint)(*(int*)((byte*)(vector) + 4));
         // Half-open range check: an address equal to last counts as outside.
@@ -1009,7 +1009,7 @@ internal partial class Module1
     /// size GrowExternalLinkCapacity gives and the old block is freed. If the copy throws, the new
     /// block is freed and the vector stays as it was.
     /// </summary>
-    internal static unsafe void ReserveExternalLinkVector(std.vv* vector, uint _Count)
+    internal static unsafe void ReserveExternalLinkVector(std.vector_ExternalLink* vector, uint _Count)
     {
         if (ExternalLinkVectorUnusedCapacity(vector) < _Count)
         {
@@ -1019,21 +1019,21 @@ internal partial class Module1
             }
             uint size = ExternalLinkVectorSize(vector);
             uint capacity = GrowExternalLinkCapacity(vector, size + _Count);
-            ExternalLink* block = AllocateExternalLinks((std.vy*)(vector), capacity);
+            ExternalLink* block = AllocateExternalLinks((std._Wrap_alloc_ExternalLink*)(vector), capacity);
             try
             {
                 ExternalLinkVectorUninitializedCopy(vector, *(ExternalLink**)(vector), *(ExternalLink**)((byte*)(vector) + 4), block);
             }
             catch
             {
-                DeallocateExternalLinks((std.vy*)(vector), block, capacity);
+                DeallocateExternalLinks((std._Wrap_alloc_ExternalLink*)(vector), block, capacity);
                 throw;
             }
             ExternalLink* first = *(ExternalLink**)(vector);
             if (first != null)
             {
                 DestroyExternalLinkRange(vector, first, *(ExternalLink**)((byte*)(vector) + 4));
-                DeallocateExternalLinks((std.vy*)(vector), first, ExternalLinkVectorCapacity(vector));
+                DeallocateExternalLinks((std._Wrap_alloc_ExternalLink*)(vector), first, ExternalLinkVectorCapacity(vector));
             }
             *(int*)((byte*)(vector) + 8) = (int)(block) + (int)(capacity * 76);
             *(int*)((byte*)(vector) + 4) = (int)(block) + (int)(size * 76);
@@ -1044,18 +1044,18 @@ internal partial class Module1
     /// <summary>
     /// Size in elements. For example, last 228 bytes past first gives 3.
     /// </summary>
-    internal static unsafe uint ExternalLinkVectorSize(std.vv* vector)
+    internal static unsafe uint ExternalLinkVectorSize(std.vector_ExternalLink* vector)
     {
         return (uint)((*(int*)((byte*)(vector) + 4) - *(int*)(vector)) / 76);
     }
 
-    internal static unsafe std.vw* ExternalLinkVectorEnd(std.vv* vector, std.vw* result)
+    internal static unsafe std._Vector_iterator_ExternalLink* ExternalLinkVectorEnd(std.vector_ExternalLink* vector, std._Vector_iterator_ExternalLink* result)
     {
         *(int*)(result) = *(int*)((byte*)(vector) + 4);
         return result;
     }
 
-    internal static unsafe std.vw* ExternalLinkVectorBegin(std.vv* vector, std.vw* result)
+    internal static unsafe std._Vector_iterator_ExternalLink* ExternalLinkVectorBegin(std.vector_ExternalLink* vector, std._Vector_iterator_ExternalLink* result)
     {
         *(int*)(result) = *(int*)(vector);
         return result;
@@ -1064,7 +1064,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates to Tidy; afterwards the vector holds three zero words and can be filled again.
     /// </summary>
-    internal static unsafe void DestroyExternalLinkVector(std.vv* vector)
+    internal static unsafe void DestroyExternalLinkVector(std.vector_ExternalLink* vector)
     {
         TidyExternalLinkVector(vector);
     }
@@ -1073,7 +1073,7 @@ internal partial class Module1
     /// All three words zero give an empty vector with no storage. PushBack, Tidy and the size
     /// helpers all read these words, so they must be set first.
     /// </summary>
-    internal static unsafe std.vv* InitExternalLinkVector(std.vv* vector)
+    internal static unsafe std.vector_ExternalLink* InitExternalLinkVector(std.vector_ExternalLink* vector)
     {
         *(int*)(vector) = 0;
         *(int*)((byte*)(vector) + 4) = 0;
@@ -1087,87 +1087,87 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ExternalLinkIteratorsEqual(std.vu* iterator, std.vu* _Right)
+    internal static unsafe bool ExternalLinkIteratorsEqual(std._Vector_const_iterator_ExternalLink* iterator, std._Vector_const_iterator_ExternalLink* _Right)
     {
         return *(int*)(iterator) == *(int*)(_Right);
     }
 
-    internal static unsafe std.vu* AdvanceExternalLinkConstIterator(std.vu* iterator)
+    internal static unsafe std._Vector_const_iterator_ExternalLink* AdvanceExternalLinkConstIterator(std._Vector_const_iterator_ExternalLink* iterator)
     {
         *(int*)(iterator) = *(int*)(iterator) + 76;
         return iterator;
     }
 
-    internal static unsafe ExternalLink* ExternalLinkIteratorPointerAlt(std.vw* iterator)
+    internal static unsafe ExternalLink* ExternalLinkIteratorPointerAlt(std._Vector_iterator_ExternalLink* iterator)
     {
         return *(ExternalLink**)(iterator);
     }
 
-    internal static unsafe std.vw* InitExternalLinkIterator(std.vw* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_iterator_ExternalLink* InitExternalLinkIterator(std._Vector_iterator_ExternalLink* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
     {
         *(ExternalLink**)(iterator) = _Parg;
         return iterator;
     }
 
-    internal static unsafe void DeallocateExternalLinks(std.vy* allocator, ExternalLink* _Ptr, uint _Count)
+    internal static unsafe void DeallocateExternalLinks(std._Wrap_alloc_ExternalLink* allocator, ExternalLink* _Ptr, uint _Count)
     {
         DeallocateElements((void*)(_Ptr), _Count, 76);
     }
 
-    internal static unsafe std.vy* SelectExternalLinkAllocator(std.vy* allocator, std.vy* result, std._Nil nil)
+    internal static unsafe std._Wrap_alloc_ExternalLink* SelectExternalLinkAllocator(std._Wrap_alloc_ExternalLink* allocator, std._Wrap_alloc_ExternalLink* result, std._Nil nil)
     {
         return result;
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorage(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorage(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)((byte*)(pair) + 8);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorLast(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorLast(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)((byte*)(pair) + 4);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorLastConst(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorLastConst(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)((byte*)(pair) + 4);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorFirst(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorFirst(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)(pair);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorFirstConst(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorFirstConst(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)(pair);
     }
 
-    internal static unsafe std.wb* ExternalLinkVectorValues(std.wa* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValues(std._Vector_alloc_ExternalLink* pair)
     {
-        return (std.wb*)(pair);
+        return (std._Vector_val_ExternalLink*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkVectorAllocator(std.wa* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocator(std._Vector_alloc_ExternalLink* pair)
     {
-        return (std.vy*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkVectorAllocatorConst(std.wa* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocatorConst(std._Vector_alloc_ExternalLink* pair)
     {
-        return (std.vy*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(pair);
     }
 
-    internal static unsafe void DestroyExternalLinkVectorAlloc(std.wa* pair)
-    {
-    }
-
-    internal static unsafe void ExternalLinkVectorAllocatorNoOp(std.wa* pair, std.vy* _Al)
+    internal static unsafe void DestroyExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* pair)
     {
     }
 
-    internal static unsafe std.wa* InitExternalLinkVectorAlloc(std.wa* pair, std.wc* _Al)
+    internal static unsafe void ExternalLinkVectorAllocatorNoOp(std._Vector_alloc_ExternalLink* pair, std._Wrap_alloc_ExternalLink* _Al)
+    {
+    }
+
+    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* pair, std.allocator_ExternalLink* _Al)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1175,7 +1175,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.wa* InitExternalLinkVectorAllocAlt(std.wa* pair, std.wc* _Al)
+    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAllocAlt(std._Vector_alloc_ExternalLink* pair, std.allocator_ExternalLink* _Al)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1183,22 +1183,22 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe void OrphanExternalLinkRange(std.vv* vector, ExternalLink* first, ExternalLink* last)
+    internal static unsafe void OrphanExternalLinkRange(std.vector_ExternalLink* vector, ExternalLink* first, ExternalLink* last)
     {
     }
 
     internal static unsafe void DestroyExternalLink(ExternalLink* link)
     {
-        StringTidy((std.cu*)((byte*)(link) + 52), true, 0);
-        StringTidy((std.cu*)((byte*)(link) + 28), true, 0);
-        StringTidy((std.cu*)((byte*)(link) + 4), true, 0);
+        StringTidy((std.basic_string*)((byte*)(link) + 52), true, 0);
+        StringTidy((std.basic_string*)((byte*)(link) + 28), true, 0);
+        StringTidy((std.basic_string*)((byte*)(link) + 4), true, 0);
     }
 
     /// <summary>
     /// Destroys each element with DestroyExternalLink, frees the block, then zeros all three words. A vector whose
     /// first pointer is null is left untouched, so a second call does nothing.
     /// </summary>
-    internal static unsafe void TidyExternalLinkVector(std.vv* vector)
+    internal static unsafe void TidyExternalLinkVector(std.vector_ExternalLink* vector)
     {
         ExternalLink* first = *(ExternalLink**)(vector);
         if (first != null)
@@ -1229,14 +1229,14 @@ internal partial class Module1
     /// when the vector is empty.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ExternalLinkIsInside(std.vv* vector, ExternalLink* _Ptr)
+    internal static unsafe bool ExternalLinkIsInside(std.vector_ExternalLink* vector, ExternalLink* _Ptr)
     {
         bool beforeLast = !((uint)(_Ptr) >= (uint)(*(int*)((byte*)(vector) + 4)));
         bool notBeforeFirst = !((uint)(*(int*)(vector)) > (uint)(_Ptr));
         return beforeLast && notBeforeFirst;
     }
 
-    internal static unsafe void DestroyExternalLinkRange(std.vv* vector, ExternalLink* _First, ExternalLink* _Last)
+    internal static unsafe void DestroyExternalLinkRange(std.vector_ExternalLink* vector, ExternalLink* _First, ExternalLink* _Last)
     {
         ExternalLink* _Ptr = _First;
         if ((IntPtr)(_First) != (IntPtr)(_Last))
@@ -1252,7 +1252,7 @@ internal partial class Module1
     /// <summary>
     /// Destroys the elements but keeps the block: last is reset to first and capacity is unchanged.
     /// </summary>
-    internal static unsafe void ClearExternalLinkVector(std.vv* vector)
+    internal static unsafe void ClearExternalLinkVector(std.vector_ExternalLink* vector)
     {
         ExternalLink* _Last = *(ExternalLink**)((byte*)(vector) + 4);
         ExternalLink* _Ptr = *(ExternalLink**)(vector);
@@ -1268,65 +1268,65 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ExternalLinkVectorIsEmpty(std.vv* vector)
+    internal static unsafe bool ExternalLinkVectorIsEmpty(std.vector_ExternalLink* vector)
     {
         return *(int*)(vector) == *(int*)((byte*)(vector) + 4);
     }
 
-    internal static unsafe std.vu* ExternalLinkVectorEnd(std.vv* vector, std.vu* result)
+    internal static unsafe std._Vector_const_iterator_ExternalLink* ExternalLinkVectorEnd(std.vector_ExternalLink* vector, std._Vector_const_iterator_ExternalLink* result)
     {
         *(int*)(result) = *(int*)((byte*)(vector) + 4);
         return result;
     }
 
-    internal static unsafe std.vu* ExternalLinkVectorBegin(std.vv* vector, std.vu* result)
+    internal static unsafe std._Vector_const_iterator_ExternalLink* ExternalLinkVectorBegin(std.vector_ExternalLink* vector, std._Vector_const_iterator_ExternalLink* result)
     {
         *(int*)(result) = *(int*)(vector);
         return result;
     }
 
-    internal static unsafe uint ExternalLinkVectorCapacity(std.vv* vector)
+    internal static unsafe uint ExternalLinkVectorCapacity(std.vector_ExternalLink* vector)
     {
         // Capacity in elements. For example, end of storage 760 bytes past first gives 10.
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 76);
     }
 
-    internal static unsafe std.wc* GetExternalLinkAllocator(std.wc* allocator)
+    internal static unsafe std.allocator_ExternalLink* GetExternalLinkAllocator(std.allocator_ExternalLink* allocator)
     {
         return allocator;
     }
 
-    internal static unsafe std.wb* ExternalLinkPairValues(std.wd* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkPairValues(std._Compressed_pair_ExternalLink* pair)
     {
-        return (std.wb*)(pair);
+        return (std._Vector_val_ExternalLink*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkPairAllocator(std.wd* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkPairAllocator(std._Compressed_pair_ExternalLink* pair)
     {
-        return (std.vy*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(pair);
     }
 
-    internal static unsafe std.vy* ExternalLinkPairAllocatorConst(std.wd* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkPairAllocatorConst(std._Compressed_pair_ExternalLink* pair)
     {
-        return (std.vy*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(pair);
     }
 
-    internal static unsafe void ExternalLinkConstIteratorCompat(std.vu* iterator, std.vu* other)
+    internal static unsafe void ExternalLinkConstIteratorCompat(std._Vector_const_iterator_ExternalLink* iterator, std._Vector_const_iterator_ExternalLink* other)
     {
     }
 
-    internal static unsafe ExternalLink* ExternalLinkConstIteratorPointer(std.vu* iterator)
+    internal static unsafe ExternalLink* ExternalLinkConstIteratorPointer(std._Vector_const_iterator_ExternalLink* iterator)
     {
         return *(ExternalLink**)(iterator);
     }
 
-    internal static unsafe std.vu* InitExternalLinkConstIterator(std.vu* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_const_iterator_ExternalLink* InitExternalLinkConstIterator(std._Vector_const_iterator_ExternalLink* iterator, ExternalLink* _Parg, std._Container_base0* _Pvector)
     {
         *(ExternalLink**)(iterator) = _Parg;
         return iterator;
     }
 
-    internal static unsafe std.wc* CopyExternalLinkAllocator(std.wc* allocator, std.wc* _Al)
+    internal static unsafe std.allocator_ExternalLink* CopyExternalLinkAllocator(std.allocator_ExternalLink* allocator, std.allocator_ExternalLink* _Al)
     {
         return allocator;
     }
@@ -1334,31 +1334,31 @@ internal partial class Module1
     /// <summary>
     /// AllocateElements receives the element count and the 76-byte element size.
     /// </summary>
-    internal static unsafe ExternalLink* AllocateExternalLinks(std.vy* allocator, uint _Count)
+    internal static unsafe ExternalLink* AllocateExternalLinks(std._Wrap_alloc_ExternalLink* allocator, uint _Count)
     {
         return (ExternalLink*)AllocateElements(_Count, 76, true);
     }
 
-    internal static unsafe std.vy* WrapExternalLinkAllocator(std.vy* allocator, std.wc* _Right)
+    internal static unsafe std._Wrap_alloc_ExternalLink* WrapExternalLinkAllocator(std._Wrap_alloc_ExternalLink* allocator, std.allocator_ExternalLink* _Right)
     {
         return allocator;
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorageConst(std.wa* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorageConst(std._Vector_alloc_ExternalLink* pair)
     {
         return (ExternalLink**)((byte*)(pair) + 8);
     }
 
-    internal static unsafe std.wb* ExternalLinkVectorValuesConst(std.wa* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValuesConst(std._Vector_alloc_ExternalLink* pair)
     {
-        return (std.wb*)(pair);
+        return (std._Vector_val_ExternalLink*)(pair);
     }
 
     /// <summary>
     /// Same rule as the journal line version, with a 76-byte element and a cap of 56512727.
     /// Capacity 4 gives 6; capacity 0 gives 0, so _Count decides.
     /// </summary>
-    internal static unsafe uint GrowExternalLinkCapacity(std.vv* vector, uint _Count)
+    internal static unsafe uint GrowExternalLinkCapacity(std.vector_ExternalLink* vector, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)(vector) + 8) - *(int*)(vector)) / 76);
         uint half = (capacity >> 1);
@@ -1378,7 +1378,7 @@ internal partial class Module1
         return newCapacity;
     }
 
-    internal static unsafe uint ExternalLinkVectorMaxSize(std.vv* vector)
+    internal static unsafe uint ExternalLinkVectorMaxSize(std.vector_ExternalLink* vector)
     {
         // Keep this value equal to the cap in GrowExternalLinkCapacity and the external link
         // allocator max-size helpers.
@@ -1388,43 +1388,43 @@ internal partial class Module1
     /// <summary>
     /// Free slots between last and end of storage; 0 means the next push needs growth.
     /// </summary>
-    internal static unsafe uint ExternalLinkVectorUnusedCapacity(std.vv* vector)
+    internal static unsafe uint ExternalLinkVectorUnusedCapacity(std.vector_ExternalLink* vector)
     {
         return (uint)((*(int*)((byte*)(vector) + 8) - *(int*)((byte*)(vector) + 4)) / 76);
     }
 
-    internal static unsafe void DeallocateExternalLinksRaw(std.wc* allocator, ExternalLink* _Ptr, uint _Count)
+    internal static unsafe void DeallocateExternalLinksRaw(std.allocator_ExternalLink* allocator, ExternalLink* _Ptr, uint _Count)
     {
         DeallocateElements((void*)(_Ptr), _Count, 76);
     }
 
-    internal static unsafe std.wb* ExternalLinkPairValuesConst(std.wd* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkPairValuesConst(std._Compressed_pair_ExternalLink* pair)
     {
-        return (std.wb*)(pair);
+        return (std._Vector_val_ExternalLink*)(pair);
     }
 
-    internal static unsafe uint ExternalLinkAllocatorMaxSize(std.vy* allocator, std._Nil nil)
+    internal static unsafe uint ExternalLinkAllocatorMaxSize(std._Wrap_alloc_ExternalLink* allocator, std._Nil nil)
     {
         return 56512727u;
     }
 
-    internal static unsafe ExternalLink* AllocateExternalLinksRaw(std.wc* allocator, uint _Count)
+    internal static unsafe ExternalLink* AllocateExternalLinksRaw(std.allocator_ExternalLink* allocator, uint _Count)
     {
         return (ExternalLink*)AllocateElements(_Count, 76, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.wc* AssignExternalLinkAllocator(std.wc* allocator, std.wc* other)
+    internal static unsafe std.allocator_ExternalLink* AssignExternalLinkAllocator(std.allocator_ExternalLink* allocator, std.allocator_ExternalLink* other)
     {
         return allocator;
     }
 
-    internal static unsafe uint ExternalLinkAllocatorMaxSizeStatic(std.wc* _Al)
+    internal static unsafe uint ExternalLinkAllocatorMaxSizeStatic(std.allocator_ExternalLink* _Al)
     {
         return 56512727u;
     }
 
-    internal static unsafe uint ExternalLinkAllocatorMaxSizeOf(std.wc* allocator)
+    internal static unsafe uint ExternalLinkAllocatorMaxSizeOf(std.allocator_ExternalLink* allocator)
     {
         return 56512727u;
     }
@@ -1447,7 +1447,7 @@ internal partial class Module1
     /// Copy-constructs through CopyConstructExternalLink. A null _Ptr does nothing, and target is released only when CopyConstructExternalLink
     /// throws.
     /// </summary>
-    internal static unsafe void ConstructExternalLink(std.vy* allocator, ExternalLink* _Ptr, ExternalLink* source)
+    internal static unsafe void ConstructExternalLink(std._Wrap_alloc_ExternalLink* allocator, ExternalLink* _Ptr, ExternalLink* source)
     {
         ExternalLink* target = _Ptr;
         bool constructed = false;
@@ -1472,7 +1472,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructExternalLinkWrapped(std.vy* allocator, ExternalLink* _Ptr, ExternalLink* source)
+    internal static unsafe void ConstructExternalLinkWrapped(std._Wrap_alloc_ExternalLink* allocator, ExternalLink* _Ptr, ExternalLink* source)
     {
         ExternalLink* target = _Ptr;
         bool constructed = false;
@@ -1498,16 +1498,16 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ExternalLinkAllocatorsPropagateOnSwap(std.vy* _Left, std.vy* _Right)
+    internal static unsafe bool ExternalLinkAllocatorsPropagateOnSwap(std._Wrap_alloc_ExternalLink* _Left, std._Wrap_alloc_ExternalLink* _Right)
     {
         return false;
     }
 
     internal static unsafe ExternalLink* AssignExternalLink(ExternalLink* target, ExternalLink* source)
     {
-        StringCopyAssign((std.cu*)((byte*)(target) + 4), (std.cu*)((byte*)(source) + 4));
-        StringCopyAssign((std.cu*)((byte*)(target) + 28), (std.cu*)((byte*)(source) + 28));
-        StringCopyAssign((std.cu*)((byte*)(target) + 52), (std.cu*)((byte*)(source) + 52));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 4), (std.basic_string*)((byte*)(source) + 4));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 28), (std.basic_string*)((byte*)(source) + 28));
+        StringCopyAssign((std.basic_string*)((byte*)(target) + 52), (std.basic_string*)((byte*)(source) + 52));
         return target;
     }
 
@@ -1535,17 +1535,17 @@ internal partial class Module1
     /// The vector address is passed as the allocator pointer to UninitializedCopyExternalLinks, along with the
     /// element-by-element tag.
     /// </summary>
-    internal static unsafe ExternalLink* ExternalLinkVectorUninitializedCopy(std.vv* vector, ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Ptr)
+    internal static unsafe ExternalLink* ExternalLinkVectorUninitializedCopy(std.vector_ExternalLink* vector, ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyExternalLinks(_First, _Last, _Ptr, (std.vy*)(vector), tag);
+        return UninitializedCopyExternalLinks(_First, _Last, _Ptr, (std._Wrap_alloc_ExternalLink*)(vector), tag);
     }
 
     /// <summary>
     /// Copy-constructs [_First, _Last) into raw storage at _Dest through CopyConstructExternalLink. If one throws, the
     /// elements already built are destroyed and the exception goes on.
     /// </summary>
-    internal static unsafe ExternalLink* UninitializedCopyExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest, std.vy* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ExternalLink* UninitializedCopyExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest, std._Wrap_alloc_ExternalLink* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         ExternalLink* built = _Dest;
         try
@@ -1569,16 +1569,16 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void SwapExternalLinkAllocators(std.vy* _Left, std.vy* _Right)
+    internal static unsafe void SwapExternalLinkAllocators(std._Wrap_alloc_ExternalLink* _Left, std._Wrap_alloc_ExternalLink* _Right)
     {
     }
 
-    internal static unsafe std.wc* ForwardExternalLinkAllocator(std.wc* _Arg)
+    internal static unsafe std.allocator_ExternalLink* ForwardExternalLinkAllocator(std.allocator_ExternalLink* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.wd* InitExternalLinkVectorPair(std.wd* pair, std._One_then_variadic_args_t __unnamed000, std.wc* _Val1)
+    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPair(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExternalLink* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1586,7 +1586,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.wd* InitExternalLinkVectorPairAlt(std.wd* pair, std._One_then_variadic_args_t __unnamed000, std.wc* _Val1)
+    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPairAlt(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExternalLink* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1598,7 +1598,7 @@ internal partial class Module1
     /// Runs DestroyExternalLink on each element in [_First, _Last). Memory stays allocated; an empty range does
     /// nothing.
     /// </summary>
-    internal static unsafe void DestroyExternalLinks(ExternalLink* _First, ExternalLink* _Last, std.vy* _Al)
+    internal static unsafe void DestroyExternalLinks(ExternalLink* _First, ExternalLink* _Last, std._Wrap_alloc_ExternalLink* _Al)
     {
         ExternalLink* _Ptr = _First;
         if ((IntPtr)(_First) != (IntPtr)(_Last))

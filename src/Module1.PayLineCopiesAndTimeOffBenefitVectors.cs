@@ -43,43 +43,43 @@ internal partial class Module1
 	/// The non-scalar iterator tag selects the UninitializedMoveTaxLines overload that copies elements one at a time into
 	/// _Dest. The result is one past the last constructed element.
 	/// </summary>
-	internal unsafe static TaxLine* UninitializedMoveTaxLineRangeAlt(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
+	internal unsafe static TaxLine* UninitializedMoveTaxLineRangeAlt(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTaxLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRangeAlt(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRangeAlt(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std._Wrap_alloc_SuperannuationLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveSuperannuationLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRangeAlt(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRangeAlt(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std._Wrap_alloc_ReimbursementLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveReimbursementLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRangeAlt(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRangeAlt(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std._Wrap_alloc_LeaveAccrualLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveLeaveAccrualLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRangeAlt(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRangeAlt(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std._Wrap_alloc_DeductionLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveDeductionLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRangeAlt(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRangeAlt(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std._Wrap_alloc_TimesheetEarningsLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTimesheetEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
 	}
 
-	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRangeAlt(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRangeAlt(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std._Wrap_alloc_EarningsLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -89,7 +89,7 @@ internal partial class Module1
 	/// This constructs a LeaveEarningsLine at _Ptr from A_2 through CopyConstructLeaveEarningsLine. A null _Ptr is skipped
 	/// without error.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineViaAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -114,7 +114,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveEarningsLineViaAllocatorAlt(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocatorAlt(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -140,7 +140,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for TaxLine through CopyConstructTaxLine.
 	/// </summary>
-	internal unsafe static void ConstructTaxLineViaAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -163,7 +163,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineViaAllocatorAlt(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocatorAlt(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -189,7 +189,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for SuperannuationLine through CopyConstructSuperannuationLine.
 	/// </summary>
-	internal unsafe static void ConstructSuperannuationLineViaAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -212,7 +212,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineViaAllocatorAlt(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocatorAlt(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -238,7 +238,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for ReimbursementLine through CopyConstructReimbursementLine.
 	/// </summary>
-	internal unsafe static void ConstructReimbursementLineViaAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -261,7 +261,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineViaAllocatorAlt(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocatorAlt(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for LeaveAccrualLine through CopyConstructLeaveAccrualLine.
 	/// </summary>
-	internal unsafe static void ConstructLeaveAccrualLineViaAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -310,7 +310,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineViaAllocatorAlt(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocatorAlt(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -336,7 +336,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for DeductionLine through CopyConstructDeductionLine.
 	/// </summary>
-	internal unsafe static void ConstructDeductionLineViaAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -359,7 +359,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineViaAllocatorAlt(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocatorAlt(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -385,7 +385,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for TimesheetEarningsLine through CopyConstructTimesheetEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructTimesheetEarningsLineViaAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -408,7 +408,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineViaAllocatorAlt(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocatorAlt(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -434,7 +434,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for EarningsLine through CopyConstructEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructEarningsLineViaAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -457,7 +457,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineViaAllocatorAlt(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocatorAlt(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -485,7 +485,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLineRange(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al)
+	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLineRange(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std._Wrap_alloc_LeaveEarningsLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveLeaveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -505,7 +505,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static TaxLine* UninitializedMoveTaxLineRange(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al)
+	internal unsafe static TaxLine* UninitializedMoveTaxLineRange(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTaxLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -522,7 +522,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRange(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLineRange(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std._Wrap_alloc_SuperannuationLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveSuperannuationLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -539,7 +539,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRange(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLineRange(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std._Wrap_alloc_ReimbursementLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveReimbursementLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -556,7 +556,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRange(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLineRange(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std._Wrap_alloc_LeaveAccrualLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveLeaveAccrualLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -573,7 +573,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std._Wrap_alloc_DeductionLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveDeductionLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -590,7 +590,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std._Wrap_alloc_TimesheetEarningsLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTimesheetEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -607,7 +607,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std._Wrap_alloc_EarningsLine* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _ = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveEarningsLines(_First, _Last, _Dest, _Al, (uint)0, _);
@@ -652,7 +652,7 @@ internal partial class Module1
 	/// built. If a construction throws, the lines built so far are destroyed first. UninitializedMoveTaxLines to UninitializedMoveEarningsLines do
 	/// the same for the other line records.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLines(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std.zs* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLines(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std._Wrap_alloc_LeaveEarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		LeaveEarningsLine* next = _Dest;
 		try
@@ -679,7 +679,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static TaxLine* UninitializedMoveTaxLines(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std.zv* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TaxLine* UninitializedMoveTaxLines(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		TaxLine* next = _Dest;
 		try
@@ -706,7 +706,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLines(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std.zy* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLines(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std._Wrap_alloc_SuperannuationLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		SuperannuationLine* next = _Dest;
 		try
@@ -733,7 +733,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLines(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std.aab* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLines(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std._Wrap_alloc_ReimbursementLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		ReimbursementLine* next = _Dest;
 		try
@@ -760,7 +760,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLines(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std.aae* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLines(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std._Wrap_alloc_LeaveAccrualLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		LeaveAccrualLine* next = _Dest;
 		try
@@ -787,7 +787,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static DeductionLine* UninitializedMoveDeductionLines(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std.aah* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLines(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std._Wrap_alloc_DeductionLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		DeductionLine* next = _Dest;
 		try
@@ -814,7 +814,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLines(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std.aak* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLines(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std._Wrap_alloc_TimesheetEarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		TimesheetEarningsLine* next = _Dest;
 		try
@@ -841,7 +841,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static EarningsLine* UninitializedMoveEarningsLines(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std.aan* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLines(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std._Wrap_alloc_EarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
 	{
 		EarningsLine* next = _Dest;
 		try
@@ -866,7 +866,7 @@ internal partial class Module1
 	/// <summary>
 	/// A null target is skipped. Otherwise MoveConstructLeaveEarningsLine constructs the line at _Ptr from A_2.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineMove(std.zs* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMove(std._Wrap_alloc_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -875,7 +875,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineMove(std.zv* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMove(std._Wrap_alloc_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -884,7 +884,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMove(std.zy* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMove(std._Wrap_alloc_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -893,7 +893,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineMove(std.aab* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMove(std._Wrap_alloc_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -902,7 +902,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMove(std.aae* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMove(std._Wrap_alloc_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -911,7 +911,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineMove(std.aah* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMove(std._Wrap_alloc_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -920,7 +920,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMove(std.aak* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMove(std._Wrap_alloc_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -929,7 +929,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineMove(std.aan* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMove(std._Wrap_alloc_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -946,7 +946,7 @@ internal partial class Module1
 	/// <summary>
 	/// This does the same as ConstructLeaveEarningsLineMove but through the other allocator type. Both paths reach MoveConstructLeaveEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineMoveWithAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveWithAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -960,7 +960,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTaxLineMoveWithAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveWithAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -974,7 +974,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMoveWithAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveWithAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -988,7 +988,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructReimbursementLineMoveWithAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveWithAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1002,7 +1002,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMoveWithAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveWithAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1016,7 +1016,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructDeductionLineMoveWithAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveWithAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1030,7 +1030,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMoveWithAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveWithAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1044,7 +1044,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructEarningsLineMoveWithAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveWithAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1053,7 +1053,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveEarningsLineMoveViaAllocator(std.aas* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveViaAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1062,7 +1062,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineMoveViaAllocator(std.aav* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveViaAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1071,7 +1071,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMoveViaAllocator(std.aay* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveViaAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1080,7 +1080,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineMoveViaAllocator(std.abb* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveViaAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1089,7 +1089,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMoveViaAllocator(std.abe* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveViaAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1098,7 +1098,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineMoveViaAllocator(std.abh* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveViaAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1107,7 +1107,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMoveViaAllocator(std.abk* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveViaAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1116,7 +1116,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineMoveViaAllocator(std.abn* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveViaAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
 	{
 		bool num = _Ptr != null;
 		if (num)
@@ -1214,7 +1214,7 @@ internal partial class Module1
 	/// Iterators are compared only by their 32-bit address word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineConstIteratorDiffers(std.adp* a, std.adp* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorDiffers(std._Vector_const_iterator_TimeOffLine* a, std._Vector_const_iterator_TimeOffLine* _Right)
 	{
 		return *(int*)a != *(int*)_Right;
 	}
@@ -1222,18 +1222,18 @@ internal partial class Module1
 	/// <summary>
 	/// This advances the iterator by one TimeOffLine, which is 100 bytes. It does no bounds check.
 	/// </summary>
-	internal unsafe static std.adq* TimeOffLineIteratorNext(std.adq* a)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineIteratorNext(std._Vector_iterator_TimeOffLine* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TimeOffLine* TimeOffLineIteratorValue(std.adq* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValue(std._Vector_iterator_TimeOffLine* A_0)
 	{
 		return (TimeOffLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static void PushBackTimeOffLine(std.adr* a, TimeOffLine* _Val)
+	internal unsafe static void PushBackTimeOffLine(std.vector_TimeOffLine* a, TimeOffLine* _Val)
 	{
 		uint num = (uint)(*(int*)((nint)a + 4));
 		// This branch handles _Val pointing at an element already stored in this vector. The same
@@ -1319,7 +1319,7 @@ internal partial class Module1
 	/// This is the element count, computed from the 32-bit first (+0) and last (+4) words. Example:
 	/// last - first = 300 gives 3 lines.
 	/// </summary>
-	internal unsafe static uint TimeOffLineVectorSize(std.adr* a)
+	internal unsafe static uint TimeOffLineVectorSize(std.vector_TimeOffLine* a)
 	{
 		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 100);
 	}
@@ -1327,7 +1327,7 @@ internal partial class Module1
 	/// <summary>
 	/// This returns an iterator at last (+4), one past the final TimeOffLine.
 	/// </summary>
-	internal unsafe static std.adq* TimeOffLineVectorEnd(std.adr* a, std.adq* b)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorEnd(std.vector_TimeOffLine* a, std._Vector_iterator_TimeOffLine* b)
 	{
 		*(int*)b = *(int*)((nint)a + 4);
 		return b;
@@ -1336,13 +1336,13 @@ internal partial class Module1
 	/// <summary>
 	/// This returns an iterator at first (+0). It equals the end iterator when the vector is empty.
 	/// </summary>
-	internal unsafe static std.adq* TimeOffLineVectorBegin(std.adr* a, std.adq* b)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorBegin(std.vector_TimeOffLine* a, std._Vector_iterator_TimeOffLine* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void DestroyTimeOffLineVector(std.adr* a)
+	internal unsafe static void DestroyTimeOffLineVector(std.vector_TimeOffLine* a)
 	{
 		TidyTimeOffLineVector(a);
 	}
@@ -1351,7 +1351,7 @@ internal partial class Module1
 	/// This makes an empty TimeOffLine vector with first, last and end all zero. TidyTimeOffLineVector and TimeOffLineVectorSize rely
 	/// on this zero state.
 	/// </summary>
-	internal unsafe static std.adr* InitTimeOffLineVector(std.adr* A_0)
+	internal unsafe static std.vector_TimeOffLine* InitTimeOffLineVector(std.vector_TimeOffLine* A_0)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1360,7 +1360,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BenefitLineConstIteratorDiffers(std.ads* a, std.ads* _Right)
+	internal unsafe static bool BenefitLineConstIteratorDiffers(std._Vector_const_iterator_BenefitLine* a, std._Vector_const_iterator_BenefitLine* _Right)
 	{
 		return *(int*)a != *(int*)_Right;
 	}
@@ -1368,18 +1368,18 @@ internal partial class Module1
 	/// <summary>
 	/// This advances by one BenefitLine, which is 76 bytes.
 	/// </summary>
-	internal unsafe static std.adt* BenefitLineIteratorNext(std.adt* a)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineIteratorNext(std._Vector_iterator_BenefitLine* a)
 	{
 		*(int*)a += 76;
 		return a;
 	}
 
-	internal unsafe static BenefitLine* BenefitLineIteratorValue(std.adt* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValue(std._Vector_iterator_BenefitLine* A_0)
 	{
 		return (BenefitLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static void PushBackBenefitLine(std.adu* a, BenefitLine* _Val)
+	internal unsafe static void PushBackBenefitLine(std.vector_BenefitLine* a, BenefitLine* _Val)
 	{
 		uint num = (uint)(*(int*)((nint)a + 4));
 		// This is the same aliasing guard as PushBackTimeOffLine, for 76-byte BenefitLine elements.
@@ -1455,7 +1455,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static uint BenefitLineVectorSize(std.adu* a)
+	internal unsafe static uint BenefitLineVectorSize(std.vector_BenefitLine* a)
 	{
 		// This is the count for 76-byte BenefitLine elements. Example: last - first = 152 gives 2.
 		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 76);
@@ -1464,7 +1464,7 @@ internal partial class Module1
 	/// <summary>
 	/// This returns the end iterator (last) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.adt* BenefitLineVectorEnd(std.adu* a, std.adt* b)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorEnd(std.vector_BenefitLine* a, std._Vector_iterator_BenefitLine* b)
 	{
 		*(int*)b = *(int*)((nint)a + 4);
 		return b;
@@ -1473,13 +1473,13 @@ internal partial class Module1
 	/// <summary>
 	/// This returns the begin iterator (first) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.adt* BenefitLineVectorBegin(std.adu* a, std.adt* b)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorBegin(std.vector_BenefitLine* a, std._Vector_iterator_BenefitLine* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void DestroyBenefitLineVector(std.adu* a)
+	internal unsafe static void DestroyBenefitLineVector(std.vector_BenefitLine* a)
 	{
 		TidyBenefitLineVector(a);
 	}
@@ -1487,7 +1487,7 @@ internal partial class Module1
 	/// <summary>
 	/// This makes an empty BenefitLine vector with all three words zero.
 	/// </summary>
-	internal unsafe static std.adu* InitBenefitLineVector(std.adu* A_0)
+	internal unsafe static std.vector_BenefitLine* InitBenefitLineVector(std.vector_BenefitLine* A_0)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1506,7 +1506,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineConstIteratorEquals(std.adp* a, std.adp* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorEquals(std._Vector_const_iterator_TimeOffLine* a, std._Vector_const_iterator_TimeOffLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
@@ -1514,18 +1514,18 @@ internal partial class Module1
 	/// <summary>
 	/// This uses the same 100-byte step as TimeOffLineIteratorNext.
 	/// </summary>
-	internal unsafe static std.adp* TimeOffLineConstIteratorNext(std.adp* a)
+	internal unsafe static std._Vector_const_iterator_TimeOffLine* TimeOffLineConstIteratorNext(std._Vector_const_iterator_TimeOffLine* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TimeOffLine* TimeOffLineIteratorValueAlt(std.adq* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValueAlt(std._Vector_iterator_TimeOffLine* A_0)
 	{
 		return (TimeOffLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static std.adq* InitTimeOffLineIterator(std.adq* a, TimeOffLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_TimeOffLine* InitTimeOffLineIterator(std._Vector_iterator_TimeOffLine* a, TimeOffLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -1534,45 +1534,45 @@ internal partial class Module1
 	/// <summary>
 	/// The end-of-storage pointer sits at offset 8, last at 4 and first at 0.
 	/// </summary>
-	internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorage(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorage(std._Vector_alloc_TimeOffLine* a)
 	{
 		return (TimeOffLine**)((nint)a + 8);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorLast(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLast(std._Vector_alloc_TimeOffLine* a)
 	{
 		return (TimeOffLine**)((nint)a + 4);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorLastConst(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLastConst(std._Vector_alloc_TimeOffLine* a)
 	{
 		return (TimeOffLine**)((nint)a + 4);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorFirst(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirst(std._Vector_alloc_TimeOffLine* a)
 	{
 		return (TimeOffLine**)a;
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorFirstConst(std.adx* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirstConst(std._Vector_alloc_TimeOffLine* a)
 	{
 		return (TimeOffLine**)a;
 	}
 
-	internal unsafe static std.ady* TimeOffLineVectorValues(std.adx* a)
+	internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValues(std._Vector_alloc_TimeOffLine* a)
 	{
-		return (std.ady*)(int*)a;
+		return (std._Vector_val_TimeOffLine*)(int*)a;
 	}
 
-	internal unsafe static std.adz* TimeOffLineVectorAllocator(std.adx* a)
+	internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocator(std._Vector_alloc_TimeOffLine* a)
 	{
-		return (std.adz*)(int*)a;
+		return (std._Wrap_alloc_TimeOffLine*)(int*)a;
 	}
 
 	/// <summary>
 	/// The A_1 argument is not read. The three pointer words are zeroed so the vector starts empty.
 	/// </summary>
-	internal unsafe static std.adx* InitTimeOffLineVectorAlloc(std.adx* A_0, std.aeb* A_1)
+	internal unsafe static std._Vector_alloc_TimeOffLine* InitTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* A_0, std.allocator_TimeOffLine* A_1)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1583,7 +1583,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is intentionally empty. The range arguments are not used.
 	/// </summary>
-	internal unsafe static void OrphanTimeOffLineRange(std.adr* a, TimeOffLine* A_0, TimeOffLine* A_1)
+	internal unsafe static void OrphanTimeOffLineRange(std.vector_TimeOffLine* a, TimeOffLine* A_0, TimeOffLine* A_1)
 	{
 	}
 
@@ -1592,7 +1592,7 @@ internal partial class Module1
 	/// before the block is freed. Afterwards all three words are zero, so calling it again does
 	/// nothing.
 	/// </summary>
-	internal unsafe static void TidyTimeOffLineVector(std.adr* a)
+	internal unsafe static void TidyTimeOffLineVector(std.vector_TimeOffLine* a)
 	{
 		uint num = (uint)(*(int*)a);
 		// A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
@@ -1625,7 +1625,7 @@ internal partial class Module1
 	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
 	/// capacity. Past the maximum size it throws and the vector stays as it was.
 	/// </summary>
-	internal unsafe static void ReserveTimeOffLineVector(std.adr* a, uint _Count)
+	internal unsafe static void ReserveTimeOffLineVector(std.vector_TimeOffLine* a, uint _Count)
 	{
 		if (TimeOffLineVectorUnusedCapacity(a) < _Count)
 		{
@@ -1635,7 +1635,7 @@ internal partial class Module1
 			}
 			uint size = TimeOffLineVectorSize(a);
 			uint capacity = GrowTimeOffLineCapacity(a, size + _Count);
-			TimeOffLine* ptr = AllocateTimeOffLines((std.adz*)a, capacity);
+			TimeOffLine* ptr = AllocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, capacity);
 			TimeOffLine* first = (TimeOffLine*)(*(int*)a);
 			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)a + 4));
 			try
@@ -1644,13 +1644,13 @@ internal partial class Module1
 			}
 			catch
 			{
-				DeallocateTimeOffLines((std.adz*)a, ptr, capacity);
+				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, ptr, capacity);
 				throw;
 			}
 			if (first != null)
 			{
 				DestroyTimeOffLinesInVector(a, first, last);
-				DeallocateTimeOffLines((std.adz*)a, first, TimeOffLineVectorCapacity(a));
+				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, first, TimeOffLineVectorCapacity(a));
 			}
 			*(int*)((nint)a + 8) = (int)ptr + (int)capacity * 100;
 			*(int*)((nint)a + 4) = (int)ptr + (int)size * 100;
@@ -1659,7 +1659,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineVectorContains(std.adr* a, TimeOffLine* _Ptr)
+	internal unsafe static bool TimeOffLineVectorContains(std.vector_TimeOffLine* a, TimeOffLine* _Ptr)
 	{
 		// True only when _Ptr lies in [first, last) of the TimeOffLine vector. The upper bound is
 		// exclusive, so the one-past-end address counts as outside.
@@ -1670,13 +1670,13 @@ internal partial class Module1
 		return false;
 	}
 
-	internal unsafe static std.aeb* AssignTimeOffLineAllocator(std.aeb* A_0)
+	internal unsafe static std.allocator_TimeOffLine* AssignTimeOffLineAllocator(std.allocator_TimeOffLine* A_0)
 	{
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BenefitLineConstIteratorEquals(std.ads* a, std.ads* _Right)
+	internal unsafe static bool BenefitLineConstIteratorEquals(std._Vector_const_iterator_BenefitLine* a, std._Vector_const_iterator_BenefitLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
@@ -1684,18 +1684,18 @@ internal partial class Module1
 	/// <summary>
 	/// This uses the same 76-byte step as BenefitLineIteratorNext.
 	/// </summary>
-	internal unsafe static std.ads* BenefitLineConstIteratorNext(std.ads* a)
+	internal unsafe static std._Vector_const_iterator_BenefitLine* BenefitLineConstIteratorNext(std._Vector_const_iterator_BenefitLine* a)
 	{
 		*(int*)a += 76;
 		return a;
 	}
 
-	internal unsafe static BenefitLine* BenefitLineIteratorValueAlt(std.adt* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValueAlt(std._Vector_iterator_BenefitLine* A_0)
 	{
 		return (BenefitLine*)(*(int*)A_0);
 	}
 
-	internal unsafe static std.adt* InitBenefitLineIterator(std.adt* a, BenefitLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_BenefitLine* InitBenefitLineIterator(std._Vector_iterator_BenefitLine* a, BenefitLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -1705,45 +1705,45 @@ internal partial class Module1
 	/// This uses the same three-word layout for BenefitLine storage: first at 0, last at 4, end at
 	/// 8.
 	/// </summary>
-	internal unsafe static BenefitLine** BenefitLineVectorEndOfStorage(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorEndOfStorage(std._Vector_alloc_BenefitLine* a)
 	{
 		return (BenefitLine**)((nint)a + 8);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorLast(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLast(std._Vector_alloc_BenefitLine* a)
 	{
 		return (BenefitLine**)((nint)a + 4);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorLastConst(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLastConst(std._Vector_alloc_BenefitLine* a)
 	{
 		return (BenefitLine**)((nint)a + 4);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorFirst(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirst(std._Vector_alloc_BenefitLine* a)
 	{
 		return (BenefitLine**)a;
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorFirstConst(std.aec* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirstConst(std._Vector_alloc_BenefitLine* a)
 	{
 		return (BenefitLine**)a;
 	}
 
-	internal unsafe static std.aed* BenefitLineVectorValues(std.aec* a)
+	internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValues(std._Vector_alloc_BenefitLine* a)
 	{
-		return (std.aed*)(int*)a;
+		return (std._Vector_val_BenefitLine*)(int*)a;
 	}
 
-	internal unsafe static std.aee* BenefitLineVectorAllocator(std.aec* a)
+	internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocator(std._Vector_alloc_BenefitLine* a)
 	{
-		return (std.aee*)(int*)a;
+		return (std._Wrap_alloc_BenefitLine*)(int*)a;
 	}
 
 	/// <summary>
 	/// The A_1 argument is not read. The result is an empty BenefitLine vector.
 	/// </summary>
-	internal unsafe static std.aec* InitBenefitLineVectorAlloc(std.aec* A_0, std.aeg* A_1)
+	internal unsafe static std._Vector_alloc_BenefitLine* InitBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* A_0, std.allocator_BenefitLine* A_1)
 	{
 		*(int*)A_0 = 0;
 		*(int*)((nint)A_0 + 4) = 0;
@@ -1754,7 +1754,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is empty, like OrphanTimeOffLineRange.
 	/// </summary>
-	internal unsafe static void OrphanBenefitLineRange(std.adu* A_0, BenefitLine* A_1, BenefitLine* A_2)
+	internal unsafe static void OrphanBenefitLineRange(std.vector_BenefitLine* A_0, BenefitLine* A_1, BenefitLine* A_2)
 	{
 	}
 }

@@ -9,7 +9,7 @@ internal partial class Module1
 	/// element at offset 0, one past the last element at offset 4, and the end of the reserved
 	/// block at offset 8.
 	/// </summary>
-	internal unsafe static void PushBackEarningsLine(std.zr* a, EarningsLine* _Val)
+	internal unsafe static void PushBackEarningsLine(std.vector_EarningsLine* a, EarningsLine* _Val)
 	{
 		// The last address is read once here and is reused for the range check and the
 		// full-storage check.
@@ -87,7 +87,7 @@ internal partial class Module1
 	/// The element count is the bytes in use divided by 124. Example: 248 bytes gives 2. An empty
 	/// or freshly initialised list gives 0.
 	/// </summary>
-	internal unsafe static uint EarningsLineVectorSize(std.zr* a)
+	internal unsafe static uint EarningsLineVectorSize(std.vector_EarningsLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 4) - *(int*)a) / 124);
 	}
@@ -95,12 +95,12 @@ internal partial class Module1
 	/// Writes the one-past-last address into the iterator b and returns b. This end position must
 	/// not be read as an element.
 	/// </summary>
-	internal unsafe static std.acw* EarningsLineVectorEnd(std.zr* a, std.acw* b)
+	internal unsafe static std._Vector_iterator_EarningsLine* EarningsLineVectorEnd(std.vector_EarningsLine* a, std._Vector_iterator_EarningsLine* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
 	}
-	internal unsafe static std.acw* EarningsLineVectorBegin(std.zr* a, std.acw* b)
+	internal unsafe static std._Vector_iterator_EarningsLine* EarningsLineVectorBegin(std.vector_EarningsLine* a, std._Vector_iterator_EarningsLine* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -108,7 +108,7 @@ internal partial class Module1
 	/// <summary>
 	/// Zeroes first, last and end, so size and capacity both read as 0.
 	/// </summary>
-	internal unsafe static std.zr* InitEarningsLineVector(std.zr* a)
+	internal unsafe static std.vector_EarningsLine* InitEarningsLineVector(std.vector_EarningsLine* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -154,52 +154,52 @@ internal partial class Module1
 	/// Two iterators are equal only when they hold the same address.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveEarningsLineConstIteratorEquals(std.ach* a, std.ach* _Right)
+	internal unsafe static bool LeaveEarningsLineConstIteratorEquals(std._Vector_const_iterator_LeaveEarningsLine* a, std._Vector_const_iterator_LeaveEarningsLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Leave earnings lines are 100 bytes apart, so one step adds 100.
 	/// </summary>
-	internal unsafe static std.ach* LeaveEarningsLineConstIteratorNext(std.ach* a)
+	internal unsafe static std._Vector_const_iterator_LeaveEarningsLine* LeaveEarningsLineConstIteratorNext(std._Vector_const_iterator_LeaveEarningsLine* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
-	internal unsafe static LeaveEarningsLine* LeaveEarningsLineIteratorValueAlt(std.aci* a)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineIteratorValueAlt(std._Vector_iterator_LeaveEarningsLine* a)
 	{
 		return (LeaveEarningsLine*)(*(int*)a);
 	}
 	/// <summary>
 	/// Only the address is stored. _Pvector is not used.
 	/// </summary>
-	internal unsafe static std.aci* InitLeaveEarningsLineIterator(std.aci* a, LeaveEarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_LeaveEarningsLine* InitLeaveEarningsLineIterator(std._Vector_iterator_LeaveEarningsLine* a, LeaveEarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static LeaveEarningsLine** LeaveEarningsLineLastSlot(std.zu* a)
+	internal unsafe static LeaveEarningsLine** LeaveEarningsLineLastSlot(std._Vector_alloc_LeaveEarningsLine* a)
 	{
 		return (LeaveEarningsLine**)((byte*)a + 4);
 	}
 	/// <summary>
 	/// The first, last and end slots sit at offsets 0, 4 and 8 of the storage block.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine** LeaveEarningsLineFirstSlot(std.zu* a)
+	internal unsafe static LeaveEarningsLine** LeaveEarningsLineFirstSlot(std._Vector_alloc_LeaveEarningsLine* a)
 	{
 		return (LeaveEarningsLine**)a;
 	}
 	/// <summary>
 	/// _Al is not read. All three addresses start at zero.
 	/// </summary>
-	internal unsafe static std.zu* LeaveEarningsLineStorageInit(std.zu* a, std.aas* _Al)
+	internal unsafe static std._Vector_alloc_LeaveEarningsLine* LeaveEarningsLineStorageInit(std._Vector_alloc_LeaveEarningsLine* a, std.allocator_LeaveEarningsLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void LeaveEarningsLineOrphanRange(std.zk* a, LeaveEarningsLine* A_0, LeaveEarningsLine* A_1)
+	internal unsafe static void LeaveEarningsLineOrphanRange(std.vector_LeaveEarningsLine* a, LeaveEarningsLine* A_0, LeaveEarningsLine* A_1)
 	{
 	}
 	/// <summary>
@@ -207,377 +207,377 @@ internal partial class Module1
 	/// with first equal to last contains nothing.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveEarningsLineVectorContains(std.zk* a, LeaveEarningsLine* _Ptr)
+	internal unsafe static bool LeaveEarningsLineVectorContains(std.vector_LeaveEarningsLine* a, LeaveEarningsLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.aas* LeaveEarningsLineAllocator(std.aas* a)
+	internal unsafe static std.allocator_LeaveEarningsLine* LeaveEarningsLineAllocator(std.allocator_LeaveEarningsLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxLineConstIteratorEquals(std.acj* a, std.acj* _Right)
+	internal unsafe static bool TaxLineConstIteratorEquals(std._Vector_const_iterator_TaxLine* a, std._Vector_const_iterator_TaxLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Tax lines are 124 bytes each.
 	/// </summary>
-	internal unsafe static std.acj* TaxLineConstIteratorNext(std.acj* a)
+	internal unsafe static std._Vector_const_iterator_TaxLine* TaxLineConstIteratorNext(std._Vector_const_iterator_TaxLine* a)
 	{
 		*(int*)a += 124;
 		return a;
 	}
-	internal unsafe static TaxLine* TaxLineIteratorValueAlt(std.ack* a)
+	internal unsafe static TaxLine* TaxLineIteratorValueAlt(std._Vector_iterator_TaxLine* a)
 	{
 		return (TaxLine*)(*(int*)a);
 	}
-	internal unsafe static std.ack* InitTaxLineIterator(std.ack* a, TaxLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_TaxLine* InitTaxLineIterator(std._Vector_iterator_TaxLine* a, TaxLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static TaxLine** TaxLineLastSlot(std.zx* a)
+	internal unsafe static TaxLine** TaxLineLastSlot(std._Vector_alloc_TaxLine* a)
 	{
 		return (TaxLine**)((byte*)a + 4);
 	}
-	internal unsafe static TaxLine** TaxLineFirstSlot(std.zx* a)
+	internal unsafe static TaxLine** TaxLineFirstSlot(std._Vector_alloc_TaxLine* a)
 	{
 		return (TaxLine**)a;
 	}
-	internal unsafe static std.zx* TaxLineStorageInit(std.zx* a, std.aav* _Al)
+	internal unsafe static std._Vector_alloc_TaxLine* TaxLineStorageInit(std._Vector_alloc_TaxLine* a, std.allocator_TaxLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void TaxLineOrphanRange(std.zl* a, TaxLine* A_0, TaxLine* A_1)
+	internal unsafe static void TaxLineOrphanRange(std.vector_TaxLine* a, TaxLine* A_0, TaxLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxLineVectorContains(std.zl* a, TaxLine* _Ptr)
+	internal unsafe static bool TaxLineVectorContains(std.vector_TaxLine* a, TaxLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.aav* TaxLineAllocator(std.aav* a)
+	internal unsafe static std.allocator_TaxLine* TaxLineAllocator(std.allocator_TaxLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool SuperannuationLineConstIteratorEquals(std.acl* a, std.acl* _Right)
+	internal unsafe static bool SuperannuationLineConstIteratorEquals(std._Vector_const_iterator_SuperannuationLine* a, std._Vector_const_iterator_SuperannuationLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Superannuation lines are 244 bytes each.
 	/// </summary>
-	internal unsafe static std.acl* SuperannuationLineConstIteratorNext(std.acl* a)
+	internal unsafe static std._Vector_const_iterator_SuperannuationLine* SuperannuationLineConstIteratorNext(std._Vector_const_iterator_SuperannuationLine* a)
 	{
 		*(int*)a += 244;
 		return a;
 	}
-	internal unsafe static SuperannuationLine* SuperannuationLineIteratorValueAlt(std.acm* a)
+	internal unsafe static SuperannuationLine* SuperannuationLineIteratorValueAlt(std._Vector_iterator_SuperannuationLine* a)
 	{
 		return (SuperannuationLine*)(*(int*)a);
 	}
-	internal unsafe static std.acm* InitSuperannuationLineIterator(std.acm* a, SuperannuationLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_SuperannuationLine* InitSuperannuationLineIterator(std._Vector_iterator_SuperannuationLine* a, SuperannuationLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static SuperannuationLine** SuperannuationLineLastSlot(std.aaa* a)
+	internal unsafe static SuperannuationLine** SuperannuationLineLastSlot(std._Vector_alloc_SuperannuationLine* a)
 	{
 		return (SuperannuationLine**)((byte*)a + 4);
 	}
-	internal unsafe static SuperannuationLine** SuperannuationLineFirstSlot(std.aaa* a)
+	internal unsafe static SuperannuationLine** SuperannuationLineFirstSlot(std._Vector_alloc_SuperannuationLine* a)
 	{
 		return (SuperannuationLine**)a;
 	}
-	internal unsafe static std.aaa* SuperannuationLineStorageInit(std.aaa* a, std.aay* _Al)
+	internal unsafe static std._Vector_alloc_SuperannuationLine* SuperannuationLineStorageInit(std._Vector_alloc_SuperannuationLine* a, std.allocator_SuperannuationLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void SuperannuationLineOrphanRange(std.zm* a, SuperannuationLine* A_0, SuperannuationLine* A_1)
+	internal unsafe static void SuperannuationLineOrphanRange(std.vector_SuperannuationLine* a, SuperannuationLine* A_0, SuperannuationLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool SuperannuationLineVectorContains(std.zm* a, SuperannuationLine* _Ptr)
+	internal unsafe static bool SuperannuationLineVectorContains(std.vector_SuperannuationLine* a, SuperannuationLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.aay* SuperannuationLineAllocator(std.aay* a)
+	internal unsafe static std.allocator_SuperannuationLine* SuperannuationLineAllocator(std.allocator_SuperannuationLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ReimbursementLineConstIteratorEquals(std.acn* a, std.acn* _Right)
+	internal unsafe static bool ReimbursementLineConstIteratorEquals(std._Vector_const_iterator_ReimbursementLine* a, std._Vector_const_iterator_ReimbursementLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Reimbursement lines are 124 bytes each.
 	/// </summary>
-	internal unsafe static std.acn* ReimbursementLineConstIteratorNext(std.acn* a)
+	internal unsafe static std._Vector_const_iterator_ReimbursementLine* ReimbursementLineConstIteratorNext(std._Vector_const_iterator_ReimbursementLine* a)
 	{
 		*(int*)a += 124;
 		return a;
 	}
-	internal unsafe static ReimbursementLine* ReimbursementLineIteratorValueAlt(std.aco* a)
+	internal unsafe static ReimbursementLine* ReimbursementLineIteratorValueAlt(std._Vector_iterator_ReimbursementLine* a)
 	{
 		return (ReimbursementLine*)(*(int*)a);
 	}
-	internal unsafe static std.aco* InitReimbursementLineIterator(std.aco* a, ReimbursementLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_ReimbursementLine* InitReimbursementLineIterator(std._Vector_iterator_ReimbursementLine* a, ReimbursementLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static ReimbursementLine** ReimbursementLineLastSlot(std.aad* a)
+	internal unsafe static ReimbursementLine** ReimbursementLineLastSlot(std._Vector_alloc_ReimbursementLine* a)
 	{
 		return (ReimbursementLine**)((byte*)a + 4);
 	}
-	internal unsafe static ReimbursementLine** ReimbursementLineFirstSlot(std.aad* a)
+	internal unsafe static ReimbursementLine** ReimbursementLineFirstSlot(std._Vector_alloc_ReimbursementLine* a)
 	{
 		return (ReimbursementLine**)a;
 	}
-	internal unsafe static std.aad* ReimbursementLineStorageInit(std.aad* a, std.abb* _Al)
+	internal unsafe static std._Vector_alloc_ReimbursementLine* ReimbursementLineStorageInit(std._Vector_alloc_ReimbursementLine* a, std.allocator_ReimbursementLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void ReimbursementLineOrphanRange(std.zn* a, ReimbursementLine* A_0, ReimbursementLine* A_1)
+	internal unsafe static void ReimbursementLineOrphanRange(std.vector_ReimbursementLine* a, ReimbursementLine* A_0, ReimbursementLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ReimbursementLineVectorContains(std.zn* a, ReimbursementLine* _Ptr)
+	internal unsafe static bool ReimbursementLineVectorContains(std.vector_ReimbursementLine* a, ReimbursementLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.abb* ReimbursementLineAllocator(std.abb* a)
+	internal unsafe static std.allocator_ReimbursementLine* ReimbursementLineAllocator(std.allocator_ReimbursementLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveAccrualLineConstIteratorEquals(std.acp* a, std.acp* _Right)
+	internal unsafe static bool LeaveAccrualLineConstIteratorEquals(std._Vector_const_iterator_LeaveAccrualLine* a, std._Vector_const_iterator_LeaveAccrualLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Leave accrual lines are 100 bytes each.
 	/// </summary>
-	internal unsafe static std.acp* LeaveAccrualLineConstIteratorNext(std.acp* a)
+	internal unsafe static std._Vector_const_iterator_LeaveAccrualLine* LeaveAccrualLineConstIteratorNext(std._Vector_const_iterator_LeaveAccrualLine* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
-	internal unsafe static LeaveAccrualLine* LeaveAccrualLineIteratorValueAlt(std.acq* a)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineIteratorValueAlt(std._Vector_iterator_LeaveAccrualLine* a)
 	{
 		return (LeaveAccrualLine*)(*(int*)a);
 	}
-	internal unsafe static std.acq* InitLeaveAccrualLineIterator(std.acq* a, LeaveAccrualLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_LeaveAccrualLine* InitLeaveAccrualLineIterator(std._Vector_iterator_LeaveAccrualLine* a, LeaveAccrualLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static LeaveAccrualLine** LeaveAccrualLineLastSlot(std.aag* a)
+	internal unsafe static LeaveAccrualLine** LeaveAccrualLineLastSlot(std._Vector_alloc_LeaveAccrualLine* a)
 	{
 		return (LeaveAccrualLine**)((byte*)a + 4);
 	}
-	internal unsafe static LeaveAccrualLine** LeaveAccrualLineFirstSlot(std.aag* a)
+	internal unsafe static LeaveAccrualLine** LeaveAccrualLineFirstSlot(std._Vector_alloc_LeaveAccrualLine* a)
 	{
 		return (LeaveAccrualLine**)a;
 	}
-	internal unsafe static std.aag* LeaveAccrualLineStorageInit(std.aag* a, std.abe* _Al)
+	internal unsafe static std._Vector_alloc_LeaveAccrualLine* LeaveAccrualLineStorageInit(std._Vector_alloc_LeaveAccrualLine* a, std.allocator_LeaveAccrualLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void LeaveAccrualLineOrphanRange(std.zo* a, LeaveAccrualLine* A_0, LeaveAccrualLine* A_1)
+	internal unsafe static void LeaveAccrualLineOrphanRange(std.vector_LeaveAccrualLine* a, LeaveAccrualLine* A_0, LeaveAccrualLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveAccrualLineVectorContains(std.zo* a, LeaveAccrualLine* _Ptr)
+	internal unsafe static bool LeaveAccrualLineVectorContains(std.vector_LeaveAccrualLine* a, LeaveAccrualLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.abe* LeaveAccrualLineAllocator(std.abe* a)
+	internal unsafe static std.allocator_LeaveAccrualLine* LeaveAccrualLineAllocator(std.allocator_LeaveAccrualLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool DeductionLineConstIteratorEquals(std.acr* a, std.acr* _Right)
+	internal unsafe static bool DeductionLineConstIteratorEquals(std._Vector_const_iterator_DeductionLine* a, std._Vector_const_iterator_DeductionLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Deduction lines are 124 bytes each.
 	/// </summary>
-	internal unsafe static std.acr* DeductionLineConstIteratorNext(std.acr* a)
+	internal unsafe static std._Vector_const_iterator_DeductionLine* DeductionLineConstIteratorNext(std._Vector_const_iterator_DeductionLine* a)
 	{
 		*(int*)a += 124;
 		return a;
 	}
-	internal unsafe static DeductionLine* DeductionLineIteratorValueAlt(std.acs* a)
+	internal unsafe static DeductionLine* DeductionLineIteratorValueAlt(std._Vector_iterator_DeductionLine* a)
 	{
 		return (DeductionLine*)(*(int*)a);
 	}
-	internal unsafe static std.acs* InitDeductionLineIterator(std.acs* a, DeductionLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_DeductionLine* InitDeductionLineIterator(std._Vector_iterator_DeductionLine* a, DeductionLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static DeductionLine** DeductionLineLastSlot(std.aaj* a)
+	internal unsafe static DeductionLine** DeductionLineLastSlot(std._Vector_alloc_DeductionLine* a)
 	{
 		return (DeductionLine**)((byte*)a + 4);
 	}
-	internal unsafe static DeductionLine** DeductionLineFirstSlot(std.aaj* a)
+	internal unsafe static DeductionLine** DeductionLineFirstSlot(std._Vector_alloc_DeductionLine* a)
 	{
 		return (DeductionLine**)a;
 	}
-	internal unsafe static std.aaj* DeductionLineStorageInit(std.aaj* a, std.abh* _Al)
+	internal unsafe static std._Vector_alloc_DeductionLine* DeductionLineStorageInit(std._Vector_alloc_DeductionLine* a, std.allocator_DeductionLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void DeductionLineOrphanRange(std.zp* a, DeductionLine* A_0, DeductionLine* A_1)
+	internal unsafe static void DeductionLineOrphanRange(std.vector_DeductionLine* a, DeductionLine* A_0, DeductionLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool DeductionLineVectorContains(std.zp* a, DeductionLine* _Ptr)
+	internal unsafe static bool DeductionLineVectorContains(std.vector_DeductionLine* a, DeductionLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.abh* DeductionLineAllocator(std.abh* a)
+	internal unsafe static std.allocator_DeductionLine* DeductionLineAllocator(std.allocator_DeductionLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimesheetEarningsLineConstIteratorEquals(std.act* a, std.act* _Right)
+	internal unsafe static bool TimesheetEarningsLineConstIteratorEquals(std._Vector_const_iterator_TimesheetEarningsLine* a, std._Vector_const_iterator_TimesheetEarningsLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Timesheet earnings lines are 100 bytes each.
 	/// </summary>
-	internal unsafe static std.act* TimesheetEarningsLineConstIteratorNext(std.act* a)
+	internal unsafe static std._Vector_const_iterator_TimesheetEarningsLine* TimesheetEarningsLineConstIteratorNext(std._Vector_const_iterator_TimesheetEarningsLine* a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
-	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineIteratorValueAlt(std.acu* a)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineIteratorValueAlt(std._Vector_iterator_TimesheetEarningsLine* a)
 	{
 		return (TimesheetEarningsLine*)(*(int*)a);
 	}
-	internal unsafe static std.acu* InitTimesheetEarningsLineIterator(std.acu* a, TimesheetEarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_TimesheetEarningsLine* InitTimesheetEarningsLineIterator(std._Vector_iterator_TimesheetEarningsLine* a, TimesheetEarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static TimesheetEarningsLine** TimesheetEarningsLineLastSlot(std.aam* a)
+	internal unsafe static TimesheetEarningsLine** TimesheetEarningsLineLastSlot(std._Vector_alloc_TimesheetEarningsLine* a)
 	{
 		return (TimesheetEarningsLine**)((byte*)a + 4);
 	}
-	internal unsafe static TimesheetEarningsLine** TimesheetEarningsLineFirstSlot(std.aam* a)
+	internal unsafe static TimesheetEarningsLine** TimesheetEarningsLineFirstSlot(std._Vector_alloc_TimesheetEarningsLine* a)
 	{
 		return (TimesheetEarningsLine**)a;
 	}
-	internal unsafe static std.aam* TimesheetEarningsLineStorageInit(std.aam* a, std.abk* _Al)
+	internal unsafe static std._Vector_alloc_TimesheetEarningsLine* TimesheetEarningsLineStorageInit(std._Vector_alloc_TimesheetEarningsLine* a, std.allocator_TimesheetEarningsLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void TimesheetEarningsLineOrphanRange(std.zq* a, TimesheetEarningsLine* A_0, TimesheetEarningsLine* A_1)
+	internal unsafe static void TimesheetEarningsLineOrphanRange(std.vector_TimesheetEarningsLine* a, TimesheetEarningsLine* A_0, TimesheetEarningsLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimesheetEarningsLineVectorContains(std.zq* a, TimesheetEarningsLine* _Ptr)
+	internal unsafe static bool TimesheetEarningsLineVectorContains(std.vector_TimesheetEarningsLine* a, TimesheetEarningsLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.abk* TimesheetEarningsLineAllocator(std.abk* a)
+	internal unsafe static std.allocator_TimesheetEarningsLine* TimesheetEarningsLineAllocator(std.allocator_TimesheetEarningsLine* a)
 	{
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EarningsLineConstIteratorEquals(std.acv* a, std.acv* _Right)
+	internal unsafe static bool EarningsLineConstIteratorEquals(std._Vector_const_iterator_EarningsLine* a, std._Vector_const_iterator_EarningsLine* _Right)
 	{
 		return *(int*)a == *(int*)_Right;
 	}
 	/// <summary>
 	/// Earnings lines are 124 bytes each.
 	/// </summary>
-	internal unsafe static std.acv* EarningsLineConstIteratorNext(std.acv* a)
+	internal unsafe static std._Vector_const_iterator_EarningsLine* EarningsLineConstIteratorNext(std._Vector_const_iterator_EarningsLine* a)
 	{
 		*(int*)a += 124;
 		return a;
 	}
-	internal unsafe static EarningsLine* EarningsLineIteratorValueAlt(std.acw* a)
+	internal unsafe static EarningsLine* EarningsLineIteratorValueAlt(std._Vector_iterator_EarningsLine* a)
 	{
 		return (EarningsLine*)(*(int*)a);
 	}
-	internal unsafe static std.acw* InitEarningsLineIterator(std.acw* a, EarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_EarningsLine* InitEarningsLineIterator(std._Vector_iterator_EarningsLine* a, EarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static EarningsLine** EarningsLineLastSlot(std.aap* a)
+	internal unsafe static EarningsLine** EarningsLineLastSlot(std._Vector_alloc_EarningsLine* a)
 	{
 		return (EarningsLine**)((byte*)a + 4);
 	}
-	internal unsafe static EarningsLine** EarningsLineFirstSlot(std.aap* a)
+	internal unsafe static EarningsLine** EarningsLineFirstSlot(std._Vector_alloc_EarningsLine* a)
 	{
 		return (EarningsLine**)a;
 	}
-	internal unsafe static std.aap* EarningsLineStorageInit(std.aap* a, std.abn* _Al)
+	internal unsafe static std._Vector_alloc_EarningsLine* EarningsLineStorageInit(std._Vector_alloc_EarningsLine* a, std.allocator_EarningsLine* _Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
 		*(int*)((byte*)a + 8) = 0;
 		return a;
 	}
-	internal unsafe static void EarningsLineOrphanRange(std.zr* a, EarningsLine* A_0, EarningsLine* A_1)
+	internal unsafe static void EarningsLineOrphanRange(std.vector_EarningsLine* a, EarningsLine* A_0, EarningsLine* A_1)
 	{
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EarningsLineVectorContains(std.zr* a, EarningsLine* _Ptr)
+	internal unsafe static bool EarningsLineVectorContains(std.vector_EarningsLine* a, EarningsLine* _Ptr)
 	{
 		return (uint)_Ptr < (uint)(*(int*)((byte*)a + 4)) && (uint)(*(int*)a) <= (uint)_Ptr;
 	}
-	internal unsafe static std.abn* EarningsLineAllocator(std.abn* a)
+	internal unsafe static std.allocator_EarningsLine* EarningsLineAllocator(std.allocator_EarningsLine* a)
 	{
 		return a;
 	}
-	internal unsafe static void LeaveEarningsLineConstIteratorCompat(std.ach* a, std.ach* A_0)
+	internal unsafe static void LeaveEarningsLineConstIteratorCompat(std._Vector_const_iterator_LeaveEarningsLine* a, std._Vector_const_iterator_LeaveEarningsLine* A_0)
 	{
 	}
-	internal unsafe static LeaveEarningsLine* LeaveEarningsLineConstIteratorValue(std.ach* a)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineConstIteratorValue(std._Vector_const_iterator_LeaveEarningsLine* a)
 	{
 		return (LeaveEarningsLine*)(*(int*)a);
 	}
-	internal unsafe static std.ach* InitLeaveEarningsLineConstIterator(std.ach* a, LeaveEarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_LeaveEarningsLine* InitLeaveEarningsLineConstIterator(std._Vector_const_iterator_LeaveEarningsLine* a, LeaveEarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.aar* LeaveEarningsLineStorageBase(std.zu* a)
+	internal unsafe static std._Vector_val_LeaveEarningsLine* LeaveEarningsLineStorageBase(std._Vector_alloc_LeaveEarningsLine* a)
 	{
-		return (std.aar*)a;
+		return (std._Vector_val_LeaveEarningsLine*)a;
 	}
 	/// <summary>
 	/// Returns the new capacity to reserve, which is at least _Count.
 	/// </summary>
-	internal unsafe static uint LeaveEarningsLineGrowTo(std.zk* a, uint _Count)
+	internal unsafe static uint LeaveEarningsLineGrowTo(std.vector_LeaveEarningsLine* a, uint _Count)
 	{
 		// Capacity counts whole 100-byte slots from first to end, not from first to last.
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 100);
@@ -597,37 +597,37 @@ internal partial class Module1
 		// When the capacity is 0, grown is 0 and the result is exactly _Count.
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint LeaveEarningsLineMaxSize(std.zk* a)
+	internal unsafe static uint LeaveEarningsLineMaxSize(std.vector_LeaveEarningsLine* a)
 	{
 		// 42949672 is the largest count whose 100-byte total fits in 32 bits: 42949672 * 100 =
 		// 4294967200, which is not more than 4294967295.
 		return 42949672u;
 	}
-	internal unsafe static uint LeaveEarningsLineUnusedCapacity(std.zk* a)
+	internal unsafe static uint LeaveEarningsLineUnusedCapacity(std.vector_LeaveEarningsLine* a)
 	{
 		// Unused capacity counts free slots from last to end. Example: 300 bytes free gives 3.
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 100);
 	}
-	internal unsafe static void TaxLineConstIteratorCompat(std.acj* a, std.acj* A_0)
+	internal unsafe static void TaxLineConstIteratorCompat(std._Vector_const_iterator_TaxLine* a, std._Vector_const_iterator_TaxLine* A_0)
 	{
 	}
-	internal unsafe static TaxLine* TaxLineConstIteratorValue(std.acj* a)
+	internal unsafe static TaxLine* TaxLineConstIteratorValue(std._Vector_const_iterator_TaxLine* a)
 	{
 		return (TaxLine*)(*(int*)a);
 	}
-	internal unsafe static std.acj* InitTaxLineConstIterator(std.acj* a, TaxLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_TaxLine* InitTaxLineConstIterator(std._Vector_const_iterator_TaxLine* a, TaxLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.aau* TaxLineStorageBase(std.zx* a)
+	internal unsafe static std._Vector_val_TaxLine* TaxLineStorageBase(std._Vector_alloc_TaxLine* a)
 	{
-		return (std.aau*)a;
+		return (std._Vector_val_TaxLine*)a;
 	}
 	/// <summary>
 	/// This is the same rule as LeaveEarningsLineGrowTo, with 124-byte lines and a limit of 34636833.
 	/// </summary>
-	internal unsafe static uint TaxLineGrowTo(std.zl* a, uint _Count)
+	internal unsafe static uint TaxLineGrowTo(std.vector_TaxLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 		uint half = capacity >> 1;
@@ -642,35 +642,35 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint TaxLineMaxSize(std.zl* a)
+	internal unsafe static uint TaxLineMaxSize(std.vector_TaxLine* a)
 	{
 		// 34636833 * 124 = 4294967292, the largest 124-byte total that fits in 32 bits.
 		return 34636833u;
 	}
-	internal unsafe static uint TaxLineUnusedCapacity(std.zl* a)
+	internal unsafe static uint TaxLineUnusedCapacity(std.vector_TaxLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 124);
 	}
-	internal unsafe static void SuperannuationLineConstIteratorCompat(std.acl* a, std.acl* A_0)
+	internal unsafe static void SuperannuationLineConstIteratorCompat(std._Vector_const_iterator_SuperannuationLine* a, std._Vector_const_iterator_SuperannuationLine* A_0)
 	{
 	}
-	internal unsafe static SuperannuationLine* SuperannuationLineConstIteratorValue(std.acl* a)
+	internal unsafe static SuperannuationLine* SuperannuationLineConstIteratorValue(std._Vector_const_iterator_SuperannuationLine* a)
 	{
 		return (SuperannuationLine*)(*(int*)a);
 	}
-	internal unsafe static std.acl* InitSuperannuationLineConstIterator(std.acl* a, SuperannuationLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_SuperannuationLine* InitSuperannuationLineConstIterator(std._Vector_const_iterator_SuperannuationLine* a, SuperannuationLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.aax* SuperannuationLineStorageBase(std.aaa* a)
+	internal unsafe static std._Vector_val_SuperannuationLine* SuperannuationLineStorageBase(std._Vector_alloc_SuperannuationLine* a)
 	{
-		return (std.aax*)a;
+		return (std._Vector_val_SuperannuationLine*)a;
 	}
 	/// <summary>
 	/// This is the same rule with 244-byte lines and a limit of 17602324.
 	/// </summary>
-	internal unsafe static uint SuperannuationLineGrowTo(std.zm* a, uint _Count)
+	internal unsafe static uint SuperannuationLineGrowTo(std.vector_SuperannuationLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 244);
 		uint half = capacity >> 1;
@@ -685,35 +685,35 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint SuperannuationLineMaxSize(std.zm* a)
+	internal unsafe static uint SuperannuationLineMaxSize(std.vector_SuperannuationLine* a)
 	{
 		// 17602324 * 244 = 4294967056, the largest 244-byte total that fits in 32 bits.
 		return 17602324u;
 	}
-	internal unsafe static uint SuperannuationLineUnusedCapacity(std.zm* a)
+	internal unsafe static uint SuperannuationLineUnusedCapacity(std.vector_SuperannuationLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 244);
 	}
-	internal unsafe static void ReimbursementLineConstIteratorCompat(std.acn* a, std.acn* A_0)
+	internal unsafe static void ReimbursementLineConstIteratorCompat(std._Vector_const_iterator_ReimbursementLine* a, std._Vector_const_iterator_ReimbursementLine* A_0)
 	{
 	}
-	internal unsafe static ReimbursementLine* ReimbursementLineConstIteratorValue(std.acn* a)
+	internal unsafe static ReimbursementLine* ReimbursementLineConstIteratorValue(std._Vector_const_iterator_ReimbursementLine* a)
 	{
 		return (ReimbursementLine*)(*(int*)a);
 	}
-	internal unsafe static std.acn* InitReimbursementLineConstIterator(std.acn* a, ReimbursementLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_ReimbursementLine* InitReimbursementLineConstIterator(std._Vector_const_iterator_ReimbursementLine* a, ReimbursementLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.aba* ReimbursementLineStorageBase(std.aad* a)
+	internal unsafe static std._Vector_val_ReimbursementLine* ReimbursementLineStorageBase(std._Vector_alloc_ReimbursementLine* a)
 	{
-		return (std.aba*)a;
+		return (std._Vector_val_ReimbursementLine*)a;
 	}
 	/// <summary>
 	/// Reimbursement growth uses the 124-byte limit, the same as tax.
 	/// </summary>
-	internal unsafe static uint ReimbursementLineGrowTo(std.zn* a, uint _Count)
+	internal unsafe static uint ReimbursementLineGrowTo(std.vector_ReimbursementLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 		uint half = capacity >> 1;
@@ -728,34 +728,34 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint ReimbursementLineMaxSize(std.zn* a)
+	internal unsafe static uint ReimbursementLineMaxSize(std.vector_ReimbursementLine* a)
 	{
 		return 34636833u;
 	}
-	internal unsafe static uint ReimbursementLineUnusedCapacity(std.zn* a)
+	internal unsafe static uint ReimbursementLineUnusedCapacity(std.vector_ReimbursementLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 124);
 	}
-	internal unsafe static void LeaveAccrualLineConstIteratorCompat(std.acp* a, std.acp* A_0)
+	internal unsafe static void LeaveAccrualLineConstIteratorCompat(std._Vector_const_iterator_LeaveAccrualLine* a, std._Vector_const_iterator_LeaveAccrualLine* A_0)
 	{
 	}
-	internal unsafe static LeaveAccrualLine* LeaveAccrualLineConstIteratorValue(std.acp* a)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineConstIteratorValue(std._Vector_const_iterator_LeaveAccrualLine* a)
 	{
 		return (LeaveAccrualLine*)(*(int*)a);
 	}
-	internal unsafe static std.acp* InitLeaveAccrualLineConstIterator(std.acp* a, LeaveAccrualLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_LeaveAccrualLine* InitLeaveAccrualLineConstIterator(std._Vector_const_iterator_LeaveAccrualLine* a, LeaveAccrualLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.abd* LeaveAccrualLineStorageBase(std.aag* a)
+	internal unsafe static std._Vector_val_LeaveAccrualLine* LeaveAccrualLineStorageBase(std._Vector_alloc_LeaveAccrualLine* a)
 	{
-		return (std.abd*)a;
+		return (std._Vector_val_LeaveAccrualLine*)a;
 	}
 	/// <summary>
 	/// Leave accrual growth uses the 100-byte limit.
 	/// </summary>
-	internal unsafe static uint LeaveAccrualLineGrowTo(std.zo* a, uint _Count)
+	internal unsafe static uint LeaveAccrualLineGrowTo(std.vector_LeaveAccrualLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 100);
 		uint half = capacity >> 1;
@@ -770,34 +770,34 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint LeaveAccrualLineMaxSize(std.zo* a)
+	internal unsafe static uint LeaveAccrualLineMaxSize(std.vector_LeaveAccrualLine* a)
 	{
 		return 42949672u;
 	}
-	internal unsafe static uint LeaveAccrualLineUnusedCapacity(std.zo* a)
+	internal unsafe static uint LeaveAccrualLineUnusedCapacity(std.vector_LeaveAccrualLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 100);
 	}
-	internal unsafe static void DeductionLineConstIteratorCompat(std.acr* a, std.acr* A_0)
+	internal unsafe static void DeductionLineConstIteratorCompat(std._Vector_const_iterator_DeductionLine* a, std._Vector_const_iterator_DeductionLine* A_0)
 	{
 	}
-	internal unsafe static DeductionLine* DeductionLineConstIteratorValue(std.acr* a)
+	internal unsafe static DeductionLine* DeductionLineConstIteratorValue(std._Vector_const_iterator_DeductionLine* a)
 	{
 		return (DeductionLine*)(*(int*)a);
 	}
-	internal unsafe static std.acr* InitDeductionLineConstIterator(std.acr* a, DeductionLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_DeductionLine* InitDeductionLineConstIterator(std._Vector_const_iterator_DeductionLine* a, DeductionLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.abg* DeductionLineStorageBase(std.aaj* a)
+	internal unsafe static std._Vector_val_DeductionLine* DeductionLineStorageBase(std._Vector_alloc_DeductionLine* a)
 	{
-		return (std.abg*)a;
+		return (std._Vector_val_DeductionLine*)a;
 	}
 	/// <summary>
 	/// Deduction growth uses the 124-byte limit.
 	/// </summary>
-	internal unsafe static uint DeductionLineGrowTo(std.zp* a, uint _Count)
+	internal unsafe static uint DeductionLineGrowTo(std.vector_DeductionLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 		uint half = capacity >> 1;
@@ -812,34 +812,34 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint DeductionLineMaxSize(std.zp* a)
+	internal unsafe static uint DeductionLineMaxSize(std.vector_DeductionLine* a)
 	{
 		return 34636833u;
 	}
-	internal unsafe static uint DeductionLineUnusedCapacity(std.zp* a)
+	internal unsafe static uint DeductionLineUnusedCapacity(std.vector_DeductionLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 124);
 	}
-	internal unsafe static void TimesheetEarningsLineConstIteratorCompat(std.act* a, std.act* A_0)
+	internal unsafe static void TimesheetEarningsLineConstIteratorCompat(std._Vector_const_iterator_TimesheetEarningsLine* a, std._Vector_const_iterator_TimesheetEarningsLine* A_0)
 	{
 	}
-	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineConstIteratorValue(std.act* a)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineConstIteratorValue(std._Vector_const_iterator_TimesheetEarningsLine* a)
 	{
 		return (TimesheetEarningsLine*)(*(int*)a);
 	}
-	internal unsafe static std.act* InitTimesheetEarningsLineConstIterator(std.act* a, TimesheetEarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_TimesheetEarningsLine* InitTimesheetEarningsLineConstIterator(std._Vector_const_iterator_TimesheetEarningsLine* a, TimesheetEarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.abj* TimesheetEarningsLineStorageBase(std.aam* a)
+	internal unsafe static std._Vector_val_TimesheetEarningsLine* TimesheetEarningsLineStorageBase(std._Vector_alloc_TimesheetEarningsLine* a)
 	{
-		return (std.abj*)a;
+		return (std._Vector_val_TimesheetEarningsLine*)a;
 	}
 	/// <summary>
 	/// Timesheet earnings growth uses the 100-byte limit.
 	/// </summary>
-	internal unsafe static uint TimesheetEarningsLineGrowTo(std.zq* a, uint _Count)
+	internal unsafe static uint TimesheetEarningsLineGrowTo(std.vector_TimesheetEarningsLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 100);
 		uint half = capacity >> 1;
@@ -854,35 +854,35 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint TimesheetEarningsLineMaxSize(std.zq* a)
+	internal unsafe static uint TimesheetEarningsLineMaxSize(std.vector_TimesheetEarningsLine* a)
 	{
 		return 42949672u;
 	}
-	internal unsafe static uint TimesheetEarningsLineUnusedCapacity(std.zq* a)
+	internal unsafe static uint TimesheetEarningsLineUnusedCapacity(std.vector_TimesheetEarningsLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 100);
 	}
-	internal unsafe static void EarningsLineConstIteratorCompat(std.acv* a, std.acv* A_0)
+	internal unsafe static void EarningsLineConstIteratorCompat(std._Vector_const_iterator_EarningsLine* a, std._Vector_const_iterator_EarningsLine* A_0)
 	{
 	}
-	internal unsafe static EarningsLine* EarningsLineConstIteratorValue(std.acv* a)
+	internal unsafe static EarningsLine* EarningsLineConstIteratorValue(std._Vector_const_iterator_EarningsLine* a)
 	{
 		return (EarningsLine*)(*(int*)a);
 	}
-	internal unsafe static std.acv* InitEarningsLineConstIterator(std.acv* a, EarningsLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_EarningsLine* InitEarningsLineConstIterator(std._Vector_const_iterator_EarningsLine* a, EarningsLine* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
-	internal unsafe static std.abm* EarningsLineStorageBase(std.aap* a)
+	internal unsafe static std._Vector_val_EarningsLine* EarningsLineStorageBase(std._Vector_alloc_EarningsLine* a)
 	{
-		return (std.abm*)a;
+		return (std._Vector_val_EarningsLine*)a;
 	}
 	/// <summary>
 	/// Earnings growth uses the 124-byte limit. Example: capacity 20 grows to 30 unless _Count is
 	/// larger.
 	/// </summary>
-	internal unsafe static uint EarningsLineGrowTo(std.zr* a, uint _Count)
+	internal unsafe static uint EarningsLineGrowTo(std.vector_EarningsLine* a, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 		uint half = capacity >> 1;
@@ -897,22 +897,22 @@ internal partial class Module1
 		}
 		return grown >= _Count ? grown : _Count;
 	}
-	internal unsafe static uint EarningsLineMaxSize(std.zr* a)
+	internal unsafe static uint EarningsLineMaxSize(std.vector_EarningsLine* a)
 	{
 		return 34636833u;
 	}
-	internal unsafe static uint EarningsLineUnusedCapacity(std.zr* a)
+	internal unsafe static uint EarningsLineUnusedCapacity(std.vector_EarningsLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)((byte*)a + 4)) / 124);
 	}
-	internal unsafe static std.aar* LeaveEarningsLinePairValues(std.aaq* a)
+	internal unsafe static std._Vector_val_LeaveEarningsLine* LeaveEarningsLinePairValues(std._Compressed_pair_LeaveEarningsLine* a)
 	{
-		return (std.aar*)a;
+		return (std._Vector_val_LeaveEarningsLine*)a;
 	}
 	/// <summary>
 	/// This must match LeaveEarningsLineMaxSize, so the growth limit and the allocator limit agree.
 	/// </summary>
-	internal unsafe static uint LeaveEarningsLineAllocatorMaxSize(std.zs* a, std._Nil A_0)
+	internal unsafe static uint LeaveEarningsLineAllocatorMaxSize(std._Wrap_alloc_LeaveEarningsLine* a, std._Nil A_0)
 	{
 		return 42949672u;
 	}
@@ -920,165 +920,165 @@ internal partial class Module1
 	/// Passes the count and the 100-byte line size to AllocateElements separately, so AllocateElements receives the
 	/// multiplication inputs rather than a product computed here.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* LeaveEarningsLineAllocate(std.zs* a, uint _Count)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineAllocate(std._Wrap_alloc_LeaveEarningsLine* a, uint _Count)
 	{
 		return (LeaveEarningsLine*)AllocateElements(_Count, 100u, true);
 	}
-	internal unsafe static LeaveEarningsLine** LeaveEarningsLineEndSlot(std.zu* a)
+	internal unsafe static LeaveEarningsLine** LeaveEarningsLineEndSlot(std._Vector_alloc_LeaveEarningsLine* a)
 	{
 		return (LeaveEarningsLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.zs* LeaveEarningsLineStorageAllocator(std.zu* a)
+	internal unsafe static std._Wrap_alloc_LeaveEarningsLine* LeaveEarningsLineStorageAllocator(std._Vector_alloc_LeaveEarningsLine* a)
 	{
-		return (std.zs*)a;
+		return (std._Wrap_alloc_LeaveEarningsLine*)a;
 	}
 	/// <summary>
 	/// Capacity covers every reserved slot, used or not, from first to end.
 	/// </summary>
-	internal unsafe static uint LeaveEarningsLineCapacity(std.zk* a)
+	internal unsafe static uint LeaveEarningsLineCapacity(std.vector_LeaveEarningsLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 100);
 	}
-	internal unsafe static std.aau* TaxLinePairValues(std.aat* a)
+	internal unsafe static std._Vector_val_TaxLine* TaxLinePairValues(std._Compressed_pair_TaxLine* a)
 	{
-		return (std.aau*)a;
+		return (std._Vector_val_TaxLine*)a;
 	}
-	internal unsafe static uint TaxLineAllocatorMaxSize(std.zv* a, std._Nil A_0)
+	internal unsafe static uint TaxLineAllocatorMaxSize(std._Wrap_alloc_TaxLine* a, std._Nil A_0)
 	{
 		return 34636833u;
 	}
 	/// <summary>
 	/// The 124u here must match the step in TaxLineConstIteratorNext and the divisor in TaxLineCapacity.
 	/// </summary>
-	internal unsafe static TaxLine* TaxLineAllocate(std.zv* a, uint _Count)
+	internal unsafe static TaxLine* TaxLineAllocate(std._Wrap_alloc_TaxLine* a, uint _Count)
 	{
 		return (TaxLine*)AllocateElements(_Count, 124u, true);
 	}
-	internal unsafe static TaxLine** TaxLineEndSlot(std.zx* a)
+	internal unsafe static TaxLine** TaxLineEndSlot(std._Vector_alloc_TaxLine* a)
 	{
 		return (TaxLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.zv* TaxLineStorageAllocator(std.zx* a)
+	internal unsafe static std._Wrap_alloc_TaxLine* TaxLineStorageAllocator(std._Vector_alloc_TaxLine* a)
 	{
-		return (std.zv*)a;
+		return (std._Wrap_alloc_TaxLine*)a;
 	}
-	internal unsafe static uint TaxLineCapacity(std.zl* a)
+	internal unsafe static uint TaxLineCapacity(std.vector_TaxLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 	}
-	internal unsafe static std.aax* SuperannuationLinePairValues(std.aaw* a)
+	internal unsafe static std._Vector_val_SuperannuationLine* SuperannuationLinePairValues(std._Compressed_pair_SuperannuationLine* a)
 	{
-		return (std.aax*)a;
+		return (std._Vector_val_SuperannuationLine*)a;
 	}
-	internal unsafe static uint SuperannuationLineAllocatorMaxSize(std.zy* a, std._Nil A_0)
+	internal unsafe static uint SuperannuationLineAllocatorMaxSize(std._Wrap_alloc_SuperannuationLine* a, std._Nil A_0)
 	{
 		return 17602324u;
 	}
 	/// <summary>
 	/// The 244u here must match SuperannuationLineConstIteratorNext and SuperannuationLineCapacity.
 	/// </summary>
-	internal unsafe static SuperannuationLine* SuperannuationLineAllocate(std.zy* a, uint _Count)
+	internal unsafe static SuperannuationLine* SuperannuationLineAllocate(std._Wrap_alloc_SuperannuationLine* a, uint _Count)
 	{
 		return (SuperannuationLine*)AllocateElements(_Count, 244u, true);
 	}
-	internal unsafe static SuperannuationLine** SuperannuationLineEndSlot(std.aaa* a)
+	internal unsafe static SuperannuationLine** SuperannuationLineEndSlot(std._Vector_alloc_SuperannuationLine* a)
 	{
 		return (SuperannuationLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.zy* SuperannuationLineStorageAllocator(std.aaa* a)
+	internal unsafe static std._Wrap_alloc_SuperannuationLine* SuperannuationLineStorageAllocator(std._Vector_alloc_SuperannuationLine* a)
 	{
-		return (std.zy*)a;
+		return (std._Wrap_alloc_SuperannuationLine*)a;
 	}
-	internal unsafe static uint SuperannuationLineCapacity(std.zm* a)
+	internal unsafe static uint SuperannuationLineCapacity(std.vector_SuperannuationLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 244);
 	}
-	internal unsafe static std.aba* ReimbursementLinePairValues(std.aaz* a)
+	internal unsafe static std._Vector_val_ReimbursementLine* ReimbursementLinePairValues(std._Compressed_pair_ReimbursementLine* a)
 	{
-		return (std.aba*)a;
+		return (std._Vector_val_ReimbursementLine*)a;
 	}
-	internal unsafe static uint ReimbursementLineAllocatorMaxSize(std.aab* a, std._Nil A_0)
+	internal unsafe static uint ReimbursementLineAllocatorMaxSize(std._Wrap_alloc_ReimbursementLine* a, std._Nil A_0)
 	{
 		return 34636833u;
 	}
 	/// <summary>
 	/// The 124u here must match the reimbursement iterator step.
 	/// </summary>
-	internal unsafe static ReimbursementLine* ReimbursementLineAllocate(std.aab* a, uint _Count)
+	internal unsafe static ReimbursementLine* ReimbursementLineAllocate(std._Wrap_alloc_ReimbursementLine* a, uint _Count)
 	{
 		return (ReimbursementLine*)AllocateElements(_Count, 124u, true);
 	}
-	internal unsafe static ReimbursementLine** ReimbursementLineEndSlot(std.aad* a)
+	internal unsafe static ReimbursementLine** ReimbursementLineEndSlot(std._Vector_alloc_ReimbursementLine* a)
 	{
 		return (ReimbursementLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.aab* ReimbursementLineStorageAllocator(std.aad* a)
+	internal unsafe static std._Wrap_alloc_ReimbursementLine* ReimbursementLineStorageAllocator(std._Vector_alloc_ReimbursementLine* a)
 	{
-		return (std.aab*)a;
+		return (std._Wrap_alloc_ReimbursementLine*)a;
 	}
-	internal unsafe static uint ReimbursementLineCapacity(std.zn* a)
+	internal unsafe static uint ReimbursementLineCapacity(std.vector_ReimbursementLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 	}
-	internal unsafe static std.abd* LeaveAccrualLinePairValues(std.abc* a)
+	internal unsafe static std._Vector_val_LeaveAccrualLine* LeaveAccrualLinePairValues(std._Compressed_pair_LeaveAccrualLine* a)
 	{
-		return (std.abd*)a;
+		return (std._Vector_val_LeaveAccrualLine*)a;
 	}
-	internal unsafe static uint LeaveAccrualLineAllocatorMaxSize(std.aae* a, std._Nil A_0)
+	internal unsafe static uint LeaveAccrualLineAllocatorMaxSize(std._Wrap_alloc_LeaveAccrualLine* a, std._Nil A_0)
 	{
 		return 42949672u;
 	}
 	/// <summary>
 	/// The 100u here must match the leave accrual iterator step.
 	/// </summary>
-	internal unsafe static LeaveAccrualLine* LeaveAccrualLineAllocate(std.aae* a, uint _Count)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineAllocate(std._Wrap_alloc_LeaveAccrualLine* a, uint _Count)
 	{
 		return (LeaveAccrualLine*)AllocateElements(_Count, 100u, true);
 	}
-	internal unsafe static LeaveAccrualLine** LeaveAccrualLineEndSlot(std.aag* a)
+	internal unsafe static LeaveAccrualLine** LeaveAccrualLineEndSlot(std._Vector_alloc_LeaveAccrualLine* a)
 	{
 		return (LeaveAccrualLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.aae* LeaveAccrualLineStorageAllocator(std.aag* a)
+	internal unsafe static std._Wrap_alloc_LeaveAccrualLine* LeaveAccrualLineStorageAllocator(std._Vector_alloc_LeaveAccrualLine* a)
 	{
-		return (std.aae*)a;
+		return (std._Wrap_alloc_LeaveAccrualLine*)a;
 	}
-	internal unsafe static uint LeaveAccrualLineCapacity(std.zo* a)
+	internal unsafe static uint LeaveAccrualLineCapacity(std.vector_LeaveAccrualLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 100);
 	}
-	internal unsafe static std.abg* DeductionLinePairValues(std.abf* a)
+	internal unsafe static std._Vector_val_DeductionLine* DeductionLinePairValues(std._Compressed_pair_DeductionLine* a)
 	{
-		return (std.abg*)a;
+		return (std._Vector_val_DeductionLine*)a;
 	}
-	internal unsafe static uint DeductionLineAllocatorMaxSize(std.aah* a, std._Nil A_0)
+	internal unsafe static uint DeductionLineAllocatorMaxSize(std._Wrap_alloc_DeductionLine* a, std._Nil A_0)
 	{
 		return 34636833u;
 	}
 	/// <summary>
 	/// The 124u here must match the deduction iterator step.
 	/// </summary>
-	internal unsafe static DeductionLine* DeductionLineAllocate(std.aah* a, uint _Count)
+	internal unsafe static DeductionLine* DeductionLineAllocate(std._Wrap_alloc_DeductionLine* a, uint _Count)
 	{
 		return (DeductionLine*)AllocateElements(_Count, 124u, true);
 	}
-	internal unsafe static DeductionLine** DeductionLineEndSlot(std.aaj* a)
+	internal unsafe static DeductionLine** DeductionLineEndSlot(std._Vector_alloc_DeductionLine* a)
 	{
 		return (DeductionLine**)((byte*)a + 8);
 	}
-	internal unsafe static std.aah* DeductionLineStorageAllocator(std.aaj* a)
+	internal unsafe static std._Wrap_alloc_DeductionLine* DeductionLineStorageAllocator(std._Vector_alloc_DeductionLine* a)
 	{
-		return (std.aah*)a;
+		return (std._Wrap_alloc_DeductionLine*)a;
 	}
-	internal unsafe static uint DeductionLineCapacity(std.zp* a)
+	internal unsafe static uint DeductionLineCapacity(std.vector_DeductionLine* a)
 	{
 		return (uint)((*(int*)((byte*)a + 8) - *(int*)a) / 124);
 	}
-	internal unsafe static std.abj* TimesheetEarningsLinePairValues(std.abi* a)
+	internal unsafe static std._Vector_val_TimesheetEarningsLine* TimesheetEarningsLinePairValues(std._Compressed_pair_TimesheetEarningsLine* a)
 	{
-		return (std.abj*)a;
+		return (std._Vector_val_TimesheetEarningsLine*)a;
 	}
-	internal unsafe static uint TimesheetEarningsLineAllocatorMaxSize(std.aak* a, std._Nil A_0)
+	internal unsafe static uint TimesheetEarningsLineAllocatorMaxSize(std._Wrap_alloc_TimesheetEarningsLine* a, std._Nil A_0)
 	{
 		return 42949672u;
 	}

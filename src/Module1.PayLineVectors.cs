@@ -13,7 +13,7 @@ internal partial class Module1
 	/// size. The step must match the size used when the list was filled, or the walk skips past
 	/// _Last.
 	/// </summary>
-	internal unsafe static void DestroyDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, aah* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyDeductionLineRange(DeductionLine* _First, DeductionLine* _Last, _Wrap_alloc_DeductionLine* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		// An empty range returns at once. Without this check the do-while would tear down the
 		// element at _Last and run past it.
@@ -37,7 +37,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same teardown walk, with a 100-byte element.
 	/// </summary>
-	internal unsafe static void DestroyTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, aak* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyTimesheetEarningsLineRange(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, _Wrap_alloc_TimesheetEarningsLine* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		if (_First == _Last)
 		{
@@ -59,7 +59,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same teardown walk, with a 124-byte element.
 	/// </summary>
-	internal unsafe static void DestroyEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, aan* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyEarningsLineRange(EarningsLine* _First, EarningsLine* _Last, _Wrap_alloc_EarningsLine* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		if (_First == _Last)
 		{
@@ -82,7 +82,7 @@ internal partial class Module1
 	/// Tears the element down in place and never frees its memory. Freeing stays with whoever owns
 	/// the storage.
 	/// </summary>
-	internal unsafe static void DestroyLeaveEarningsLineViaWrappedAllocator(zs* allocator, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineViaWrappedAllocator(_Wrap_alloc_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr)
 	{
 		DestroyLeaveEarningsLine(_Ptr);
 	}
@@ -92,7 +92,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyTaxLineViaWrappedAllocator(zv* allocator, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineViaWrappedAllocator(_Wrap_alloc_TaxLine* allocator, TaxLine* _Ptr)
 	{
 		DestroyTaxLine(_Ptr);
 	}
@@ -102,7 +102,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroySuperannuationLineViaWrappedAllocator(zy* allocator, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineViaWrappedAllocator(_Wrap_alloc_SuperannuationLine* allocator, SuperannuationLine* _Ptr)
 	{
 		DestroySuperannuationLine(_Ptr);
 	}
@@ -112,7 +112,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyReimbursementLineViaWrappedAllocator(aab* allocator, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineViaWrappedAllocator(_Wrap_alloc_ReimbursementLine* allocator, ReimbursementLine* _Ptr)
 	{
 		DestroyReimbursementLine(_Ptr);
 	}
@@ -122,7 +122,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyLeaveAccrualLineViaWrappedAllocator(aae* allocator, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineViaWrappedAllocator(_Wrap_alloc_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr)
 	{
 		DestroyLeaveAccrualLine(_Ptr);
 	}
@@ -132,7 +132,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyDeductionLineViaWrappedAllocator(aah* allocator, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineViaWrappedAllocator(_Wrap_alloc_DeductionLine* allocator, DeductionLine* _Ptr)
 	{
 		DestroyDeductionLine(_Ptr);
 	}
@@ -142,7 +142,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyTimesheetEarningsLineViaWrappedAllocator(aak* allocator, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineViaWrappedAllocator(_Wrap_alloc_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr)
 	{
 		DestroyTimesheetEarningsLine(_Ptr);
 	}
@@ -152,127 +152,127 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyEarningsLineViaWrappedAllocator(aan* allocator, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineViaWrappedAllocator(_Wrap_alloc_EarningsLine* allocator, EarningsLine* _Ptr)
 	{
 		DestroyEarningsLine(_Ptr);
 	}
 
-	internal unsafe static LeaveEarningsLine* LeaveEarningsLineUnfancy(LeaveEarningsLine* _Val, bl tag)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineUnfancy(LeaveEarningsLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyLeaveEarningsLineWithAllocator(aas* _Al, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineWithAllocator(allocator_LeaveEarningsLine* _Al, LeaveEarningsLine* _Ptr)
 	{
 		DestroyLeaveEarningsLine(_Ptr);
 	}
 
-	internal unsafe static TaxLine* TaxLineUnfancy(TaxLine* _Val, bl tag)
+	internal unsafe static TaxLine* TaxLineUnfancy(TaxLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyTaxLineWithAllocator(aav* _Al, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineWithAllocator(allocator_TaxLine* _Al, TaxLine* _Ptr)
 	{
 		DestroyTaxLine(_Ptr);
 	}
 
-	internal unsafe static SuperannuationLine* SuperannuationLineUnfancy(SuperannuationLine* _Val, bl tag)
+	internal unsafe static SuperannuationLine* SuperannuationLineUnfancy(SuperannuationLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroySuperannuationLineWithAllocator(aay* _Al, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineWithAllocator(allocator_SuperannuationLine* _Al, SuperannuationLine* _Ptr)
 	{
 		DestroySuperannuationLine(_Ptr);
 	}
 
-	internal unsafe static ReimbursementLine* ReimbursementLineUnfancy(ReimbursementLine* _Val, bl tag)
+	internal unsafe static ReimbursementLine* ReimbursementLineUnfancy(ReimbursementLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyReimbursementLineWithAllocator(abb* _Al, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineWithAllocator(allocator_ReimbursementLine* _Al, ReimbursementLine* _Ptr)
 	{
 		DestroyReimbursementLine(_Ptr);
 	}
 
-	internal unsafe static LeaveAccrualLine* LeaveAccrualLineUnfancy(LeaveAccrualLine* _Val, bl tag)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineUnfancy(LeaveAccrualLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyLeaveAccrualLineWithAllocator(abe* _Al, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineWithAllocator(allocator_LeaveAccrualLine* _Al, LeaveAccrualLine* _Ptr)
 	{
 		DestroyLeaveAccrualLine(_Ptr);
 	}
 
-	internal unsafe static DeductionLine* DeductionLineUnfancy(DeductionLine* _Val, bl tag)
+	internal unsafe static DeductionLine* DeductionLineUnfancy(DeductionLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyDeductionLineWithAllocator(abh* _Al, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineWithAllocator(allocator_DeductionLine* _Al, DeductionLine* _Ptr)
 	{
 		DestroyDeductionLine(_Ptr);
 	}
 
-	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineUnfancy(TimesheetEarningsLine* _Val, bl tag)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineUnfancy(TimesheetEarningsLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyTimesheetEarningsLineWithAllocator(abk* _Al, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineWithAllocator(allocator_TimesheetEarningsLine* _Al, TimesheetEarningsLine* _Ptr)
 	{
 		DestroyTimesheetEarningsLine(_Ptr);
 	}
 
-	internal unsafe static EarningsLine* EarningsLineUnfancy(EarningsLine* _Val, bl tag)
+	internal unsafe static EarningsLine* EarningsLineUnfancy(EarningsLine* _Val, false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyEarningsLineWithAllocator(abn* _Al, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineWithAllocator(allocator_EarningsLine* _Al, EarningsLine* _Ptr)
 	{
 		DestroyEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyLeaveEarningsLineViaAllocator(aas* allocator, LeaveEarningsLine* _Ptr)
+	internal unsafe static void DestroyLeaveEarningsLineViaAllocator(allocator_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr)
 	{
 		DestroyLeaveEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyTaxLineViaAllocator(aav* allocator, TaxLine* _Ptr)
+	internal unsafe static void DestroyTaxLineViaAllocator(allocator_TaxLine* allocator, TaxLine* _Ptr)
 	{
 		DestroyTaxLine(_Ptr);
 	}
 
-	internal unsafe static void DestroySuperannuationLineViaAllocator(aay* allocator, SuperannuationLine* _Ptr)
+	internal unsafe static void DestroySuperannuationLineViaAllocator(allocator_SuperannuationLine* allocator, SuperannuationLine* _Ptr)
 	{
 		DestroySuperannuationLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyReimbursementLineViaAllocator(abb* allocator, ReimbursementLine* _Ptr)
+	internal unsafe static void DestroyReimbursementLineViaAllocator(allocator_ReimbursementLine* allocator, ReimbursementLine* _Ptr)
 	{
 		DestroyReimbursementLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyLeaveAccrualLineViaAllocator(abe* allocator, LeaveAccrualLine* _Ptr)
+	internal unsafe static void DestroyLeaveAccrualLineViaAllocator(allocator_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr)
 	{
 		DestroyLeaveAccrualLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyDeductionLineViaAllocator(abh* allocator, DeductionLine* _Ptr)
+	internal unsafe static void DestroyDeductionLineViaAllocator(allocator_DeductionLine* allocator, DeductionLine* _Ptr)
 	{
 		DestroyDeductionLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyTimesheetEarningsLineViaAllocator(abk* allocator, TimesheetEarningsLine* _Ptr)
+	internal unsafe static void DestroyTimesheetEarningsLineViaAllocator(allocator_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr)
 	{
 		DestroyTimesheetEarningsLine(_Ptr);
 	}
 
-	internal unsafe static void DestroyEarningsLineViaAllocator(abn* allocator, EarningsLine* _Ptr)
+	internal unsafe static void DestroyEarningsLineViaAllocator(allocator_EarningsLine* allocator, EarningsLine* _Ptr)
 	{
 		DestroyEarningsLine(_Ptr);
 	}
@@ -474,7 +474,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveEarningsLineConstIteratorDiffers(ach* _Left, ach* _Right)
+	internal unsafe static bool LeaveEarningsLineConstIteratorDiffers(_Vector_const_iterator_LeaveEarningsLine* _Left, _Vector_const_iterator_LeaveEarningsLine* _Right)
 	{
 		// Iterators are compared by the address they hold, so two iterators are equal only when
 		// they point at the same slot.
@@ -484,18 +484,18 @@ internal partial class Module1
 	/// <summary>
 	/// Moves to the next element by adding the 100-byte element size to the held address.
 	/// </summary>
-	internal unsafe static aci* LeaveEarningsLineIteratorNext(aci* iterator)
+	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineIteratorNext(_Vector_iterator_LeaveEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static LeaveEarningsLine* LeaveEarningsLineIteratorValue(aci* iterator)
+	internal unsafe static LeaveEarningsLine* LeaveEarningsLineIteratorValue(_Vector_iterator_LeaveEarningsLine* iterator)
 	{
 		return (LeaveEarningsLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackLeaveEarningsLine(zk* vector, LeaveEarningsLine* _Val)
+	internal unsafe static void PushBackLeaveEarningsLine(vector_LeaveEarningsLine* vector, LeaveEarningsLine* _Val)
 	{
 		// The list keeps three 32-bit addresses: first element at offset 0, one past the last
 		// element at 4, and end of capacity at 8. Addresses are stored as int, so this layout
@@ -579,7 +579,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint LeaveEarningsLineVectorSize(zk* vector)
+	internal unsafe static uint LeaveEarningsLineVectorSize(vector_LeaveEarningsLine* vector)
 	{
 		// The count is the byte span divided by the element size. A span of 500 bytes holds 5
 		// elements, and an emptied list where both addresses are 0 gives 0.
@@ -589,7 +589,7 @@ internal partial class Module1
 	/// <summary>
 	/// The end iterator takes the one-past-last address at offset 4. It must never be read through.
 	/// </summary>
-	internal unsafe static aci* LeaveEarningsLineVectorEnd(zk* vector, aci* iterator)
+	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorEnd(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
@@ -599,7 +599,7 @@ internal partial class Module1
 	/// The begin iterator takes the first address at offset 0. It equals end when the list is
 	/// empty.
 	/// </summary>
-	internal unsafe static aci* LeaveEarningsLineVectorBegin(zk* vector, aci* iterator)
+	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorBegin(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
@@ -609,7 +609,7 @@ internal partial class Module1
 	/// Sets first, last and capacity end all to zero, which is the empty state. The count is then 0
 	/// and the start and end iterators compare equal.
 	/// </summary>
-	internal unsafe static zk* InitLeaveEarningsLineVector(zk* vector)
+	internal unsafe static vector_LeaveEarningsLine* InitLeaveEarningsLineVector(vector_LeaveEarningsLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -618,7 +618,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxLineConstIteratorDiffers(acj* _Left, acj* _Right)
+	internal unsafe static bool TaxLineConstIteratorDiffers(_Vector_const_iterator_TaxLine* _Left, _Vector_const_iterator_TaxLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
@@ -626,18 +626,18 @@ internal partial class Module1
 	/// <summary>
 	/// The step is 124 bytes, matching the TaxLine size used in PushBackTaxLine and TaxLineVectorSize.
 	/// </summary>
-	internal unsafe static ack* TaxLineIteratorNext(ack* iterator)
+	internal unsafe static _Vector_iterator_TaxLine* TaxLineIteratorNext(_Vector_iterator_TaxLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static TaxLine* TaxLineIteratorValue(ack* iterator)
+	internal unsafe static TaxLine* TaxLineIteratorValue(_Vector_iterator_TaxLine* iterator)
 	{
 		return (TaxLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackTaxLine(zl* vector, TaxLine* _Val)
+	internal unsafe static void PushBackTaxLine(vector_TaxLine* vector, TaxLine* _Val)
 	{
 		// Same aliasing rule as the 100-byte list, with a 124-byte element. An address 248 bytes
 		// past first gives index 2.
@@ -704,25 +704,25 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint TaxLineVectorSize(zl* vector)
+	internal unsafe static uint TaxLineVectorSize(vector_TaxLine* vector)
 	{
 		// The count uses a 124-byte element, so a span of 372 bytes holds 3 elements.
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static ack* TaxLineVectorEnd(zl* vector, ack* iterator)
+	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorEnd(vector_TaxLine* vector, _Vector_iterator_TaxLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static ack* TaxLineVectorBegin(zl* vector, ack* iterator)
+	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorBegin(vector_TaxLine* vector, _Vector_iterator_TaxLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zl* InitTaxLineVector(zl* vector)
+	internal unsafe static vector_TaxLine* InitTaxLineVector(vector_TaxLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -731,7 +731,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool SuperannuationLineConstIteratorDiffers(acl* _Left, acl* _Right)
+	internal unsafe static bool SuperannuationLineConstIteratorDiffers(_Vector_const_iterator_SuperannuationLine* _Left, _Vector_const_iterator_SuperannuationLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
@@ -739,18 +739,18 @@ internal partial class Module1
 	/// <summary>
 	/// The step is 244 bytes, matching the SuperannuationLine size used in PushBackSuperannuationLine and SuperannuationLineVectorSize.
 	/// </summary>
-	internal unsafe static acm* SuperannuationLineIteratorNext(acm* iterator)
+	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineIteratorNext(_Vector_iterator_SuperannuationLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 244;
 		return iterator;
 	}
 
-	internal unsafe static SuperannuationLine* SuperannuationLineIteratorValue(acm* iterator)
+	internal unsafe static SuperannuationLine* SuperannuationLineIteratorValue(_Vector_iterator_SuperannuationLine* iterator)
 	{
 		return (SuperannuationLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackSuperannuationLine(zm* vector, SuperannuationLine* _Val)
+	internal unsafe static void PushBackSuperannuationLine(vector_SuperannuationLine* vector, SuperannuationLine* _Val)
 	{
 		// Same aliasing rule, with a 244-byte element. An address 488 bytes past first gives index
 		// 2.
@@ -817,25 +817,25 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 244;
 	}
 
-	internal unsafe static uint SuperannuationLineVectorSize(zm* vector)
+	internal unsafe static uint SuperannuationLineVectorSize(vector_SuperannuationLine* vector)
 	{
 		// The count uses a 244-byte element, so a span of 732 bytes holds 3 elements.
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 244);
 	}
 
-	internal unsafe static acm* SuperannuationLineVectorEnd(zm* vector, acm* iterator)
+	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorEnd(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acm* SuperannuationLineVectorBegin(zm* vector, acm* iterator)
+	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorBegin(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zm* InitSuperannuationLineVector(zm* vector)
+	internal unsafe static vector_SuperannuationLine* InitSuperannuationLineVector(vector_SuperannuationLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -844,23 +844,23 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ReimbursementLineConstIteratorDiffers(acn* _Left, acn* _Right)
+	internal unsafe static bool ReimbursementLineConstIteratorDiffers(_Vector_const_iterator_ReimbursementLine* _Left, _Vector_const_iterator_ReimbursementLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static aco* ReimbursementLineIteratorNext(aco* iterator)
+	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineIteratorNext(_Vector_iterator_ReimbursementLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static ReimbursementLine* ReimbursementLineIteratorValue(aco* iterator)
+	internal unsafe static ReimbursementLine* ReimbursementLineIteratorValue(_Vector_iterator_ReimbursementLine* iterator)
 	{
 		return (ReimbursementLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackReimbursementLine(zn* vector, ReimbursementLine* _Val)
+	internal unsafe static void PushBackReimbursementLine(vector_ReimbursementLine* vector, ReimbursementLine* _Val)
 	{
 		// Same aliasing rule, with a 124-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
@@ -926,24 +926,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint ReimbursementLineVectorSize(zn* vector)
+	internal unsafe static uint ReimbursementLineVectorSize(vector_ReimbursementLine* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static aco* ReimbursementLineVectorEnd(zn* vector, aco* iterator)
+	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorEnd(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static aco* ReimbursementLineVectorBegin(zn* vector, aco* iterator)
+	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorBegin(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zn* InitReimbursementLineVector(zn* vector)
+	internal unsafe static vector_ReimbursementLine* InitReimbursementLineVector(vector_ReimbursementLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -952,23 +952,23 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LeaveAccrualLineConstIteratorDiffers(acp* _Left, acp* _Right)
+	internal unsafe static bool LeaveAccrualLineConstIteratorDiffers(_Vector_const_iterator_LeaveAccrualLine* _Left, _Vector_const_iterator_LeaveAccrualLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acq* LeaveAccrualLineIteratorNext(acq* iterator)
+	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineIteratorNext(_Vector_iterator_LeaveAccrualLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static LeaveAccrualLine* LeaveAccrualLineIteratorValue(acq* iterator)
+	internal unsafe static LeaveAccrualLine* LeaveAccrualLineIteratorValue(_Vector_iterator_LeaveAccrualLine* iterator)
 	{
 		return (LeaveAccrualLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackLeaveAccrualLine(zo* vector, LeaveAccrualLine* _Val)
+	internal unsafe static void PushBackLeaveAccrualLine(vector_LeaveAccrualLine* vector, LeaveAccrualLine* _Val)
 	{
 		// Same aliasing rule, with a 100-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
@@ -1034,24 +1034,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint LeaveAccrualLineVectorSize(zo* vector)
+	internal unsafe static uint LeaveAccrualLineVectorSize(vector_LeaveAccrualLine* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static acq* LeaveAccrualLineVectorEnd(zo* vector, acq* iterator)
+	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorEnd(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acq* LeaveAccrualLineVectorBegin(zo* vector, acq* iterator)
+	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorBegin(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zo* InitLeaveAccrualLineVector(zo* vector)
+	internal unsafe static vector_LeaveAccrualLine* InitLeaveAccrualLineVector(vector_LeaveAccrualLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1060,23 +1060,23 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool DeductionLineConstIteratorDiffers(acr* _Left, acr* _Right)
+	internal unsafe static bool DeductionLineConstIteratorDiffers(_Vector_const_iterator_DeductionLine* _Left, _Vector_const_iterator_DeductionLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acs* DeductionLineIteratorNext(acs* iterator)
+	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineIteratorNext(_Vector_iterator_DeductionLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static DeductionLine* DeductionLineIteratorValue(acs* iterator)
+	internal unsafe static DeductionLine* DeductionLineIteratorValue(_Vector_iterator_DeductionLine* iterator)
 	{
 		return (DeductionLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackDeductionLine(zp* vector, DeductionLine* _Val)
+	internal unsafe static void PushBackDeductionLine(vector_DeductionLine* vector, DeductionLine* _Val)
 	{
 		// Same aliasing rule, with a 124-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
@@ -1142,24 +1142,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 124;
 	}
 
-	internal unsafe static uint DeductionLineVectorSize(zp* vector)
+	internal unsafe static uint DeductionLineVectorSize(vector_DeductionLine* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static acs* DeductionLineVectorEnd(zp* vector, acs* iterator)
+	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorEnd(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acs* DeductionLineVectorBegin(zp* vector, acs* iterator)
+	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorBegin(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zp* InitDeductionLineVector(zp* vector)
+	internal unsafe static vector_DeductionLine* InitDeductionLineVector(vector_DeductionLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1168,23 +1168,23 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimesheetEarningsLineConstIteratorDiffers(act* _Left, act* _Right)
+	internal unsafe static bool TimesheetEarningsLineConstIteratorDiffers(_Vector_const_iterator_TimesheetEarningsLine* _Left, _Vector_const_iterator_TimesheetEarningsLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acu* TimesheetEarningsLineIteratorNext(acu* iterator)
+	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineIteratorNext(_Vector_iterator_TimesheetEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineIteratorValue(acu* iterator)
+	internal unsafe static TimesheetEarningsLine* TimesheetEarningsLineIteratorValue(_Vector_iterator_TimesheetEarningsLine* iterator)
 	{
 		return (TimesheetEarningsLine*)*(int*)iterator;
 	}
 
-	internal unsafe static void PushBackTimesheetEarningsLine(zq* vector, TimesheetEarningsLine* _Val)
+	internal unsafe static void PushBackTimesheetEarningsLine(vector_TimesheetEarningsLine* vector, TimesheetEarningsLine* _Val)
 	{
 		// Same aliasing rule, with a 100-byte element.
 		uint last = (uint)*(int*)((byte*)vector + 4);
@@ -1250,24 +1250,24 @@ internal partial class Module1
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 100;
 	}
 
-	internal unsafe static uint TimesheetEarningsLineVectorSize(zq* vector)
+	internal unsafe static uint TimesheetEarningsLineVectorSize(vector_TimesheetEarningsLine* vector)
 	{
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static acu* TimesheetEarningsLineVectorEnd(zq* vector, acu* iterator)
+	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorEnd(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)((byte*)vector + 4);
 		return iterator;
 	}
 
-	internal unsafe static acu* TimesheetEarningsLineVectorBegin(zq* vector, acu* iterator)
+	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorBegin(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)vector;
 		return iterator;
 	}
 
-	internal unsafe static zq* InitTimesheetEarningsLineVector(zq* vector)
+	internal unsafe static vector_TimesheetEarningsLine* InitTimesheetEarningsLineVector(vector_TimesheetEarningsLine* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1276,18 +1276,18 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EarningsLineConstIteratorDiffers(acv* _Left, acv* _Right)
+	internal unsafe static bool EarningsLineConstIteratorDiffers(_Vector_const_iterator_EarningsLine* _Left, _Vector_const_iterator_EarningsLine* _Right)
 	{
 		return *(int*)_Left != *(int*)_Right;
 	}
 
-	internal unsafe static acw* EarningsLineIteratorNext(acw* iterator)
+	internal unsafe static _Vector_iterator_EarningsLine* EarningsLineIteratorNext(_Vector_iterator_EarningsLine* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 124;
 		return iterator;
 	}
 
-	internal unsafe static EarningsLine* EarningsLineIteratorValue(acw* iterator)
+	internal unsafe static EarningsLine* EarningsLineIteratorValue(_Vector_iterator_EarningsLine* iterator)
 	{
 		return (EarningsLine*)*(int*)iterator;
 	}
@@ -1298,7 +1298,7 @@ internal partial class Module1
 	/// capacity. Past the maximum size it throws and the list stays as it was. ReserveTaxLineVector to ReserveEarningsLineVector do the
 	/// same for the other line lists.
 	/// </summary>
-	internal unsafe static void ReserveLeaveEarningsLineVector(std.zk* vector, uint _Count)
+	internal unsafe static void ReserveLeaveEarningsLineVector(std.vector_LeaveEarningsLine* vector, uint _Count)
 	{
 		if (LeaveEarningsLineUnusedCapacity(vector) < _Count)
 		{
@@ -1308,12 +1308,12 @@ internal partial class Module1
 			}
 			uint size = LeaveEarningsLineVectorSize(vector);
 			uint capacity = LeaveEarningsLineGrowTo(vector, size + _Count);
-			LeaveEarningsLine* ptr = LeaveEarningsLineAllocate((std.zs*)vector, capacity);
+			LeaveEarningsLine* ptr = LeaveEarningsLineAllocate((std._Wrap_alloc_LeaveEarningsLine*)vector, capacity);
 			LeaveEarningsLine* first = (LeaveEarningsLine*)*(int*)vector;
 			LeaveEarningsLine* last = (LeaveEarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveLeaveEarningsLineRange(first, last, ptr, (std.zs*)vector);
+				UninitializedMoveLeaveEarningsLineRange(first, last, ptr, (std._Wrap_alloc_LeaveEarningsLine*)vector);
 			}
 			catch
 			{
@@ -1334,7 +1334,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveTaxLineVector(std.zl* vector, uint _Count)
+	internal unsafe static void ReserveTaxLineVector(std.vector_TaxLine* vector, uint _Count)
 	{
 		if (TaxLineUnusedCapacity(vector) < _Count)
 		{
@@ -1344,12 +1344,12 @@ internal partial class Module1
 			}
 			uint size = TaxLineVectorSize(vector);
 			uint capacity = TaxLineGrowTo(vector, size + _Count);
-			TaxLine* ptr = TaxLineAllocate((std.zv*)vector, capacity);
+			TaxLine* ptr = TaxLineAllocate((std._Wrap_alloc_TaxLine*)vector, capacity);
 			TaxLine* first = (TaxLine*)*(int*)vector;
 			TaxLine* last = (TaxLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveTaxLineRange(first, last, ptr, (std.zv*)vector);
+				UninitializedMoveTaxLineRange(first, last, ptr, (std._Wrap_alloc_TaxLine*)vector);
 			}
 			catch
 			{
@@ -1370,7 +1370,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveSuperannuationLineVector(std.zm* vector, uint _Count)
+	internal unsafe static void ReserveSuperannuationLineVector(std.vector_SuperannuationLine* vector, uint _Count)
 	{
 		if (SuperannuationLineUnusedCapacity(vector) < _Count)
 		{
@@ -1380,12 +1380,12 @@ internal partial class Module1
 			}
 			uint size = SuperannuationLineVectorSize(vector);
 			uint capacity = SuperannuationLineGrowTo(vector, size + _Count);
-			SuperannuationLine* ptr = SuperannuationLineAllocate((std.zy*)vector, capacity);
+			SuperannuationLine* ptr = SuperannuationLineAllocate((std._Wrap_alloc_SuperannuationLine*)vector, capacity);
 			SuperannuationLine* first = (SuperannuationLine*)*(int*)vector;
 			SuperannuationLine* last = (SuperannuationLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveSuperannuationLineRange(first, last, ptr, (std.zy*)vector);
+				UninitializedMoveSuperannuationLineRange(first, last, ptr, (std._Wrap_alloc_SuperannuationLine*)vector);
 			}
 			catch
 			{
@@ -1406,7 +1406,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveReimbursementLineVector(std.zn* vector, uint _Count)
+	internal unsafe static void ReserveReimbursementLineVector(std.vector_ReimbursementLine* vector, uint _Count)
 	{
 		if (ReimbursementLineUnusedCapacity(vector) < _Count)
 		{
@@ -1416,12 +1416,12 @@ internal partial class Module1
 			}
 			uint size = ReimbursementLineVectorSize(vector);
 			uint capacity = ReimbursementLineGrowTo(vector, size + _Count);
-			ReimbursementLine* ptr = ReimbursementLineAllocate((std.aab*)vector, capacity);
+			ReimbursementLine* ptr = ReimbursementLineAllocate((std._Wrap_alloc_ReimbursementLine*)vector, capacity);
 			ReimbursementLine* first = (ReimbursementLine*)*(int*)vector;
 			ReimbursementLine* last = (ReimbursementLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveReimbursementLineRange(first, last, ptr, (std.aab*)vector);
+				UninitializedMoveReimbursementLineRange(first, last, ptr, (std._Wrap_alloc_ReimbursementLine*)vector);
 			}
 			catch
 			{
@@ -1442,7 +1442,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveLeaveAccrualLineVector(std.zo* vector, uint _Count)
+	internal unsafe static void ReserveLeaveAccrualLineVector(std.vector_LeaveAccrualLine* vector, uint _Count)
 	{
 		if (LeaveAccrualLineUnusedCapacity(vector) < _Count)
 		{
@@ -1452,12 +1452,12 @@ internal partial class Module1
 			}
 			uint size = LeaveAccrualLineVectorSize(vector);
 			uint capacity = LeaveAccrualLineGrowTo(vector, size + _Count);
-			LeaveAccrualLine* ptr = LeaveAccrualLineAllocate((std.aae*)vector, capacity);
+			LeaveAccrualLine* ptr = LeaveAccrualLineAllocate((std._Wrap_alloc_LeaveAccrualLine*)vector, capacity);
 			LeaveAccrualLine* first = (LeaveAccrualLine*)*(int*)vector;
 			LeaveAccrualLine* last = (LeaveAccrualLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveLeaveAccrualLineRange(first, last, ptr, (std.aae*)vector);
+				UninitializedMoveLeaveAccrualLineRange(first, last, ptr, (std._Wrap_alloc_LeaveAccrualLine*)vector);
 			}
 			catch
 			{
@@ -1478,7 +1478,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveDeductionLineVector(std.zp* vector, uint _Count)
+	internal unsafe static void ReserveDeductionLineVector(std.vector_DeductionLine* vector, uint _Count)
 	{
 		if (DeductionLineUnusedCapacity(vector) < _Count)
 		{
@@ -1488,12 +1488,12 @@ internal partial class Module1
 			}
 			uint size = DeductionLineVectorSize(vector);
 			uint capacity = DeductionLineGrowTo(vector, size + _Count);
-			DeductionLine* ptr = DeductionLineAllocate((std.aah*)vector, capacity);
+			DeductionLine* ptr = DeductionLineAllocate((std._Wrap_alloc_DeductionLine*)vector, capacity);
 			DeductionLine* first = (DeductionLine*)*(int*)vector;
 			DeductionLine* last = (DeductionLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveDeductionLineRange(first, last, ptr, (std.aah*)vector);
+				UninitializedMoveDeductionLineRange(first, last, ptr, (std._Wrap_alloc_DeductionLine*)vector);
 			}
 			catch
 			{
@@ -1502,7 +1502,7 @@ internal partial class Module1
 			}
 			if (first != null)
 			{
-				DestroyDeductionLineRange(first, last, (std.aah*)vector, DeductionLinePointerCategory(first, last));
+				DestroyDeductionLineRange(first, last, (std._Wrap_alloc_DeductionLine*)vector, DeductionLinePointerCategory(first, last));
 				DeallocateElements(first, DeductionLineCapacity(vector), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;
@@ -1511,7 +1511,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveTimesheetEarningsLineVector(std.zq* vector, uint _Count)
+	internal unsafe static void ReserveTimesheetEarningsLineVector(std.vector_TimesheetEarningsLine* vector, uint _Count)
 	{
 		if (TimesheetEarningsLineUnusedCapacity(vector) < _Count)
 		{
@@ -1526,7 +1526,7 @@ internal partial class Module1
 			TimesheetEarningsLine* last = (TimesheetEarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveTimesheetEarningsLineRange(first, last, ptr, (std.aak*)vector);
+				UninitializedMoveTimesheetEarningsLineRange(first, last, ptr, (std._Wrap_alloc_TimesheetEarningsLine*)vector);
 			}
 			catch
 			{
@@ -1535,7 +1535,7 @@ internal partial class Module1
 			}
 			if (first != null)
 			{
-				DestroyTimesheetEarningsLineRange(first, last, (std.aak*)vector, TimesheetEarningsLinePointerCategory(first, last));
+				DestroyTimesheetEarningsLineRange(first, last, (std._Wrap_alloc_TimesheetEarningsLine*)vector, TimesheetEarningsLinePointerCategory(first, last));
 				DeallocateElements(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 100), 100u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 100;
@@ -1544,7 +1544,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveEarningsLineVector(std.zr* vector, uint _Count)
+	internal unsafe static void ReserveEarningsLineVector(std.vector_EarningsLine* vector, uint _Count)
 	{
 		if (EarningsLineUnusedCapacity(vector) < _Count)
 		{
@@ -1559,7 +1559,7 @@ internal partial class Module1
 			EarningsLine* last = (EarningsLine*)*(int*)((byte*)vector + 4);
 			try
 			{
-				UninitializedMoveEarningsLineRange(first, last, ptr, (std.aan*)vector);
+				UninitializedMoveEarningsLineRange(first, last, ptr, (std._Wrap_alloc_EarningsLine*)vector);
 			}
 			catch
 			{
@@ -1568,7 +1568,7 @@ internal partial class Module1
 			}
 			if (first != null)
 			{
-				DestroyEarningsLineRange(first, last, (std.aan*)vector, EarningsLinePointerCategory(first, last));
+				DestroyEarningsLineRange(first, last, (std._Wrap_alloc_EarningsLine*)vector, EarningsLinePointerCategory(first, last));
 				DeallocateElements(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 124), 124u);
 			}
 			*(int*)((byte*)vector + 8) = (int)ptr + (int)capacity * 124;

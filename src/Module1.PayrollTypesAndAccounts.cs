@@ -52,7 +52,7 @@ internal partial class Module1
 		DestroyRecord((byte*)self, 100);
 	}
 
-	internal static unsafe EarningsRate* UninitializedMoveEarningsRateRange(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al)
+	internal static unsafe EarningsRate* UninitializedMoveEarningsRateRange(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std._Wrap_alloc_EarningsRate* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveEarningsRates(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -63,7 +63,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe void DestroyEarningsRateRange(EarningsRate* _First, EarningsRate* _Last, std.xp* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyEarningsRateRange(EarningsRate* _First, EarningsRate* _Last, std._Wrap_alloc_EarningsRate* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		// An empty range (_First == _Last) returns without touching memory.
 		if (_First != _Last)
@@ -80,7 +80,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeViaAllocator(std.xb* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		// Places a copy of value at _Ptr. A null _Ptr is skipped. If CopyConstructReimbursementType throws, the finally block
 		// frees the slot at _Ptr. The same pattern repeats in ConstructReimbursementTypeViaAllocatorAlt to ConstructEarningsRateViaAllocatorAlt and in ConstructAccount, ConstructAccountAlt, ConstructAccountWithAllocator,
@@ -110,7 +110,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeViaAllocatorAlt(std.xb* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeViaAllocatorAlt(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		ReimbursementType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -135,7 +135,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeViaAllocator(std.xg* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
 	{
 		LeaveType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -160,7 +160,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeViaAllocatorAlt(std.xg* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeViaAllocatorAlt(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
 	{
 		LeaveType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -185,7 +185,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeViaAllocator(std.xl* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
 	{
 		DeductionType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -210,7 +210,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeViaAllocatorAlt(std.xl* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeViaAllocatorAlt(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
 	{
 		DeductionType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -235,7 +235,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateViaAllocator(std.xr* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		EarningsRate* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -260,7 +260,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateViaAllocatorAlt(std.xr* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateViaAllocatorAlt(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		EarningsRate* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -290,7 +290,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe ReimbursementType* UninitializedMoveReimbursementTypeRange(ReimbursementType* _First, ReimbursementType* _Last, ReimbursementType* _Dest, std.wz* _Al)
+	internal static unsafe ReimbursementType* UninitializedMoveReimbursementTypeRange(ReimbursementType* _First, ReimbursementType* _Last, ReimbursementType* _Dest, std._Wrap_alloc_ReimbursementType* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveReimbursementTypes(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -302,7 +302,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyReimbursementTypeViaWrappedAllocator(std.wz* self, ReimbursementType* _Ptr)
+	internal static unsafe void DestroyReimbursementTypeViaWrappedAllocator(std._Wrap_alloc_ReimbursementType* self, ReimbursementType* _Ptr)
 	{
 		DestroyReimbursementType(_Ptr);
 		return;
@@ -313,7 +313,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe LeaveType* UninitializedMoveLeaveTypeRange(LeaveType* _First, LeaveType* _Last, LeaveType* _Dest, std.xe* _Al)
+	internal static unsafe LeaveType* UninitializedMoveLeaveTypeRange(LeaveType* _First, LeaveType* _Last, LeaveType* _Dest, std._Wrap_alloc_LeaveType* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveLeaveTypes(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -325,7 +325,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyLeaveTypeViaWrappedAllocator(std.xe* self, LeaveType* _Ptr)
+	internal static unsafe void DestroyLeaveTypeViaWrappedAllocator(std._Wrap_alloc_LeaveType* self, LeaveType* _Ptr)
 	{
 		DestroyLeaveType(_Ptr);
 		return;
@@ -336,7 +336,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe DeductionType* UninitializedMoveDeductionTypeRange(DeductionType* _First, DeductionType* _Last, DeductionType* _Dest, std.xj* _Al)
+	internal static unsafe DeductionType* UninitializedMoveDeductionTypeRange(DeductionType* _First, DeductionType* _Last, DeductionType* _Dest, std._Wrap_alloc_DeductionType* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveDeductionTypes(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -348,7 +348,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyDeductionTypeViaWrappedAllocator(std.xj* self, DeductionType* _Ptr)
+	internal static unsafe void DestroyDeductionTypeViaWrappedAllocator(std._Wrap_alloc_DeductionType* self, DeductionType* _Ptr)
 	{
 		DestroyDeductionType(_Ptr);
 		return;
@@ -359,7 +359,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe EarningsRate* UninitializedMoveEarningsRateRangeAlt(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al)
+	internal static unsafe EarningsRate* UninitializedMoveEarningsRateRangeAlt(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std._Wrap_alloc_EarningsRate* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveEarningsRates(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -371,7 +371,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyEarningsRateViaWrappedAllocator(std.xp* self, EarningsRate* _Ptr)
+	internal static unsafe void DestroyEarningsRateViaWrappedAllocator(std._Wrap_alloc_EarningsRate* self, EarningsRate* _Ptr)
 	{
 		DestroyEarningsRate(_Ptr);
 		return;
@@ -389,7 +389,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe ReimbursementType* UninitializedMoveReimbursementTypes(ReimbursementType* _First, ReimbursementType* _Last, ReimbursementType* _Dest, std.wz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe ReimbursementType* UninitializedMoveReimbursementTypes(ReimbursementType* _First, ReimbursementType* _Last, ReimbursementType* _Dest, std._Wrap_alloc_ReimbursementType* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		ReimbursementType* _Next = _Dest;
 		try
@@ -411,7 +411,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyReimbursementTypeWithAllocator(std.xb* _Al, ReimbursementType* _Ptr)
+	internal static unsafe void DestroyReimbursementTypeWithAllocator(std.allocator_ReimbursementType* _Al, ReimbursementType* _Ptr)
 	{
 		DestroyReimbursementType(_Ptr);
 		return;
@@ -422,7 +422,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe LeaveType* UninitializedMoveLeaveTypes(LeaveType* _First, LeaveType* _Last, LeaveType* _Dest, std.xe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe LeaveType* UninitializedMoveLeaveTypes(LeaveType* _First, LeaveType* _Last, LeaveType* _Dest, std._Wrap_alloc_LeaveType* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		LeaveType* _Next = _Dest;
 		try
@@ -444,7 +444,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyLeaveTypeWithAllocator(std.xg* _Al, LeaveType* _Ptr)
+	internal static unsafe void DestroyLeaveTypeWithAllocator(std.allocator_LeaveType* _Al, LeaveType* _Ptr)
 	{
 		DestroyLeaveType(_Ptr);
 		return;
@@ -455,7 +455,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe DeductionType* UninitializedMoveDeductionTypes(DeductionType* _First, DeductionType* _Last, DeductionType* _Dest, std.xj* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe DeductionType* UninitializedMoveDeductionTypes(DeductionType* _First, DeductionType* _Last, DeductionType* _Dest, std._Wrap_alloc_DeductionType* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		DeductionType* _Next = _Dest;
 		try
@@ -477,7 +477,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyDeductionTypeWithAllocator(std.xl* _Al, DeductionType* _Ptr)
+	internal static unsafe void DestroyDeductionTypeWithAllocator(std.allocator_DeductionType* _Al, DeductionType* _Ptr)
 	{
 		DestroyDeductionType(_Ptr);
 		return;
@@ -488,7 +488,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe EarningsRate* UninitializedMoveEarningsRates(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std.xp* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe EarningsRate* UninitializedMoveEarningsRates(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std._Wrap_alloc_EarningsRate* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		EarningsRate* _Next = _Dest;
 		try
@@ -510,13 +510,13 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyEarningsRateWithAllocator(std.xr* _Al, EarningsRate* _Ptr)
+	internal static unsafe void DestroyEarningsRateWithAllocator(std.allocator_EarningsRate* _Al, EarningsRate* _Ptr)
 	{
 		DestroyEarningsRate(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructReimbursementTypeMove(std.wz* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeMove(std._Wrap_alloc_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		// Builds into _Ptr only when it is not null. Unlike ConstructReimbursementTypeViaAllocator, nothing here frees the slot if
 		// the copy fails.
@@ -527,13 +527,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyReimbursementTypeViaAllocator(std.xb* self, ReimbursementType* _Ptr)
+	internal static unsafe void DestroyReimbursementTypeViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr)
 	{
 		DestroyReimbursementType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructLeaveTypeMove(std.xe* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeMove(std._Wrap_alloc_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -542,13 +542,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyLeaveTypeViaAllocator(std.xg* self, LeaveType* _Ptr)
+	internal static unsafe void DestroyLeaveTypeViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr)
 	{
 		DestroyLeaveType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructDeductionTypeMove(std.xj* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeMove(std._Wrap_alloc_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -557,13 +557,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyDeductionTypeViaAllocator(std.xl* self, DeductionType* _Ptr)
+	internal static unsafe void DestroyDeductionTypeViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr)
 	{
 		DestroyDeductionType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructEarningsRateMove(std.xp* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateMove(std._Wrap_alloc_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		if (_Ptr != null)
 		{
@@ -572,7 +572,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyEarningsRateViaAllocator(std.xr* self, EarningsRate* _Ptr)
+	internal static unsafe void DestroyEarningsRateViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr)
 	{
 		DestroyEarningsRate(_Ptr);
 		return;
@@ -631,7 +631,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructReimbursementTypeMoveWithAllocator(std.xb* _Al, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeMoveWithAllocator(std.allocator_ReimbursementType* _Al, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -645,7 +645,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructLeaveTypeMoveWithAllocator(std.xg* _Al, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeMoveWithAllocator(std.allocator_LeaveType* _Al, LeaveType* _Ptr, LeaveType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -659,7 +659,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructDeductionTypeMoveWithAllocator(std.xl* _Al, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeMoveWithAllocator(std.allocator_DeductionType* _Al, DeductionType* _Ptr, DeductionType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -673,7 +673,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructEarningsRateMoveWithAllocator(std.xr* _Al, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateMoveWithAllocator(std.allocator_EarningsRate* _Al, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		if (_Ptr != null)
 		{
@@ -682,7 +682,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeMoveViaAllocator(std.xb* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeMoveViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -691,7 +691,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeMoveViaAllocator(std.xg* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeMoveViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -700,7 +700,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeMoveViaAllocator(std.xl* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeMoveViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -709,7 +709,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateMoveViaAllocator(std.xr* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateMoveViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		if (_Ptr != null)
 		{
@@ -837,28 +837,28 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountConstIteratorDiffers(std.yk* self, std.yk* _Right)
+	internal static unsafe bool AccountConstIteratorDiffers(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* _Right)
 	{
 		// Two positions are compared by the address they hold. They are only comparable when both
 		// point into the same list.
 		return *(int*)self != *(int*)_Right;
 	}
 
-	internal static unsafe std.yl* AccountIteratorNext(std.yl* self)
+	internal static unsafe std._Vector_iterator_Account* AccountIteratorNext(std._Vector_iterator_Account* self)
 	{
 		int num = *(int*)self;
 		*(int*)self = num + 388;
 		return self;
 	}
 
-	internal static unsafe Account* AccountIteratorValue(std.yl* self)
+	internal static unsafe Account* AccountIteratorValue(std._Vector_iterator_Account* self)
 	{
 		return *(Account**)self;
 	}
 
-	internal static unsafe void PushBackAccount(std.ym* self, Account* _Val)
+	internal static unsafe void PushBackAccount(std.vector_Account* self, Account* _Val)
 	{
-		// Appends a copy of _Val to the end of the Account list. Layout of std.ym: offset 0 is the
+		// Appends a copy of _Val to the end of the Account list. Layout of std.vector_Account: offset 0 is the
 		// first element, 4 is one past the last used element, 8 is one past the allocated storage.
 		// Elements are 388 bytes.
 		uint last = (uint)(*(int*)((byte*)self + 4u));
@@ -931,26 +931,26 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe uint AccountVectorSize(std.ym* self)
+	internal static unsafe uint AccountVectorSize(std.vector_Account* self)
 	{
 		// Element count is the used bytes divided by 388. For example, 776 used bytes hold 2
 		// Accounts.
 		return (uint)((*(int*)((byte*)self + 4u) - *(int*)self) / 388L);
 	}
 
-	internal static unsafe std.yl* AccountVectorEnd(std.ym* self, std.yl* result)
+	internal static unsafe std._Vector_iterator_Account* AccountVectorEnd(std.vector_Account* self, std._Vector_iterator_Account* result)
 	{
 		*(int*)result = (int)(*(int*)((byte*)self + 4u));
 		return result;
 	}
 
-	internal static unsafe std.yl* AccountVectorBegin(std.ym* self, std.yl* result)
+	internal static unsafe std._Vector_iterator_Account* AccountVectorBegin(std.vector_Account* self, std._Vector_iterator_Account* result)
 	{
 		*(int*)result = (int)(*(int*)self);
 		return result;
 	}
 
-	internal static unsafe void DestroyAccountVector(std.ym* self)
+	internal static unsafe void DestroyAccountVector(std.vector_Account* self)
 	{
 		TidyAccountVector(self);
 		return;
@@ -960,7 +960,7 @@ internal partial class Module1
 	/// Leaves the list empty with no storage. Both TidyAccountVector and PushBackAccount treat a zero start as "nothing
 	/// allocated".
 	/// </summary>
-	internal static unsafe std.ym* InitAccountVector(std.ym* self)
+	internal static unsafe std.vector_Account* InitAccountVector(std.vector_Account* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4u) = 0;
@@ -974,65 +974,65 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountConstIteratorEquals(std.yk* self, std.yk* _Right)
+	internal static unsafe bool AccountConstIteratorEquals(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* _Right)
 	{
 		return *(int*)self == *(int*)_Right;
 	}
 
-	internal static unsafe std.yk* AccountConstIteratorNext(std.yk* self)
+	internal static unsafe std._Vector_const_iterator_Account* AccountConstIteratorNext(std._Vector_const_iterator_Account* self)
 	{
 		int num = *(int*)self;
 		*(int*)self = num + 388;
 		return self;
 	}
 
-	internal static unsafe Account* AccountIteratorValueAlt(std.yl* self)
+	internal static unsafe Account* AccountIteratorValueAlt(std._Vector_iterator_Account* self)
 	{
 		return (Account*)(*(int*)self);
 	}
 
-	internal static unsafe std.yl* InitAccountIterator(std.yl* self, Account* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std._Vector_iterator_Account* InitAccountIterator(std._Vector_iterator_Account* self, Account* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)self = (int)_Parg;
 		return self;
 	}
 
-	internal static unsafe Account** AccountVectorEndOfStorage(std.yo* self)
+	internal static unsafe Account** AccountVectorEndOfStorage(std._Vector_alloc_Account* self)
 	{
 		return (Account**)((byte*)self + 8u);
 	}
 
-	internal static unsafe Account** AccountVectorLast(std.yo* self)
+	internal static unsafe Account** AccountVectorLast(std._Vector_alloc_Account* self)
 	{
 		return (Account**)((byte*)self + 4u);
 	}
 
-	internal static unsafe Account** AccountVectorLastConst(std.yo* self)
+	internal static unsafe Account** AccountVectorLastConst(std._Vector_alloc_Account* self)
 	{
 		return (Account**)((byte*)self + 4u);
 	}
 
-	internal static unsafe Account** AccountVectorFirst(std.yo* self)
+	internal static unsafe Account** AccountVectorFirst(std._Vector_alloc_Account* self)
 	{
 		return (Account**)self;
 	}
 
-	internal static unsafe Account** AccountVectorFirstConst(std.yo* self)
+	internal static unsafe Account** AccountVectorFirstConst(std._Vector_alloc_Account* self)
 	{
 		return (Account**)self;
 	}
 
-	internal static unsafe std.yp* AccountVectorValues(std.yo* self)
+	internal static unsafe std._Vector_val_Account* AccountVectorValues(std._Vector_alloc_Account* self)
 	{
-		return (std.yp*)self;
+		return (std._Vector_val_Account*)self;
 	}
 
-	internal static unsafe std.yq* AccountVectorAllocator(std.yo* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocator(std._Vector_alloc_Account* self)
 	{
-		return (std.yq*)self;
+		return (std._Wrap_alloc_Account*)self;
 	}
 
-	internal static unsafe std.yo* InitAccountVectorAlloc(std.yo* self, std.ys* _Al)
+	internal static unsafe std._Vector_alloc_Account* InitAccountVectorAlloc(std._Vector_alloc_Account* self, std.allocator_Account* _Al)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4u) = 0;
@@ -1040,12 +1040,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void OrphanAccountRange(std.ym* self, Account* first, Account* last)
+	internal static unsafe void OrphanAccountRange(std.vector_Account* self, Account* first, Account* last)
 	{
 		return;
 	}
 
-	internal static unsafe void TidyAccountVector(std.ym* self)
+	internal static unsafe void TidyAccountVector(std.vector_Account* self)
 	{
 		// A null start pointer means no storage was ever allocated. In that case nothing is
 		// destroyed or freed.
@@ -1071,7 +1071,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ReserveAccountVector(std.ym* self, uint _Count)
+	internal static unsafe void ReserveAccountVector(std.vector_Account* self, uint _Count)
 	{
 		// _Reserve: with fewer than _Count free slots, the elements move to a new block of the size
 		// GrowAccountCapacity gives. If the move throws, the new block is freed and the list stays as it was.
@@ -1083,21 +1083,21 @@ internal partial class Module1
 			}
 			uint size = AccountVectorSize(self);
 			uint capacity = GrowAccountCapacity(self, size + _Count);
-			Account* ptr = AllocateAccounts((std.yq*)self, capacity);
+			Account* ptr = AllocateAccounts((std._Wrap_alloc_Account*)self, capacity);
 			try
 			{
 				AccountVectorUninitializedMove(self, *(Account**)self, *(Account**)((byte*)self + 4u), ptr);
 			}
 			catch
 			{
-				DeallocateAccounts((std.yq*)self, ptr, capacity);
+				DeallocateAccounts((std._Wrap_alloc_Account*)self, ptr, capacity);
 				throw;
 			}
 			Account* first = *(Account**)self;
 			if (first != null)
 			{
 				DestroyAccountsInVector(self, first, *(Account**)((byte*)self + 4u));
-				DeallocateAccounts((std.yq*)self, first, AccountVectorCapacity(self));
+				DeallocateAccounts((std._Wrap_alloc_Account*)self, first, AccountVectorCapacity(self));
 			}
 			*(int*)((byte*)self + 8u) = (int)ptr + (int)(capacity * 388u);
 			*(int*)((byte*)self + 4u) = (int)ptr + (int)(size * 388u);
@@ -1106,7 +1106,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountVectorContains(std.ym* self, Account* _Ptr)
+	internal static unsafe bool AccountVectorContains(std.vector_Account* self, Account* _Ptr)
 	{
 		// Unsigned compare of addresses. It is true for first <= _Ptr < used end, so the used end
 		// itself counts as outside.
@@ -1114,54 +1114,54 @@ internal partial class Module1
 			&& (uint)(*(int*)self) <= (uint)_Ptr;
 	}
 
-	internal static unsafe std.ys* AssignAccountAllocator(std.ys* self)
+	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* self)
 	{
 		return self;
 	}
 
-	internal static unsafe std.yp* AccountPairValues(std.yt* self)
+	internal static unsafe std._Vector_val_Account* AccountPairValues(std._Compressed_pair_Account* self)
 	{
-		return (std.yp*)self;
+		return (std._Vector_val_Account*)self;
 	}
 
-	internal static unsafe std.yq* AccountPairAllocator(std.yt* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocator(std._Compressed_pair_Account* self)
 	{
-		return (std.yq*)self;
+		return (std._Wrap_alloc_Account*)self;
 	}
 
-	internal static unsafe void AccountConstIteratorCompat(std.yk* self, std.yk* other)
+	internal static unsafe void AccountConstIteratorCompat(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* other)
 	{
 		return;
 	}
 
-	internal static unsafe Account* AccountConstIteratorValue(std.yk* self)
+	internal static unsafe Account* AccountConstIteratorValue(std._Vector_const_iterator_Account* self)
 	{
 		return *(Account**)self;
 	}
 
-	internal static unsafe std.yk* InitAccountConstIterator(std.yk* self, Account* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std._Vector_const_iterator_Account* InitAccountConstIterator(std._Vector_const_iterator_Account* self, Account* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)self = (int)_Parg;
 		return self;
 	}
 
-	internal static unsafe void DeallocateAccounts(std.yq* self, Account* _Ptr, uint _Count)
+	internal static unsafe void DeallocateAccounts(std._Wrap_alloc_Account* self, Account* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 388u);
 		return;
 	}
 
-	internal static unsafe std.yp* AccountVectorValuesConst(std.yo* self)
+	internal static unsafe std._Vector_val_Account* AccountVectorValuesConst(std._Vector_alloc_Account* self)
 	{
-		return (std.yp*)self;
+		return (std._Vector_val_Account*)self;
 	}
 
-	internal static unsafe void DestroyAccountVectorAlloc(std.yo* self)
+	internal static unsafe void DestroyAccountVectorAlloc(std._Vector_alloc_Account* self)
 	{
 		return;
 	}
 
-	internal static unsafe uint GrowAccountCapacity(std.ym* self, uint _Count)
+	internal static unsafe uint GrowAccountCapacity(std.vector_Account* self, uint _Count)
 	{
 		uint grown;
 		// Works out a new capacity, in elements, from the current one. The new capacity is the
@@ -1189,7 +1189,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void DestroyAccountsInVector(std.ym* self, Account* _First, Account* _Last)
+	internal static unsafe void DestroyAccountsInVector(std.vector_Account* self, Account* _First, Account* _Last)
 	{
 		Account* i = _First;
 		if (_First != _Last)
@@ -1208,73 +1208,73 @@ internal partial class Module1
 	/// This is the most elements the list will allow. GrowAccountCapacity and the allocator helpers return the same
 	/// number, so they must be changed together.
 	/// </summary>
-	internal static unsafe uint AccountVectorMaxSize(std.ym* self)
+	internal static unsafe uint AccountVectorMaxSize(std.vector_Account* self)
 	{
 		return 11069503u;
 	}
 
-	internal static unsafe uint AccountVectorUnusedCapacity(std.ym* self)
+	internal static unsafe uint AccountVectorUnusedCapacity(std.vector_Account* self)
 	{
 		// Spare room is the storage end minus the used end, in whole 388-byte elements.
 		return (uint)((*(int*)((byte*)self + 8u) - *(int*)((byte*)self + 4u)) / 388L);
 	}
 
-	internal static unsafe std.yp* AccountPairValuesConst(std.yt* self)
+	internal static unsafe std._Vector_val_Account* AccountPairValuesConst(std._Compressed_pair_Account* self)
 	{
-		return (std.yp*)self;
+		return (std._Vector_val_Account*)self;
 	}
 
-	internal static unsafe uint AccountAllocatorMaxSize(std.yq* self, std._Nil nil)
+	internal static unsafe uint AccountAllocatorMaxSize(std._Wrap_alloc_Account* self, std._Nil nil)
 	{
 		return 11069503u;
 	}
 
-	internal static unsafe Account* AllocateAccounts(std.yq* self, uint _Count)
+	internal static unsafe Account* AllocateAccounts(std._Wrap_alloc_Account* self, uint _Count)
 	{
 		// Asks AllocateElements for _Count elements of 388 bytes each. The matching release goes through DeallocateElements
 		// with the same count.
 		return (Account*)AllocateElements(_Count, 388u, true);
 	}
 
-	internal static unsafe Account** AccountVectorEndOfStorageConst(std.yo* self)
+	internal static unsafe Account** AccountVectorEndOfStorageConst(std._Vector_alloc_Account* self)
 	{
 		return (Account**)((byte*)self + 8u);
 	}
 
-	internal static unsafe std.yq* AccountVectorAllocatorConst(std.yo* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocatorConst(std._Vector_alloc_Account* self)
 	{
-		return (std.yq*)self;
+		return (std._Wrap_alloc_Account*)self;
 	}
 
-	internal static unsafe uint AccountVectorCapacity(std.ym* self)
+	internal static unsafe uint AccountVectorCapacity(std.vector_Account* self)
 	{
 		// Capacity is the whole allocated span divided by 388, whether the elements are used or
 		// not.
 		return (uint)((*(int*)((byte*)self + 8u) - *(int*)self) / 388L);
 	}
 
-	internal static unsafe void DeallocateAccountsRaw(std.ys* self, Account* _Ptr, uint _Count)
+	internal static unsafe void DeallocateAccountsRaw(std.allocator_Account* self, Account* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 388u);
 		return;
 	}
 
-	internal static unsafe std.yq* AccountPairAllocatorConst(std.yt* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocatorConst(std._Compressed_pair_Account* self)
 	{
-		return (std.yq*)self;
+		return (std._Wrap_alloc_Account*)self;
 	}
 
-	internal static unsafe uint AccountAllocatorMaxSizeStatic(std.ys* _Al)
+	internal static unsafe uint AccountAllocatorMaxSizeStatic(std.allocator_Account* _Al)
 	{
 		return 11069503u;
 	}
 
-	internal static unsafe Account* AllocateAccountsRaw(std.ys* self, uint _Count)
+	internal static unsafe Account* AllocateAccountsRaw(std.allocator_Account* self, uint _Count)
 	{
 		return (Account*)AllocateElements(_Count, 388u, true);
 	}
 
-	internal static unsafe uint AccountAllocatorMaxSizeOf(std.ys* self)
+	internal static unsafe uint AccountAllocatorMaxSizeOf(std.allocator_Account* self)
 	{
 		return 11069503u;
 	}
@@ -1284,7 +1284,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void ConstructAccount(std.yq* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccount(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1309,7 +1309,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountAlt(std.yq* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountAlt(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1339,7 +1339,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe std.yt* InitAccountVectorPair(std.yt* self, std._One_then_variadic_args_t tag, std.ys* _Val1)
+	internal static unsafe std._Compressed_pair_Account* InitAccountVectorPair(std._Compressed_pair_Account* self, std._One_then_variadic_args_t tag, std.allocator_Account* _Val1)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4u) = 0;
@@ -1347,15 +1347,15 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe Account* AccountVectorUninitializedMove(std.ym* self, Account* _First, Account* _Last, Account* _Ptr)
+	internal static unsafe Account* AccountVectorUninitializedMove(std.vector_Account* self, Account* _First, Account* _Last, Account* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		// The list header is passed as its allocator view through a pointer cast, so the header
 		// and allocator must share the same start address.
-		return UninitializedMoveAccounts(_First, _Last, _Ptr, (std.yq*)self, 0, iteratorTag);
+		return UninitializedMoveAccounts(_First, _Last, _Ptr, (std._Wrap_alloc_Account*)self, 0, iteratorTag);
 	}
 
-	internal static unsafe void DestroyAccountRange(Account* _First, Account* _Last, std.yq* _Al)
+	internal static unsafe void DestroyAccountRange(Account* _First, Account* _Last, std._Wrap_alloc_Account* _Al)
 	{
 		Account* _Ptr = _First;
 		if (_First != _Last)
@@ -1372,7 +1372,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.yp* InitAccountVectorStorage(std.yp* self)
+	internal static unsafe std._Vector_val_Account* InitAccountVectorStorage(std._Vector_val_Account* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4u) = 0;
@@ -1380,18 +1380,18 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.yq* WrapAccountAllocator(std.yq* self, std.ys* _Right)
+	internal static unsafe std._Wrap_alloc_Account* WrapAccountAllocator(std._Wrap_alloc_Account* self, std.allocator_Account* _Right)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe std.ys* AssignAccountAllocator(std.ys* self, std.ys* other)
+	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* self, std.allocator_Account* other)
 	{
 		return self;
 	}
 
-	internal static unsafe Account* AccountUnfancy(Account* _Val, std.bl tag)
+	internal static unsafe Account* AccountUnfancy(Account* _Val, std.false_type tag)
 	{
 		return _Val;
 	}
@@ -1401,7 +1401,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructAccountWithAllocator(std.ys* _Al, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountWithAllocator(std.allocator_Account* _Al, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1431,7 +1431,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructAccountWithAllocatorAlt(std.ys* _Al, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountWithAllocatorAlt(std.allocator_Account* _Al, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1456,17 +1456,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Account* AccountUnfancyAlt(Account* _Val, std.bl tag)
+	internal static unsafe Account* AccountUnfancyAlt(Account* _Val, std.false_type tag)
 	{
 		return _Val;
 	}
 
-	internal static unsafe std.ys* ForwardAccountAllocator(std.ys* _Arg)
+	internal static unsafe std.allocator_Account* ForwardAccountAllocator(std.allocator_Account* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Account* UninitializedMoveAccountRange(Account* _First, Account* _Last, Account* _Dest, std.yq* _Al)
+	internal static unsafe Account* UninitializedMoveAccountRange(Account* _First, Account* _Last, Account* _Dest, std._Wrap_alloc_Account* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveAccounts(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -1477,7 +1477,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe void DestroyAccountRange(Account* _First, Account* _Last, std.yq* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyAccountRange(Account* _First, Account* _Last, std._Wrap_alloc_Account* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if (_First != _Last)
 		{
@@ -1491,7 +1491,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountViaAllocator(std.ys* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountViaAllocator(std.allocator_Account* self, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1516,7 +1516,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountViaAllocatorAlt(std.ys* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountViaAllocatorAlt(std.allocator_Account* self, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1546,7 +1546,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe Account* UninitializedMoveAccountRangeAlt(Account* _First, Account* _Last, Account* _Dest, std.yq* _Al)
+	internal static unsafe Account* UninitializedMoveAccountRangeAlt(Account* _First, Account* _Last, Account* _Dest, std._Wrap_alloc_Account* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		return UninitializedMoveAccounts(_First, _Last, _Dest, _Al, 0, iteratorTag);
@@ -1558,7 +1558,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyAccountViaWrappedAllocator(std.yq* self, Account* _Ptr)
+	internal static unsafe void DestroyAccountViaWrappedAllocator(std._Wrap_alloc_Account* self, Account* _Ptr)
 	{
 		DestroyAccount(_Ptr);
 		return;
@@ -1569,7 +1569,7 @@ internal partial class Module1
 		return default;
 	}
 
-	internal static unsafe Account* UninitializedMoveAccounts(Account* _First, Account* _Last, Account* _Dest, std.yq* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe Account* UninitializedMoveAccounts(Account* _First, Account* _Last, Account* _Dest, std._Wrap_alloc_Account* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		Account* _Next = _Dest;
 		try
@@ -1591,13 +1591,13 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyAccountWithAllocator(std.ys* _Al, Account* _Ptr)
+	internal static unsafe void DestroyAccountWithAllocator(std.allocator_Account* _Al, Account* _Ptr)
 	{
 		DestroyAccount(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructAccountMove(std.yq* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountMove(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
 	{
 		if (_Ptr != null)
 		{
@@ -1606,7 +1606,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyAccountViaAllocator(std.ys* self, Account* _Ptr)
+	internal static unsafe void DestroyAccountViaAllocator(std.allocator_Account* self, Account* _Ptr)
 	{
 		DestroyAccount(_Ptr);
 		return;
@@ -1628,7 +1628,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructAccountMoveWithAllocator(std.ys* _Al, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountMoveWithAllocator(std.allocator_Account* _Al, Account* _Ptr, Account* value)
 	{
 		if (_Ptr != null)
 		{
@@ -1637,7 +1637,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountMoveViaAllocator(std.ys* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountMoveViaAllocator(std.allocator_Account* self, Account* _Ptr, Account* value)
 	{
 		if (_Ptr != null)
 		{

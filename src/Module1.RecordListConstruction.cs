@@ -7,9 +7,9 @@ internal unsafe partial class Module1
     /// Reinterprets the pointer without conversion, so both types must share the same layout at
     /// offset zero.
     /// </summary>
-    internal static aof* BankTransactionVectorAllocator(apc* a)
+    internal static _Wrap_alloc_BankTransaction* BankTransactionVectorAllocator(_Compressed_pair_BankTransaction* a)
     {
-        return (aof*)a;
+        return (_Wrap_alloc_BankTransaction*)a;
     }
 
     /// <summary>
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
     /// passed to AllocateElements in AllocateBankTransactions. For example, 1156 × 3715369 = 4294966564, which fits in 32 bits, but
     /// one more element would overflow.
     /// </summary>
-    internal static uint BankTransactionAllocatorMaxSizeAlt(aoh* _Al)
+    internal static uint BankTransactionAllocatorMaxSizeAlt(allocator_BankTransaction* _Al)
     {
         return 3715369U;
     }
@@ -27,7 +27,7 @@ internal unsafe partial class Module1
     /// as BankTransaction*. The slots are not constructed here. _Count should not go above BankTransactionAllocatorMaxSizeAlt/BankTransactionAllocatorMaxSize
     /// (3715369), or the byte count passed to AllocateElements no longer fits in a uint.
     /// </summary>
-    internal static BankTransaction* AllocateBankTransactions(aoh* a, uint _Count)
+    internal static BankTransaction* AllocateBankTransactions(allocator_BankTransaction* a, uint _Count)
     {
         return (BankTransaction*)Module1.AllocateElements((uint)_Count, 1156U, true);
     }
@@ -36,7 +36,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 244, where 244 is the LinkedTransaction stride walked in DestroyLinkedTransactionRange. 244 × 17602324
     /// = 4294967056.
     /// </summary>
-    internal static uint LinkedTransactionAllocatorMaxSize(akk* a)
+    internal static uint LinkedTransactionAllocatorMaxSize(allocator_LinkedTransaction* a)
     {
         return 17602324U;
     }
@@ -44,7 +44,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 400, where 400 is the PayStub stride in DestroyPayStubRange. 400 × 10737418 = 4294967200.
     /// </summary>
-    internal static uint PayStubAllocatorMaxSize(akp* a)
+    internal static uint PayStubAllocatorMaxSize(allocator_PayStub* a)
     {
         return 10737418U;
     }
@@ -53,7 +53,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 148, where 148 is the PaySchedule stride in DestroyPayScheduleRange. 148 × 29020049 =
     /// 4294967252.
     /// </summary>
-    internal static uint PayScheduleAllocatorMaxSize(aku* a)
+    internal static uint PayScheduleAllocatorMaxSize(allocator_PaySchedule* a)
     {
         return 29020049U;
     }
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 220, where 220 is the WorkLocation stride in DestroyWorkLocationRange. 220 × 19522578 =
     /// 4294967160.
     /// </summary>
-    internal static uint WorkLocationAllocatorMaxSize(akz* a)
+    internal static uint WorkLocationAllocatorMaxSize(allocator_WorkLocation* a)
     {
         return 19522578U;
     }
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 268, where 268 is the SuperFund stride in DestroySuperFundRange. 268 × 16025997 = 4294967196.
     /// </summary>
-    internal static uint SuperFundAllocatorMaxSize(ale* a)
+    internal static uint SuperFundAllocatorMaxSize(allocator_SuperFund* a)
     {
         return 16025997U;
     }
@@ -78,7 +78,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same limit as PayScheduleAllocatorMaxSize, because PayrollCalendar also uses a 148-byte stride (see DestroyPayrollCalendarRange).
     /// </summary>
-    internal static uint PayrollCalendarAllocatorMaxSize(alj* a)
+    internal static uint PayrollCalendarAllocatorMaxSize(allocator_PayrollCalendar* a)
     {
         return 29020049U;
     }
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 76, where 76 is the PayItem stride in DestroyPayItemRange. 76 × 56512727 = 4294967252.
     /// </summary>
-    internal static uint PayItemAllocatorMaxSize(alo* a)
+    internal static uint PayItemAllocatorMaxSize(allocator_PayItem* a)
     {
         return 56512727U;
     }
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 196, where 196 is the User stride in DestroyUserRange. 196 × 21913098 = 4294967208.
     /// </summary>
-    internal static uint UserAllocatorMaxSize(alt* a)
+    internal static uint UserAllocatorMaxSize(allocator_User* a)
     {
         return 21913098U;
     }
@@ -102,7 +102,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 304, where 304 is the TaxRate stride in DestroyTaxRateRange. 304 × 14128181 = 4294967024.
     /// </summary>
-    internal static uint TaxRateAllocatorMaxSize(aly* a)
+    internal static uint TaxRateAllocatorMaxSize(allocator_TaxRate* a)
     {
         return 14128181U;
     }
@@ -111,7 +111,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 568, where 568 is the Organisation stride in DestroyOrganisationRange. 568 × 7561562 =
     /// 4294967216.
     /// </summary>
-    internal static uint OrganisationAllocatorMaxSize(amd* a)
+    internal static uint OrganisationAllocatorMaxSize(allocator_Organisation* a)
     {
         return 7561562U;
     }
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 160, where 160 is the ManualJournal stride in DestroyManualJournalRange. 160 × 26843545 =
     /// 4294967200.
     /// </summary>
-    internal static uint ManualJournalAllocatorMaxSize(ami* a)
+    internal static uint ManualJournalAllocatorMaxSize(allocator_ManualJournal* a)
     {
         return 26843545U;
     }
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same limit as ManualJournalAllocatorMaxSize, because Journal also uses a 160-byte stride (see DestroyJournalRange).
     /// </summary>
-    internal static uint JournalAllocatorMaxSize(amn* a)
+    internal static uint JournalAllocatorMaxSize(allocator_Journal* a)
     {
         return 26843545U;
     }
@@ -136,7 +136,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 324, where 324 is the Item stride in DestroyItemRange. 324 × 13256071 = 4294967004.
     /// </summary>
-    internal static uint ItemAllocatorMaxSize(ams* a)
+    internal static uint ItemAllocatorMaxSize(allocator_Item* a)
     {
         return 13256071U;
     }
@@ -145,37 +145,37 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 1344, where 1344 is the PurchaseOrder stride in DestroyPurchaseOrderRange. 1344 × 3195660 =
     /// 4294967040.
     /// </summary>
-    internal static uint PurchaseOrderAllocatorMaxSize(amx* a)
+    internal static uint PurchaseOrderAllocatorMaxSize(allocator_PurchaseOrder* a)
     {
         return 3195660U;
     }
 
-    internal static uint InvoiceAllocatorMaxSize(anc* a)
+    internal static uint InvoiceAllocatorMaxSize(allocator_Invoice* a)
     {
         return 3085465U;
     }
 
-    internal static uint ExpenseClaimAllocatorMaxSize(ani* a)
+    internal static uint ExpenseClaimAllocatorMaxSize(allocator_ExpenseClaim* a)
     {
         return 10034970U;
     }
 
-    internal static uint EmployeeAllocatorMaxSize(ann* a)
+    internal static uint EmployeeAllocatorMaxSize(allocator_Employee* a)
     {
         return 21474836U;
     }
 
-    internal static uint CurrencyAllocatorMaxSize(ans* a)
+    internal static uint CurrencyAllocatorMaxSize(allocator_Currency* a)
     {
         return 56512727U;
     }
 
-    internal static uint ContactAllocatorMaxSize(anx* a)
+    internal static uint ContactAllocatorMaxSize(allocator_Contact* a)
     {
         return 5534751U;
     }
 
-    internal static uint BrandingThemeAllocatorMaxSize(aoc* a)
+    internal static uint BrandingThemeAllocatorMaxSize(allocator_BrandingTheme* a)
     {
         return 34636833U;
     }
@@ -184,7 +184,7 @@ internal unsafe partial class Module1
     /// Must stay equal to BankTransactionAllocatorMaxSizeAlt, since both give the BankTransaction count limit for the 1156-byte
     /// element.
     /// </summary>
-    internal static uint BankTransactionAllocatorMaxSize(aoh* a)
+    internal static uint BankTransactionAllocatorMaxSize(allocator_BankTransaction* a)
     {
         return 3715369U;
     }
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
     /// throws, flag is still false, so the finally block releases the slot and the exception keeps
     /// propagating. The allocator argument a is not used.
     /// </summary>
-    internal static void ConstructLinkedTransaction(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransaction(_Wrap_alloc_LinkedTransaction* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
     {
         LinkedTransaction* ptr = _Ptr;
         // Set only after construction finishes or is skipped. This is what tells the finally block
@@ -234,7 +234,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same construct-or-release behaviour as ConstructLinkedTransaction. Any change to one should be made to both.
     /// </summary>
-    internal static void ConstructLinkedTransactionAlt(aki* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransactionAlt(_Wrap_alloc_LinkedTransaction* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
     {
         LinkedTransaction* ptr = _Ptr;
         bool flag = false;
@@ -268,7 +268,7 @@ internal unsafe partial class Module1
     /// Construct-in-place for PayStub using the same pattern as ConstructLinkedTransaction. CopyConstructPayStub does the copy, and a
     /// failure releases the slot.
     /// </summary>
-    internal static void ConstructPayStub(akn* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStub(_Wrap_alloc_PayStub* a, PayStub* _Ptr, PayStub* b)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -293,7 +293,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayStubAlt(akn* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStubAlt(_Wrap_alloc_PayStub* a, PayStub* _Ptr, PayStub* b)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -326,7 +326,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for PaySchedule through CopyConstructPaySchedule, with release on failure.
     /// </summary>
-    internal static void ConstructPaySchedule(aks* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPaySchedule(_Wrap_alloc_PaySchedule* a, PaySchedule* _Ptr, PaySchedule* b)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -351,7 +351,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayScheduleAlt(aks* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPayScheduleAlt(_Wrap_alloc_PaySchedule* a, PaySchedule* _Ptr, PaySchedule* b)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -384,7 +384,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for WorkLocation through CopyConstructWorkLocation, with release on failure.
     /// </summary>
-    internal static void ConstructWorkLocation(akx* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocation(_Wrap_alloc_WorkLocation* a, WorkLocation* _Ptr, WorkLocation* b)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructWorkLocationAlt(akx* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocationAlt(_Wrap_alloc_WorkLocation* a, WorkLocation* _Ptr, WorkLocation* b)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -442,7 +442,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for SuperFund through CopyConstructSuperFund, with release on failure.
     /// </summary>
-    internal static void ConstructSuperFund(alc* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFund(_Wrap_alloc_SuperFund* a, SuperFund* _Ptr, SuperFund* b)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -467,7 +467,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructSuperFundAlt(alc* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFundAlt(_Wrap_alloc_SuperFund* a, SuperFund* _Ptr, SuperFund* b)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -500,7 +500,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for PayrollCalendar through CopyConstructPayrollCalendar, with release on failure.
     /// </summary>
-    internal static void ConstructPayrollCalendar(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendar(_Wrap_alloc_PayrollCalendar* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -525,7 +525,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayrollCalendarAlt(alh* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendarAlt(_Wrap_alloc_PayrollCalendar* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -558,7 +558,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for PayItem through CopyConstructPayItem, with release on failure.
     /// </summary>
-    internal static void ConstructPayItem(alm* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItem(_Wrap_alloc_PayItem* a, PayItem* _Ptr, PayItem* b)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayItemAlt(alm* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItemAlt(_Wrap_alloc_PayItem* a, PayItem* _Ptr, PayItem* b)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -616,7 +616,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for User through CopyConstructUser, with release on failure.
     /// </summary>
-    internal static void ConstructUser(alr* a, User* _Ptr, User* b)
+    internal static void ConstructUser(_Wrap_alloc_User* a, User* _Ptr, User* b)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -641,7 +641,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructUserAlt(alr* a, User* _Ptr, User* b)
+    internal static void ConstructUserAlt(_Wrap_alloc_User* a, User* _Ptr, User* b)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -674,7 +674,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for TaxRate through CopyConstructTaxRate, with release on failure.
     /// </summary>
-    internal static void ConstructTaxRate(alw* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRate(_Wrap_alloc_TaxRate* a, TaxRate* _Ptr, TaxRate* b)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -699,7 +699,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructTaxRateAlt(alw* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRateAlt(_Wrap_alloc_TaxRate* a, TaxRate* _Ptr, TaxRate* b)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Organisation through CopyConstructOrganisation, with release on failure.
     /// </summary>
-    internal static void ConstructOrganisation(amb* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisation(_Wrap_alloc_Organisation* a, Organisation* _Ptr, Organisation* b)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -757,7 +757,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructOrganisationAlt(amb* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisationAlt(_Wrap_alloc_Organisation* a, Organisation* _Ptr, Organisation* b)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -790,7 +790,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for ManualJournal through CopyConstructManualJournal, with release on failure.
     /// </summary>
-    internal static void ConstructManualJournal(amg* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournal(_Wrap_alloc_ManualJournal* a, ManualJournal* _Ptr, ManualJournal* b)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -815,7 +815,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructManualJournalAlt(amg* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournalAlt(_Wrap_alloc_ManualJournal* a, ManualJournal* _Ptr, ManualJournal* b)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -848,7 +848,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Journal through CopyConstructJournal, with release on failure.
     /// </summary>
-    internal static void ConstructJournal(aml* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournal(_Wrap_alloc_Journal* a, Journal* _Ptr, Journal* b)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -873,7 +873,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructJournalAlt(aml* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournalAlt(_Wrap_alloc_Journal* a, Journal* _Ptr, Journal* b)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -906,7 +906,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Item through CopyConstructItem, with release on failure.
     /// </summary>
-    internal static void ConstructItem(amq* a, Item* _Ptr, Item* b)
+    internal static void ConstructItem(_Wrap_alloc_Item* a, Item* _Ptr, Item* b)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -931,7 +931,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructItemAlt(amq* a, Item* _Ptr, Item* b)
+    internal static void ConstructItemAlt(_Wrap_alloc_Item* a, Item* _Ptr, Item* b)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -964,7 +964,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for PurchaseOrder through CopyConstructPurchaseOrder, with release on failure.
     /// </summary>
-    internal static void ConstructPurchaseOrder(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrder(_Wrap_alloc_PurchaseOrder* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -989,7 +989,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPurchaseOrderAlt(amv* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrderAlt(_Wrap_alloc_PurchaseOrder* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -1022,7 +1022,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Invoice through CopyConstructInvoice, with release on failure.
     /// </summary>
-    internal static void ConstructInvoice(ana* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoice(_Wrap_alloc_Invoice* a, Invoice* _Ptr, Invoice* b)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1047,7 +1047,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructInvoiceAlt(ana* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoiceAlt(_Wrap_alloc_Invoice* a, Invoice* _Ptr, Invoice* b)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1080,7 +1080,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for ExpenseClaim through CopyConstructExpenseClaim, with release on failure.
     /// </summary>
-    internal static void ConstructExpenseClaim(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaim(_Wrap_alloc_ExpenseClaim* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1105,7 +1105,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructExpenseClaimAlt(ang* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaimAlt(_Wrap_alloc_ExpenseClaim* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1138,7 +1138,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Employee through CopyConstructEmployee, with release on failure.
     /// </summary>
-    internal static void ConstructEmployee(anl* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployee(_Wrap_alloc_Employee* a, Employee* _Ptr, Employee* b)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1163,7 +1163,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructEmployeeAlt(anl* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployeeAlt(_Wrap_alloc_Employee* a, Employee* _Ptr, Employee* b)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1196,7 +1196,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Currency through CopyConstructCurrency, with release on failure.
     /// </summary>
-    internal static void ConstructCurrency(anq* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrency(_Wrap_alloc_Currency* a, Currency* _Ptr, Currency* b)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1221,7 +1221,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructCurrencyAlt(anq* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrencyAlt(_Wrap_alloc_Currency* a, Currency* _Ptr, Currency* b)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1254,7 +1254,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for Contact through CopyConstructContact, with release on failure.
     /// </summary>
-    internal static void ConstructContact(anv* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContact(_Wrap_alloc_Contact* a, Contact* _Ptr, Contact* b)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructContactAlt(anv* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContactAlt(_Wrap_alloc_Contact* a, Contact* _Ptr, Contact* b)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1312,7 +1312,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for BrandingTheme through CopyConstructBrandingTheme, with release on failure.
     /// </summary>
-    internal static void ConstructBrandingTheme(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingTheme(_Wrap_alloc_BrandingTheme* a, BrandingTheme* _Ptr, BrandingTheme* b)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1337,7 +1337,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructBrandingThemeAlt(aoa* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingThemeAlt(_Wrap_alloc_BrandingTheme* a, BrandingTheme* _Ptr, BrandingTheme* b)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1370,7 +1370,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Construct-in-place for BankTransaction through CopyConstructBankTransaction, with release on failure.
     /// </summary>
-    internal static void ConstructBankTransaction(aof* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransaction(_Wrap_alloc_BankTransaction* a, BankTransaction* _Ptr, BankTransaction* b)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1395,7 +1395,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructBankTransactionAlt(aof* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransactionAlt(_Wrap_alloc_BankTransaction* a, BankTransaction* _Ptr, BankTransaction* b)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1529,12 +1529,12 @@ internal unsafe partial class Module1
     /// Zeroes the three 4-byte words at offsets 0, 4 and 8, which leaves an empty container with no
     /// storage. The allocator argument is ignored, and _Val1 is not read.
     /// </summary>
-    internal static aoi* InitLinkedTransactionVectorPair(aoi* a, _One_then_variadic_args_t __unnamed000, akk* _Val1)
+    internal static _Compressed_pair_LinkedTransaction* InitLinkedTransactionVectorPair(_Compressed_pair_LinkedTransaction* a, _One_then_variadic_args_t __unnamed000, allocator_LinkedTransaction* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aoi*)a;
+        return (_Compressed_pair_LinkedTransaction*)a;
     }
 
     /// <summary>
@@ -1542,7 +1542,7 @@ internal unsafe partial class Module1
     /// freed. _Last must be _First plus a whole multiple of 244, or the != test never matches and
     /// the walk runs past the range. Equal pointers mean an empty range and nothing is done.
     /// </summary>
-    internal static void DestroyLinkedTransactionRange(LinkedTransaction* _First, LinkedTransaction* _Last, aki* _Al)
+    internal static void DestroyLinkedTransactionRange(LinkedTransaction* _First, LinkedTransaction* _Last, _Wrap_alloc_LinkedTransaction* _Al)
     {
         LinkedTransaction* first = _First;
         // Checked before the do-while so that an empty range does not run the body once.
@@ -1557,19 +1557,19 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aoj* InitPayStubVectorPair(aoj* a, _One_then_variadic_args_t __unnamed000, akp* _Val1)
+    internal static _Compressed_pair_PayStub* InitPayStubVectorPair(_Compressed_pair_PayStub* a, _One_then_variadic_args_t __unnamed000, allocator_PayStub* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aoj*)a;
+        return (_Compressed_pair_PayStub*)a;
     }
 
     /// <summary>
     /// Runs DestroyPayStub on each PayStub in [_First, _Last), stepping 400 bytes. The range length must be a
     /// multiple of 400.
     /// </summary>
-    internal static void DestroyPayStubRange(PayStub* _First, PayStub* _Last, akn* _Al)
+    internal static void DestroyPayStubRange(PayStub* _First, PayStub* _Last, _Wrap_alloc_PayStub* _Al)
     {
         PayStub* first = _First;
         if (first != _Last)
@@ -1583,19 +1583,19 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aok* InitPayScheduleVectorPair(aok* a, _One_then_variadic_args_t __unnamed000, aku* _Val1)
+    internal static _Compressed_pair_PaySchedule* InitPayScheduleVectorPair(_Compressed_pair_PaySchedule* a, _One_then_variadic_args_t __unnamed000, allocator_PaySchedule* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aok*)a;
+        return (_Compressed_pair_PaySchedule*)a;
     }
 
     /// <summary>
     /// Runs DestroyPaySchedule on each PaySchedule in the range, stepping 148 bytes. The same multiple-of-stride
     /// rule applies.
     /// </summary>
-    internal static void DestroyPayScheduleRange(PaySchedule* _First, PaySchedule* _Last, aks* _Al)
+    internal static void DestroyPayScheduleRange(PaySchedule* _First, PaySchedule* _Last, _Wrap_alloc_PaySchedule* _Al)
     {
         PaySchedule* first = _First;
         if (first != _Last)
@@ -1609,18 +1609,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aol* InitWorkLocationVectorPair(aol* a, _One_then_variadic_args_t __unnamed000, akz* _Val1)
+    internal static _Compressed_pair_WorkLocation* InitWorkLocationVectorPair(_Compressed_pair_WorkLocation* a, _One_then_variadic_args_t __unnamed000, allocator_WorkLocation* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aol*)a;
+        return (_Compressed_pair_WorkLocation*)a;
     }
 
     /// <summary>
     /// Runs DestroyWorkLocation on each WorkLocation in the range, stepping 220 bytes.
     /// </summary>
-    internal static void DestroyWorkLocationRange(WorkLocation* _First, WorkLocation* _Last, akx* _Al)
+    internal static void DestroyWorkLocationRange(WorkLocation* _First, WorkLocation* _Last, _Wrap_alloc_WorkLocation* _Al)
     {
         WorkLocation* first = _First;
         if (first != _Last)
@@ -1634,18 +1634,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aom* InitSuperFundVectorPair(aom* a, _One_then_variadic_args_t __unnamed000, ale* _Val1)
+    internal static _Compressed_pair_SuperFund* InitSuperFundVectorPair(_Compressed_pair_SuperFund* a, _One_then_variadic_args_t __unnamed000, allocator_SuperFund* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aom*)a;
+        return (_Compressed_pair_SuperFund*)a;
     }
 
     /// <summary>
     /// Runs DestroySuperFund on each SuperFund in the range, stepping 268 bytes.
     /// </summary>
-    internal static void DestroySuperFundRange(SuperFund* _First, SuperFund* _Last, alc* _Al)
+    internal static void DestroySuperFundRange(SuperFund* _First, SuperFund* _Last, _Wrap_alloc_SuperFund* _Al)
     {
         SuperFund* first = _First;
         if (first != _Last)
@@ -1659,18 +1659,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aon* InitPayrollCalendarVectorPair(aon* a, _One_then_variadic_args_t __unnamed000, alj* _Val1)
+    internal static _Compressed_pair_PayrollCalendar* InitPayrollCalendarVectorPair(_Compressed_pair_PayrollCalendar* a, _One_then_variadic_args_t __unnamed000, allocator_PayrollCalendar* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aon*)a;
+        return (_Compressed_pair_PayrollCalendar*)a;
     }
 
     /// <summary>
     /// Runs DestroyPayrollCalendar on each PayrollCalendar in the range, stepping 148 bytes.
     /// </summary>
-    internal static void DestroyPayrollCalendarRange(PayrollCalendar* _First, PayrollCalendar* _Last, alh* _Al)
+    internal static void DestroyPayrollCalendarRange(PayrollCalendar* _First, PayrollCalendar* _Last, _Wrap_alloc_PayrollCalendar* _Al)
     {
         PayrollCalendar* first = _First;
         if (first != _Last)
@@ -1684,18 +1684,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aoo* InitPayItemVectorPair(aoo* a, _One_then_variadic_args_t __unnamed000, alo* _Val1)
+    internal static _Compressed_pair_PayItem* InitPayItemVectorPair(_Compressed_pair_PayItem* a, _One_then_variadic_args_t __unnamed000, allocator_PayItem* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aoo*)a;
+        return (_Compressed_pair_PayItem*)a;
     }
 
     /// <summary>
     /// Runs DestroyPayItem on each PayItem in the range, stepping 76 bytes.
     /// </summary>
-    internal static void DestroyPayItemRange(PayItem* _First, PayItem* _Last, alm* _Al)
+    internal static void DestroyPayItemRange(PayItem* _First, PayItem* _Last, _Wrap_alloc_PayItem* _Al)
     {
         PayItem* first = _First;
         if (first != _Last)
@@ -1709,18 +1709,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aop* InitUserVectorPair(aop* a, _One_then_variadic_args_t __unnamed000, alt* _Val1)
+    internal static _Compressed_pair_User* InitUserVectorPair(_Compressed_pair_User* a, _One_then_variadic_args_t __unnamed000, allocator_User* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aop*)a;
+        return (_Compressed_pair_User*)a;
     }
 
     /// <summary>
     /// Runs how on each User in the range, stepping 196 bytes.
     /// </summary>
-    internal static void DestroyUserRange(User* _First, User* _Last, alr* _Al)
+    internal static void DestroyUserRange(User* _First, User* _Last, _Wrap_alloc_User* _Al)
     {
         User* first = _First;
         if (first != _Last)
@@ -1734,18 +1734,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aoq* InitTaxRateVectorPair(aoq* a, _One_then_variadic_args_t __unnamed000, aly* _Val1)
+    internal static _Compressed_pair_TaxRate* InitTaxRateVectorPair(_Compressed_pair_TaxRate* a, _One_then_variadic_args_t __unnamed000, allocator_TaxRate* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aoq*)a;
+        return (_Compressed_pair_TaxRate*)a;
     }
 
     /// <summary>
     /// Runs DestroyTaxRate on each TaxRate in the range, stepping 304 bytes.
     /// </summary>
-    internal static void DestroyTaxRateRange(TaxRate* _First, TaxRate* _Last, alw* _Al)
+    internal static void DestroyTaxRateRange(TaxRate* _First, TaxRate* _Last, _Wrap_alloc_TaxRate* _Al)
     {
         TaxRate* first = _First;
         if (first != _Last)
@@ -1759,18 +1759,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aor* InitOrganisationVectorPair(aor* a, _One_then_variadic_args_t __unnamed000, amd* _Val1)
+    internal static _Compressed_pair_Organisation* InitOrganisationVectorPair(_Compressed_pair_Organisation* a, _One_then_variadic_args_t __unnamed000, allocator_Organisation* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aor*)a;
+        return (_Compressed_pair_Organisation*)a;
     }
 
     /// <summary>
     /// Runs DestroyOrganisation on each Organisation in the range, stepping 568 bytes.
     /// </summary>
-    internal static void DestroyOrganisationRange(Organisation* _First, Organisation* _Last, amb* _Al)
+    internal static void DestroyOrganisationRange(Organisation* _First, Organisation* _Last, _Wrap_alloc_Organisation* _Al)
     {
         Organisation* first = _First;
         if (first != _Last)
@@ -1784,18 +1784,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aos* InitManualJournalVectorPair(aos* a, _One_then_variadic_args_t __unnamed000, ami* _Val1)
+    internal static _Compressed_pair_ManualJournal* InitManualJournalVectorPair(_Compressed_pair_ManualJournal* a, _One_then_variadic_args_t __unnamed000, allocator_ManualJournal* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aos*)a;
+        return (_Compressed_pair_ManualJournal*)a;
     }
 
     /// <summary>
     /// Runs DestroyManualJournal on each ManualJournal in the range, stepping 160 bytes.
     /// </summary>
-    internal static void DestroyManualJournalRange(ManualJournal* _First, ManualJournal* _Last, amg* _Al)
+    internal static void DestroyManualJournalRange(ManualJournal* _First, ManualJournal* _Last, _Wrap_alloc_ManualJournal* _Al)
     {
         ManualJournal* first = _First;
         if (first != _Last)
@@ -1809,18 +1809,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aot* InitJournalVectorPair(aot* a, _One_then_variadic_args_t __unnamed000, amn* _Val1)
+    internal static _Compressed_pair_Journal* InitJournalVectorPair(_Compressed_pair_Journal* a, _One_then_variadic_args_t __unnamed000, allocator_Journal* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aot*)a;
+        return (_Compressed_pair_Journal*)a;
     }
 
     /// <summary>
     /// Runs DestroyJournal on each Journal in the range, stepping 160 bytes.
     /// </summary>
-    internal static void DestroyJournalRange(Journal* _First, Journal* _Last, aml* _Al)
+    internal static void DestroyJournalRange(Journal* _First, Journal* _Last, _Wrap_alloc_Journal* _Al)
     {
         Journal* first = _First;
         if (first != _Last)
@@ -1834,18 +1834,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aou* InitItemVectorPair(aou* a, _One_then_variadic_args_t __unnamed000, ams* _Val1)
+    internal static _Compressed_pair_Item* InitItemVectorPair(_Compressed_pair_Item* a, _One_then_variadic_args_t __unnamed000, allocator_Item* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aou*)a;
+        return (_Compressed_pair_Item*)a;
     }
 
     /// <summary>
     /// Runs DestroyItem on each Item in the range, stepping 324 bytes.
     /// </summary>
-    internal static void DestroyItemRange(Item* _First, Item* _Last, amq* _Al)
+    internal static void DestroyItemRange(Item* _First, Item* _Last, _Wrap_alloc_Item* _Al)
     {
         Item* first = _First;
         if (first != _Last)
@@ -1859,18 +1859,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aov* InitPurchaseOrderVectorPair(aov* a, _One_then_variadic_args_t __unnamed000, amx* _Val1)
+    internal static _Compressed_pair_PurchaseOrder* InitPurchaseOrderVectorPair(_Compressed_pair_PurchaseOrder* a, _One_then_variadic_args_t __unnamed000, allocator_PurchaseOrder* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aov*)a;
+        return (_Compressed_pair_PurchaseOrder*)a;
     }
 
     /// <summary>
     /// Runs DestroyPurchaseOrder on each PurchaseOrder in the range, stepping 1344 bytes.
     /// </summary>
-    internal static void DestroyPurchaseOrderRange(PurchaseOrder* _First, PurchaseOrder* _Last, amv* _Al)
+    internal static void DestroyPurchaseOrderRange(PurchaseOrder* _First, PurchaseOrder* _Last, _Wrap_alloc_PurchaseOrder* _Al)
     {
         PurchaseOrder* first = _First;
         if (first != _Last)
@@ -1884,12 +1884,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aow* InitInvoiceVectorPair(aow* a, _One_then_variadic_args_t __unnamed000, anc* _Val1)
+    internal static _Compressed_pair_Invoice* InitInvoiceVectorPair(_Compressed_pair_Invoice* a, _One_then_variadic_args_t __unnamed000, allocator_Invoice* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
         *(int*)((byte*)a + 8) = 0;
-        return (aow*)a;
+        return (_Compressed_pair_Invoice*)a;
     }
 
     /// <summary>

@@ -6,7 +6,7 @@ internal partial class Module1
     /// exact multiple of that count past _First, or the != test never matches and the loop runs on
     /// past the end.
     /// </summary>
-    internal static unsafe void DestroyInvoiceRange(Invoice* _First, Invoice* _Last, std.ana* _Al)
+    internal static unsafe void DestroyInvoiceRange(Invoice* _First, Invoice* _Last, std._Wrap_alloc_Invoice* _Al)
     {
         Invoice* current = _First;
         // An empty range, where the two ends are equal, touches nothing. Without this check the
@@ -29,7 +29,7 @@ internal partial class Module1
     /// offsets 0, 4 and 8. _Val1 and the tag argument are ignored. The header is assumed to be at
     /// least 12 bytes, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe std.aox* InitExpenseClaimVectorPair(std.aox* self, std._One_then_variadic_args_t __unnamed000, std.ani* _Val1)
+    internal static unsafe std._Compressed_pair_ExpenseClaim* InitExpenseClaimVectorPair(std._Compressed_pair_ExpenseClaim* self, std._One_then_variadic_args_t __unnamed000, std.allocator_ExpenseClaim* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -41,7 +41,7 @@ internal partial class Module1
     /// Runs the same range walk over ExpenseClaim records with DestroyExpenseClaim, moving 428 bytes per record.
     /// The empty-range rule and the exact-multiple rule from DestroyInvoiceRange apply here too.
     /// </summary>
-    internal static unsafe void DestroyExpenseClaimRange(ExpenseClaim* _First, ExpenseClaim* _Last, std.ang* _Al)
+    internal static unsafe void DestroyExpenseClaimRange(ExpenseClaim* _First, ExpenseClaim* _Last, std._Wrap_alloc_ExpenseClaim* _Al)
     {
         ExpenseClaim* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -57,7 +57,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes a three-field header in the same way as InitExpenseClaimVectorPair and ignores its other arguments.
     /// </summary>
-    internal static unsafe std.aoy* InitEmployeeVectorPair(std.aoy* self, std._One_then_variadic_args_t __unnamed000, std.ann* _Val1)
+    internal static unsafe std._Compressed_pair_Employee* InitEmployeeVectorPair(std._Compressed_pair_Employee* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Employee* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -68,7 +68,7 @@ internal partial class Module1
     /// <summary>
     /// Runs the same range walk over Employee records with DestroyEmployee, moving 200 bytes per record.
     /// </summary>
-    internal static unsafe void DestroyEmployeeRange(Employee* _First, Employee* _Last, std.anl* _Al)
+    internal static unsafe void DestroyEmployeeRange(Employee* _First, Employee* _Last, std._Wrap_alloc_Employee* _Al)
     {
         Employee* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -81,7 +81,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aoz* InitCurrencyVectorPair(std.aoz* self, std._One_then_variadic_args_t __unnamed000, std.ans* _Val1)
+    internal static unsafe std._Compressed_pair_Currency* InitCurrencyVectorPair(std._Compressed_pair_Currency* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Currency* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -92,7 +92,7 @@ internal partial class Module1
     /// <summary>
     /// Runs the same range walk over Currency records with DestroyCurrency, moving 76 bytes per record.
     /// </summary>
-    internal static unsafe void DestroyCurrencyRange(Currency* _First, Currency* _Last, std.anq* _Al)
+    internal static unsafe void DestroyCurrencyRange(Currency* _First, Currency* _Last, std._Wrap_alloc_Currency* _Al)
     {
         Currency* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -105,7 +105,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.apa* InitContactVectorPair(std.apa* self, std._One_then_variadic_args_t __unnamed000, std.anx* _Val1)
+    internal static unsafe std._Compressed_pair_Contact* InitContactVectorPair(std._Compressed_pair_Contact* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Contact* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -116,7 +116,7 @@ internal partial class Module1
     /// <summary>
     /// Runs the same range walk over Contact records with DestroyContact, moving 776 bytes per record.
     /// </summary>
-    internal static unsafe void DestroyContactRange(Contact* _First, Contact* _Last, std.anv* _Al)
+    internal static unsafe void DestroyContactRange(Contact* _First, Contact* _Last, std._Wrap_alloc_Contact* _Al)
     {
         Contact* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -129,7 +129,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.apb* InitBrandingThemeVectorPair(std.apb* self, std._One_then_variadic_args_t __unnamed000, std.aoc* _Val1)
+    internal static unsafe std._Compressed_pair_BrandingTheme* InitBrandingThemeVectorPair(std._Compressed_pair_BrandingTheme* self, std._One_then_variadic_args_t __unnamed000, std.allocator_BrandingTheme* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -140,7 +140,7 @@ internal partial class Module1
     /// <summary>
     /// Runs the same range walk over BrandingTheme records with DestroyBrandingTheme, moving 124 bytes per record.
     /// </summary>
-    internal static unsafe void DestroyBrandingThemeRange(BrandingTheme* _First, BrandingTheme* _Last, std.aoa* _Al)
+    internal static unsafe void DestroyBrandingThemeRange(BrandingTheme* _First, BrandingTheme* _Last, std._Wrap_alloc_BrandingTheme* _Al)
     {
         BrandingTheme* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -153,7 +153,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.apc* InitBankTransactionVectorPair(std.apc* self, std._One_then_variadic_args_t __unnamed000, std.aoh* _Val1)
+    internal static unsafe std._Compressed_pair_BankTransaction* InitBankTransactionVectorPair(std._Compressed_pair_BankTransaction* self, std._One_then_variadic_args_t __unnamed000, std.allocator_BankTransaction* _Val1)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -165,7 +165,7 @@ internal partial class Module1
     /// Runs the same range walk over BankTransaction records with DestroyBankTransaction, moving 1156 bytes per
     /// record.
     /// </summary>
-    internal static unsafe void DestroyBankTransactionRange(BankTransaction* _First, BankTransaction* _Last, std.aof* _Al)
+    internal static unsafe void DestroyBankTransactionRange(BankTransaction* _First, BankTransaction* _Last, std._Wrap_alloc_BankTransaction* _Al)
     {
         BankTransaction* current = _First;
         if ((nint)_First != (nint)_Last)
@@ -183,170 +183,170 @@ internal partial class Module1
     /// with the allocator cast to the type UninitializedMoveLinkedTransactions expects and a 0 argument. Whatever UninitializedMoveLinkedTransactions returns is
     /// passed straight back.
     /// </summary>
-    internal static unsafe LinkedTransaction* LinkedTransactionVectorUninitializedMove(std.ahc* allocator, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
+    internal static unsafe LinkedTransaction* LinkedTransactionVectorUninitializedMove(std.vector_LinkedTransaction* allocator, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
     {
         // The tag carries no data. Only its type matters, since it picks which form of the helper
         // is called, so a default value is enough.
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveLinkedTransactions(_First, _Last, _Ptr, (std.aki*)allocator, 0, tag);
+        return UninitializedMoveLinkedTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_LinkedTransaction*)allocator, 0, tag);
     }
 
     /// <summary>
     /// Passes a PayStub range to UninitializedMovePayStubs in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe PayStub* PayStubVectorUninitializedMove(std.ahf* allocator, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
+    internal static unsafe PayStub* PayStubVectorUninitializedMove(std.vector_PayStub* allocator, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayStubs(_First, _Last, _Ptr, (std.akn*)allocator, 0, tag);
+        return UninitializedMovePayStubs(_First, _Last, _Ptr, (std._Wrap_alloc_PayStub*)allocator, 0, tag);
     }
 
-    internal static unsafe PaySchedule* PayScheduleVectorUninitializedMove(std.ahi* allocator, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
+    internal static unsafe PaySchedule* PayScheduleVectorUninitializedMove(std.vector_PaySchedule* allocator, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePaySchedules(_First, _Last, _Ptr, (std.aks*)allocator, 0, tag);
+        return UninitializedMovePaySchedules(_First, _Last, _Ptr, (std._Wrap_alloc_PaySchedule*)allocator, 0, tag);
     }
 
-    internal static unsafe WorkLocation* WorkLocationVectorUninitializedMove(std.ahl* allocator, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
+    internal static unsafe WorkLocation* WorkLocationVectorUninitializedMove(std.vector_WorkLocation* allocator, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveWorkLocations(_First, _Last, _Ptr, (std.akx*)allocator, 0, tag);
+        return UninitializedMoveWorkLocations(_First, _Last, _Ptr, (std._Wrap_alloc_WorkLocation*)allocator, 0, tag);
     }
 
-    internal static unsafe SuperFund* SuperFundVectorUninitializedMove(std.aho* allocator, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
+    internal static unsafe SuperFund* SuperFundVectorUninitializedMove(std.vector_SuperFund* allocator, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveSuperFunds(_First, _Last, _Ptr, (std.alc*)allocator, 0, tag);
+        return UninitializedMoveSuperFunds(_First, _Last, _Ptr, (std._Wrap_alloc_SuperFund*)allocator, 0, tag);
     }
 
-    internal static unsafe PayrollCalendar* PayrollCalendarVectorUninitializedMove(std.ahr* allocator, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
+    internal static unsafe PayrollCalendar* PayrollCalendarVectorUninitializedMove(std.vector_PayrollCalendar* allocator, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayrollCalendars(_First, _Last, _Ptr, (std.alh*)allocator, 0, tag);
+        return UninitializedMovePayrollCalendars(_First, _Last, _Ptr, (std._Wrap_alloc_PayrollCalendar*)allocator, 0, tag);
     }
 
-    internal static unsafe PayItem* PayItemVectorUninitializedMove(std.ahu* allocator, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
+    internal static unsafe PayItem* PayItemVectorUninitializedMove(std.vector_PayItem* allocator, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayItems(_First, _Last, _Ptr, (std.alm*)allocator, 0, tag);
+        return UninitializedMovePayItems(_First, _Last, _Ptr, (std._Wrap_alloc_PayItem*)allocator, 0, tag);
     }
 
-    internal static unsafe User* UserVectorUninitializedMove(std.ahx* allocator, User* _First, User* _Last, User* _Ptr)
+    internal static unsafe User* UserVectorUninitializedMove(std.vector_User* allocator, User* _First, User* _Last, User* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveUsers(_First, _Last, _Ptr, (std.alr*)allocator, 0, tag);
+        return UninitializedMoveUsers(_First, _Last, _Ptr, (std._Wrap_alloc_User*)allocator, 0, tag);
     }
 
-    internal static unsafe TaxRate* TaxRateVectorUninitializedMove(std.aia* allocator, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
+    internal static unsafe TaxRate* TaxRateVectorUninitializedMove(std.vector_TaxRate* allocator, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveTaxRates(_First, _Last, _Ptr, (std.alw*)allocator, 0, tag);
+        return UninitializedMoveTaxRates(_First, _Last, _Ptr, (std._Wrap_alloc_TaxRate*)allocator, 0, tag);
     }
 
-    internal static unsafe Organisation* OrganisationVectorUninitializedMove(std.aid* allocator, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
+    internal static unsafe Organisation* OrganisationVectorUninitializedMove(std.vector_Organisation* allocator, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveOrganisations(_First, _Last, _Ptr, (std.amb*)allocator, 0, tag);
+        return UninitializedMoveOrganisations(_First, _Last, _Ptr, (std._Wrap_alloc_Organisation*)allocator, 0, tag);
     }
 
-    internal static unsafe ManualJournal* ManualJournalVectorUninitializedMove(std.aig* allocator, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
+    internal static unsafe ManualJournal* ManualJournalVectorUninitializedMove(std.vector_ManualJournal* allocator, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveManualJournals(_First, _Last, _Ptr, (std.amg*)allocator, 0, tag);
+        return UninitializedMoveManualJournals(_First, _Last, _Ptr, (std._Wrap_alloc_ManualJournal*)allocator, 0, tag);
     }
 
-    internal static unsafe Journal* JournalVectorUninitializedMove(std.aij* allocator, Journal* _First, Journal* _Last, Journal* _Ptr)
+    internal static unsafe Journal* JournalVectorUninitializedMove(std.vector_Journal* allocator, Journal* _First, Journal* _Last, Journal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveJournals(_First, _Last, _Ptr, (std.aml*)allocator, 0, tag);
+        return UninitializedMoveJournals(_First, _Last, _Ptr, (std._Wrap_alloc_Journal*)allocator, 0, tag);
     }
 
-    internal static unsafe Item* ItemVectorUninitializedMove(std.aim* allocator, Item* _First, Item* _Last, Item* _Ptr)
+    internal static unsafe Item* ItemVectorUninitializedMove(std.vector_Item* allocator, Item* _First, Item* _Last, Item* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveItems(_First, _Last, _Ptr, (std.amq*)allocator, 0, tag);
+        return UninitializedMoveItems(_First, _Last, _Ptr, (std._Wrap_alloc_Item*)allocator, 0, tag);
     }
 
-    internal static unsafe PurchaseOrder* PurchaseOrderVectorUninitializedMove(std.aip* allocator, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
+    internal static unsafe PurchaseOrder* PurchaseOrderVectorUninitializedMove(std.vector_PurchaseOrder* allocator, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePurchaseOrders(_First, _Last, _Ptr, (std.amv*)allocator, 0, tag);
+        return UninitializedMovePurchaseOrders(_First, _Last, _Ptr, (std._Wrap_alloc_PurchaseOrder*)allocator, 0, tag);
     }
 
     /// <summary>
     /// Passes an Invoice range to UninitializedMoveInvoices in the same way as LinkedTransactionVectorUninitializedMove. The allocator is cast to the same
     /// type that DestroyInvoiceRange takes.
     /// </summary>
-    internal static unsafe Invoice* InvoiceVectorUninitializedMove(std.ais* allocator, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
+    internal static unsafe Invoice* InvoiceVectorUninitializedMove(std.vector_Invoice* allocator, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveInvoices(_First, _Last, _Ptr, (std.ana*)allocator, 0, tag);
+        return UninitializedMoveInvoices(_First, _Last, _Ptr, (std._Wrap_alloc_Invoice*)allocator, 0, tag);
     }
 
-    internal static unsafe ExpenseClaim* ExpenseClaimVectorUninitializedMove(std.aiv* allocator, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
+    internal static unsafe ExpenseClaim* ExpenseClaimVectorUninitializedMove(std.vector_ExpenseClaim* allocator, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveExpenseClaims(_First, _Last, _Ptr, (std.ang*)allocator, 0, tag);
+        return UninitializedMoveExpenseClaims(_First, _Last, _Ptr, (std._Wrap_alloc_ExpenseClaim*)allocator, 0, tag);
     }
 
-    internal static unsafe Employee* EmployeeVectorUninitializedMove(std.aiy* allocator, Employee* _First, Employee* _Last, Employee* _Ptr)
+    internal static unsafe Employee* EmployeeVectorUninitializedMove(std.vector_Employee* allocator, Employee* _First, Employee* _Last, Employee* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveEmployees(_First, _Last, _Ptr, (std.anl*)allocator, 0, tag);
+        return UninitializedMoveEmployees(_First, _Last, _Ptr, (std._Wrap_alloc_Employee*)allocator, 0, tag);
     }
 
-    internal static unsafe Currency* CurrencyVectorUninitializedMove(std.ajb* allocator, Currency* _First, Currency* _Last, Currency* _Ptr)
+    internal static unsafe Currency* CurrencyVectorUninitializedMove(std.vector_Currency* allocator, Currency* _First, Currency* _Last, Currency* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveCurrencies(_First, _Last, _Ptr, (std.anq*)allocator, 0, tag);
+        return UninitializedMoveCurrencies(_First, _Last, _Ptr, (std._Wrap_alloc_Currency*)allocator, 0, tag);
     }
 
-    internal static unsafe Contact* ContactVectorUninitializedMove(std.aje* allocator, Contact* _First, Contact* _Last, Contact* _Ptr)
+    internal static unsafe Contact* ContactVectorUninitializedMove(std.vector_Contact* allocator, Contact* _First, Contact* _Last, Contact* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveContacts(_First, _Last, _Ptr, (std.anv*)allocator, 0, tag);
+        return UninitializedMoveContacts(_First, _Last, _Ptr, (std._Wrap_alloc_Contact*)allocator, 0, tag);
     }
 
-    internal static unsafe BrandingTheme* BrandingThemeVectorUninitializedMove(std.ajh* allocator, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
+    internal static unsafe BrandingTheme* BrandingThemeVectorUninitializedMove(std.vector_BrandingTheme* allocator, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveBrandingThemes(_First, _Last, _Ptr, (std.aoa*)allocator, 0, tag);
+        return UninitializedMoveBrandingThemes(_First, _Last, _Ptr, (std._Wrap_alloc_BrandingTheme*)allocator, 0, tag);
     }
 
     /// <summary>
     /// Passes a BankTransaction range to UninitializedMoveBankTransactions in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe BankTransaction* BankTransactionVectorUninitializedMove(std.ajk* allocator, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
+    internal static unsafe BankTransaction* BankTransactionVectorUninitializedMove(std.vector_BankTransaction* allocator, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveBankTransactions(_First, _Last, _Ptr, (std.aof*)allocator, 0, tag);
+        return UninitializedMoveBankTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_BankTransaction*)allocator, 0, tag);
     }
 
     /// <summary>
     /// Leaves the three 4-byte slots at offsets 0, 4 and 8 as zero, so the header starts out empty.
     /// It writes no other bytes.
     /// </summary>
-    internal static unsafe std.akh* InitLinkedTransactionVectorStorage(std.akh* self)
+    internal static unsafe std._Vector_val_LinkedTransaction* InitLinkedTransactionVectorStorage(std._Vector_val_LinkedTransaction* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -358,7 +358,7 @@ internal partial class Module1
     /// Builds from _Right without reading it and without writing to self. It only returns self, so
     /// no state carries over from _Right.
     /// </summary>
-    internal static unsafe std.aki* WrapLinkedTransactionAllocator(std.aki* self, std.akk* _Right)
+    internal static unsafe std._Wrap_alloc_LinkedTransaction* WrapLinkedTransactionAllocator(std._Wrap_alloc_LinkedTransaction* self, std.allocator_LinkedTransaction* _Right)
     {
         return self;
     }
@@ -366,7 +366,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes a three-field header in the same way as InitLinkedTransactionVectorStorage.
     /// </summary>
-    internal static unsafe std.akm* InitPayStubVectorStorage(std.akm* self)
+    internal static unsafe std._Vector_val_PayStub* InitPayStubVectorStorage(std._Vector_val_PayStub* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -377,25 +377,12 @@ internal partial class Module1
     /// <summary>
     /// Like WrapLinkedTransactionAllocator, this ignores _Right and returns self unchanged.
     /// </summary>
-    internal static unsafe std.akn* WrapPayStubAllocator(std.akn* self, std.akp* _Right)
+    internal static unsafe std._Wrap_alloc_PayStub* WrapPayStubAllocator(std._Wrap_alloc_PayStub* self, std.allocator_PayStub* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.akr* InitPayScheduleVectorStorage(std.akr* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.aks* WrapPayScheduleAllocator(std.aks* self, std.aku* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.akw* InitWorkLocationVectorStorage(std.akw* self)
+    internal static unsafe std._Vector_val_PaySchedule* InitPayScheduleVectorStorage(std._Vector_val_PaySchedule* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -403,25 +390,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.akx* WrapWorkLocationAllocator(std.akx* self, std.akz* _Right)
+    internal static unsafe std._Wrap_alloc_PaySchedule* WrapPayScheduleAllocator(std._Wrap_alloc_PaySchedule* self, std.allocator_PaySchedule* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.alb* InitSuperFundVectorStorage(std.alb* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alc* WrapSuperFundAllocator(std.alc* self, std.ale* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.alg* InitPayrollCalendarVectorStorage(std.alg* self)
+    internal static unsafe std._Vector_val_WorkLocation* InitWorkLocationVectorStorage(std._Vector_val_WorkLocation* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -429,25 +403,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.alh* WrapPayrollCalendarAllocator(std.alh* self, std.alj* _Right)
+    internal static unsafe std._Wrap_alloc_WorkLocation* WrapWorkLocationAllocator(std._Wrap_alloc_WorkLocation* self, std.allocator_WorkLocation* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.all* InitPayItemVectorStorage(std.all* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alm* WrapPayItemAllocator(std.alm* self, std.alo* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.alq* InitUserVectorStorage(std.alq* self)
+    internal static unsafe std._Vector_val_SuperFund* InitSuperFundVectorStorage(std._Vector_val_SuperFund* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -455,25 +416,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.alr* WrapUserAllocator(std.alr* self, std.alt* _Right)
+    internal static unsafe std._Wrap_alloc_SuperFund* WrapSuperFundAllocator(std._Wrap_alloc_SuperFund* self, std.allocator_SuperFund* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.alv* InitTaxRateVectorStorage(std.alv* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.alw* WrapTaxRateAllocator(std.alw* self, std.aly* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.ama* InitOrganisationVectorStorage(std.ama* self)
+    internal static unsafe std._Vector_val_PayrollCalendar* InitPayrollCalendarVectorStorage(std._Vector_val_PayrollCalendar* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -481,25 +429,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.amb* WrapOrganisationAllocator(std.amb* self, std.amd* _Right)
+    internal static unsafe std._Wrap_alloc_PayrollCalendar* WrapPayrollCalendarAllocator(std._Wrap_alloc_PayrollCalendar* self, std.allocator_PayrollCalendar* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amf* InitManualJournalVectorStorage(std.amf* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.amg* WrapManualJournalAllocator(std.amg* self, std.ami* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.amk* InitJournalVectorStorage(std.amk* self)
+    internal static unsafe std._Vector_val_PayItem* InitPayItemVectorStorage(std._Vector_val_PayItem* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -507,25 +442,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aml* WrapJournalAllocator(std.aml* self, std.amn* _Right)
+    internal static unsafe std._Wrap_alloc_PayItem* WrapPayItemAllocator(std._Wrap_alloc_PayItem* self, std.allocator_PayItem* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amp* InitItemVectorStorage(std.amp* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.amq* WrapItemAllocator(std.amq* self, std.ams* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.amu* InitPurchaseOrderVectorStorage(std.amu* self)
+    internal static unsafe std._Vector_val_User* InitUserVectorStorage(std._Vector_val_User* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -533,25 +455,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.amv* WrapPurchaseOrderAllocator(std.amv* self, std.amx* _Right)
+    internal static unsafe std._Wrap_alloc_User* WrapUserAllocator(std._Wrap_alloc_User* self, std.allocator_User* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.amz* InitInvoiceVectorStorage(std.amz* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.ana* WrapInvoiceAllocator(std.ana* self, std.anc* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anf* InitExpenseClaimVectorStorage(std.anf* self)
+    internal static unsafe std._Vector_val_TaxRate* InitTaxRateVectorStorage(std._Vector_val_TaxRate* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -559,25 +468,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ang* WrapExpenseClaimAllocator(std.ang* self, std.ani* _Right)
+    internal static unsafe std._Wrap_alloc_TaxRate* WrapTaxRateAllocator(std._Wrap_alloc_TaxRate* self, std.allocator_TaxRate* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.ank* InitEmployeeVectorStorage(std.ank* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.anl* WrapEmployeeAllocator(std.anl* self, std.ann* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anp* InitCurrencyVectorStorage(std.anp* self)
+    internal static unsafe std._Vector_val_Organisation* InitOrganisationVectorStorage(std._Vector_val_Organisation* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -585,25 +481,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.anq* WrapCurrencyAllocator(std.anq* self, std.ans* _Right)
+    internal static unsafe std._Wrap_alloc_Organisation* WrapOrganisationAllocator(std._Wrap_alloc_Organisation* self, std.allocator_Organisation* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.anu* InitContactVectorStorage(std.anu* self)
-    {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
-    }
-
-    internal static unsafe std.anv* WrapContactAllocator(std.anv* self, std.anx* _Right)
-    {
-        return self;
-    }
-
-    internal static unsafe std.anz* InitBrandingThemeVectorStorage(std.anz* self)
+    internal static unsafe std._Vector_val_ManualJournal* InitManualJournalVectorStorage(std._Vector_val_ManualJournal* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -611,12 +494,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aoa* WrapBrandingThemeAllocator(std.aoa* self, std.aoc* _Right)
+    internal static unsafe std._Wrap_alloc_ManualJournal* WrapManualJournalAllocator(std._Wrap_alloc_ManualJournal* self, std.allocator_ManualJournal* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.aoe* InitBankTransactionVectorStorage(std.aoe* self)
+    internal static unsafe std._Vector_val_Journal* InitJournalVectorStorage(std._Vector_val_Journal* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -624,7 +507,124 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aof* WrapBankTransactionAllocator(std.aof* self, std.aoh* _Right)
+    internal static unsafe std._Wrap_alloc_Journal* WrapJournalAllocator(std._Wrap_alloc_Journal* self, std.allocator_Journal* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_Item* InitItemVectorStorage(std._Vector_val_Item* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_Item* WrapItemAllocator(std._Wrap_alloc_Item* self, std.allocator_Item* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_PurchaseOrder* InitPurchaseOrderVectorStorage(std._Vector_val_PurchaseOrder* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_PurchaseOrder* WrapPurchaseOrderAllocator(std._Wrap_alloc_PurchaseOrder* self, std.allocator_PurchaseOrder* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_Invoice* InitInvoiceVectorStorage(std._Vector_val_Invoice* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_Invoice* WrapInvoiceAllocator(std._Wrap_alloc_Invoice* self, std.allocator_Invoice* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_ExpenseClaim* InitExpenseClaimVectorStorage(std._Vector_val_ExpenseClaim* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_ExpenseClaim* WrapExpenseClaimAllocator(std._Wrap_alloc_ExpenseClaim* self, std.allocator_ExpenseClaim* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_Employee* InitEmployeeVectorStorage(std._Vector_val_Employee* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_Employee* WrapEmployeeAllocator(std._Wrap_alloc_Employee* self, std.allocator_Employee* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_Currency* InitCurrencyVectorStorage(std._Vector_val_Currency* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_Currency* WrapCurrencyAllocator(std._Wrap_alloc_Currency* self, std.allocator_Currency* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_Contact* InitContactVectorStorage(std._Vector_val_Contact* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_Contact* WrapContactAllocator(std._Wrap_alloc_Contact* self, std.allocator_Contact* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_BrandingTheme* InitBrandingThemeVectorStorage(std._Vector_val_BrandingTheme* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_BrandingTheme* WrapBrandingThemeAllocator(std._Wrap_alloc_BrandingTheme* self, std.allocator_BrandingTheme* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe std._Vector_val_BankTransaction* InitBankTransactionVectorStorage(std._Vector_val_BankTransaction* self)
+    {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std._Wrap_alloc_BankTransaction* WrapBankTransactionAllocator(std._Wrap_alloc_BankTransaction* self, std.allocator_BankTransaction* _Right)
     {
         return self;
     }
@@ -634,7 +634,7 @@ internal partial class Module1
     /// and self is returned so assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akk* AssignLinkedTransactionAllocator(std.akk* self, std.akk* other)
+    internal static unsafe std.allocator_LinkedTransaction* AssignLinkedTransactionAllocator(std.allocator_LinkedTransaction* self, std.allocator_LinkedTransaction* other)
     {
         return self;
     }
@@ -643,121 +643,121 @@ internal partial class Module1
     /// Same assignment that does nothing except return self, as in AssignLinkedTransactionAllocator.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akp* AssignPayStubAllocator(std.akp* self, std.akp* other)
+    internal static unsafe std.allocator_PayStub* AssignPayStubAllocator(std.allocator_PayStub* self, std.allocator_PayStub* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aku* AssignPayScheduleAllocator(std.aku* self, std.aku* other)
+    internal static unsafe std.allocator_PaySchedule* AssignPayScheduleAllocator(std.allocator_PaySchedule* self, std.allocator_PaySchedule* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.akz* AssignWorkLocationAllocator(std.akz* self, std.akz* other)
+    internal static unsafe std.allocator_WorkLocation* AssignWorkLocationAllocator(std.allocator_WorkLocation* self, std.allocator_WorkLocation* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ale* AssignSuperFundAllocator(std.ale* self, std.ale* other)
+    internal static unsafe std.allocator_SuperFund* AssignSuperFundAllocator(std.allocator_SuperFund* self, std.allocator_SuperFund* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alj* AssignPayrollCalendarAllocator(std.alj* self, std.alj* other)
+    internal static unsafe std.allocator_PayrollCalendar* AssignPayrollCalendarAllocator(std.allocator_PayrollCalendar* self, std.allocator_PayrollCalendar* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alo* AssignPayItemAllocator(std.alo* self, std.alo* other)
+    internal static unsafe std.allocator_PayItem* AssignPayItemAllocator(std.allocator_PayItem* self, std.allocator_PayItem* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.alt* AssignUserAllocator(std.alt* self, std.alt* other)
+    internal static unsafe std.allocator_User* AssignUserAllocator(std.allocator_User* self, std.allocator_User* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aly* AssignTaxRateAllocator(std.aly* self, std.aly* other)
+    internal static unsafe std.allocator_TaxRate* AssignTaxRateAllocator(std.allocator_TaxRate* self, std.allocator_TaxRate* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amd* AssignOrganisationAllocator(std.amd* self, std.amd* other)
+    internal static unsafe std.allocator_Organisation* AssignOrganisationAllocator(std.allocator_Organisation* self, std.allocator_Organisation* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ami* AssignManualJournalAllocator(std.ami* self, std.ami* other)
+    internal static unsafe std.allocator_ManualJournal* AssignManualJournalAllocator(std.allocator_ManualJournal* self, std.allocator_ManualJournal* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amn* AssignJournalAllocator(std.amn* self, std.amn* other)
+    internal static unsafe std.allocator_Journal* AssignJournalAllocator(std.allocator_Journal* self, std.allocator_Journal* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ams* AssignItemAllocator(std.ams* self, std.ams* other)
+    internal static unsafe std.allocator_Item* AssignItemAllocator(std.allocator_Item* self, std.allocator_Item* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.amx* AssignPurchaseOrderAllocator(std.amx* self, std.amx* other)
+    internal static unsafe std.allocator_PurchaseOrder* AssignPurchaseOrderAllocator(std.allocator_PurchaseOrder* self, std.allocator_PurchaseOrder* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.anc* AssignInvoiceAllocator(std.anc* self, std.anc* other)
+    internal static unsafe std.allocator_Invoice* AssignInvoiceAllocator(std.allocator_Invoice* self, std.allocator_Invoice* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ani* AssignExpenseClaimAllocator(std.ani* self, std.ani* other)
+    internal static unsafe std.allocator_ExpenseClaim* AssignExpenseClaimAllocator(std.allocator_ExpenseClaim* self, std.allocator_ExpenseClaim* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ann* AssignEmployeeAllocator(std.ann* self, std.ann* other)
+    internal static unsafe std.allocator_Employee* AssignEmployeeAllocator(std.allocator_Employee* self, std.allocator_Employee* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ans* AssignCurrencyAllocator(std.ans* self, std.ans* other)
+    internal static unsafe std.allocator_Currency* AssignCurrencyAllocator(std.allocator_Currency* self, std.allocator_Currency* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.anx* AssignContactAllocator(std.anx* self, std.anx* other)
+    internal static unsafe std.allocator_Contact* AssignContactAllocator(std.allocator_Contact* self, std.allocator_Contact* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aoc* AssignBrandingThemeAllocator(std.aoc* self, std.aoc* other)
+    internal static unsafe std.allocator_BrandingTheme* AssignBrandingThemeAllocator(std.allocator_BrandingTheme* self, std.allocator_BrandingTheme* other)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.aoh* AssignBankTransactionAllocator(std.aoh* self, std.aoh* other)
+    internal static unsafe std.allocator_BankTransaction* AssignBankTransactionAllocator(std.allocator_BankTransaction* self, std.allocator_BankTransaction* other)
     {
         return self;
     }
@@ -766,7 +766,7 @@ internal partial class Module1
     /// Returns _Val as it is. The second argument only chooses this form of the call and carries
     /// nothing.
     /// </summary>
-    internal static unsafe LinkedTransaction* LinkedTransactionUnfancy(LinkedTransaction* _Val, std.bl __unnamed001)
+    internal static unsafe LinkedTransaction* LinkedTransactionUnfancy(LinkedTransaction* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -784,7 +784,7 @@ internal partial class Module1
     /// try/finally shape as the other per-record construct helpers below. _Al is accepted but never
     /// read, so the allocator has no say in where or how the record is built.
     /// </summary>
-    internal static unsafe void ConstructLinkedTransactionViaAllocator(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
+    internal static unsafe void ConstructLinkedTransactionViaAllocator(std.allocator_LinkedTransaction* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
     {
         LinkedTransaction* original = _Ptr;
         bool constructed = false;
@@ -825,7 +825,7 @@ internal partial class Module1
     /// Same steps as ConstructLinkedTransactionViaAllocator, including the null skip and the cleanup on failure. Keep the two in step
     /// if either one changes.
     /// </summary>
-    internal static unsafe void ConstructLinkedTransactionViaAllocatorAlt(std.akk* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
+    internal static unsafe void ConstructLinkedTransactionViaAllocatorAlt(std.allocator_LinkedTransaction* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
     {
         LinkedTransaction* original = _Ptr;
         bool constructed = false;
@@ -847,7 +847,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayStub* PayStubUnfancy(PayStub* _Val, std.bl __unnamed001)
+    internal static unsafe PayStub* PayStubUnfancy(PayStub* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -861,7 +861,7 @@ internal partial class Module1
     /// The PayStub form of the guarded copy: CopyConstructPayStub fills _Ptr from value. The null skip and the
     /// cleanup on failure work as in ConstructLinkedTransactionViaAllocator.
     /// </summary>
-    internal static unsafe void ConstructPayStubViaAllocator(std.akp* _Al, PayStub* _Ptr, PayStub* value)
+    internal static unsafe void ConstructPayStubViaAllocator(std.allocator_PayStub* _Al, PayStub* _Ptr, PayStub* value)
     {
         PayStub* original = _Ptr;
         bool constructed = false;
@@ -888,7 +888,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructPayStubViaAllocatorAlt(std.akp* _Al, PayStub* _Ptr, PayStub* value)
+    internal static unsafe void ConstructPayStubViaAllocatorAlt(std.allocator_PayStub* _Al, PayStub* _Ptr, PayStub* value)
     {
         PayStub* original = _Ptr;
         bool constructed = false;
@@ -910,7 +910,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PaySchedule* PayScheduleUnfancy(PaySchedule* _Val, std.bl __unnamed001)
+    internal static unsafe PaySchedule* PayScheduleUnfancy(PaySchedule* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -923,7 +923,7 @@ internal partial class Module1
     /// <summary>
     /// The PaySchedule form of the guarded copy, built through CopyConstructPaySchedule.
     /// </summary>
-    internal static unsafe void ConstructPayScheduleViaAllocator(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
+    internal static unsafe void ConstructPayScheduleViaAllocator(std.allocator_PaySchedule* _Al, PaySchedule* _Ptr, PaySchedule* value)
     {
         PaySchedule* original = _Ptr;
         bool constructed = false;
@@ -950,7 +950,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructPayScheduleViaAllocatorAlt(std.aku* _Al, PaySchedule* _Ptr, PaySchedule* value)
+    internal static unsafe void ConstructPayScheduleViaAllocatorAlt(std.allocator_PaySchedule* _Al, PaySchedule* _Ptr, PaySchedule* value)
     {
         PaySchedule* original = _Ptr;
         bool constructed = false;
@@ -972,7 +972,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe WorkLocation* WorkLocationUnfancy(WorkLocation* _Val, std.bl __unnamed001)
+    internal static unsafe WorkLocation* WorkLocationUnfancy(WorkLocation* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -985,7 +985,7 @@ internal partial class Module1
     /// <summary>
     /// The WorkLocation form of the guarded copy, built through CopyConstructWorkLocation.
     /// </summary>
-    internal static unsafe void ConstructWorkLocationViaAllocator(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
+    internal static unsafe void ConstructWorkLocationViaAllocator(std.allocator_WorkLocation* _Al, WorkLocation* _Ptr, WorkLocation* value)
     {
         WorkLocation* original = _Ptr;
         bool constructed = false;
@@ -1012,7 +1012,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructWorkLocationViaAllocatorAlt(std.akz* _Al, WorkLocation* _Ptr, WorkLocation* value)
+    internal static unsafe void ConstructWorkLocationViaAllocatorAlt(std.allocator_WorkLocation* _Al, WorkLocation* _Ptr, WorkLocation* value)
     {
         WorkLocation* original = _Ptr;
         bool constructed = false;
@@ -1034,7 +1034,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe SuperFund* SuperFundUnfancy(SuperFund* _Val, std.bl __unnamed001)
+    internal static unsafe SuperFund* SuperFundUnfancy(SuperFund* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1047,7 +1047,7 @@ internal partial class Module1
     /// <summary>
     /// The SuperFund form of the guarded copy, built through CopyConstructSuperFund.
     /// </summary>
-    internal static unsafe void ConstructSuperFundViaAllocator(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
+    internal static unsafe void ConstructSuperFundViaAllocator(std.allocator_SuperFund* _Al, SuperFund* _Ptr, SuperFund* value)
     {
         SuperFund* original = _Ptr;
         bool constructed = false;
@@ -1074,7 +1074,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructSuperFundViaAllocatorAlt(std.ale* _Al, SuperFund* _Ptr, SuperFund* value)
+    internal static unsafe void ConstructSuperFundViaAllocatorAlt(std.allocator_SuperFund* _Al, SuperFund* _Ptr, SuperFund* value)
     {
         SuperFund* original = _Ptr;
         bool constructed = false;
@@ -1096,7 +1096,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayrollCalendar* PayrollCalendarUnfancy(PayrollCalendar* _Val, std.bl __unnamed001)
+    internal static unsafe PayrollCalendar* PayrollCalendarUnfancy(PayrollCalendar* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1109,7 +1109,7 @@ internal partial class Module1
     /// <summary>
     /// The PayrollCalendar form of the guarded copy, built through CopyConstructPayrollCalendar.
     /// </summary>
-    internal static unsafe void ConstructPayrollCalendarViaAllocator(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
+    internal static unsafe void ConstructPayrollCalendarViaAllocator(std.allocator_PayrollCalendar* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
     {
         PayrollCalendar* original = _Ptr;
         bool constructed = false;
@@ -1136,7 +1136,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructPayrollCalendarViaAllocatorAlt(std.alj* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
+    internal static unsafe void ConstructPayrollCalendarViaAllocatorAlt(std.allocator_PayrollCalendar* _Al, PayrollCalendar* _Ptr, PayrollCalendar* value)
     {
         PayrollCalendar* original = _Ptr;
         bool constructed = false;
@@ -1158,7 +1158,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayItem* PayItemUnfancy(PayItem* _Val, std.bl __unnamed001)
+    internal static unsafe PayItem* PayItemUnfancy(PayItem* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1171,7 +1171,7 @@ internal partial class Module1
     /// <summary>
     /// The PayItem form of the guarded copy, built through CopyConstructPayItem.
     /// </summary>
-    internal static unsafe void ConstructPayItemViaAllocator(std.alo* _Al, PayItem* _Ptr, PayItem* value)
+    internal static unsafe void ConstructPayItemViaAllocator(std.allocator_PayItem* _Al, PayItem* _Ptr, PayItem* value)
     {
         PayItem* original = _Ptr;
         bool constructed = false;
@@ -1198,7 +1198,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructPayItemViaAllocatorAlt(std.alo* _Al, PayItem* _Ptr, PayItem* value)
+    internal static unsafe void ConstructPayItemViaAllocatorAlt(std.allocator_PayItem* _Al, PayItem* _Ptr, PayItem* value)
     {
         PayItem* original = _Ptr;
         bool constructed = false;
@@ -1220,7 +1220,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe User* UserUnfancy(User* _Val, std.bl __unnamed001)
+    internal static unsafe User* UserUnfancy(User* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1233,7 +1233,7 @@ internal partial class Module1
     /// <summary>
     /// The User form of the guarded copy, built through CopyConstructUser.
     /// </summary>
-    internal static unsafe void ConstructUserViaAllocator(std.alt* _Al, User* _Ptr, User* value)
+    internal static unsafe void ConstructUserViaAllocator(std.allocator_User* _Al, User* _Ptr, User* value)
     {
         User* original = _Ptr;
         bool constructed = false;
@@ -1260,7 +1260,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructUserViaAllocatorAlt(std.alt* _Al, User* _Ptr, User* value)
+    internal static unsafe void ConstructUserViaAllocatorAlt(std.allocator_User* _Al, User* _Ptr, User* value)
     {
         User* original = _Ptr;
         bool constructed = false;
@@ -1282,7 +1282,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe TaxRate* TaxRateUnfancy(TaxRate* _Val, std.bl __unnamed001)
+    internal static unsafe TaxRate* TaxRateUnfancy(TaxRate* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1295,7 +1295,7 @@ internal partial class Module1
     /// <summary>
     /// The TaxRate form of the guarded copy, built through CopyConstructTaxRate.
     /// </summary>
-    internal static unsafe void ConstructTaxRateViaAllocator(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
+    internal static unsafe void ConstructTaxRateViaAllocator(std.allocator_TaxRate* _Al, TaxRate* _Ptr, TaxRate* value)
     {
         TaxRate* original = _Ptr;
         bool constructed = false;
@@ -1322,7 +1322,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructTaxRateViaAllocatorAlt(std.aly* _Al, TaxRate* _Ptr, TaxRate* value)
+    internal static unsafe void ConstructTaxRateViaAllocatorAlt(std.allocator_TaxRate* _Al, TaxRate* _Ptr, TaxRate* value)
     {
         TaxRate* original = _Ptr;
         bool constructed = false;
@@ -1344,7 +1344,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Organisation* OrganisationUnfancy(Organisation* _Val, std.bl __unnamed001)
+    internal static unsafe Organisation* OrganisationUnfancy(Organisation* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1357,7 +1357,7 @@ internal partial class Module1
     /// <summary>
     /// The Organisation form of the guarded copy, built through CopyConstructOrganisation.
     /// </summary>
-    internal static unsafe void ConstructOrganisationViaAllocator(std.amd* _Al, Organisation* _Ptr, Organisation* value)
+    internal static unsafe void ConstructOrganisationViaAllocator(std.allocator_Organisation* _Al, Organisation* _Ptr, Organisation* value)
     {
         Organisation* original = _Ptr;
         bool constructed = false;
@@ -1384,7 +1384,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructOrganisationViaAllocatorAlt(std.amd* _Al, Organisation* _Ptr, Organisation* value)
+    internal static unsafe void ConstructOrganisationViaAllocatorAlt(std.allocator_Organisation* _Al, Organisation* _Ptr, Organisation* value)
     {
         Organisation* original = _Ptr;
         bool constructed = false;
@@ -1406,7 +1406,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournal* ManualJournalUnfancy(ManualJournal* _Val, std.bl __unnamed001)
+    internal static unsafe ManualJournal* ManualJournalUnfancy(ManualJournal* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -1432,7 +1432,7 @@ internal partial class Module1
     /// constructor; if one throws, the copies built so far go to the range destroy of the record
     /// (DestroyLinkedTransactionRange … DestroyBankTransactionRange) and the exception goes on. Each returns the end of the copies.
     /// </summary>
-    internal static unsafe LinkedTransaction* UninitializedMoveLinkedTransactions(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std.aki* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe LinkedTransaction* UninitializedMoveLinkedTransactions(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std._Wrap_alloc_LinkedTransaction* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         LinkedTransaction* next = _Dest;
         try
@@ -1451,7 +1451,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayStub* UninitializedMovePayStubs(PayStub* _First, PayStub* _Last, PayStub* _Dest, std.akn* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayStub* UninitializedMovePayStubs(PayStub* _First, PayStub* _Last, PayStub* _Dest, std._Wrap_alloc_PayStub* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayStub* next = _Dest;
         try
@@ -1470,7 +1470,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PaySchedule* UninitializedMovePaySchedules(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std.aks* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PaySchedule* UninitializedMovePaySchedules(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std._Wrap_alloc_PaySchedule* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PaySchedule* next = _Dest;
         try
@@ -1489,7 +1489,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe WorkLocation* UninitializedMoveWorkLocations(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std.akx* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe WorkLocation* UninitializedMoveWorkLocations(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std._Wrap_alloc_WorkLocation* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         WorkLocation* next = _Dest;
         try
@@ -1508,7 +1508,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe SuperFund* UninitializedMoveSuperFunds(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std.alc* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe SuperFund* UninitializedMoveSuperFunds(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std._Wrap_alloc_SuperFund* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         SuperFund* next = _Dest;
         try
@@ -1527,7 +1527,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayrollCalendar* UninitializedMovePayrollCalendars(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std.alh* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayrollCalendar* UninitializedMovePayrollCalendars(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std._Wrap_alloc_PayrollCalendar* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayrollCalendar* next = _Dest;
         try
@@ -1546,7 +1546,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayItem* UninitializedMovePayItems(PayItem* _First, PayItem* _Last, PayItem* _Dest, std.alm* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayItem* UninitializedMovePayItems(PayItem* _First, PayItem* _Last, PayItem* _Dest, std._Wrap_alloc_PayItem* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PayItem* next = _Dest;
         try
@@ -1565,7 +1565,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe User* UninitializedMoveUsers(User* _First, User* _Last, User* _Dest, std.alr* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe User* UninitializedMoveUsers(User* _First, User* _Last, User* _Dest, std._Wrap_alloc_User* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         User* next = _Dest;
         try
@@ -1584,7 +1584,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe TaxRate* UninitializedMoveTaxRates(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std.alw* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe TaxRate* UninitializedMoveTaxRates(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std._Wrap_alloc_TaxRate* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         TaxRate* next = _Dest;
         try
@@ -1603,7 +1603,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Organisation* UninitializedMoveOrganisations(Organisation* _First, Organisation* _Last, Organisation* _Dest, std.amb* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Organisation* UninitializedMoveOrganisations(Organisation* _First, Organisation* _Last, Organisation* _Dest, std._Wrap_alloc_Organisation* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Organisation* next = _Dest;
         try
@@ -1622,7 +1622,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ManualJournal* UninitializedMoveManualJournals(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std.amg* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ManualJournal* UninitializedMoveManualJournals(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std._Wrap_alloc_ManualJournal* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         ManualJournal* next = _Dest;
         try
@@ -1641,7 +1641,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Journal* UninitializedMoveJournals(Journal* _First, Journal* _Last, Journal* _Dest, std.aml* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Journal* UninitializedMoveJournals(Journal* _First, Journal* _Last, Journal* _Dest, std._Wrap_alloc_Journal* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Journal* next = _Dest;
         try
@@ -1660,7 +1660,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Item* UninitializedMoveItems(Item* _First, Item* _Last, Item* _Dest, std.amq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Item* UninitializedMoveItems(Item* _First, Item* _Last, Item* _Dest, std._Wrap_alloc_Item* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Item* next = _Dest;
         try
@@ -1679,7 +1679,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PurchaseOrder* UninitializedMovePurchaseOrders(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std.amv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PurchaseOrder* UninitializedMovePurchaseOrders(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std._Wrap_alloc_PurchaseOrder* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         PurchaseOrder* next = _Dest;
         try
@@ -1698,7 +1698,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Invoice* UninitializedMoveInvoices(Invoice* _First, Invoice* _Last, Invoice* _Dest, std.ana* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Invoice* UninitializedMoveInvoices(Invoice* _First, Invoice* _Last, Invoice* _Dest, std._Wrap_alloc_Invoice* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Invoice* next = _Dest;
         try
@@ -1717,7 +1717,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ExpenseClaim* UninitializedMoveExpenseClaims(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std.ang* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ExpenseClaim* UninitializedMoveExpenseClaims(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std._Wrap_alloc_ExpenseClaim* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         ExpenseClaim* next = _Dest;
         try
@@ -1736,7 +1736,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Employee* UninitializedMoveEmployees(Employee* _First, Employee* _Last, Employee* _Dest, std.anl* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Employee* UninitializedMoveEmployees(Employee* _First, Employee* _Last, Employee* _Dest, std._Wrap_alloc_Employee* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Employee* next = _Dest;
         try
@@ -1755,7 +1755,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Currency* UninitializedMoveCurrencies(Currency* _First, Currency* _Last, Currency* _Dest, std.anq* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Currency* UninitializedMoveCurrencies(Currency* _First, Currency* _Last, Currency* _Dest, std._Wrap_alloc_Currency* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Currency* next = _Dest;
         try
@@ -1774,7 +1774,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Contact* UninitializedMoveContacts(Contact* _First, Contact* _Last, Contact* _Dest, std.anv* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Contact* UninitializedMoveContacts(Contact* _First, Contact* _Last, Contact* _Dest, std._Wrap_alloc_Contact* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         Contact* next = _Dest;
         try
@@ -1793,7 +1793,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe BrandingTheme* UninitializedMoveBrandingThemes(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std.aoa* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BrandingTheme* UninitializedMoveBrandingThemes(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std._Wrap_alloc_BrandingTheme* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         BrandingTheme* next = _Dest;
         try
@@ -1812,7 +1812,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe BankTransaction* UninitializedMoveBankTransactions(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std.aof* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BankTransaction* UninitializedMoveBankTransactions(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std._Wrap_alloc_BankTransaction* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         BankTransaction* next = _Dest;
         try

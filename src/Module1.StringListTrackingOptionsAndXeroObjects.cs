@@ -9,7 +9,7 @@ internal partial class Module1
 	/// _Reserve for the string list: when fewer than _Count slots are free, the strings move into a
 	/// block grown by half (at least to size + _Count), and the old block is freed by its capacity.
 	/// </summary>
-	internal unsafe static void ReserveStringVector(afs *a, uint _Count)
+	internal unsafe static void ReserveStringVector(vector_string *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 24U >= _Count)
 		{
@@ -26,20 +26,20 @@ internal partial class Module1
 		{
 			_Newcap = _Size + _Count;
 		}
-		cu *_Ptr = (cu*)Module1.AllocateElements(_Newcap, 24U, true);
+		basic_string *_Ptr = (basic_string*)Module1.AllocateElements(_Newcap, 24U, true);
 		try
 		{
-			Module1.UninitializedMoveStringRange((cu*)(*(int*)a), (cu*)(*(int*)((IntPtr)a + 4)), _Ptr, (aga*)a);
+			Module1.UninitializedMoveStringRange((basic_string*)(*(int*)a), (basic_string*)(*(int*)((IntPtr)a + 4)), _Ptr, (_Wrap_alloc_string*)a);
 		}
 		catch
 		{
 			Module1.DeallocateElements(_Ptr, _Newcap, 24U);
 			throw;
 		}
-		cu *ptr = (cu*)(*(int*)a);
+		basic_string *ptr = (basic_string*)(*(int*)a);
 		if (ptr != null)
 		{
-			for (cu *ptr2 = ptr; ptr2 != (cu*)(*(int*)((IntPtr)a + 4)); ptr2 = (cu*)((IntPtr)ptr2 + 24))
+			for (basic_string *ptr2 = ptr; ptr2 != (basic_string*)(*(int*)((IntPtr)a + 4)); ptr2 = (basic_string*)((IntPtr)ptr2 + 24))
 			{
 				StringTidy(ptr2, true, 0U);
 			}
@@ -51,11 +51,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This copy-constructs the cu at _Ptr from b. A null _Ptr is allowed and does nothing.
+	/// This copy-constructs the string at _Ptr from b. A null _Ptr is allowed and does nothing.
 	/// </summary>
-	internal unsafe static void ConstructStringViaAllocator(agf *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringViaAllocator(allocator_string *a, basic_string *_Ptr, basic_string *b)
 	{
-		cu *ptr = _Ptr;
+		basic_string *ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -84,13 +84,13 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static cu *UninitializedMoveStringRange(cu *_First, cu *_Last, cu *_Dest, aga *_Al)
+	internal unsafe static basic_string *UninitializedMoveStringRange(basic_string *_First, basic_string *_Last, basic_string *_Dest, _Wrap_alloc_string *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
 		return Module1.UninitializedMoveStrings(_First, _Last, _Dest, _Al, 0, nonscalar);
 	}
 
-	internal unsafe static cu *NullString(cu *A_0)
+	internal unsafe static basic_string *NullString(basic_string *A_0)
 	{
 		return null;
 	}
@@ -99,20 +99,20 @@ internal partial class Module1
 	/// Moves the strings of [_First, _Last) into raw storage at _Dest as StringMoveConstruct does; if one throws,
 	/// the strings built so far are destroyed and the exception goes on.
 	/// </summary>
-	internal unsafe static cu *UninitializedMoveStrings(cu *_First, cu *_Last, cu *_Dest, aga *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	internal unsafe static basic_string *UninitializedMoveStrings(basic_string *_First, basic_string *_Last, basic_string *_Dest, _Wrap_alloc_string *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
 	{
-		cu *_Next = _Dest;
+		basic_string *_Next = _Dest;
 		try
 		{
-			for (; _First != _Last; _First = (cu*)((IntPtr)_First + 24))
+			for (; _First != _Last; _First = (basic_string*)((IntPtr)_First + 24))
 			{
 				StringMoveConstruct(_Dest, _First);
-				_Dest = (cu*)((IntPtr)_Dest + 24);
+				_Dest = (basic_string*)((IntPtr)_Dest + 24);
 			}
 		}
 		catch
 		{
-			for (; _Next != _Dest; _Next = (cu*)((IntPtr)_Next + 24))
+			for (; _Next != _Dest; _Next = (basic_string*)((IntPtr)_Next + 24))
 			{
 				StringTidy(_Next, true, 0U);
 			}
@@ -121,7 +121,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void ConstructStringMove(aga *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringMove(_Wrap_alloc_string *a, basic_string *_Ptr, basic_string *b)
 	{
 		if (_Ptr != null)
 		{
@@ -132,7 +132,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructStringMoveWithAllocator(agf *_Al, cu *_Ptr, cu *a)
+	internal unsafe static void ConstructStringMoveWithAllocator(allocator_string *_Al, basic_string *_Ptr, basic_string *a)
 	{
 		if (_Ptr != null)
 		{
@@ -143,7 +143,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructStringMoveViaAllocator(agf *a, cu *_Ptr, cu *b)
+	internal unsafe static void ConstructStringMoveViaAllocator(allocator_string *a, basic_string *_Ptr, basic_string *b)
 	{
 		if (_Ptr != null)
 		{
@@ -174,7 +174,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TrackingOptionConstIteratorDiffers(ns *a, ns *_Right)
+	internal unsafe static bool TrackingOptionConstIteratorDiffers(_Vector_const_iterator_TrackingOption *a, _Vector_const_iterator_TrackingOption *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -183,18 +183,18 @@ internal partial class Module1
 	/// This steps the iterator by one 100-byte TrackingOption. It must match the element stride
 	/// used in PushBackTrackingOption.
 	/// </summary>
-	internal unsafe static agp* TrackingOptionIteratorNext(agp *a)
+	internal unsafe static _Vector_iterator_TrackingOption* TrackingOptionIteratorNext(_Vector_iterator_TrackingOption *a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TrackingOption *TrackingOptionIteratorValue(agp *a)
+	internal unsafe static TrackingOption *TrackingOptionIteratorValue(_Vector_iterator_TrackingOption *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static void PushBackTrackingOption(px *a, TrackingOption *_Val)
+	internal unsafe static void PushBackTrackingOption(vector_TrackingOption *a, TrackingOption *_Val)
 	{
 		// A value outside [first, last) cannot move when the list grows, so it is copied straight
 		// from _Val.
@@ -271,13 +271,13 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 100;
 	}
 
-	internal unsafe static agp *TrackingOptionVectorEnd(px *a, agp *b)
+	internal unsafe static _Vector_iterator_TrackingOption *TrackingOptionVectorEnd(vector_TrackingOption *a, _Vector_iterator_TrackingOption *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static agp *TrackingOptionVectorBegin(px *a, agp *b)
+	internal unsafe static _Vector_iterator_TrackingOption *TrackingOptionVectorBegin(vector_TrackingOption *a, _Vector_iterator_TrackingOption *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -301,7 +301,7 @@ internal partial class Module1
 		MoveConstructRecord((byte*)a, (byte*)b, 100);
 	}
 
-	internal unsafe static void PushBackTrackingOptionMove(px *a, TrackingOption *_Val)
+	internal unsafe static void PushBackTrackingOptionMove(vector_TrackingOption *a, TrackingOption *_Val)
 	{
 		if (_Val < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Val)
 		{
@@ -336,7 +336,7 @@ internal partial class Module1
 	/// Three zero pointers make an empty list with no storage, which TidyXeroObjectVector and the growth path treat
 	/// as unallocated.
 	/// </summary>
-	internal unsafe static px *InitTrackingOptionVector(px *a)
+	internal unsafe static vector_TrackingOption *InitTrackingOptionVector(vector_TrackingOption *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -350,29 +350,29 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TrackingOptionConstIteratorEquals(ns *a, ns *_Right)
+	internal unsafe static bool TrackingOptionConstIteratorEquals(_Vector_const_iterator_TrackingOption *a, _Vector_const_iterator_TrackingOption *_Right)
 	{
 		return ((*(int*)a == *(int*)_Right) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static ns *TrackingOptionConstIteratorNext(ns *a)
+	internal unsafe static _Vector_const_iterator_TrackingOption *TrackingOptionConstIteratorNext(_Vector_const_iterator_TrackingOption *a)
 	{
 		*(int*)a += 100;
 		return a;
 	}
 
-	internal unsafe static TrackingOption *TrackingOptionIteratorValueAlt(agp *a)
+	internal unsafe static TrackingOption *TrackingOptionIteratorValueAlt(_Vector_iterator_TrackingOption *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static agp *InitTrackingOptionIterator(agp *a, TrackingOption *_Parg, _Container_base0 *_Pvector)
+	internal unsafe static _Vector_iterator_TrackingOption *InitTrackingOptionIterator(_Vector_iterator_TrackingOption *a, TrackingOption *_Parg, _Container_base0 *_Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static qa *InitTrackingOptionPair(qa *a, qd *_Al)
+	internal unsafe static _Vector_alloc_TrackingOption *InitTrackingOptionPair(_Vector_alloc_TrackingOption *a, allocator_TrackingOption *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -380,7 +380,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void OrphanTrackingOptionRange(px *a, TrackingOption *A_0, TrackingOption *A_1)
+	internal unsafe static void OrphanTrackingOptionRange(vector_TrackingOption *a, TrackingOption *A_0, TrackingOption *A_1)
 	{
 	}
 
@@ -388,7 +388,7 @@ internal partial class Module1
 	/// _Reserve: when fewer than _Count slots are free (TrackingOptionVectorUnusedCapacity), the options move through TrackingOptionVectorUninitializedMove into a
 	/// block of GrowTrackingOptionCapacity's size, and the old ones are destroyed and their block freed by its capacity.
 	/// </summary>
-	internal unsafe static void ReserveTrackingOptionVector(px *a, uint _Count)
+	internal unsafe static void ReserveTrackingOptionVector(vector_TrackingOption *a, uint _Count)
 	{
 		if (Module1.TrackingOptionVectorUnusedCapacity(a) >= _Count)
 		{
@@ -400,21 +400,21 @@ internal partial class Module1
 			throw new InvalidOperationException("vector<T> too long");
 		}
 		uint _Newcap = Module1.GrowTrackingOptionCapacity(a, _Size + _Count);
-		TrackingOption *_Ptr = Module1.AllocateTrackingOptions((py*)a, _Newcap);
+		TrackingOption *_Ptr = Module1.AllocateTrackingOptions((_Wrap_alloc_TrackingOption*)a, _Newcap);
 		try
 		{
 			Module1.TrackingOptionVectorUninitializedMove(a, (TrackingOption*)(*(int*)a), (TrackingOption*)(*(int*)((IntPtr)a + 4)), _Ptr);
 		}
 		catch
 		{
-			Module1.DeallocateTrackingOptions((py*)a, _Ptr, _Newcap);
+			Module1.DeallocateTrackingOptions((_Wrap_alloc_TrackingOption*)a, _Ptr, _Newcap);
 			throw;
 		}
 		TrackingOption *ptr = (TrackingOption*)(*(int*)a);
 		if (ptr != null)
 		{
 			Module1.DestroyTrackingOptionsInVector(a, ptr, (TrackingOption*)(*(int*)((IntPtr)a + 4)));
-			Module1.DeallocateTrackingOptions((py*)a, ptr, Module1.TrackingOptionVectorCapacity(a));
+			Module1.DeallocateTrackingOptions((_Wrap_alloc_TrackingOption*)a, ptr, Module1.TrackingOptionVectorCapacity(a));
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 100U);
 		*(int*)((IntPtr)a + 4) = (int)_Ptr + (int)(_Size * 100U);
@@ -422,26 +422,26 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TrackingOptionVectorContains(px *a, TrackingOption *_Ptr)
+	internal unsafe static bool TrackingOptionVectorContains(vector_TrackingOption *a, TrackingOption *_Ptr)
 	{
 		return ((_Ptr < (TrackingOption*)(*(int*)((IntPtr)a + 4)) && (TrackingOption*)(*(int*)a) <= _Ptr) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static qd *InitTrackingOptionAllocator(qd *a)
+	internal unsafe static allocator_TrackingOption *InitTrackingOptionAllocator(allocator_TrackingOption *a)
 	{
 		return a;
 	}
 
-	internal unsafe static void TrackingOptionConstIteratorCompat(ns *a, ns *A_0)
+	internal unsafe static void TrackingOptionConstIteratorCompat(_Vector_const_iterator_TrackingOption *a, _Vector_const_iterator_TrackingOption *A_0)
 	{
 	}
 
-	internal unsafe static TrackingOption *TrackingOptionConstIteratorValue(ns *a)
+	internal unsafe static TrackingOption *TrackingOptionConstIteratorValue(_Vector_const_iterator_TrackingOption *a)
 	{
 		return (TrackingOption*)(*(int*)a);
 	}
 
-	internal unsafe static uint GrowTrackingOptionCapacity(px *a, uint _Count)
+	internal unsafe static uint GrowTrackingOptionCapacity(vector_TrackingOption *a, uint _Count)
 	{
 		// Growth is half the current capacity. Example: capacity 10 gives 10 + 5 = 15, and a
 		// request for 20 returns 20.
@@ -468,7 +468,7 @@ internal partial class Module1
 		return _Count;
 	}
 
-	internal unsafe static uint TrackingOptionVectorUnusedCapacity(px *a)
+	internal unsafe static uint TrackingOptionVectorUnusedCapacity(vector_TrackingOption *a)
 	{
 		// This is the number of free slots, from end of storage minus last. Example: a 300-byte
 		// gap gives 3.
@@ -485,7 +485,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTrackingOptionMove(py *a, TrackingOption *_Ptr, TrackingOption *b)
+	internal unsafe static void ConstructTrackingOptionMove(_Wrap_alloc_TrackingOption *a, TrackingOption *_Ptr, TrackingOption *b)
 	{
 		if (_Ptr != null)
 		{
@@ -493,7 +493,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static qb *InitTrackingOptionVectorPair(qb *a, _One_then_variadic_args_t __unnamed000, qd *_Val1)
+	internal unsafe static _Compressed_pair_TrackingOption *InitTrackingOptionVectorPair(_Compressed_pair_TrackingOption *a, _One_then_variadic_args_t __unnamed000, allocator_TrackingOption *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -501,18 +501,18 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static TrackingOption *TrackingOptionVectorUninitializedMove(px *a, TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Ptr)
+	internal unsafe static TrackingOption *TrackingOptionVectorUninitializedMove(vector_TrackingOption *a, TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Ptr)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
-		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Ptr, (py*)a, 0, nonscalar);
+		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Ptr, (_Wrap_alloc_TrackingOption*)a, 0, nonscalar);
 	}
 
-	internal unsafe static TrackingOption *TrackingOptionUnfancyAlt(TrackingOption *_Val, bl __unnamed001)
+	internal unsafe static TrackingOption *TrackingOptionUnfancyAlt(TrackingOption *_Val, false_type __unnamed001)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void ConstructTrackingOptionMoveWithAllocator(qd *_Al, TrackingOption *_Ptr, TrackingOption *a)
+	internal unsafe static void ConstructTrackingOptionMoveWithAllocator(allocator_TrackingOption *_Al, TrackingOption *_Ptr, TrackingOption *a)
 	{
 		if (_Ptr != null)
 		{
@@ -520,18 +520,18 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static qd *ForwardTrackingOptionAllocator(qd *_Arg)
+	internal unsafe static allocator_TrackingOption *ForwardTrackingOptionAllocator(allocator_TrackingOption *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRange(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRange(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, _Wrap_alloc_TrackingOption *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
 		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Dest, _Al, 0, nonscalar);
 	}
 
-	internal unsafe static void ConstructTrackingOptionMoveViaAllocator(qd *a, TrackingOption *_Ptr, TrackingOption *b)
+	internal unsafe static void ConstructTrackingOptionMoveViaAllocator(allocator_TrackingOption *a, TrackingOption *_Ptr, TrackingOption *b)
 	{
 		if (_Ptr != null)
 		{
@@ -539,7 +539,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRangeAlt(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptionRangeAlt(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, _Wrap_alloc_TrackingOption *_Al)
 	{
 		_Nonscalar_ptr_iterator_tag nonscalar = default(_Nonscalar_ptr_iterator_tag);
 		return Module1.UninitializedMoveTrackingOptions(_First, _Last, _Dest, _Al, 0, nonscalar);
@@ -554,7 +554,7 @@ internal partial class Module1
 	/// Moves the options of [_First, _Last) into raw storage at _Dest through MoveConstructTrackingOption; if one throws,
 	/// the options built so far are destroyed and the exception goes on.
 	/// </summary>
-	internal unsafe static TrackingOption *UninitializedMoveTrackingOptions(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, py *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
+	internal unsafe static TrackingOption *UninitializedMoveTrackingOptions(TrackingOption *_First, TrackingOption *_Last, TrackingOption *_Dest, _Wrap_alloc_TrackingOption *_Al, uint __unnamed004, _Nonscalar_ptr_iterator_tag __unnamed005)
 	{
 		TrackingOption *_Next = _Dest;
 		try
@@ -659,15 +659,15 @@ internal partial class Module1
 		return true;
 	}
 
-	internal unsafe static int XeroObjectIntFieldByName(XeroObject *a, cu *fieldName)
+	internal unsafe static int XeroObjectIntFieldByName(XeroObject *a, basic_string *fieldName)
 	{
 		StringTidy(fieldName, true, 0U);
 		return 0;
 	}
 
-	internal unsafe static void PushBackStringMove(afs *a, cu *_Val)
+	internal unsafe static void PushBackStringMove(vector_string *a, basic_string *_Val)
 	{
-		if (_Val < (cu*)(*(int*)((IntPtr)a + 4)) && (cu*)(*(int*)a) <= _Val)
+		if (_Val < (basic_string*)(*(int*)((IntPtr)a + 4)) && (basic_string*)(*(int*)a) <= _Val)
 		{
 			// As in PushBackTrackingOptionMove, but with 24-byte elements. Example: _Val at first + 48 gives index 2.
 			uint num = (uint)((int)_Val - *(int*)a) / 24U;
@@ -675,10 +675,10 @@ internal partial class Module1
 			{
 				Module1.ReserveStringVector(a, 1U);
 			}
-			cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
+			basic_string *ptr = (basic_string*)(*(int*)((IntPtr)a + 4));
 			if (ptr != null)
 			{
-				StringMoveConstruct(ptr, (cu*)((int)(num * 24U) + *(int*)a));
+				StringMoveConstruct(ptr, (basic_string*)((int)(num * 24U) + *(int*)a));
 			}
 			*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
 			return;
@@ -689,7 +689,7 @@ internal partial class Module1
 		}
 		// A value from outside the list is built in place: the words at 16 and 20 are zeroed and
 		// StringTidy runs before StringMoveFrom copies _Val in.
-		cu *ptr2 = (cu*)(*(int*)((IntPtr)a + 4));
+		basic_string *ptr2 = (basic_string*)(*(int*)((IntPtr)a + 4));
 		if (ptr2 != null)
 		{
 			*(int*)((IntPtr)ptr2 + 16) = 0;
@@ -700,12 +700,12 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 24;
 	}
 
-	internal unsafe static void DestroyXeroObjectVector(nb *a)
+	internal unsafe static void DestroyXeroObjectVector(vector_XeroObject *a)
 	{
 		Module1.TidyXeroObjectVector(a);
 	}
 
-	internal unsafe static nb *InitXeroObjectVector(nb *a)
+	internal unsafe static vector_XeroObject *InitXeroObjectVector(vector_XeroObject *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -713,7 +713,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static cu *StringReplace(cu *a, uint _Off, uint _N0, cu *_Right)
+	internal unsafe static basic_string *StringReplace(basic_string *a, uint _Off, uint _N0, basic_string *_Right)
 	{
 		return Module1.StringReplace(a, _Off, _N0, _Right, 0U, uint.MaxValue);
 	}
@@ -723,7 +723,7 @@ internal partial class Module1
 	/// _Count characters of _Right from _Roff, both counts clipped to what the strings hold. The
 	/// result is put together in a separate buffer first, so _Right may be this string.
 	/// </summary>
-	internal unsafe static cu *StringReplace(cu *a, uint _Off, uint _N0, cu *_Right, uint _Roff, uint _Count)
+	internal unsafe static basic_string *StringReplace(basic_string *a, uint _Off, uint _N0, basic_string *_Right, uint _Roff, uint _Count)
 	{
 		uint _Size = (uint)(*(int*)((IntPtr)a + 16));
 		uint _Rsize = (uint)(*(int*)((IntPtr)_Right + 16));
@@ -761,7 +761,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static ags *InitXeroObjectPair(ags *a, agt *_Al)
+	internal unsafe static _Vector_alloc_XeroObject *InitXeroObjectPair(_Vector_alloc_XeroObject *a, allocator_XeroObject *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -770,10 +770,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The 28-byte elements are destroyed first by releasing the cu at offset 4 of each, and then
+	/// The 28-byte elements are destroyed first by releasing the string at offset 4 of each, and then
 	/// the block is freed. The element count passed to DeallocateElements comes from capacity, not size.
 	/// </summary>
-	internal unsafe static void TidyXeroObjectVector(nb *a)
+	internal unsafe static void TidyXeroObjectVector(vector_XeroObject *a)
 	{
 		// A null first pointer means no storage was ever allocated, so there is nothing to free.
 		XeroObject *ptr = (XeroObject*)(*(int*)a);
@@ -785,7 +785,7 @@ internal partial class Module1
 			{
 				do
 				{
-					StringTidy((cu*)((IntPtr)ptr3 + 4), true, 0U);
+					StringTidy((basic_string*)((IntPtr)ptr3 + 4), true, 0U);
 					ptr3 = (XeroObject*)((IntPtr)ptr3 + 28);
 				}
 				while (ptr3 != ptr2);
@@ -798,12 +798,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static agt *InitXeroObjectAllocator(agt *a)
+	internal unsafe static allocator_XeroObject *InitXeroObjectAllocator(allocator_XeroObject *a)
 	{
 		return a;
 	}
 
-	internal unsafe static gq *StringGetAllocator(cu *a, gq *b)
+	internal unsafe static allocator_char *StringGetAllocator(basic_string *a, allocator_char *b)
 	{
 		return b;
 	}
@@ -811,7 +811,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same build order as ConstructStringViaAllocator, but it copies _Count characters of _Right from _Roff.
 	/// </summary>
-	internal unsafe static cu *StringInitSubstring(cu *a, cu *_Right, uint _Roff, uint _Count, gq *_Al)
+	internal unsafe static basic_string *StringInitSubstring(basic_string *a, basic_string *_Right, uint _Roff, uint _Count, allocator_char *_Al)
 	{
 		*(int*)((IntPtr)a + 16) = 0;
 		*(int*)((IntPtr)a + 20) = 0;
@@ -820,74 +820,74 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void DeallocateXeroObjects(agu *a, XeroObject *_Ptr, uint _Count)
+	internal unsafe static void DeallocateXeroObjects(_Wrap_alloc_XeroObject *a, XeroObject *_Ptr, uint _Count)
 	{
 		Module1.DeallocateElements(_Ptr, _Count, 28U);
 	}
 
-	internal unsafe static XeroObject **XeroObjectVectorEndOfStorage(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorEndOfStorage(_Vector_alloc_XeroObject *a)
 	{
 		return (XeroObject **)((IntPtr)a + 8);
 	}
 
-	internal unsafe static XeroObject **XeroObjectVectorLast(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorLast(_Vector_alloc_XeroObject *a)
 	{
 		return (XeroObject **)((IntPtr)a + 4);
 	}
 
-	internal unsafe static XeroObject **XeroObjectVectorFirst(ags *a)
+	internal unsafe static XeroObject **XeroObjectVectorFirst(_Vector_alloc_XeroObject *a)
 	{
 		return (XeroObject **)a;
 	}
 
-	internal unsafe static agu *XeroObjectPairAllocator(ags *a)
+	internal unsafe static _Wrap_alloc_XeroObject *XeroObjectPairAllocator(_Vector_alloc_XeroObject *a)
 	{
-		return (agu *)a;
+		return (_Wrap_alloc_XeroObject *)a;
 	}
 
-	internal unsafe static void DestroyXeroObjectPair(ags *a)
+	internal unsafe static void DestroyXeroObjectPair(_Vector_alloc_XeroObject *a)
 	{
 	}
 
 	/// <summary>
-	/// This destroys only the cu at offset 4 of each element in [_First, _Last). No memory is
+	/// This destroys only the string at offset 4 of each element in [_First, _Last). No memory is
 	/// freed, and an empty range does nothing.
 	/// </summary>
-	internal unsafe static void DestroyXeroObjectRange(nb *a, XeroObject *_First, XeroObject *_Last)
+	internal unsafe static void DestroyXeroObjectRange(vector_XeroObject *a, XeroObject *_First, XeroObject *_Last)
 	{
 		XeroObject *scalarPtr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				StringTidy((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				StringTidy((basic_string*)((IntPtr)scalarPtr + 4), true, 0U);
 				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
 			}
 			while (scalarPtr != _Last);
 		}
 	}
 
-	internal unsafe static agu *XeroObjectVectorAllocator(agw *a)
+	internal unsafe static _Wrap_alloc_XeroObject *XeroObjectVectorAllocator(_Compressed_pair_XeroObject *a)
 	{
-		return (agu *)a;
+		return (_Wrap_alloc_XeroObject *)a;
 	}
 
-	internal unsafe static agx *XeroObjectPairValues(ags *a)
+	internal unsafe static _Vector_val_XeroObject *XeroObjectPairValues(_Vector_alloc_XeroObject *a)
 	{
-		return (agx *)a;
+		return (_Vector_val_XeroObject *)a;
 	}
 
-	internal unsafe static void DeallocateXeroObjectsRaw(agt *a, XeroObject *_Ptr, uint _Count)
+	internal unsafe static void DeallocateXeroObjectsRaw(allocator_XeroObject *a, XeroObject *_Ptr, uint _Count)
 	{
 		Module1.DeallocateElements(_Ptr, _Count, 28U);
 	}
 
-	internal unsafe static agx *XeroObjectVectorValues(agw *a)
+	internal unsafe static _Vector_val_XeroObject *XeroObjectVectorValues(_Compressed_pair_XeroObject *a)
 	{
-		return (agx *)a;
+		return (_Vector_val_XeroObject *)a;
 	}
 
-	internal unsafe static agw *InitXeroObjectVectorPair(agw *a, _One_then_variadic_args_t __unnamed000, agt *_Val1)
+	internal unsafe static _Compressed_pair_XeroObject *InitXeroObjectVectorPair(_Compressed_pair_XeroObject *a, _One_then_variadic_args_t __unnamed000, allocator_XeroObject *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -895,21 +895,21 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, agu *_Al)
+	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, _Wrap_alloc_XeroObject *_Al)
 	{
 		XeroObject *scalarPtr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				StringTidy((cu*)((IntPtr)scalarPtr + 4), true, 0U);
+				StringTidy((basic_string*)((IntPtr)scalarPtr + 4), true, 0U);
 				scalarPtr = (XeroObject*)((IntPtr)scalarPtr + 28);
 			}
 			while (scalarPtr != _Last);
 		}
 	}
 
-	internal unsafe static agx *InitXeroObjectVectorStorage(agx *a)
+	internal unsafe static _Vector_val_XeroObject *InitXeroObjectVectorStorage(_Vector_val_XeroObject *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -917,13 +917,13 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static agu *WrapXeroObjectAllocator(agu *a, agt *_Right)
+	internal unsafe static _Wrap_alloc_XeroObject *WrapXeroObjectAllocator(_Wrap_alloc_XeroObject *a, allocator_XeroObject *_Right)
 	{
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static agt *InitXeroObjectAllocator(agt *a, agt *A_0)
+	internal unsafe static allocator_XeroObject *InitXeroObjectAllocator(allocator_XeroObject *a, allocator_XeroObject *A_0)
 	{
 		return a;
 	}
@@ -950,7 +950,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static agt *ForwardXeroObjectAllocator(agt *_Arg)
+	internal unsafe static allocator_XeroObject *ForwardXeroObjectAllocator(allocator_XeroObject *_Arg)
 	{
 		return _Arg;
 	}
@@ -960,13 +960,13 @@ internal partial class Module1
 		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, agu *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyXeroObjects(XeroObject *_First, XeroObject *_Last, _Wrap_alloc_XeroObject *_Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				StringTidy((cu*)((IntPtr)_First + 4), true, 0U);
+				StringTidy((basic_string*)((IntPtr)_First + 4), true, 0U);
 				_First = (XeroObject*)((IntPtr)_First + 28);
 			}
 			while (_First != _Last);
@@ -990,33 +990,33 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void DestroyXeroObjectViaWrappedAllocator(agu *a, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectViaWrappedAllocator(_Wrap_alloc_XeroObject *a, XeroObject *_Ptr)
 	{
-		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((basic_string*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
-	internal unsafe static XeroObject *XeroObjectUnfancy(XeroObject *_Val, bl __unnamed001)
+	internal unsafe static XeroObject *XeroObjectUnfancy(XeroObject *_Val, false_type __unnamed001)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void DestroyXeroObjectWithAllocator(agt *_Al, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectWithAllocator(allocator_XeroObject *_Al, XeroObject *_Ptr)
 	{
-		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((basic_string*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
-	internal unsafe static void DestroyXeroObjectViaAllocator(agt *a, XeroObject *_Ptr)
+	internal unsafe static void DestroyXeroObjectViaAllocator(allocator_XeroObject *a, XeroObject *_Ptr)
 	{
-		StringTidy((cu*)((IntPtr)_Ptr + 4), true, 0U);
+		StringTidy((basic_string*)((IntPtr)_Ptr + 4), true, 0U);
 	}
 
 	/// <summary>
-	/// The cu at offset 4 is always released. The 28-byte block itself is freed only when bit 0 of
+	/// The string at offset 4 is always released. The 28-byte block itself is freed only when bit 0 of
 	/// A_0 is set.
 	/// </summary>
 	internal unsafe static void *DeleteXeroObject(XeroObject *a, uint A_0)
 	{
-		StringTidy((cu*)((IntPtr)a + 4), true, 0U);
+		StringTidy((basic_string*)((IntPtr)a + 4), true, 0U);
 		if ((A_0 & 1U) != 0U)
 		{
 			Module1.delete(a, 28U);
@@ -1046,7 +1046,7 @@ internal partial class Module1
 
 	internal unsafe static void XeroObjectManagerClearStringList(XeroObjectManager *a)
 	{
-		Module1.ClearStringVector((afs *)((IntPtr)a + 84));
+		Module1.ClearStringVector((vector_string *)((IntPtr)a + 84));
 	}
 
 	/// <summary>
@@ -1067,7 +1067,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LinkedTransactionConstIteratorDiffers(aha *a, aha *_Right)
+	internal unsafe static bool LinkedTransactionConstIteratorDiffers(_Vector_const_iterator_LinkedTransaction *a, _Vector_const_iterator_LinkedTransaction *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1075,13 +1075,13 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 244-byte LinkedTransaction.
 	/// </summary>
-	internal unsafe static ahb *LinkedTransactionIteratorNext(ahb *a)
+	internal unsafe static _Vector_iterator_LinkedTransaction *LinkedTransactionIteratorNext(_Vector_iterator_LinkedTransaction *a)
 	{
 		*(int*)a += 244;
 		return a;
 	}
 
-	internal unsafe static LinkedTransaction *LinkedTransactionIteratorValue(ahb *a)
+	internal unsafe static LinkedTransaction *LinkedTransactionIteratorValue(_Vector_iterator_LinkedTransaction *a)
 	{
 		return (LinkedTransaction*)(*(int*)a);
 	}
@@ -1090,7 +1090,7 @@ internal partial class Module1
 	/// This clears the list: each 244-byte element goes through DestroyLinkedTransaction, then last is set back to
 	/// first. The storage and capacity are kept.
 	/// </summary>
-	internal unsafe static void ClearLinkedTransactionVector(ahc *a)
+	internal unsafe static void ClearLinkedTransactionVector(vector_LinkedTransaction *a)
 	{
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)((IntPtr)a + 4));
 		LinkedTransaction *ptr2 = (LinkedTransaction*)(*(int*)a);
@@ -1106,7 +1106,7 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)a;
 	}
 
-	internal unsafe static void PushBackLinkedTransaction(ahc *a, LinkedTransaction *_Val)
+	internal unsafe static void PushBackLinkedTransaction(vector_LinkedTransaction *a, LinkedTransaction *_Val)
 	{
 		if (_Val < (LinkedTransaction*)(*(int*)((IntPtr)a + 4)) && (LinkedTransaction*)(*(int*)a) <= _Val)
 		{
@@ -1174,30 +1174,30 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 244;
 	}
 
-	internal unsafe static uint LinkedTransactionVectorSize(ahc *a)
+	internal unsafe static uint LinkedTransactionVectorSize(vector_LinkedTransaction *a)
 	{
 		// Count is (last - first) / 244. Example: a 732-byte span holds 3 transactions.
 		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 244));
 	}
 
-	internal unsafe static ahb *LinkedTransactionVectorEnd(ahc *a, ahb *b)
+	internal unsafe static _Vector_iterator_LinkedTransaction *LinkedTransactionVectorEnd(vector_LinkedTransaction *a, _Vector_iterator_LinkedTransaction *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static ahb *LinkedTransactionVectorBegin(ahc *a, ahb *b)
+	internal unsafe static _Vector_iterator_LinkedTransaction *LinkedTransactionVectorBegin(vector_LinkedTransaction *a, _Vector_iterator_LinkedTransaction *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void DestroyLinkedTransactionVector(ahc *a)
+	internal unsafe static void DestroyLinkedTransactionVector(vector_LinkedTransaction *a)
 	{
 		Module1.TidyLinkedTransactionVector(a);
 	}
 
-	internal unsafe static ahc *InitLinkedTransactionVector(ahc *a)
+	internal unsafe static vector_LinkedTransaction *InitLinkedTransactionVector(vector_LinkedTransaction *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -1228,7 +1228,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PayStubConstIteratorDiffers(ahd *a, ahd *_Right)
+	internal unsafe static bool PayStubConstIteratorDiffers(_Vector_const_iterator_PayStub *a, _Vector_const_iterator_PayStub *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1236,13 +1236,13 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 400-byte PayStub.
 	/// </summary>
-	internal unsafe static ahe *PayStubIteratorNext(ahe *a)
+	internal unsafe static _Vector_iterator_PayStub *PayStubIteratorNext(_Vector_iterator_PayStub *a)
 	{
 		*(int*)a += 400;
 		return a;
 	}
 
-	internal unsafe static PayStub *PayStubIteratorValue(ahe *a)
+	internal unsafe static PayStub *PayStubIteratorValue(_Vector_iterator_PayStub *a)
 	{
 		return (PayStub*)(*(int*)a);
 	}
@@ -1251,7 +1251,7 @@ internal partial class Module1
 	/// This clears the list: each 400-byte PayStub goes through DestroyPayStub, and last returns to first with
 	/// capacity kept.
 	/// </summary>
-	internal unsafe static void ClearPayStubVector(ahf *a)
+	internal unsafe static void ClearPayStubVector(vector_PayStub *a)
 	{
 		PayStub *ptr = (PayStub*)(*(int*)((IntPtr)a + 4));
 		PayStub *ptr2 = (PayStub*)(*(int*)a);
@@ -1267,7 +1267,7 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)a;
 	}
 
-	internal unsafe static void PushBackPayStub(ahf *a, PayStub *_Val)
+	internal unsafe static void PushBackPayStub(vector_PayStub *a, PayStub *_Val)
 	{
 		if (_Val < (PayStub*)(*(int*)((IntPtr)a + 4)) && (PayStub*)(*(int*)a) <= _Val)
 		{
@@ -1335,30 +1335,30 @@ internal partial class Module1
 		*(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) + 400;
 	}
 
-	internal unsafe static uint PayStubVectorSize(ahf *a)
+	internal unsafe static uint PayStubVectorSize(vector_PayStub *a)
 	{
 		// Count is (last - first) / 400. Example: an 800-byte span holds 2 pay stubs.
 		return (uint)((uint)((int)(*(int*)((IntPtr)a + 4) - *(int*)a) / 400));
 	}
 
-	internal unsafe static ahe *PayStubVectorEnd(ahf *a, ahe *b)
+	internal unsafe static _Vector_iterator_PayStub *PayStubVectorEnd(vector_PayStub *a, _Vector_iterator_PayStub *b)
 	{
 		*(int*)b = *(int*)((IntPtr)a + 4);
 		return b;
 	}
 
-	internal unsafe static ahe *PayStubVectorBegin(ahf *a, ahe *b)
+	internal unsafe static _Vector_iterator_PayStub *PayStubVectorBegin(vector_PayStub *a, _Vector_iterator_PayStub *b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void DestroyPayStubVector(ahf *a)
+	internal unsafe static void DestroyPayStubVector(vector_PayStub *a)
 	{
 		Module1.TidyPayStubVector(a);
 	}
 
-	internal unsafe static ahf *InitPayStubVector(ahf *a)
+	internal unsafe static vector_PayStub *InitPayStubVector(vector_PayStub *a)
 	{
 		*(int*)a = 0;
 		*(int*)((IntPtr)a + 4) = 0;
@@ -1376,7 +1376,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PayScheduleConstIteratorDiffers(ahg *a, ahg *_Right)
+	internal unsafe static bool PayScheduleConstIteratorDiffers(_Vector_const_iterator_PaySchedule *a, _Vector_const_iterator_PaySchedule *_Right)
 	{
 		return ((*(int*)a != *(int*)_Right) ? 1 : 0) != 0;
 	}
@@ -1384,13 +1384,13 @@ internal partial class Module1
 	/// <summary>
 	/// This steps by one 148-byte PaySchedule.
 	/// </summary>
-	internal unsafe static ahh *PayScheduleIteratorNext(ahh *a)
+	internal unsafe static _Vector_iterator_PaySchedule *PayScheduleIteratorNext(_Vector_iterator_PaySchedule *a)
 	{
 		*(int*)a += 148;
 		return a;
 	}
 
-	internal unsafe static PaySchedule *PayScheduleIteratorValue(ahh *a)
+	internal unsafe static PaySchedule *PayScheduleIteratorValue(_Vector_iterator_PaySchedule *a)
 	{
 		return (PaySchedule*)(*(int*)a);
 	}
@@ -1399,7 +1399,7 @@ internal partial class Module1
 	/// This clears the list: each 148-byte PaySchedule goes through DestroyPaySchedule, and last returns to first
 	/// with capacity kept.
 	/// </summary>
-	internal unsafe static void ClearPayScheduleVector(ahi *a)
+	internal unsafe static void ClearPayScheduleVector(vector_PaySchedule *a)
 	{
 		PaySchedule *ptr = (PaySchedule*)(*(int*)((IntPtr)a + 4));
 		PaySchedule *ptr2 = (PaySchedule*)(*(int*)a);
@@ -1419,10 +1419,10 @@ internal partial class Module1
 	/// This clears the name list: each string is destroyed and last returns to first, with the
 	/// storage kept.
 	/// </summary>
-	internal unsafe static void ClearStringVector(afs *a)
+	internal unsafe static void ClearStringVector(vector_string *a)
 	{
-		cu *ptr = (cu*)(*(int*)((IntPtr)a + 4));
-		for (cu *ptr2 = (cu*)(*(int*)a); ptr2 != ptr; ptr2 = (cu*)((IntPtr)ptr2 + 24))
+		basic_string *ptr = (basic_string*)(*(int*)((IntPtr)a + 4));
+		for (basic_string *ptr2 = (basic_string*)(*(int*)a); ptr2 != ptr; ptr2 = (basic_string*)((IntPtr)ptr2 + 24))
 		{
 			StringTidy(ptr2, true, 0U);
 		}
@@ -1433,7 +1433,7 @@ internal partial class Module1
 	/// _Tidy: each 244-byte element goes through DestroyLinkedTransaction, the block is freed by its capacity and the
 	/// three words are zeroed.
 	/// </summary>
-	internal unsafe static void TidyLinkedTransactionVector(ahc *a)
+	internal unsafe static void TidyLinkedTransactionVector(vector_LinkedTransaction *a)
 	{
 		LinkedTransaction *ptr = (LinkedTransaction*)(*(int*)a);
 		if (ptr != null)
@@ -1454,7 +1454,7 @@ internal partial class Module1
 	/// block grown by half (at least to size + _Count), and the old ones are destroyed (DestroyLinkedTransactionRange) and
 	/// their block freed by its capacity.
 	/// </summary>
-	internal unsafe static void ReserveLinkedTransactionVector(ahc *a, uint _Count)
+	internal unsafe static void ReserveLinkedTransactionVector(vector_LinkedTransaction *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 244U >= _Count)
 		{
@@ -1485,7 +1485,7 @@ internal partial class Module1
 		}
 		if (ptr != null)
 		{
-			Module1.DestroyLinkedTransactionRange(ptr, ptr2, (aki*)a);
+			Module1.DestroyLinkedTransactionRange(ptr, ptr2, (_Wrap_alloc_LinkedTransaction*)a);
 			Module1.DeallocateElements(ptr, _Oldcap, 244U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 244U);
@@ -1497,7 +1497,7 @@ internal partial class Module1
 	/// _Tidy: each 400-byte element goes through DestroyPayStub, the block is freed by its capacity and the
 	/// three words are zeroed.
 	/// </summary>
-	internal unsafe static void TidyPayStubVector(ahf *a)
+	internal unsafe static void TidyPayStubVector(vector_PayStub *a)
 	{
 		PayStub *ptr = (PayStub*)(*(int*)a);
 		if (ptr != null)
@@ -1516,7 +1516,7 @@ internal partial class Module1
 	/// <summary>
 	/// _Reserve for the PayStub list, as ReserveLinkedTransactionVector does with 400-byte elements.
 	/// </summary>
-	internal unsafe static void ReservePayStubVector(ahf *a, uint _Count)
+	internal unsafe static void ReservePayStubVector(vector_PayStub *a, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) / 400U >= _Count)
 		{
@@ -1547,7 +1547,7 @@ internal partial class Module1
 		}
 		if (ptr != null)
 		{
-			Module1.DestroyPayStubRange(ptr, ptr2, (akn*)a);
+			Module1.DestroyPayStubRange(ptr, ptr2, (_Wrap_alloc_PayStub*)a);
 			Module1.DeallocateElements(ptr, _Oldcap, 400U);
 		}
 		*(int*)((IntPtr)a + 8) = (int)_Ptr + (int)(_Newcap * 400U);

@@ -1,88 +1,88 @@
 internal partial class Module1
 {
-    internal static unsafe std.gm* CopyWideCharAllocator(std.gm* a, std.gm* _Al)
+    internal static unsafe std.allocator_wchar_t* CopyWideCharAllocator(std.allocator_wchar_t* a, std.allocator_wchar_t* _Al)
     {
         return a;
     }
 
-    internal static unsafe std.hg* WrapWideCharAllocator(std.hg* a, std.gm* _Right)
+    internal static unsafe std._Wrap_alloc_wchar_t* WrapWideCharAllocator(std._Wrap_alloc_wchar_t* a, std.allocator_wchar_t* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.hj* StringPairValues(std.hi* a)
+    internal static unsafe std._String_val_char* StringPairValues(std._Compressed_pair_char* a)
     {
-        return (std.hj*)a;
+        return (std._String_val_char*)a;
     }
 
-    internal static unsafe std.hj* StringPairValuesConst(std.hi* a)
+    internal static unsafe std._String_val_char* StringPairValuesConst(std._Compressed_pair_char* a)
     {
-        return (std.hj*)a;
+        return (std._String_val_char*)a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringConstIteratorEquals(std.bf* a, std.bf* _Right)
+    internal static unsafe bool StringConstIteratorEquals(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right)
     {
         return *(int*)a == *(int*)_Right;
     }
 
-    internal static unsafe std.bf* InitStringConstIterator(std.bf* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std._String_const_iterator_char* InitStringConstIterator(std._String_const_iterator_char* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe std.bk* StringIteratorAdvanceBy(std.bk* a, int _Off)
+    internal static unsafe std._String_iterator_char* StringIteratorAdvanceBy(std._String_iterator_char* a, int _Off)
     {
         *(int*)a += _Off;
         return a;
     }
 
-    internal static unsafe uint WideStringMaxSize(std.dp* a)
+    internal static unsafe uint WideStringMaxSize(std.basic_wstring* a)
     {
         return 2147483646u;
     }
 
-    internal static unsafe uint StringMaxSize(std.cu* a)
+    internal static unsafe uint StringMaxSize(std.basic_string* a)
     {
         return 4294967294u;
     }
 
-    internal static unsafe void DeallocateWideChars(std.gm* a, char* _Ptr, uint _Count)
+    internal static unsafe void DeallocateWideChars(std.allocator_wchar_t* a, char* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 2u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gm* AssignWideCharAllocator(std.gm* a, std.gm* A_0)
+    internal static unsafe std.allocator_wchar_t* AssignWideCharAllocator(std.allocator_wchar_t* a, std.allocator_wchar_t* A_0)
     {
         return a;
     }
 
-    internal static unsafe void DeallocateChars(std.gq* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe void DeallocateChars(std.allocator_char* a, sbyte* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 1u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gq* AssignCharAllocator(std.gq* a, std.gq* A_0)
+    internal static unsafe std.allocator_char* AssignCharAllocator(std.allocator_char* a, std.allocator_char* A_0)
     {
         return a;
     }
 
-    internal static unsafe std.gb* JsonObjectComparePairComparator(std.gs* a)
+    internal static unsafe std.less_string* JsonObjectComparePairComparator(std._Compressed_pair_object* a)
     {
-        return (std.gb*)a;
+        return (std.less_string*)a;
     }
 
-    internal static unsafe std.fz* JsonObjectAllocPairAllocator(std.gt* a)
+    internal static unsafe std._Wrap_alloc_Tree_node_object* JsonObjectAllocPairAllocator(std._Compressed_pair_Tree_val_object* a)
     {
-        return (std.fz*)a;
+        return (std._Wrap_alloc_Tree_node_object*)a;
     }
 
-    internal static unsafe std.bg* InitJsonObjectConstIterator(std.bg* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIterator(std._Tree_const_iterator_object* a)
     {
-        std.bs* _Pfinal = (std.bs*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
         InitJsonObjectIteratorBase(_Pfinal);
         return a;
     }
@@ -91,42 +91,42 @@ internal partial class Module1
     /// In tree nodes, byte 0 holds the first link, byte 4 the second and byte 8 the third. Byte 12
     /// and byte 13 hold single-byte flags.
     /// </summary>
-    internal static unsafe std.fx** JsonObjectNodeRight(std.fx* _Pnode)
+    internal static unsafe std._Tree_node_object** JsonObjectNodeRight(std._Tree_node_object* _Pnode)
     {
-        return (std.fx**)((byte*)_Pnode + 8);
+        return (std._Tree_node_object**)((byte*)_Pnode + 8);
     }
 
-    internal static unsafe std.fx** JsonObjectNodeParent(std.fx* _Pnode)
+    internal static unsafe std._Tree_node_object** JsonObjectNodeParent(std._Tree_node_object* _Pnode)
     {
-        return (std.fx**)((byte*)_Pnode + 4);
+        return (std._Tree_node_object**)((byte*)_Pnode + 4);
     }
 
-    internal static unsafe std.fx** JsonObjectNodeLeft(std.fx* _Pnode)
+    internal static unsafe std._Tree_node_object** JsonObjectNodeLeft(std._Tree_node_object* _Pnode)
     {
-        return (std.fx**)_Pnode;
+        return (std._Tree_node_object**)_Pnode;
     }
 
-    internal static unsafe void DeallocateJsonObjectNodes(std.gv* a, std.fx* _Ptr, uint _Count)
+    internal static unsafe void DeallocateJsonObjectNodes(std.allocator_Tree_node_object* a, std._Tree_node_object* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 56u);
     }
 
-    internal static unsafe uint* JsonObjectSizeSlot(std.ga* a)
+    internal static unsafe uint* JsonObjectSizeSlot(std._Tree_comp_alloc_object* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.fx** JsonObjectHeadSlot(std.ga* a)
+    internal static unsafe std._Tree_node_object** JsonObjectHeadSlot(std._Tree_comp_alloc_object* a)
     {
-        return (std.fx**)a;
+        return (std._Tree_node_object**)a;
     }
 
-    internal static unsafe sbyte* JsonObjectNodeIsNil(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeIsNil(std._Tree_node_object* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* JsonObjectNodeColor(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeColor(std._Tree_node_object* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 12);
     }
@@ -135,112 +135,112 @@ internal partial class Module1
     /// Follows the stored head-node pointer and returns the address of that node's link at byte 4;
     /// the next method uses the link at byte 8.
     /// </summary>
-    internal static unsafe std.fx** JsonObjectRoot(std.bh* a)
+    internal static unsafe std._Tree_node_object** JsonObjectRoot(std._Tree_object* a)
     {
-        return (std.fx**)(*(int*)a + 4);
+        return (std._Tree_node_object**)(*(int*)a + 4);
     }
 
-    internal static unsafe std.fx** JsonObjectRightmost(std.bh* a)
+    internal static unsafe std._Tree_node_object** JsonObjectRightmost(std._Tree_object* a)
     {
-        return (std.fx**)(*(int*)a + 8);
+        return (std._Tree_node_object**)(*(int*)a + 8);
     }
 
-    internal static unsafe uint JsonValueAllocatorMaxSizeStatic(std.gg* _Al)
+    internal static unsafe uint JsonValueAllocatorMaxSizeStatic(std.allocator_value* _Al)
     {
         return 268435455u;
     }
 
-    internal static unsafe uint WideCharAllocatorMaxSize(std.hg* a, std._Nil A_0)
+    internal static unsafe uint WideCharAllocatorMaxSize(std._Wrap_alloc_wchar_t* a, std._Nil A_0)
     {
         return 2147483647u;
     }
 
-    internal static unsafe char* AllocateWideChars(std.hg* a, uint _Count)
+    internal static unsafe char* AllocateWideChars(std._Wrap_alloc_wchar_t* a, uint _Count)
     {
         return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe void StringConstIteratorCompat(std.bf* a, std.bf* A_0)
+    internal static unsafe void StringConstIteratorCompat(std._String_const_iterator_char* a, std._String_const_iterator_char* A_0)
     {
     }
 
-    internal static unsafe std.bf* StringConstIteratorAdvanceBy(std.bf* a, int _Off)
+    internal static unsafe std._String_const_iterator_char* StringConstIteratorAdvanceBy(std._String_const_iterator_char* a, int _Off)
     {
         *(int*)a += _Off;
         return a;
     }
 
-    internal static unsafe uint CharAllocatorMaxSize(std.gn* a, std._Nil A_0)
+    internal static unsafe uint CharAllocatorMaxSize(std._Wrap_alloc_char* a, std._Nil A_0)
     {
         return 4294967295u;
     }
 
-    internal static unsafe sbyte* AllocateChars(std.gn* a, uint _Count)
+    internal static unsafe sbyte* AllocateChars(std._Wrap_alloc_char* a, uint _Count)
     {
         return (sbyte*)AllocateElements(_Count, 1u, true);
     }
 
-    internal static unsafe sbyte* JsonObjectNodeIsNilAlt(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeIsNilAlt(std._Tree_node_object* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 13);
     }
 
-    internal static unsafe sbyte* JsonObjectNodeColorAlt(std.fx* _Pnode)
+    internal static unsafe sbyte* JsonObjectNodeColorAlt(std._Tree_node_object* _Pnode)
     {
         return (sbyte*)((byte*)_Pnode + 12);
     }
 
-    internal static unsafe std.fx* AllocateJsonObjectNodes(std.fz* a, uint _Count)
+    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodes(std._Wrap_alloc_Tree_node_object* a, uint _Count)
     {
-        return (std.fx*)AllocateElements(_Count, 56u, true);
+        return (std._Tree_node_object*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe std.fy* JsonObjectTreeValues(std.ga* a)
+    internal static unsafe std._Tree_val_object* JsonObjectTreeValues(std._Tree_comp_alloc_object* a)
     {
-        return (std.fy*)a;
+        return (std._Tree_val_object*)a;
     }
 
-    internal static unsafe uint JsonValueAllocatorMaxSizeOf(std.gg* a)
+    internal static unsafe uint JsonValueAllocatorMaxSizeOf(std.allocator_value* a)
     {
         return 268435455u;
     }
 
-    internal static unsafe uint WideCharAllocatorMaxSizeStatic(std.gm* _Al)
+    internal static unsafe uint WideCharAllocatorMaxSizeStatic(std.allocator_wchar_t* _Al)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint CharAllocatorMaxSizeStatic(std.gq* _Al)
+    internal static unsafe uint CharAllocatorMaxSizeStatic(std.allocator_char* _Al)
     {
         return 4294967295u;
     }
 
-    internal static unsafe char* AllocateWideCharsRaw(std.gm* a, uint _Count)
+    internal static unsafe char* AllocateWideCharsRaw(std.allocator_wchar_t* a, uint _Count)
     {
         return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe sbyte* AllocateCharsRaw(std.gq* a, uint _Count)
+    internal static unsafe sbyte* AllocateCharsRaw(std.allocator_char* a, uint _Count)
     {
         return (sbyte*)AllocateElements(_Count, 1u, true);
     }
 
-    internal static unsafe std.fy* JsonObjectAllocPairValues(std.gt* a)
+    internal static unsafe std._Tree_val_object* JsonObjectAllocPairValues(std._Compressed_pair_Tree_val_object* a)
     {
-        return (std.fy*)a;
+        return (std._Tree_val_object*)a;
     }
 
-    internal static unsafe std.fx* AllocateJsonObjectNodesRaw(std.gv* a, uint _Count)
+    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodesRaw(std.allocator_Tree_node_object* a, uint _Count)
     {
-        return (std.fx*)AllocateElements(_Count, 56u, true);
+        return (std._Tree_node_object*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe uint WideCharAllocatorMaxSizeOf(std.gm* a)
+    internal static unsafe uint WideCharAllocatorMaxSizeOf(std.allocator_wchar_t* a)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint CharAllocatorMaxSizeOf(std.gq* a)
+    internal static unsafe uint CharAllocatorMaxSizeOf(std.allocator_char* a)
     {
         return 4294967295u;
     }
@@ -255,32 +255,32 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe std.gc* RebindJsonObjectEntryAllocator(std.gc* a, std.gv* A_0)
+    internal static unsafe std.allocator_pair_string_value* RebindJsonObjectEntryAllocator(std.allocator_pair_string_value* a, std.allocator_Tree_node_object* A_0)
     {
         return a;
     }
 
-    internal static unsafe std.gn* ForwardWrappedCharAllocator(std.gn* _Arg)
+    internal static unsafe std._Wrap_alloc_char* ForwardWrappedCharAllocator(std._Wrap_alloc_char* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.cu* ForwardString(std.cu* _Arg)
+    internal static unsafe std.basic_string* ForwardString(std.basic_string* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.eh* JsonObjectEntryAddressOf(std.eh* _Val)
+    internal static unsafe std.pair_string_value* JsonObjectEntryAddressOf(std.pair_string_value* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.gg* ForwardJsonValueAllocator(std.gg* _Arg)
+    internal static unsafe std.allocator_value* ForwardJsonValueAllocator(std.allocator_value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gw* InitJsonValueVectorPair(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPair(std._Compressed_pair_value* a, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -288,7 +288,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gw* InitJsonValueVectorPairAlt(std.gw* a, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPairAlt(std._Compressed_pair_value* a, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
     {
         *((int*)a + 0) = 0;
         *((int*)a + 1) = 0;
@@ -301,7 +301,7 @@ internal partial class Module1
     /// characters and length, and a negative result means the left sorts first.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringLess(std.cu* _Left, std.cu* _Right)
+    internal static unsafe bool StringLess(std.basic_string* _Left, std.basic_string* _Right)
     {
         sbyte* _Ptr;
         uint _Result_length = (uint)(*(int*)((byte*)_Right + 16));
@@ -319,26 +319,26 @@ internal partial class Module1
         return StringCompare(_Left, 0U, (uint)(*(int*)((byte*)_Left + 16)), _Ptr, _Result_length) < 0;
     }
 
-    internal static unsafe std.gq* ForwardCharAllocator(std.gq* _Arg)
+    internal static unsafe std.allocator_char* ForwardCharAllocator(std.allocator_char* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hi* InitStringPair(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPair(std._Compressed_pair_char* a, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe std.hi* InitStringPairAlt(std.hi* a, std._One_then_variadic_args_t __unnamed000, std.gq* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPairAlt(std._Compressed_pair_char* a, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe void DestroyWideCharPointer(std.hg* a, char** _Ptr)
+    internal static unsafe void DestroyWideCharPointer(std._Wrap_alloc_wchar_t* a, char** _Ptr)
     {
     }
 
@@ -347,7 +347,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyCharPointer(std.gn* a, sbyte** _Ptr)
+    internal static unsafe void DestroyCharPointer(std._Wrap_alloc_char* a, sbyte** _Ptr)
     {
     }
 
@@ -356,7 +356,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void ConstructCharPointer(std.gn* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void ConstructCharPointer(std._Wrap_alloc_char* a, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -364,16 +364,16 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fx** JsonObjectNodePointerAddressOf(std.fx** _Val)
+    internal static unsafe std._Tree_node_object** JsonObjectNodePointerAddressOf(std._Tree_node_object** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonObjectNodePointer(std.fz* a, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* a, std._Tree_node_object** _Ptr)
     {
     }
 
-    internal static unsafe std.gs* InitJsonObjectComparePair(std.gs* a, std._One_then_variadic_args_t __unnamed000, std.gb* _Val1, std._One_then_variadic_args_t* b, std.gc* c)
+    internal static unsafe std._Compressed_pair_object* InitJsonObjectComparePair(std._Compressed_pair_object* a, std._One_then_variadic_args_t __unnamed000, std.less_string* _Val1, std._One_then_variadic_args_t* b, std.allocator_pair_string_value* c)
     {
         std._One_then_variadic_args_t _Val2 = *b;
         *(int*)a = 0;
@@ -381,16 +381,16 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.cu* JsonObjectEntryKey(std.eh* _Val)
+    internal static unsafe std.basic_string* JsonObjectEntryKey(std.pair_string_value* _Val)
     {
-        return (std.cu*)_Val;
+        return (std.basic_string*)_Val;
     }
 
     /// <summary>
     /// Destroys each value in [_First, _Last) in order. An empty range is left alone because the
     /// loop tests the pointers before the first step.
     /// </summary>
-    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std.gd* _Al)
+    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std._Wrap_alloc_value* _Al)
     {
         picojson.value* _UFirst = _First;
         if (_First == _Last) return;
@@ -403,19 +403,19 @@ internal partial class Module1
         while (_UFirst != _Last);
     }
 
-    internal static unsafe std.gm* ForwardWideCharAllocator(std.gm* _Arg)
+    internal static unsafe std.allocator_wchar_t* ForwardWideCharAllocator(std.allocator_wchar_t* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hp* InitWideStringPair(std.hp* a, std._One_then_variadic_args_t __unnamed000, std.gm* _Val1)
+    internal static unsafe std._Compressed_pair_wchar_t* InitWideStringPair(std._Compressed_pair_wchar_t* a, std._One_then_variadic_args_t __unnamed000, std.allocator_wchar_t* _Val1)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe void ConstructWideCharPointer(std.hg* a, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointer(std._Wrap_alloc_wchar_t* a, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -433,7 +433,7 @@ internal partial class Module1
         *_Right = _Tmp;
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointer(std.fz* a, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* a, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
     {
         if (_Ptr != null)
         {
@@ -442,17 +442,17 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool JsonObjectKeyLess(std.bh* a, std.cu* _Left, std.cu* _Right)
+    internal static unsafe bool JsonObjectKeyLess(std._Tree_object* a, std.basic_string* _Left, std.basic_string* _Right)
     {
         return StringLess(_Left, _Right);
     }
 
-    internal static unsafe uint JsonObjectSize(std.bh* a)
+    internal static unsafe uint JsonObjectSize(std._Tree_object* a)
     {
         return (uint)(*(int*)((byte*)a + 4));
     }
 
-    internal static unsafe std.gy* InitJsonValueVectorStorage(std.gy* a)
+    internal static unsafe std._Vector_val_value* InitJsonValueVectorStorage(std._Vector_val_value* a)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
@@ -460,37 +460,37 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.hz* JsonValueVectorEnd(std.de* a, std.hz* b)
+    internal static unsafe std._Vector_iterator_value* JsonValueVectorEnd(std.vector_value* a, std._Vector_iterator_value* b)
     {
         *(int*)b = *((int*)a + 1);
         return b;
     }
 
-    internal static unsafe std.hf* InitWideStringStorage(std.hf* a)
+    internal static unsafe std._String_val_wchar_t* InitWideStringStorage(std._String_val_wchar_t* a)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe std.hj* InitStringStorage(std.hj* a)
+    internal static unsafe std._String_val_char* InitStringStorage(std._String_val_char* a)
     {
         *((int*)a + 4) = 0;
         *((int*)a + 5) = 0;
         return a;
     }
 
-    internal static unsafe uint* JsonObjectSizeSlotConst(std.ga* a)
+    internal static unsafe uint* JsonObjectSizeSlotConst(std._Tree_comp_alloc_object* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe picojson.value* JsonValueConstIteratorValue(std.bd* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValue(std._Vector_const_iterator_value* a)
     {
         return (picojson.value*)(*(int*)a);
     }
 
-    internal static unsafe std.hz* InitJsonValueIterator(std.hz* a, picojson.value* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_iterator_value* InitJsonValueIterator(std._Vector_iterator_value* a, picojson.value* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)a = (int)_Parg;
         return a;
@@ -499,19 +499,19 @@ internal partial class Module1
     /// <summary>
     /// The gap between two character positions, in bytes.
     /// </summary>
-    internal static unsafe int StringConstIteratorDistance(std.bf* a, std.bf* _Right)
+    internal static unsafe int StringConstIteratorDistance(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right)
     {
         return *(int*)a - *(int*)_Right;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gi* AssignStatelessObject(std.gi* a, std.gi* A_0)
+    internal static unsafe std._Stateless_object* AssignStatelessObject(std._Stateless_object* a, std._Stateless_object* A_0)
     {
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gk* AssignStatelessObjectAlt(std.gk* a, std.gk* A_0)
+    internal static unsafe std._Stateless_object_Alt* AssignStatelessObjectAlt(std._Stateless_object_Alt* a, std._Stateless_object_Alt* A_0)
     {
         return a;
     }
@@ -520,45 +520,45 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.eh* JsonObjectEntryAddressOfImpl(std.eh* _Val, std.bl __unnamed001)
+    internal static unsafe std.pair_string_value* JsonObjectEntryAddressOfImpl(std.pair_string_value* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe std.gg* ForwardJsonValueAllocatorAlt(std.gg* _Arg)
+    internal static unsafe std.allocator_value* ForwardJsonValueAllocatorAlt(std.allocator_value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gg* ForwardJsonValueAllocatorAlt2(std.gg* _Arg)
+    internal static unsafe std.allocator_value* ForwardJsonValueAllocatorAlt2(std.allocator_value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gq* ForwardCharAllocatorAlt(std.gq* _Arg)
+    internal static unsafe std.allocator_char* ForwardCharAllocatorAlt(std.allocator_char* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gq* ForwardCharAllocatorAlt2(std.gq* _Arg)
+    internal static unsafe std.allocator_char* ForwardCharAllocatorAlt2(std.allocator_char* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void DestroyWideCharPointerWithAllocator(std.gm* _Al, char** _Ptr)
+    internal static unsafe void DestroyWideCharPointerWithAllocator(std.allocator_wchar_t* _Al, char** _Ptr)
     {
     }
 
-    internal static unsafe char* WideCharAddressOfImpl(char* _Val, std.bl __unnamed001)
+    internal static unsafe char* WideCharAddressOfImpl(char* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void DestroyCharPointerWithAllocator(std.gq* _Al, sbyte** _Ptr)
+    internal static unsafe void DestroyCharPointerWithAllocator(std.allocator_char* _Al, sbyte** _Ptr)
     {
     }
 
-    internal static unsafe sbyte* CharAddressOfImpl(sbyte* _Val, std.bl __unnamed001)
+    internal static unsafe sbyte* CharAddressOfImpl(sbyte* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
@@ -568,7 +568,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructCharPointerWithAllocator(std.gq* _Al, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void ConstructCharPointerWithAllocator(std.allocator_char* _Al, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -576,16 +576,16 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fx** JsonObjectNodePointerAddressOfImpl(std.fx** _Val, std.bl __unnamed001)
+    internal static unsafe std._Tree_node_object** JsonObjectNodePointerAddressOfImpl(std._Tree_node_object** _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonObjectNodePointerWithAllocator(std.gv* _Al, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointerWithAllocator(std.allocator_Tree_node_object* _Al, std._Tree_node_object** _Ptr)
     {
     }
 
-    internal static unsafe std.gb* ForwardJsonObjectComparator(std.gb* _Arg)
+    internal static unsafe std.less_string* ForwardJsonObjectComparator(std.less_string* _Arg)
     {
         return _Arg;
     }
@@ -595,12 +595,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.gc* ForwardJsonObjectEntryAllocator(std.gc* _Arg)
+    internal static unsafe std.allocator_pair_string_value* ForwardJsonObjectEntryAllocator(std.allocator_pair_string_value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gt* InitJsonObjectAllocPair(std.gt* a, std._One_then_variadic_args_t __unnamed000, std.gc* _Val1)
+    internal static unsafe std._Compressed_pair_Tree_val_object* InitJsonObjectAllocPair(std._Compressed_pair_Tree_val_object* a, std._One_then_variadic_args_t __unnamed000, std.allocator_pair_string_value* _Val1)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
@@ -612,7 +612,7 @@ internal partial class Module1
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
@@ -625,7 +625,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.gm* ForwardWideCharAllocatorAlt(std.gm* _Arg)
+    internal static unsafe std.allocator_wchar_t* ForwardWideCharAllocatorAlt(std.allocator_wchar_t* _Arg)
     {
         return _Arg;
     }
@@ -635,7 +635,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructWideCharPointerWithAllocator(std.gm* _Al, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointerWithAllocator(std.allocator_wchar_t* _Al, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -648,12 +648,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.fx** ForwardJsonObjectNodePointer(std.fx** _Arg)
+    internal static unsafe std._Tree_node_object** ForwardJsonObjectNodePointer(std._Tree_node_object** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointerWithAllocator(std.gv* _Al, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructJsonObjectNodePointerWithAllocator(std.allocator_Tree_node_object* _Al, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
     {
         if (_Ptr != null)
         {
@@ -661,7 +661,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.fy* InitJsonObjectStorage(std.fy* a)
+    internal static unsafe std._Tree_val_object* InitJsonObjectStorage(std._Tree_val_object* a)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
@@ -672,7 +672,7 @@ internal partial class Module1
     /// Gives a pointer one past the last character: data start plus the length at byte 16. The same
     /// inline-or-buffer rule picks the data start.
     /// </summary>
-    internal static unsafe std.bf* StringEndConst(std.cu* a, std.bf* b)
+    internal static unsafe std._String_const_iterator_char* StringEndConst(std.basic_string* a, std._String_const_iterator_char* b)
     {
         sbyte* _Ptr;
         if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -688,7 +688,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe std.bf* StringBeginConst(std.cu* a, std.bf* b)
+    internal static unsafe std._String_const_iterator_char* StringBeginConst(std.basic_string* a, std._String_const_iterator_char* b)
     {
         sbyte* _Ptr;
         if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -708,7 +708,7 @@ internal partial class Module1
     /// Assigns from a zero-terminated string. The length is found by scanning to the terminator,
     /// with the terminator itself not counted; an empty input gives length 0.
     /// </summary>
-    internal static unsafe std.cu* StringAssignOperator(std.cu* a, sbyte* _Ptr)
+    internal static unsafe std.basic_string* StringAssignOperator(std.basic_string* a, sbyte* _Ptr)
     {
         sbyte* _First = _Ptr;
         uint _Count;
@@ -735,7 +735,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal static unsafe picojson.value* UninitializedCopyJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedCopyJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
         return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, _Tag);
@@ -747,20 +747,20 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std.fx* JsonObjectCopyNode(std.bh* a, std.eh* _Val, std.bh._Copy_tag __unnamed001, std.bl __unnamed002)
+    internal static unsafe std._Tree_node_object* JsonObjectCopyNode(std._Tree_object* a, std.pair_string_value* _Val, std._Tree_object._Copy_tag __unnamed001, std.false_type __unnamed002)
     {
-        return JsonObjectBuyNode((std.ga*)a, _Val);
+        return JsonObjectBuyNode((std._Tree_comp_alloc_object*)a, _Val);
     }
 
-    internal static unsafe void DestroyWideCharPointerViaAllocator(std.gm* a, char** _Ptr)
-    {
-    }
-
-    internal static unsafe void DestroyCharPointerViaAllocator(std.gq* a, sbyte** _Ptr)
+    internal static unsafe void DestroyWideCharPointerViaAllocator(std.allocator_wchar_t* a, char** _Ptr)
     {
     }
 
-    internal static unsafe void ConstructCharPointerViaAllocator(std.gq* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void DestroyCharPointerViaAllocator(std.allocator_char* a, sbyte** _Ptr)
+    {
+    }
+
+    internal static unsafe void ConstructCharPointerViaAllocator(std.allocator_char* a, sbyte** _Ptr, sbyte** b)
     {
         if (_Ptr != null)
         {
@@ -768,11 +768,11 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void DestroyJsonObjectNodePointerViaAllocator(std.gv* a, std.fx** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* a, std._Tree_node_object** _Ptr)
     {
     }
 
-    internal static unsafe std.fz* WrapJsonObjectNodeAllocator(std.fz* a, std.gc* _Right)
+    internal static unsafe std._Wrap_alloc_Tree_node_object* WrapJsonObjectNodeAllocator(std._Wrap_alloc_Tree_node_object* a, std.allocator_pair_string_value* _Right)
     {
         return a;
     }
@@ -782,12 +782,12 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonValueWithWrapper(std.gd* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueWithWrapper(std._Wrap_alloc_value* a, picojson.value* _Ptr)
     {
         JsonValueDestroy(_Ptr);
     }
 
-    internal static unsafe void ConstructWideCharPointerViaAllocator(std.gm* a, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointerViaAllocator(std.allocator_wchar_t* a, char** _Ptr, char** b)
     {
         if (_Ptr != null)
         {
@@ -795,7 +795,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointerViaAllocator(std.gv* a, std.fx** _Ptr, std.fx** b)
+    internal static unsafe void ConstructJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* a, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
     {
         if (_Ptr != null)
         {
@@ -827,7 +827,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe picojson.value* JsonValueConstIteratorValueAlt(std.bd* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValueAlt(std._Vector_const_iterator_value* a)
     {
         return (picojson.value*)(*(int*)a);
     }
@@ -837,17 +837,17 @@ internal partial class Module1
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe std.gv* RebindJsonObjectNodeAllocator(std.gv* a, std.gc* __unnamed001)
+    internal static unsafe std.allocator_Tree_node_object* RebindJsonObjectNodeAllocator(std.allocator_Tree_node_object* a, std.allocator_pair_string_value* __unnamed001)
     {
         return a;
     }
 
-    internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.bl __unnamed001)
+    internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.false_type __unnamed001)
     {
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonValueWithAllocator(std.gg* _Al, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueWithAllocator(std.allocator_value* _Al, picojson.value* _Ptr)
     {
         JsonValueDestroy(_Ptr);
     }
@@ -884,7 +884,7 @@ internal partial class Module1
     /// <summary>
     /// Frees one 56-byte tree node, which is the size used when nodes are allocated.
     /// </summary>
-    internal static unsafe void JsonObjectFreeNode(std.ga* a, std.fx* _Pnode)
+    internal static unsafe void JsonObjectFreeNode(std._Tree_comp_alloc_object* a, std._Tree_node_object* _Pnode)
     {
         DeallocateElements(_Pnode, 1u, 56u);
     }
@@ -893,7 +893,7 @@ internal partial class Module1
     /// Builds a copy of *b at _Ptr. A null _Ptr is skipped quietly; the finally frees the slot only
     /// if the copy threw before finishing.
     /// </summary>
-    internal static unsafe void ConstructJsonValue(std.gd* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValue(std._Wrap_alloc_value* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -918,14 +918,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.eh* ForwardJsonObjectEntry(std.eh* _Arg)
+    internal static unsafe std.pair_string_value* ForwardJsonObjectEntry(std.pair_string_value* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonObjectEntry(std.fz* a, std.eh* _Ptr, std.eh* b)
+    internal static unsafe void ConstructJsonObjectEntry(std._Wrap_alloc_Tree_node_object* a, std.pair_string_value* _Ptr, std.pair_string_value* b)
     {
-        std.eh* _Ptr_owned = _Ptr;
+        std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
         try
         {
@@ -948,7 +948,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void DestroyJsonValueViaAllocator(std.gg* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueViaAllocator(std.allocator_value* a, picojson.value* _Ptr)
     {
         JsonValueDestroy(_Ptr);
     }
@@ -978,7 +978,7 @@ internal partial class Module1
     /// Appends a copy of *_Val. If _Val points into this list's own storage, growing could move it,
     /// so its offset is saved first and the source address is rebuilt after the grow.
     /// </summary>
-    internal static unsafe void PushBackJsonValue(std.de* a, picojson.value* _Val)
+    internal static unsafe void PushBackJsonValue(std.vector_value* a, picojson.value* _Val)
     {
         picojson.value* _Oldlast = *((picojson.value**)a + 1);
         bool _Special_case;
@@ -1066,12 +1066,12 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe picojson.value* JsonValueIteratorValue(std.hz* a)
+    internal static unsafe picojson.value* JsonValueIteratorValue(std._Vector_iterator_value* a)
     {
         return (picojson.value*)(*(int*)a);
     }
 
-    internal static unsafe void OrphanJsonValueRange(std.de* a, picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe void OrphanJsonValueRange(std.vector_value* a, picojson.value* __unnamed000, picojson.value* __unnamed001)
     {
     }
 
@@ -1080,7 +1080,7 @@ internal partial class Module1
     /// detect aliasing.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool JsonValueVectorContains(std.de* a, picojson.value* _Ptr)
+    internal static unsafe bool JsonValueVectorContains(std.vector_value* a, picojson.value* _Ptr)
     {
         int _Result;
         if ((uint)(nint)_Ptr >= (uint)(*((picojson.value**)a + 1)) || (uint)*(picojson.value**)a > (uint)(nint)_Ptr)
@@ -1099,7 +1099,7 @@ internal partial class Module1
     /// Steps back by _Off elements; each element is 16 bytes, so an offset of 2 moves the stored
     /// pointer down by 32 bytes.
     /// </summary>
-    internal static unsafe std.hz* JsonValueIteratorRetreatBy(std.hz* a, int _Off)
+    internal static unsafe std._Vector_iterator_value* JsonValueIteratorRetreatBy(std._Vector_iterator_value* a, int _Off)
     {
         *(int*)a += _Off * -16;
         return a;
@@ -1110,7 +1110,7 @@ internal partial class Module1
     /// capacity 10 asking for 11 gives 15; capacity 1 asking for 2 gives 2 because 1 + 0 is too
     /// small.
     /// </summary>
-    internal static unsafe uint GrowJsonValueCapacity(std.de* a, uint _Count)
+    internal static unsafe uint GrowJsonValueCapacity(std.vector_value* a, uint _Count)
     {
         uint _Capacity;
         // Capacity in elements is (end of storage minus begin) divided by the 16-byte element
@@ -1138,7 +1138,7 @@ internal partial class Module1
         return _Temp_capacity;
     }
 
-    internal static unsafe uint JsonValueVectorUnusedCapacity(std.de* a)
+    internal static unsafe uint JsonValueVectorUnusedCapacity(std.vector_value* a)
     {
         // Free slots left before a grow is needed: end of storage minus last, in elements.
         return (uint)(*((int*)a + 2) - *((int*)a + 1) >> 4);
@@ -1147,23 +1147,23 @@ internal partial class Module1
     /// <summary>
     /// Steps forward by _Off elements of 16 bytes each.
     /// </summary>
-    internal static unsafe std.hz* JsonValueIteratorAdvanceBy(std.hz* a, int _Off)
+    internal static unsafe std._Vector_iterator_value* JsonValueIteratorAdvanceBy(std._Vector_iterator_value* a, int _Off)
     {
         *(int*)a += _Off * 16;
         return a;
     }
 
-    internal static unsafe picojson.value** JsonValueVectorEndOfStorage(std.gf* a)
+    internal static unsafe picojson.value** JsonValueVectorEndOfStorage(std._Vector_alloc_value* a)
     {
         return (picojson.value**)((byte*)a + 8);
     }
 
-    internal static unsafe uint JsonValueVectorCapacity(std.de* a)
+    internal static unsafe uint JsonValueVectorCapacity(std.vector_value* a)
     {
         return (uint)(*((int*)a + 2) - *(int*)a >> 4);
     }
 
-    internal static unsafe std.bd* JsonValueConstIteratorAdvanceBy(std.bd* a, int _Off)
+    internal static unsafe std._Vector_const_iterator_value* JsonValueConstIteratorAdvanceBy(std._Vector_const_iterator_value* a, int _Off)
     {
         *(int*)a += _Off * 16;
         return a;
@@ -1174,7 +1174,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueWithAllocator(std.gg* _Al, picojson.value* _Ptr, picojson.value* a)
+    internal static unsafe void ConstructJsonValueWithAllocator(std.allocator_value* _Al, picojson.value* _Ptr, picojson.value* a)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1199,9 +1199,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJsonObjectEntryWithAllocator(std.gv* _Al, std.eh* _Ptr, std.eh* a)
+    internal static unsafe void ConstructJsonObjectEntryWithAllocator(std.allocator_Tree_node_object* _Al, std.pair_string_value* _Ptr, std.pair_string_value* a)
     {
-        std.eh* _Ptr_owned = _Ptr;
+        std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
         try
         {
@@ -1224,7 +1224,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ih* MakeJsonObjectKeyTuple(std.ih* a, std.cu* b)
+    internal static unsafe std.tuple_string_ref* MakeJsonObjectKeyTuple(std.tuple_string_ref* a, std.basic_string* b)
     {
         *(int*)a = (int)b;
         return a;
@@ -1234,10 +1234,10 @@ internal partial class Module1
     /// Builds a node from the piecewise arguments, then links it at _Where using the key stored 16
     /// bytes into the node.
     /// </summary>
-    internal static unsafe std.eg* JsonObjectEmplaceHint(std.bh* a, std.eg* b, std.bg _Where, std.piecewise_construct_t* c, std.ih* d, std.dd* e)
+    internal static unsafe std._Tree_iterator_object* JsonObjectEmplaceHint(std._Tree_object* a, std._Tree_iterator_object* b, std._Tree_const_iterator_object _Where, std.piecewise_construct_t* c, std.tuple_string_ref* d, std.tuple_empty* e)
     {
-        var f = JsonObjectBuyNodePiecewise((std.ga*)a, c, d, e);
-        JsonObjectInsertHint(a, b, _Where, (std.eh*)((byte*)f + 16), f);
+        var f = JsonObjectBuyNodePiecewise((std._Tree_comp_alloc_object*)a, c, d, e);
+        JsonObjectInsertHint(a, b, _Where, (std.pair_string_value*)((byte*)f + 16), f);
         return b;
     }
 
@@ -1246,7 +1246,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueAlt(std.gd* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueAlt(std._Wrap_alloc_value* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1271,19 +1271,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* UninitializedMoveJsonValues(std.de* a, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
+    internal static unsafe picojson.value* UninitializedMoveJsonValues(std.vector_value* a, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return UninitializedMoveJsonValueRange(_First, _Last, _Ptr, (std.gd*)a, 0, _Tag);
+        return UninitializedMoveJsonValueRange(_First, _Last, _Ptr, (std._Wrap_alloc_value*)a, 0, _Tag);
     }
 
-    internal static unsafe std.ih* InitJsonObjectKeyTuple(std.ih* a, std.cu* _This_arg)
+    internal static unsafe std.tuple_string_ref* InitJsonObjectKeyTuple(std.tuple_string_ref* a, std.basic_string* _This_arg)
     {
         *(int*)a = (int)_This_arg;
         return a;
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocator(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocator(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1308,9 +1308,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJsonObjectEntryViaAllocator(std.gv* a, std.eh* _Ptr, std.eh* b)
+    internal static unsafe void ConstructJsonObjectEntryViaAllocator(std.allocator_Tree_node_object* a, std.pair_string_value* _Ptr, std.pair_string_value* b)
     {
-        std.eh* _Ptr_owned = _Ptr;
+        std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
         try
         {
@@ -1333,7 +1333,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.cu* ForwardStringAlt(std.cu* _Arg)
+    internal static unsafe std.basic_string* ForwardStringAlt(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -1343,17 +1343,17 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.ih* ForwardJsonObjectKeyTuple(std.ih* _Arg)
+    internal static unsafe std.tuple_string_ref* ForwardJsonObjectKeyTuple(std.tuple_string_ref* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.dd* ForwardEmptyTuple(std.dd* _Arg)
+    internal static unsafe std.tuple_empty* ForwardEmptyTuple(std.tuple_empty* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocatorAlt(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1378,32 +1378,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocator(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
         return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std.ii* InitJsonObjectKeyTupleValue(std.ii* a, std.cu* _Arg)
+    internal static unsafe std._Tuple_val_string_ref* InitJsonObjectKeyTupleValue(std._Tuple_val_string_ref* a, std.basic_string* _Arg)
     {
         *(int*)a = (int)_Arg;
         return a;
     }
 
-    internal static unsafe std.bg* InitJsonObjectConstIteratorAlt(std.bg* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt(std._Tree_const_iterator_object* a)
     {
-        std.bs* _Pfinal = (std.bs*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
         InitJsonObjectIteratorBaseAlt(_Pfinal);
         return a;
     }
 
-    internal static unsafe std.bg* InitJsonObjectConstIteratorAlt2(std.bg* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt2(std._Tree_const_iterator_object* a)
     {
         *(int*)a = 0;
         return a;
     }
 
-    internal static unsafe std.bs* InitJsonObjectIteratorBaseAlt2(std.bs* a)
+    internal static unsafe std._Tree_unchecked_const_iterator_object* InitJsonObjectIteratorBaseAlt2(std._Tree_unchecked_const_iterator_object* a)
     {
         *(int*)a = 0;
         return a;
@@ -1466,12 +1466,12 @@ internal partial class Module1
         return _Result;
     }
 
-    internal static unsafe void ConstructJsonObjectEntryPiecewise(std.fz* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewise(std._Wrap_alloc_Tree_node_object* a, std.pair_string_value* _Ptr, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
     {
-        ConstructJsonObjectEntryPiecewiseViaAllocator((std.gv*)a, _Ptr, b, c, d);
+        ConstructJsonObjectEntryPiecewiseViaAllocator((std.allocator_Tree_node_object*)a, _Ptr, b, c, d);
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocatorAlt2(std.gg* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt2(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1496,15 +1496,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocatorAlt(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al)
+    internal static unsafe picojson.value* UninitializedMoveJsonValuesWithAllocatorAlt(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
         return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std.eg* InitJsonObjectIterator(std.eg* a)
+    internal static unsafe std._Tree_iterator_object* InitJsonObjectIterator(std._Tree_iterator_object* a)
     {
-        std.bs* _Pfinal = (std.bs*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
         InitJsonObjectIteratorBaseAlt(_Pfinal);
         return a;
     }
@@ -1512,12 +1512,12 @@ internal partial class Module1
     /// <summary>
     /// Largest node count allowed for this table; it is the same limit as in the next method.
     /// </summary>
-    internal static unsafe uint JsonObjectMaxSize(std.bh* a)
+    internal static unsafe uint JsonObjectMaxSize(std._Tree_object* a)
     {
         return 76695844u;
     }
 
-    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std.fz* a, std._Nil __unnamed001)
+    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std._Wrap_alloc_Tree_node_object* a, std._Nil __unnamed001)
     {
         return 76695844u;
     }
@@ -1569,7 +1569,7 @@ internal partial class Module1
     /// move back inline and the buffer is freed. The string is left inline (capacity 15) with
     /// size _Newsize.
     /// </summary>
-    internal static unsafe void StringTidy(std.cu* a, bool _Built, uint _Newsize)
+    internal static unsafe void StringTidy(std.basic_string* a, bool _Built, uint _Newsize)
     {
         if (_Built && (uint)(*(int*)((byte*)a + 20)) >= 16U)
         {
@@ -1591,7 +1591,7 @@ internal partial class Module1
     /// Makes room for _Newsize characters before an assign; the old characters are not kept. A new
     /// buffer is count | 15 or capacity plus half, whichever is larger, within max_size.
     /// </summary>
-    private static unsafe sbyte* StringReserveForAssign(std.cu* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
+    private static unsafe sbyte* StringReserveForAssign(std.basic_string* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
     {
         if (StringMaxSize(a) < _Newsize)
         {
@@ -1629,7 +1629,7 @@ internal partial class Module1
     /// <summary>
     /// assign(_Ptr, _Count); _Ptr may point into this string.
     /// </summary>
-    internal static unsafe std.cu* StringAssign(std.cu* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, sbyte* _Ptr, uint _Count)
     {
         sbyte* _Data = StringReserveForAssign(a, _Count, _Ptr, _Count);
         if (_Data != _Ptr)
@@ -1645,7 +1645,7 @@ internal partial class Module1
     /// <summary>
     /// assign(_Count, _Ch).
     /// </summary>
-    internal static unsafe std.cu* StringAssign(std.cu* a, uint _Count, sbyte _Ch)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, uint _Count, sbyte _Ch)
     {
         sbyte* _Data = StringReserveForAssign(a, _Count, null, 0U);
         for (uint i = 0U; i < _Count; i++)
@@ -1662,7 +1662,7 @@ internal partial class Module1
     /// assign(_Right, _Roff, _Count): _Count is clipped to what _Right holds past _Roff; _Right may
     /// be this string.
     /// </summary>
-    internal static unsafe std.cu* StringAssign(std.cu* a, std.cu* _Right, uint _Roff, uint _Count)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint _Rsize = (uint)(*(int*)((byte*)_Right + 16));
         if (_Rsize < _Roff)
@@ -1683,7 +1683,7 @@ internal partial class Module1
     /// Moves _Right into the empty string a: inline characters are copied, a buffer is taken over,
     /// and _Right is left empty.
     /// </summary>
-    internal static unsafe void StringMoveFrom(std.cu* a, std.cu* _Right)
+    internal static unsafe void StringMoveFrom(std.basic_string* a, std.basic_string* _Right)
     {
         if ((uint)(*(int*)((byte*)_Right + 20)) < 16U)
         {
@@ -1703,7 +1703,7 @@ internal partial class Module1
     /// <summary>
     /// compare(_Off, _N0, _Ptr, _Count): bytes compare unsigned, then the shorter sorts first.
     /// </summary>
-    internal static unsafe int StringCompare(std.cu* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    internal static unsafe int StringCompare(std.basic_string* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
     {
         uint _Size = (uint)(*(int*)((byte*)a + 16));
         if (_Size < _Off)
@@ -1732,7 +1732,7 @@ internal partial class Module1
     /// <summary>
     /// String copy-assignment into the live string a.
     /// </summary>
-    internal static unsafe std.cu* StringCopyAssign(std.cu* a, std.cu* _Right)
+    internal static unsafe std.basic_string* StringCopyAssign(std.basic_string* a, std.basic_string* _Right)
     {
         if (a != _Right)
         {
@@ -1745,7 +1745,7 @@ internal partial class Module1
     /// <summary>
     /// Move-constructs a string into raw storage.
     /// </summary>
-    internal static unsafe void StringMoveConstruct(std.cu* a, std.cu* _Right)
+    internal static unsafe void StringMoveConstruct(std.basic_string* a, std.basic_string* _Right)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 0;
@@ -1768,15 +1768,15 @@ internal partial class Module1
             {
                 *(int*)(a + offset + 16) = 0;
                 *(int*)(a + offset + 20) = 0;
-                StringTidy((std.cu*)(a + offset), false, 0u);
-                StringAssign((std.cu*)(a + offset), (std.cu*)(_Right + offset), 0u, uint.MaxValue);
+                StringTidy((std.basic_string*)(a + offset), false, 0u);
+                StringAssign((std.basic_string*)(a + offset), (std.basic_string*)(_Right + offset), 0u, uint.MaxValue);
             }
         }
         catch
         {
             while ((offset -= 24) >= 4)
             {
-                StringTidy((std.cu*)(a + offset), true, 0u);
+                StringTidy((std.basic_string*)(a + offset), true, 0u);
             }
             throw;
         }
@@ -1790,7 +1790,7 @@ internal partial class Module1
         *(int*)a = *(int*)_Right;
         for (int offset = 4; offset < size; offset += 24)
         {
-            StringMoveConstruct((std.cu*)(a + offset), (std.cu*)(_Right + offset));
+            StringMoveConstruct((std.basic_string*)(a + offset), (std.basic_string*)(_Right + offset));
         }
     }
 
@@ -1801,16 +1801,16 @@ internal partial class Module1
     {
         for (int offset = size - 24; offset >= 4; offset -= 24)
         {
-            StringTidy((std.cu*)(a + offset), true, 0u);
+            StringTidy((std.basic_string*)(a + offset), true, 0u);
         }
     }
 
-    internal static unsafe void InitJsonObjectIteratorBase(std.bs* a)
+    internal static unsafe void InitJsonObjectIteratorBase(std._Tree_unchecked_const_iterator_object* a)
     {
         *(int*)a = 0;
     }
 
-    internal static unsafe void InitJsonObjectIteratorBaseAlt(std.bs* a)
+    internal static unsafe void InitJsonObjectIteratorBaseAlt(std._Tree_unchecked_const_iterator_object* a)
     {
         *(int*)a = 0;
     }
@@ -1853,17 +1853,17 @@ internal partial class Module1
         *(int*)a = _Type;
         if (_Type == 3)
         {
-            std.cu* _Str = (std.cu*)AllocateElements(1U, 24U, true);
+            std.basic_string* _Str = (std.basic_string*)AllocateElements(1U, 24U, true);
             *(int*)((byte*)_Str + 16) = 0;
             *(int*)((byte*)_Str + 20) = 0;
             StringTidy(_Str, false, 0U);
-            StringAssign(_Str, *(std.cu**)((byte*)_Right + 8), 0U, uint.MaxValue);
+            StringAssign(_Str, *(std.basic_string**)((byte*)_Right + 8), 0U, uint.MaxValue);
             *(int*)((byte*)a + 8) = (int)_Str;
         }
         else if (_Type == 4)
         {
-            std.de* _Src = *(std.de**)((byte*)_Right + 8);
-            std.de* _Arr = (std.de*)AllocateElements(1U, 12U, true);
+            std.vector_value* _Src = *(std.vector_value**)((byte*)_Right + 8);
+            std.vector_value* _Arr = (std.vector_value*)AllocateElements(1U, 12U, true);
             *(int*)_Arr = 0;
             *((int*)_Arr + 1) = 0;
             *((int*)_Arr + 2) = 0;
@@ -1873,16 +1873,16 @@ internal partial class Module1
                 picojson.value* _Ptr = (picojson.value*)AllocateElements(_Count, 16U, true);
                 *(int*)_Arr = (int)_Ptr;
                 *((int*)_Arr + 2) = (int)(_Ptr + _Count);
-                *((int*)_Arr + 1) = (int)UninitializedCopyJsonValuesWithAllocator(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std.gd*)_Arr);
+                *((int*)_Arr + 1) = (int)UninitializedCopyJsonValuesWithAllocator(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std._Wrap_alloc_value*)_Arr);
             }
 
             *(int*)((byte*)a + 8) = (int)_Arr;
         }
         else if (_Type == 5)
         {
-            std.bh* _Src = *(std.bh**)((byte*)_Right + 8);
-            std.bh* _Map = (std.bh*)AllocateElements(1U, 8U, true);
-            std.fx* _Head = (std.fx*)AllocateElements(1U, 56U, true);
+            std._Tree_object* _Src = *(std._Tree_object**)((byte*)_Right + 8);
+            std._Tree_object* _Map = (std._Tree_object*)AllocateElements(1U, 8U, true);
+            std._Tree_node_object* _Head = (std._Tree_node_object*)AllocateElements(1U, 56U, true);
             *(int*)_Head = (int)_Head;
             *((int*)_Head + 1) = (int)_Head;
             *((int*)_Head + 2) = (int)_Head;
@@ -1890,12 +1890,12 @@ internal partial class Module1
             *((byte*)_Head + 13) = 1;
             *(int*)_Map = (int)_Head;
             *((int*)_Map + 1) = 0;
-            std.fx* _Srchead = *(std.fx**)_Src;
-            std.fx* _Root = JsonObjectCopySubtree(_Map, *JsonObjectNodeParent(_Srchead), _Srchead, _Head);
+            std._Tree_node_object* _Srchead = *(std._Tree_node_object**)_Src;
+            std._Tree_node_object* _Root = JsonObjectCopySubtree(_Map, *JsonObjectNodeParent(_Srchead), _Srchead, _Head);
             *JsonObjectNodeParent(_Head) = _Root;
             if (_Root != _Head)
             {
-                std.fx* _Node = _Root;
+                std._Tree_node_object* _Node = _Root;
                 while (*((byte*)*JsonObjectNodeLeft(_Node) + 13) == 0)
                 {
                     _Node = *JsonObjectNodeLeft(_Node);
@@ -1924,14 +1924,14 @@ internal partial class Module1
     /// Copies the subtree at _Srcnode (ending at the source head) under _Parent, with the same
     /// shape and colours; gives the copy's root, or the new head for an empty subtree.
     /// </summary>
-    private static unsafe std.fx* JsonObjectCopySubtree(std.bh* a, std.fx* _Srcnode, std.fx* _Srchead, std.fx* _Parent)
+    private static unsafe std._Tree_node_object* JsonObjectCopySubtree(std._Tree_object* a, std._Tree_node_object* _Srcnode, std._Tree_node_object* _Srchead, std._Tree_node_object* _Parent)
     {
         if (_Srcnode == _Srchead)
         {
-            return *(std.fx**)a;
+            return *(std._Tree_node_object**)a;
         }
 
-        std.fx* _Node = JsonObjectCopyNode(a, (std.eh*)((byte*)_Srcnode + 16), new std.bh._Copy_tag(), new std.bl());
+        std._Tree_node_object* _Node = JsonObjectCopyNode(a, (std.pair_string_value*)((byte*)_Srcnode + 16), new std._Tree_object._Copy_tag(), new std.false_type());
         *JsonObjectNodeParent(_Node) = _Parent;
         *((byte*)_Node + 12) = *((byte*)_Srcnode + 12);
         *JsonObjectNodeLeft(_Node) = JsonObjectCopySubtree(a, *JsonObjectNodeLeft(_Srcnode), _Srchead, _Node);
@@ -1947,16 +1947,16 @@ internal partial class Module1
         int _Type = *(int*)a;
         if (_Type == 3)
         {
-            std.cu* _Str = *(std.cu**)((byte*)a + 8);
+            std.basic_string* _Str = *(std.basic_string**)((byte*)a + 8);
             StringTidy(_Str, true, 0U);
             DeallocateElements(_Str, 1U, 24U);
         }
         else if (_Type == 4)
         {
-            std.de* _Arr = *(std.de**)((byte*)a + 8);
+            std.vector_value* _Arr = *(std.vector_value**)((byte*)a + 8);
             if (*(int*)_Arr != 0)
             {
-                DestroyJsonValueRange(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std.gd*)_Arr);
+                DestroyJsonValueRange(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std._Wrap_alloc_value*)_Arr);
                 DeallocateElements(*(picojson.value**)_Arr, JsonValueVectorCapacity(_Arr), 16U);
             }
 
@@ -1964,21 +1964,21 @@ internal partial class Module1
         }
         else if (_Type == 5)
         {
-            std.ga* _Map = *(std.ga**)((byte*)a + 8);
-            std.fx* _Head = *(std.fx**)_Map;
+            std._Tree_comp_alloc_object* _Map = *(std._Tree_comp_alloc_object**)((byte*)a + 8);
+            std._Tree_node_object* _Head = *(std._Tree_node_object**)_Map;
             JsonObjectEraseSubtree(_Map, *JsonObjectNodeParent(_Head));
             JsonObjectFreeNode(_Map, _Head);
             DeallocateElements(_Map, 1U, 8U);
         }
     }
 
-    private static unsafe void JsonObjectEraseSubtree(std.ga* a, std.fx* _Node)
+    private static unsafe void JsonObjectEraseSubtree(std._Tree_comp_alloc_object* a, std._Tree_node_object* _Node)
     {
         while (*((byte*)_Node + 13) == 0)
         {
             JsonObjectEraseSubtree(a, *JsonObjectNodeRight(_Node));
-            std.fx* _Left = *JsonObjectNodeLeft(_Node);
-            StringTidy((std.cu*)((byte*)_Node + 16), true, 0U);
+            std._Tree_node_object* _Left = *JsonObjectNodeLeft(_Node);
+            StringTidy((std.basic_string*)((byte*)_Node + 16), true, 0U);
             JsonValueDestroy((picojson.value*)((byte*)_Node + 40));
             JsonObjectFreeNode(a, _Node);
             _Node = _Left;
@@ -1989,7 +1989,7 @@ internal partial class Module1
     /// Copies [_First, _Last) into raw storage at _Dest; if a copy throws, what was built is
     /// destroyed again.
     /// </summary>
-    internal static unsafe picojson.value* UninitializedCopyJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    internal static unsafe picojson.value* UninitializedCopyJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
     {
         picojson.value* _Next = _Dest;
         try
@@ -2011,7 +2011,7 @@ internal partial class Module1
     /// <summary>
     /// The moving form of UninitializedCopyJsonValueRange; values have no move constructor, so they are copied.
     /// </summary>
-    internal static unsafe picojson.value* UninitializedMoveJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std.gd* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe picojson.value* UninitializedMoveJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, __unnamed005);
     }
@@ -2020,7 +2020,7 @@ internal partial class Module1
     /// _Reserve: when fewer than _Count slots are free, the elements move to a block grown by
     /// GrowJsonValueCapacity, and the old block is destroyed and freed.
     /// </summary>
-    internal static unsafe void ReserveJsonValueVector(std.de* a, uint _Count)
+    internal static unsafe void ReserveJsonValueVector(std.vector_value* a, uint _Count)
     {
         if (JsonValueVectorUnusedCapacity(a) >= _Count)
         {
@@ -2028,7 +2028,7 @@ internal partial class Module1
         }
 
         uint _Size = (uint)(*((int*)a + 1) - *(int*)a >> 4);
-        if (JsonValueAllocatorMaxSizeOf((std.gg*)a) - _Size < _Count)
+        if (JsonValueAllocatorMaxSizeOf((std.allocator_value*)a) - _Size < _Count)
         {
             throw new System.InvalidOperationException("vector<T> too long");
         }
@@ -2047,7 +2047,7 @@ internal partial class Module1
 
         if (*(int*)a != 0)
         {
-            DestroyJsonValueRange(*(picojson.value**)a, *((picojson.value**)a + 1), (std.gd*)a);
+            DestroyJsonValueRange(*(picojson.value**)a, *((picojson.value**)a + 1), (std._Wrap_alloc_value*)a);
             DeallocateElements(*(picojson.value**)a, JsonValueVectorCapacity(a), 16U);
         }
 
@@ -2059,12 +2059,12 @@ internal partial class Module1
     /// <summary>
     /// _Buynode: a new red node whose three links point at the head, holding a copy of *_Val.
     /// </summary>
-    internal static unsafe std.fx* JsonObjectBuyNode(std.ga* a, std.eh* _Val)
+    internal static unsafe std._Tree_node_object* JsonObjectBuyNode(std._Tree_comp_alloc_object* a, std.pair_string_value* _Val)
     {
-        std.fx* _Pnode = JsonObjectBuyBareNode(a);
+        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(a);
         try
         {
-            ConstructJsonObjectEntryWithAllocator((std.gv*)a, (std.eh*)((byte*)_Pnode + 16), _Val);
+            ConstructJsonObjectEntryWithAllocator((std.allocator_Tree_node_object*)a, (std.pair_string_value*)((byte*)_Pnode + 16), _Val);
         }
         catch
         {
@@ -2075,9 +2075,9 @@ internal partial class Module1
         return _Pnode;
     }
 
-    private static unsafe std.fx* JsonObjectBuyBareNode(std.ga* a)
+    private static unsafe std._Tree_node_object* JsonObjectBuyBareNode(std._Tree_comp_alloc_object* a)
     {
-        std.fx* _Pnode = (std.fx*)AllocateElements(1U, 56U, true);
+        std._Tree_node_object* _Pnode = (std._Tree_node_object*)AllocateElements(1U, 56U, true);
         *(int*)_Pnode = *(int*)a;
         *((int*)_Pnode + 1) = *(int*)a;
         *((int*)_Pnode + 2) = *(int*)a;
@@ -2089,12 +2089,12 @@ internal partial class Module1
     /// <summary>
     /// _Buynode from piecewise arguments: the key is copied and the value starts as null.
     /// </summary>
-    internal static unsafe std.fx* JsonObjectBuyNodePiecewise(std.ga* a, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe std._Tree_node_object* JsonObjectBuyNodePiecewise(std._Tree_comp_alloc_object* a, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
     {
-        std.fx* _Pnode = JsonObjectBuyBareNode(a);
+        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(a);
         try
         {
-            ConstructJsonObjectEntryPiecewise((std.fz*)a, (std.eh*)((byte*)_Pnode + 16), b, c, d);
+            ConstructJsonObjectEntryPiecewise((std._Wrap_alloc_Tree_node_object*)a, (std.pair_string_value*)((byte*)_Pnode + 16), b, c, d);
         }
         catch
         {
@@ -2108,19 +2108,19 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs a key and value pair into raw storage.
     /// </summary>
-    internal static unsafe void CopyConstructJsonObjectEntry(std.eh* a, std.eh* _Right)
+    internal static unsafe void CopyConstructJsonObjectEntry(std.pair_string_value* a, std.pair_string_value* _Right)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 0;
-        StringTidy((std.cu*)a, false, 0U);
-        StringAssign((std.cu*)a, (std.cu*)_Right, 0U, uint.MaxValue);
+        StringTidy((std.basic_string*)a, false, 0U);
+        StringAssign((std.basic_string*)a, (std.basic_string*)_Right, 0U, uint.MaxValue);
         try
         {
             JsonValueCopy((picojson.value*)((byte*)a + 24), (picojson.value*)((byte*)_Right + 24));
         }
         catch
         {
-            StringTidy((std.cu*)a, true, 0U);
+            StringTidy((std.basic_string*)a, true, 0U);
             throw;
         }
     }
@@ -2128,12 +2128,12 @@ internal partial class Module1
     /// <summary>
     /// Piecewise construct: the key is a copy of the string the tuple refers to, the value null.
     /// </summary>
-    internal static unsafe void ConstructJsonObjectEntryPiecewiseViaAllocator(std.gv* a, std.eh* _Ptr, std.piecewise_construct_t* b, std.ih* c, std.dd* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewiseViaAllocator(std.allocator_Tree_node_object* a, std.pair_string_value* _Ptr, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
     {
         *(int*)((byte*)_Ptr + 16) = 0;
         *(int*)((byte*)_Ptr + 20) = 0;
-        StringTidy((std.cu*)_Ptr, false, 0U);
-        StringAssign((std.cu*)_Ptr, *(std.cu**)c, 0U, uint.MaxValue);
+        StringTidy((std.basic_string*)_Ptr, false, 0U);
+        StringAssign((std.basic_string*)_Ptr, *(std.basic_string**)c, 0U, uint.MaxValue);
         *(int*)((byte*)_Ptr + 24) = 0;
         *(long*)((byte*)_Ptr + 32) = 0L;
     }
@@ -2143,11 +2143,11 @@ internal partial class Module1
     /// it allow, else where a search from the root puts it. A key already held keeps its node and
     /// the new one is destroyed. *b receives the node that holds the key.
     /// </summary>
-    internal static unsafe std.eg* JsonObjectInsertHint(std.bh* a, std.eg* b, std.bg _Where, std.eh* _Val, std.fx* _Newnode)
+    internal static unsafe std._Tree_iterator_object* JsonObjectInsertHint(std._Tree_object* a, std._Tree_iterator_object* b, std._Tree_const_iterator_object _Where, std.pair_string_value* _Val, std._Tree_node_object* _Newnode)
     {
-        std.fx* _Head = *(std.fx**)a;
-        std.fx* _Wnode = *(std.fx**)&_Where;
-        std.cu* _Key = (std.cu*)_Val;
+        std._Tree_node_object* _Head = *(std._Tree_node_object**)a;
+        std._Tree_node_object* _Wnode = *(std._Tree_node_object**)&_Where;
+        std.basic_string* _Key = (std.basic_string*)_Val;
         if (JsonObjectSize(a) == 0U)
         {
             *(int*)b = (int)JsonObjectInsertAt(a, true, _Head, _Newnode);
@@ -2156,7 +2156,7 @@ internal partial class Module1
 
         if (_Wnode == *JsonObjectNodeLeft(_Head))
         {
-            if (StringLess(_Key, (std.cu*)((byte*)_Wnode + 16)))
+            if (StringLess(_Key, (std.basic_string*)((byte*)_Wnode + 16)))
             {
                 *(int*)b = (int)JsonObjectInsertAt(a, true, _Wnode, _Newnode);
                 return b;
@@ -2164,26 +2164,26 @@ internal partial class Module1
         }
         else if (_Wnode == _Head)
         {
-            if (StringLess((std.cu*)((byte*)*JsonObjectNodeRight(_Head) + 16), _Key))
+            if (StringLess((std.basic_string*)((byte*)*JsonObjectNodeRight(_Head) + 16), _Key))
             {
                 *(int*)b = (int)JsonObjectInsertAt(a, false, *JsonObjectNodeRight(_Head), _Newnode);
                 return b;
             }
         }
-        else if (StringLess(_Key, (std.cu*)((byte*)_Wnode + 16)))
+        else if (StringLess(_Key, (std.basic_string*)((byte*)_Wnode + 16)))
         {
-            std.fx* _Prev = JsonObjectNodePrev(_Head, _Wnode);
-            if (StringLess((std.cu*)((byte*)_Prev + 16), _Key))
+            std._Tree_node_object* _Prev = JsonObjectNodePrev(_Head, _Wnode);
+            if (StringLess((std.basic_string*)((byte*)_Prev + 16), _Key))
             {
                 bool _Noright = *((byte*)*JsonObjectNodeRight(_Prev) + 13) != 0;
                 *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
                 return b;
             }
         }
-        else if (StringLess((std.cu*)((byte*)_Wnode + 16), _Key))
+        else if (StringLess((std.basic_string*)((byte*)_Wnode + 16), _Key))
         {
-            std.fx* _Next = JsonObjectNodeNext(_Head, _Wnode);
-            if (_Next == _Head || StringLess(_Key, (std.cu*)((byte*)_Next + 16)))
+            std._Tree_node_object* _Next = JsonObjectNodeNext(_Head, _Wnode);
+            if (_Next == _Head || StringLess(_Key, (std.basic_string*)((byte*)_Next + 16)))
             {
                 bool _Noright = *((byte*)*JsonObjectNodeRight(_Wnode) + 13) != 0;
                 *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
@@ -2191,17 +2191,17 @@ internal partial class Module1
             }
         }
 
-        std.fx* _Trynode = *JsonObjectNodeParent(_Head);
-        std.fx* _Wherenode = _Head;
+        std._Tree_node_object* _Trynode = *JsonObjectNodeParent(_Head);
+        std._Tree_node_object* _Wherenode = _Head;
         bool _Addleft = true;
         while (*((byte*)_Trynode + 13) == 0)
         {
             _Wherenode = _Trynode;
-            _Addleft = StringLess(_Key, (std.cu*)((byte*)_Trynode + 16));
+            _Addleft = StringLess(_Key, (std.basic_string*)((byte*)_Trynode + 16));
             _Trynode = _Addleft ? *JsonObjectNodeLeft(_Trynode) : *JsonObjectNodeRight(_Trynode);
         }
 
-        std.fx* _Before = _Wherenode;
+        std._Tree_node_object* _Before = _Wherenode;
         if (_Addleft)
         {
             if (_Wherenode == *JsonObjectNodeLeft(_Head))
@@ -2213,20 +2213,20 @@ internal partial class Module1
             _Before = JsonObjectNodePrev(_Head, _Wherenode);
         }
 
-        if (StringLess((std.cu*)((byte*)_Before + 16), _Key))
+        if (StringLess((std.basic_string*)((byte*)_Before + 16), _Key))
         {
             *(int*)b = (int)JsonObjectInsertAt(a, _Addleft, _Wherenode, _Newnode);
             return b;
         }
 
-        StringTidy((std.cu*)((byte*)_Newnode + 16), true, 0U);
+        StringTidy((std.basic_string*)((byte*)_Newnode + 16), true, 0U);
         JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
-        JsonObjectFreeNode((std.ga*)a, _Newnode);
+        JsonObjectFreeNode((std._Tree_comp_alloc_object*)a, _Newnode);
         *(int*)b = (int)_Before;
         return b;
     }
 
-    private static unsafe std.fx* JsonObjectNodePrev(std.fx* _Head, std.fx* _Node)
+    private static unsafe std._Tree_node_object* JsonObjectNodePrev(std._Tree_node_object* _Head, std._Tree_node_object* _Node)
     {
         if (*((byte*)*JsonObjectNodeLeft(_Node) + 13) == 0)
         {
@@ -2239,7 +2239,7 @@ internal partial class Module1
             return _Node;
         }
 
-        std.fx* _Parent;
+        std._Tree_node_object* _Parent;
         while (*((byte*)(_Parent = *JsonObjectNodeParent(_Node)) + 13) == 0 && _Node == *JsonObjectNodeLeft(_Parent))
         {
             _Node = _Parent;
@@ -2248,7 +2248,7 @@ internal partial class Module1
         return _Parent;
     }
 
-    private static unsafe std.fx* JsonObjectNodeNext(std.fx* _Head, std.fx* _Node)
+    private static unsafe std._Tree_node_object* JsonObjectNodeNext(std._Tree_node_object* _Head, std._Tree_node_object* _Node)
     {
         if (*((byte*)*JsonObjectNodeRight(_Node) + 13) == 0)
         {
@@ -2261,7 +2261,7 @@ internal partial class Module1
             return _Node;
         }
 
-        std.fx* _Parent;
+        std._Tree_node_object* _Parent;
         while (*((byte*)(_Parent = *JsonObjectNodeParent(_Node)) + 13) == 0 && _Node == *JsonObjectNodeRight(_Parent))
         {
             _Node = _Parent;
@@ -2274,14 +2274,14 @@ internal partial class Module1
     /// _Insert_at: links _Newnode as the left or right child of _Wherenode, counts it, and
     /// rebalances red-black from there up (red is 0, black 1).
     /// </summary>
-    private static unsafe std.fx* JsonObjectInsertAt(std.bh* a, bool _Addleft, std.fx* _Wherenode, std.fx* _Newnode)
+    private static unsafe std._Tree_node_object* JsonObjectInsertAt(std._Tree_object* a, bool _Addleft, std._Tree_node_object* _Wherenode, std._Tree_node_object* _Newnode)
     {
-        std.fx* _Head = *(std.fx**)a;
+        std._Tree_node_object* _Head = *(std._Tree_node_object**)a;
         if (JsonObjectMaxSize(a) - 1U <= JsonObjectSize(a))
         {
-            StringTidy((std.cu*)((byte*)_Newnode + 16), true, 0U);
+            StringTidy((std.basic_string*)((byte*)_Newnode + 16), true, 0U);
             JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
-            JsonObjectFreeNode((std.ga*)a, _Newnode);
+            JsonObjectFreeNode((std._Tree_comp_alloc_object*)a, _Newnode);
             throw new System.InvalidOperationException("map/set<T> too long");
         }
 
@@ -2310,13 +2310,13 @@ internal partial class Module1
             }
         }
 
-        std.fx* _Pnode = _Newnode;
+        std._Tree_node_object* _Pnode = _Newnode;
         while (*((byte*)*JsonObjectNodeParent(_Pnode) + 12) == 0)
         {
-            std.fx* _Parent = *JsonObjectNodeParent(_Pnode);
-            std.fx* _Grand = *JsonObjectNodeParent(_Parent);
+            std._Tree_node_object* _Parent = *JsonObjectNodeParent(_Pnode);
+            std._Tree_node_object* _Grand = *JsonObjectNodeParent(_Parent);
             bool _Leftside = _Parent == *JsonObjectNodeLeft(_Grand);
-            std.fx* _Uncle = _Leftside ? *JsonObjectNodeRight(_Grand) : *JsonObjectNodeLeft(_Grand);
+            std._Tree_node_object* _Uncle = _Leftside ? *JsonObjectNodeRight(_Grand) : *JsonObjectNodeLeft(_Grand);
             if (*((byte*)_Uncle + 12) == 0)
             {
                 *((byte*)_Parent + 12) = 1;
@@ -2344,11 +2344,11 @@ internal partial class Module1
     /// <summary>
     /// Rotates left (the right child rises) when _Left is true, else right.
     /// </summary>
-    private static unsafe void JsonObjectRotate(std.fx* _Head, std.fx* _Wherenode, bool _Left)
+    private static unsafe void JsonObjectRotate(std._Tree_node_object* _Head, std._Tree_node_object* _Wherenode, bool _Left)
     {
-        std.fx** _Up = _Left ? JsonObjectNodeRight(_Wherenode) : JsonObjectNodeLeft(_Wherenode);
-        std.fx* _Pnode = *_Up;
-        std.fx** _Down = _Left ? JsonObjectNodeLeft(_Pnode) : JsonObjectNodeRight(_Pnode);
+        std._Tree_node_object** _Up = _Left ? JsonObjectNodeRight(_Wherenode) : JsonObjectNodeLeft(_Wherenode);
+        std._Tree_node_object* _Pnode = *_Up;
+        std._Tree_node_object** _Down = _Left ? JsonObjectNodeLeft(_Pnode) : JsonObjectNodeRight(_Pnode);
         *_Up = *_Down;
         if (*((byte*)*_Down + 13) == 0)
         {

@@ -156,17 +156,17 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DestroyTaxComponent(TaxComponent* component)
 	{
-		StringTidy((std.cu*)((nint)component + 76), true, 0u);
-		StringTidy((std.cu*)((nint)component + 52), true, 0u);
-		StringTidy((std.cu*)((nint)component + 28), true, 0u);
-		StringTidy((std.cu*)((nint)component + 4), true, 0u);
+		StringTidy((std.basic_string*)((nint)component + 76), true, 0u);
+		StringTidy((std.basic_string*)((nint)component + 52), true, 0u);
+		StringTidy((std.basic_string*)((nint)component + 28), true, 0u);
+		StringTidy((std.basic_string*)((nint)component + 4), true, 0u);
 	}
 
 	/// <summary>
 	/// Iterators are compared only by the address they hold.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentConstIteratorDiffers(std.afa* iterator, std.afa* _Right)
+	internal unsafe static bool TaxComponentConstIteratorDiffers(std._Vector_const_iterator_TaxComponent* iterator, std._Vector_const_iterator_TaxComponent* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? true : false;
 	}
@@ -174,18 +174,18 @@ internal partial class Module1
 	/// <summary>
 	/// Steps by one 100-byte TaxComponent, because the iterator holds a raw element address.
 	/// </summary>
-	internal unsafe static std.afc* TaxComponentIteratorNext(std.afc* iterator)
+	internal unsafe static std._Vector_iterator_TaxComponent* TaxComponentIteratorNext(std._Vector_iterator_TaxComponent* iterator)
 	{
 		*(int*)iterator += 100;
 		return iterator;
 	}
 
-	internal unsafe static TaxComponent* TaxComponentIteratorValue(std.afc* iterator)
+	internal unsafe static TaxComponent* TaxComponentIteratorValue(std._Vector_iterator_TaxComponent* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static void PushBackTaxComponent(std.afb* vector, TaxComponent* _Val)
+	internal unsafe static void PushBackTaxComponent(std.vector_TaxComponent* vector, TaxComponent* _Val)
 	{
 		uint last = *(uint*)((nint)vector + 4);
 		// True when _Val lies outside the live range [first, last). Only then can _Val be read
@@ -267,7 +267,7 @@ internal partial class Module1
 	/// <summary>
 	/// Number of stored elements. A 500-byte span between first and last gives 5.
 	/// </summary>
-	internal unsafe static uint TaxComponentVectorSize(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorSize(std.vector_TaxComponent* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 100);
 	}
@@ -275,19 +275,19 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the last position, one past the final stored element.
 	/// </summary>
-	internal unsafe static std.afc* TaxComponentVectorEnd(std.afb* vector, std.afc* result)
+	internal unsafe static std._Vector_iterator_TaxComponent* TaxComponentVectorEnd(std.vector_TaxComponent* vector, std._Vector_iterator_TaxComponent* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
 	}
 
-	internal unsafe static std.afc* TaxComponentVectorBegin(std.afb* vector, std.afc* result)
+	internal unsafe static std._Vector_iterator_TaxComponent* TaxComponentVectorBegin(std.vector_TaxComponent* vector, std._Vector_iterator_TaxComponent* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal unsafe static void DestroyTaxComponentVector(std.afb* vector)
+	internal unsafe static void DestroyTaxComponentVector(std.vector_TaxComponent* vector)
 	{
 		TidyTaxComponentVector(vector);
 	}
@@ -295,7 +295,7 @@ internal partial class Module1
 	/// <summary>
 	/// All three words at zero is the empty state that TidyTaxComponentVector checks before freeing anything.
 	/// </summary>
-	internal unsafe static std.afb* InitTaxComponentVector(std.afb* vector)
+	internal unsafe static std.vector_TaxComponent* InitTaxComponentVector(std.vector_TaxComponent* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((nint)vector + 4) = 0;
@@ -309,87 +309,87 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentConstIteratorEquals(std.afa* iterator, std.afa* _Right)
+	internal unsafe static bool TaxComponentConstIteratorEquals(std._Vector_const_iterator_TaxComponent* iterator, std._Vector_const_iterator_TaxComponent* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? false : true;
 	}
 
-	internal unsafe static std.afa* TaxComponentConstIteratorNext(std.afa* iterator)
+	internal unsafe static std._Vector_const_iterator_TaxComponent* TaxComponentConstIteratorNext(std._Vector_const_iterator_TaxComponent* iterator)
 	{
 		*(int*)iterator = *(int*)iterator + 100;
 		return iterator;
 	}
 
-	internal unsafe static TaxComponent* TaxComponentIteratorValueAlt(std.afc* iterator)
+	internal unsafe static TaxComponent* TaxComponentIteratorValueAlt(std._Vector_iterator_TaxComponent* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static std.afc* InitTaxComponentIterator(std.afc* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_TaxComponent* InitTaxComponentIterator(std._Vector_iterator_TaxComponent* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static void DeallocateTaxComponents(std.afe* allocator, TaxComponent* _Ptr, uint _Count)
+	internal unsafe static void DeallocateTaxComponents(std._Wrap_alloc_TaxComponent* allocator, TaxComponent* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 100u);
 	}
 
-	internal unsafe static std.afe* SelectTaxComponentAllocator(std.afe* allocator, std.afe* other, std._Nil nil)
+	internal unsafe static std._Wrap_alloc_TaxComponent* SelectTaxComponentAllocator(std._Wrap_alloc_TaxComponent* allocator, std._Wrap_alloc_TaxComponent* other, std._Nil nil)
 	{
 		return other;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorage(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorage(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)((nint)values + 8);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorLast(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLast(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)((nint)values + 4);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorLastConst(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLastConst(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)((nint)values + 4);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorFirst(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirst(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)values;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorFirstConst(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirstConst(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)values;
 	}
 
-	internal unsafe static std.afh* TaxComponentVectorValues(std.afg* values)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValues(std._Vector_alloc_TaxComponent* values)
 	{
-		return (std.afh*)values;
+		return (std._Vector_val_TaxComponent*)values;
 	}
 
-	internal unsafe static std.afe* TaxComponentVectorAllocator(std.afg* values)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* values)
 	{
-		return (std.afe*)values;
+		return (std._Wrap_alloc_TaxComponent*)values;
 	}
 
-	internal unsafe static std.afe* TaxComponentVectorAllocatorConst(std.afg* values)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocatorConst(std._Vector_alloc_TaxComponent* values)
 	{
-		return (std.afe*)values;
+		return (std._Wrap_alloc_TaxComponent*)values;
 	}
 
-	internal unsafe static void DestroyTaxComponentVectorAlloc(std.afg* values)
-	{
-	}
-
-	internal unsafe static void ChangeTaxComponentVectorAllocator(std.afg* values, std.afe* _Al)
+	internal unsafe static void DestroyTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* values)
 	{
 	}
 
-	internal unsafe static std.afg* InitTaxComponentVectorAlloc(std.afg* values, std.afi* _Al)
+	internal unsafe static void ChangeTaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* values, std._Wrap_alloc_TaxComponent* _Al)
+	{
+	}
+
+	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* values, std.allocator_TaxComponent* _Al)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -397,7 +397,7 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static std.afg* InitTaxComponentVectorAllocAlt(std.afg* values, std.afi* _Al)
+	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAllocAlt(std._Vector_alloc_TaxComponent* values, std.allocator_TaxComponent* _Al)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -405,7 +405,7 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static void OrphanTaxComponentRange(std.afb* vector, TaxComponent* first, TaxComponent* last)
+	internal unsafe static void OrphanTaxComponentRange(std.vector_TaxComponent* vector, TaxComponent* first, TaxComponent* last)
 	{
 	}
 
@@ -414,7 +414,7 @@ internal partial class Module1
 	/// not by count. All three words are then zeroed, so a second call finds first == 0 and does
 	/// nothing.
 	/// </summary>
-	internal unsafe static void TidyTaxComponentVector(std.afb* vector)
+	internal unsafe static void TidyTaxComponentVector(std.vector_TaxComponent* vector)
 	{
 		uint first = *(uint*)vector;
 		if (first != 0)
@@ -444,7 +444,7 @@ internal partial class Module1
 	/// _Reserve: when fewer than _Count slots are free, the elements move with max into a block
 	/// of GrowTaxComponentCapacity(size + _Count) elements, and the old block is destroyed and freed.
 	/// </summary>
-	internal unsafe static void ReserveTaxComponentVector(std.afb* vector, uint _Count)
+	internal unsafe static void ReserveTaxComponentVector(std.vector_TaxComponent* vector, uint _Count)
 	{
 		if (TaxComponentVectorUnusedCapacity(vector) < _Count)
 		{
@@ -454,20 +454,20 @@ internal partial class Module1
 			}
 			uint size = TaxComponentVectorSize(vector);
 			uint capacity = GrowTaxComponentCapacity(vector, size + _Count);
-			TaxComponent* block = AllocateTaxComponents((std.afe*)(void*)vector, capacity);
+			TaxComponent* block = AllocateTaxComponents((std._Wrap_alloc_TaxComponent*)(void*)vector, capacity);
 			try
 			{
 				TaxComponentVectorUninitializedMove(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4), block);
 			}
 			catch
 			{
-				DeallocateTaxComponents((std.afe*)(void*)vector, block, capacity);
+				DeallocateTaxComponents((std._Wrap_alloc_TaxComponent*)(void*)vector, block, capacity);
 				throw;
 			}
 			if (*(int*)vector != 0)
 			{
 				DestroyTaxComponentsInVector(vector, *(TaxComponent**)vector, *(TaxComponent**)((nint)vector + 4));
-				DeallocateTaxComponents((std.afe*)(void*)vector, *(TaxComponent**)vector, TaxComponentVectorCapacity(vector));
+				DeallocateTaxComponents((std._Wrap_alloc_TaxComponent*)(void*)vector, *(TaxComponent**)vector, TaxComponentVectorCapacity(vector));
 			}
 			*(int*)((nint)vector + 8) = (int)block + (int)(capacity * 100);
 			*(int*)((nint)vector + 4) = (int)block + (int)(size * 100);
@@ -476,7 +476,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentVectorContains(std.afb* vector, TaxComponent* _Ptr)
+	internal unsafe static bool TaxComponentVectorContains(std.vector_TaxComponent* vector, TaxComponent* _Ptr)
 	{
 		int result;
 		// True only when _Ptr points into [first, last). The last position itself and any spare
@@ -495,7 +495,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys each element in [_First, _Last) without releasing memory or moving last.
 	/// </summary>
-	internal unsafe static void DestroyTaxComponentsInVector(std.afb* vector, TaxComponent* _First, TaxComponent* _Last)
+	internal unsafe static void DestroyTaxComponentsInVector(std.vector_TaxComponent* vector, TaxComponent* _First, TaxComponent* _Last)
 	{
 		TaxComponent* current = _First;
 		if ((nuint)_First != (nuint)_Last)
@@ -513,7 +513,7 @@ internal partial class Module1
 	/// Clears without freeing: elements are destroyed and last is set back to first. The capacity
 	/// (end - first) is kept for reuse.
 	/// </summary>
-	internal unsafe static void ClearTaxComponentVector(std.afb* vector)
+	internal unsafe static void ClearTaxComponentVector(std.vector_TaxComponent* vector)
 	{
 		TaxComponent* last = *(TaxComponent**)((nint)vector + 4);
 		TaxComponent* current;
@@ -525,20 +525,20 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentVectorIsEmpty(std.afb* vector)
+	internal unsafe static bool TaxComponentVectorIsEmpty(std.vector_TaxComponent* vector)
 	{
 		// A list is empty when first == last. One that was never allocated has both at zero and
 		// also counts as empty.
 		return (*(int*)vector != *(int*)((nint)vector + 4)) ? false : true;
 	}
 
-	internal unsafe static std.afa* TaxComponentVectorEnd(std.afb* vector, std.afa* result)
+	internal unsafe static std._Vector_const_iterator_TaxComponent* TaxComponentVectorEnd(std.vector_TaxComponent* vector, std._Vector_const_iterator_TaxComponent* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
 	}
 
-	internal unsafe static std.afa* TaxComponentVectorBegin(std.afb* vector, std.afa* result)
+	internal unsafe static std._Vector_const_iterator_TaxComponent* TaxComponentVectorBegin(std.vector_TaxComponent* vector, std._Vector_const_iterator_TaxComponent* result)
 	{
 		*(int*)result = *(int*)vector;
 		return result;
@@ -547,47 +547,47 @@ internal partial class Module1
 	/// <summary>
 	/// Capacity in elements, measured up to end rather than last.
 	/// </summary>
-	internal unsafe static uint TaxComponentVectorCapacity(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorCapacity(std.vector_TaxComponent* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static std.afi* AssignTaxComponentAllocator(std.afi* allocator)
+	internal unsafe static std.allocator_TaxComponent* AssignTaxComponentAllocator(std.allocator_TaxComponent* allocator)
 	{
 		return allocator;
 	}
 
-	internal unsafe static std.afh* TaxComponentPairValues(std.afj* pair)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentPairValues(std._Compressed_pair_TaxComponent* pair)
 	{
-		return (std.afh*)pair;
+		return (std._Vector_val_TaxComponent*)pair;
 	}
 
-	internal unsafe static std.afe* TaxComponentPairAllocator(std.afj* pair)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentPairAllocator(std._Compressed_pair_TaxComponent* pair)
 	{
-		return (std.afe*)pair;
+		return (std._Wrap_alloc_TaxComponent*)pair;
 	}
 
-	internal unsafe static std.afe* TaxComponentPairAllocatorConst(std.afj* pair)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentPairAllocatorConst(std._Compressed_pair_TaxComponent* pair)
 	{
-		return (std.afe*)pair;
+		return (std._Wrap_alloc_TaxComponent*)pair;
 	}
 
-	internal unsafe static void TaxComponentConstIteratorCompat(std.afa* iterator, std.afa* other)
+	internal unsafe static void TaxComponentConstIteratorCompat(std._Vector_const_iterator_TaxComponent* iterator, std._Vector_const_iterator_TaxComponent* other)
 	{
 	}
 
-	internal unsafe static TaxComponent* TaxComponentConstIteratorValue(std.afa* iterator)
+	internal unsafe static TaxComponent* TaxComponentConstIteratorValue(std._Vector_const_iterator_TaxComponent* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
 
-	internal unsafe static std.afa* InitTaxComponentConstIterator(std.afa* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_const_iterator_TaxComponent* InitTaxComponentConstIterator(std._Vector_const_iterator_TaxComponent* iterator, TaxComponent* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
 	}
 
-	internal unsafe static std.afi* CopyTaxComponentAllocator(std.afi* allocator, std.afi* _Al)
+	internal unsafe static std.allocator_TaxComponent* CopyTaxComponentAllocator(std.allocator_TaxComponent* allocator, std.allocator_TaxComponent* _Al)
 	{
 		return allocator;
 	}
@@ -596,24 +596,24 @@ internal partial class Module1
 	/// Requests room for _Count elements of 100 bytes. The same element size is passed to DeallocateElements when
 	/// the block is released.
 	/// </summary>
-	internal unsafe static TaxComponent* AllocateTaxComponents(std.afe* allocator, uint _Count)
+	internal unsafe static TaxComponent* AllocateTaxComponents(std._Wrap_alloc_TaxComponent* allocator, uint _Count)
 	{
 		return (TaxComponent*)AllocateElements(_Count, 100u, true);
 	}
 
-	internal unsafe static std.afe* WrapTaxComponentAllocator(std.afe* allocator, std.afi* _Right)
+	internal unsafe static std._Wrap_alloc_TaxComponent* WrapTaxComponentAllocator(std._Wrap_alloc_TaxComponent* allocator, std.allocator_TaxComponent* _Right)
 	{
 		return allocator;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorageConst(std.afg* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorageConst(std._Vector_alloc_TaxComponent* values)
 	{
 		return (TaxComponent**)((nint)values + 8);
 	}
 
-	internal unsafe static std.afh* TaxComponentVectorValuesConst(std.afg* values)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValuesConst(std._Vector_alloc_TaxComponent* values)
 	{
-		return (std.afh*)values;
+		return (std._Vector_val_TaxComponent*)values;
 	}
 
 	/// <summary>
@@ -621,7 +621,7 @@ internal partial class Module1
 	/// gives 15, and with _Count 20 the result is 20. With capacity 0, grown is 0, so _Count is
 	/// returned.
 	/// </summary>
-	internal unsafe static uint GrowTaxComponentCapacity(std.afb* vector, uint _Count)
+	internal unsafe static uint GrowTaxComponentCapacity(std.vector_TaxComponent* vector, uint _Count)
 	{
 		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 100);
 		uint growth = capacity >> 1;
@@ -651,7 +651,7 @@ internal partial class Module1
 		return chosen;
 	}
 
-	internal unsafe static uint TaxComponentVectorMaxSize(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorMaxSize(std.vector_TaxComponent* vector)
 	{
 		// Upper bound that GrowTaxComponentCapacity compares against. TaxComponentAllocatorMaxSize, TaxComponentAllocatorMaxSizeStatic and TaxComponentAllocatorMaxSizeOf return the same value.
 		return 42949672u;
@@ -660,42 +660,42 @@ internal partial class Module1
 	/// <summary>
 	/// Free slots left before growth is needed: end - last in 100-byte units.
 	/// </summary>
-	internal unsafe static uint TaxComponentVectorUnusedCapacity(std.afb* vector)
+	internal unsafe static uint TaxComponentVectorUnusedCapacity(std.vector_TaxComponent* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 8) - *(int*)((nint)vector + 4)) / 100);
 	}
 
-	internal unsafe static void DeallocateTaxComponentsRaw(std.afi* allocator, TaxComponent* _Ptr, uint _Count)
+	internal unsafe static void DeallocateTaxComponentsRaw(std.allocator_TaxComponent* allocator, TaxComponent* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 100u);
 	}
 
-	internal unsafe static std.afh* TaxComponentPairValuesConst(std.afj* pair)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentPairValuesConst(std._Compressed_pair_TaxComponent* pair)
 	{
-		return (std.afh*)pair;
+		return (std._Vector_val_TaxComponent*)pair;
 	}
 
-	internal unsafe static uint TaxComponentAllocatorMaxSize(std.afe* allocator, std._Nil nil)
+	internal unsafe static uint TaxComponentAllocatorMaxSize(std._Wrap_alloc_TaxComponent* allocator, std._Nil nil)
 	{
 		return 42949672u;
 	}
 
-	internal unsafe static TaxComponent* AllocateTaxComponentsRaw(std.afi* allocator, uint _Count)
+	internal unsafe static TaxComponent* AllocateTaxComponentsRaw(std.allocator_TaxComponent* allocator, uint _Count)
 	{
 		return (TaxComponent*)AllocateElements(_Count, 100u, true);
 	}
 
-	internal unsafe static std.afi* AssignTaxComponentAllocator(std.afi* allocator, std.afi* other)
+	internal unsafe static std.allocator_TaxComponent* AssignTaxComponentAllocator(std.allocator_TaxComponent* allocator, std.allocator_TaxComponent* other)
 	{
 		return allocator;
 	}
 
-	internal unsafe static uint TaxComponentAllocatorMaxSizeStatic(std.afi* _Al)
+	internal unsafe static uint TaxComponentAllocatorMaxSizeStatic(std.allocator_TaxComponent* _Al)
 	{
 		return 42949672u;
 	}
 
-	internal unsafe static uint TaxComponentAllocatorMaxSizeOf(std.afi* allocator)
+	internal unsafe static uint TaxComponentAllocatorMaxSizeOf(std.allocator_TaxComponent* allocator)
 	{
 		return 42949672u;
 	}
@@ -705,7 +705,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void ConstructTaxComponent(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponent(std._Wrap_alloc_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -730,7 +730,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxComponentAlt(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentAlt(std._Wrap_alloc_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -756,7 +756,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentAllocatorsPropagateOnSwap(std.afe* _Left, std.afe* _Right)
+	internal unsafe static bool TaxComponentAllocatorsPropagateOnSwap(std._Wrap_alloc_TaxComponent* _Left, std._Wrap_alloc_TaxComponent* _Right)
 	{
 		return false;
 	}
@@ -783,10 +783,10 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static TaxComponent* TaxComponentVectorUninitializedCopy(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
+	internal unsafe static TaxComponent* TaxComponentVectorUninitializedCopy(std.vector_TaxComponent* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return UninitializedCopyTaxComponents(_First, _Last, _Ptr, (std.afe*)(void*)vector, tag);
+		return UninitializedCopyTaxComponents(_First, _Last, _Ptr, (std._Wrap_alloc_TaxComponent*)(void*)vector, tag);
 	}
 
 	internal unsafe static TaxComponent* TaxComponentMoveValue(TaxComponent* _Val)
@@ -794,16 +794,16 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void SwapTaxComponentAllocators(std.afe* _Left, std.afe* _Right)
+	internal unsafe static void SwapTaxComponentAllocators(std._Wrap_alloc_TaxComponent* _Left, std._Wrap_alloc_TaxComponent* _Right)
 	{
 	}
 
-	internal unsafe static std.afi* ForwardTaxComponentAllocator(std.afi* _Arg)
+	internal unsafe static std.allocator_TaxComponent* ForwardTaxComponentAllocator(std.allocator_TaxComponent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.afj* InitTaxComponentVectorPair(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
+	internal unsafe static std._Compressed_pair_TaxComponent* InitTaxComponentVectorPair(std._Compressed_pair_TaxComponent* pair, std._One_then_variadic_args_t tag, std.allocator_TaxComponent* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((nint)pair + 4) = 0;
@@ -811,7 +811,7 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static std.afj* InitTaxComponentVectorPairAlt(std.afj* pair, std._One_then_variadic_args_t tag, std.afi* _Val1)
+	internal unsafe static std._Compressed_pair_TaxComponent* InitTaxComponentVectorPairAlt(std._Compressed_pair_TaxComponent* pair, std._One_then_variadic_args_t tag, std.allocator_TaxComponent* _Val1)
 	{
 		*(int*)pair = 0;
 		*(int*)((nint)pair + 4) = 0;
@@ -819,7 +819,7 @@ internal partial class Module1
 		return pair;
 	}
 
-	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al)
+	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		TaxComponent* current = _First;
 		if ((nuint)_First != (nuint)_Last)
@@ -833,13 +833,13 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static TaxComponent* TaxComponentVectorUninitializedMove(std.afb* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
+	internal unsafe static TaxComponent* TaxComponentVectorUninitializedMove(std.vector_TaxComponent* vector, TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return UninitializedMoveTaxComponents(_First, _Last, _Ptr, (std.afe*)(void*)vector, 0, tag);
+		return UninitializedMoveTaxComponents(_First, _Last, _Ptr, (std._Wrap_alloc_TaxComponent*)(void*)vector, 0, tag);
 	}
 
-	internal unsafe static std.afh* InitTaxComponentVectorStorage(std.afh* values)
+	internal unsafe static std._Vector_val_TaxComponent* InitTaxComponentVectorStorage(std._Vector_val_TaxComponent* values)
 	{
 		*(int*)values = 0;
 		*(int*)((nint)values + 4) = 0;
@@ -847,7 +847,7 @@ internal partial class Module1
 		return values;
 	}
 
-	internal unsafe static TaxComponent* TaxComponentUnfancy(TaxComponent* _Val, std.bl tag)
+	internal unsafe static TaxComponent* TaxComponentUnfancy(TaxComponent* _Val, std.false_type tag)
 	{
 		return _Val;
 	}
@@ -857,7 +857,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTaxComponentWithAllocator(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentWithAllocator(std.allocator_TaxComponent* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -887,7 +887,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTaxComponentWithAllocatorAlt(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentWithAllocatorAlt(std.allocator_TaxComponent* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -913,7 +913,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentAllocatorsAlwaysEqual(std.afe* _Left, std.afe* _Right)
+	internal unsafe static bool TaxComponentAllocatorsAlwaysEqual(std._Wrap_alloc_TaxComponent* _Left, std._Wrap_alloc_TaxComponent* _Right)
 	{
 		return true;
 	}
@@ -941,32 +941,32 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static TaxComponent* TaxComponentUnfancyAlt(TaxComponent* _Val, std.bl tag)
+	internal unsafe static TaxComponent* TaxComponentUnfancyAlt(TaxComponent* _Val, std.false_type tag)
 	{
 		return _Val;
 	}
 
-	internal unsafe static void SwapTaxComponentAllocators(std.afe* left, std.afe* right, std.bl tag)
+	internal unsafe static void SwapTaxComponentAllocators(std._Wrap_alloc_TaxComponent* left, std._Wrap_alloc_TaxComponent* right, std.false_type tag)
 	{
 	}
 
-	internal unsafe static std.afi* ForwardTaxComponentAllocatorArg(std.afi* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal unsafe static std.afi* ForwardTaxComponentAllocatorArgAlt(std.afi* _Arg)
+	internal unsafe static std.allocator_TaxComponent* ForwardTaxComponentAllocatorArg(std.allocator_TaxComponent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static std.allocator_TaxComponent* ForwardTaxComponentAllocatorArgAlt(std.allocator_TaxComponent* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void DestroyTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, std._Wrap_alloc_TaxComponent* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nuint)_First != (nuint)_Last)
 		{
@@ -979,7 +979,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRange(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTaxComponents(_First, _Last, _Dest, _Al, 0, tag);
@@ -991,20 +991,20 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static TaxComponent* AssignTaxComponent(TaxComponent* target, TaxComponent* source)
 	{
-		StringCopyAssign((std.cu*)((nint)target + 4), (std.cu*)((nint)source + 4));
-		StringCopyAssign((std.cu*)((nint)target + 28), (std.cu*)((nint)source + 28));
-		StringCopyAssign((std.cu*)((nint)target + 52), (std.cu*)((nint)source + 52));
-		StringCopyAssign((std.cu*)((nint)target + 76), (std.cu*)((nint)source + 76));
+		StringCopyAssign((std.basic_string*)((nint)target + 4), (std.basic_string*)((nint)source + 4));
+		StringCopyAssign((std.basic_string*)((nint)target + 28), (std.basic_string*)((nint)source + 28));
+		StringCopyAssign((std.basic_string*)((nint)target + 52), (std.basic_string*)((nint)source + 52));
+		StringCopyAssign((std.basic_string*)((nint)target + 76), (std.basic_string*)((nint)source + 76));
 		return target;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TaxComponentAllocatorsEqual(std.afi* left, std.afi* right)
+	internal unsafe static bool TaxComponentAllocatorsEqual(std.allocator_TaxComponent* left, std.allocator_TaxComponent* right)
 	{
 		return true;
 	}
 
-	internal unsafe static void ConstructTaxComponentViaAllocator(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentViaAllocator(std.allocator_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -1029,7 +1029,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxComponentViaAllocatorAlt(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentViaAllocatorAlt(std.allocator_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		TaxComponent* block = _Ptr;
 		bool constructed = false;
@@ -1059,7 +1059,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
@@ -1071,24 +1071,24 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt2(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentRangeAlt2(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopyTaxComponentsAlt(_First, _Last, _Dest, _Al, tag);
 	}
 
-	internal unsafe static void DestroyTaxComponentViaWrappedAllocator(std.afe* allocator, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentViaWrappedAllocator(std._Wrap_alloc_TaxComponent* allocator, TaxComponent* _Ptr)
 	{
 		DestroyTaxComponent(_Ptr);
 	}
 
-	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponentRangeAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedMoveTaxComponents(_First, _Last, _Dest, _Al, 0, tag);
 	}
 
-	internal unsafe static TaxComponent* TaxComponentConstIteratorValueAlt(std.afa* iterator)
+	internal unsafe static TaxComponent* TaxComponentConstIteratorValueAlt(std._Vector_const_iterator_TaxComponent* iterator)
 	{
 		return *(TaxComponent**)iterator;
 	}
@@ -1098,7 +1098,7 @@ internal partial class Module1
 	/// last slot built. If a copy throws, the slots already built are destroyed and the exception
 	/// goes on.
 	/// </summary>
-	internal unsafe static TaxComponent* UninitializedCopyTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TaxComponent* start = _Dest;
 		try
@@ -1116,7 +1116,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TaxComponent* UninitializedCopyTaxComponentsAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedCopyTaxComponentsAlt(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		return UninitializedCopyTaxComponents(_First, _Last, _Dest, _Al, tag);
 	}
@@ -1135,7 +1135,7 @@ internal partial class Module1
 		MoveConstructRecord((byte*)target, (byte*)source, 100);
 	}
 
-	internal unsafe static void DestroyTaxComponentWithAllocator(std.afi* _Al, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentWithAllocator(std.allocator_TaxComponent* _Al, TaxComponent* _Ptr)
 	{
 		DestroyTaxComponent(_Ptr);
 	}
@@ -1152,7 +1152,7 @@ internal partial class Module1
 	/// Moves [_First, _Last) into raw storage at _Dest with MoveConstructTaxComponent (through ConstructTaxComponentMove) and returns one past
 	/// the last slot built; on an exception the built slots are destroyed and it goes on.
 	/// </summary>
-	internal unsafe static TaxComponent* UninitializedMoveTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std.afe* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static TaxComponent* UninitializedMoveTaxComponents(TaxComponent* _First, TaxComponent* _Last, TaxComponent* _Dest, std._Wrap_alloc_TaxComponent* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TaxComponent* start = _Dest;
 		try
@@ -1170,7 +1170,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void DestroyTaxComponentViaAllocator(std.afi* allocator, TaxComponent* _Ptr)
+	internal unsafe static void DestroyTaxComponentViaAllocator(std.allocator_TaxComponent* allocator, TaxComponent* _Ptr)
 	{
 		DestroyTaxComponent(_Ptr);
 	}
@@ -1178,7 +1178,7 @@ internal partial class Module1
 	/// <summary>
 	/// A null slot is skipped; otherwise MoveConstructTaxComponent builds the element there.
 	/// </summary>
-	internal unsafe static void ConstructTaxComponentMove(std.afe* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMove(std._Wrap_alloc_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
@@ -1205,7 +1205,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTaxComponentMoveWithAllocator(std.afi* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMoveWithAllocator(std.allocator_TaxComponent* _Al, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
@@ -1213,7 +1213,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxComponentMoveViaAllocator(std.afi* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
+	internal unsafe static void ConstructTaxComponentMoveViaAllocator(std.allocator_TaxComponent* allocator, TaxComponent* _Ptr, TaxComponent* _Args_0)
 	{
 		if (_Ptr != null)
 		{
@@ -1278,7 +1278,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimesheetLineConstIteratorDiffers(std.afp* iterator, std.afp* _Right)
+	internal unsafe static bool TimesheetLineConstIteratorDiffers(std._Vector_const_iterator_TimesheetLine* iterator, std._Vector_const_iterator_TimesheetLine* _Right)
 	{
 		return (*(int*)iterator != *(int*)_Right) ? true : false;
 	}
@@ -1286,18 +1286,18 @@ internal partial class Module1
 	/// <summary>
 	/// Steps by one 88-byte TimesheetLine.
 	/// </summary>
-	internal unsafe static std.afq* TimesheetLineIteratorNext(std.afq* iterator)
+	internal unsafe static std._Vector_iterator_TimesheetLine* TimesheetLineIteratorNext(std._Vector_iterator_TimesheetLine* iterator)
 	{
 		*(int*)iterator += 88;
 		return iterator;
 	}
 
-	internal unsafe static TimesheetLine* TimesheetLineIteratorValue(std.afq* iterator)
+	internal unsafe static TimesheetLine* TimesheetLineIteratorValue(std._Vector_iterator_TimesheetLine* iterator)
 	{
 		return *(TimesheetLine**)iterator;
 	}
 
-	internal unsafe static void PushBackTimesheetLine(std.afr* vector, TimesheetLine* _Val)
+	internal unsafe static void PushBackTimesheetLine(std.vector_TimesheetLine* vector, TimesheetLine* _Val)
 	{
 		uint last = *(uint*)((nint)vector + 4);
 		// _Val outside the live range of the timesheet list stays valid even if ReserveTimesheetLineVector reallocates.
@@ -1370,12 +1370,12 @@ internal partial class Module1
 	/// <summary>
 	/// Timesheet line count. 880 bytes between first and last gives 10.
 	/// </summary>
-	internal unsafe static uint TimesheetLineVectorSize(std.afr* vector)
+	internal unsafe static uint TimesheetLineVectorSize(std.vector_TimesheetLine* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 88);
 	}
 
-	internal unsafe static std.afq* TimesheetLineVectorEnd(std.afr* vector, std.afq* result)
+	internal unsafe static std._Vector_iterator_TimesheetLine* TimesheetLineVectorEnd(std.vector_TimesheetLine* vector, std._Vector_iterator_TimesheetLine* result)
 	{
 		*(int*)result = *(int*)((nint)vector + 4);
 		return result;
@@ -1387,7 +1387,7 @@ internal partial class Module1
 	/// with CopyConstructTimesheetLine, and the old lines are destroyed and their block freed. If a copy throws, the
 	/// copies made so far are destroyed, the new block is freed and the list is left as it was.
 	/// </summary>
-	internal unsafe static void ReserveTimesheetLineVector(std.afr* vector, uint _Count)
+	internal unsafe static void ReserveTimesheetLineVector(std.vector_TimesheetLine* vector, uint _Count)
 	{
 		uint size = (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 88);
 		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 88);
@@ -1421,9 +1421,9 @@ internal partial class Module1
 		{
 			for (current = block; (nuint)current != (nuint)target; current = (TimesheetLine*)((nint)current + 88))
 			{
-				StringTidy((std.cu*)((nint)current + 52), true, 0u);
-				StringTidy((std.cu*)((nint)current + 28), true, 0u);
-				StringTidy((std.cu*)((nint)current + 4), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 52), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 28), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 4), true, 0u);
 			}
 			DeallocateElements(block, grown, 88u);
 			throw;
@@ -1432,9 +1432,9 @@ internal partial class Module1
 		{
 			for (current = first; (nuint)current != (nuint)last; current = (TimesheetLine*)((nint)current + 88))
 			{
-				StringTidy((std.cu*)((nint)current + 52), true, 0u);
-				StringTidy((std.cu*)((nint)current + 28), true, 0u);
-				StringTidy((std.cu*)((nint)current + 4), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 52), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 28), true, 0u);
+				StringTidy((std.basic_string*)((nint)current + 4), true, 0u);
 			}
 			DeallocateElements(first, capacity, 88u);
 		}

@@ -12,7 +12,7 @@ internal partial class Module1
     /// block at 8. Each used element is destroyed with DestroyBenefitLine before the block is released. The header
     /// is then zeroed, so a second call sees an empty list and does nothing.
     /// </summary>
-    internal unsafe static void TidyBenefitLineVector(std.adu* benefitLines)
+    internal unsafe static void TidyBenefitLineVector(std.vector_BenefitLine* benefitLines)
     {
         BenefitLine* current;
         uint first = (uint)(*(int*)benefitLines);
@@ -48,7 +48,7 @@ internal partial class Module1
     /// and the old block is destroyed and freed by its capacity. Past the maximum size it throws
     /// and the list stays as it was.
     /// </summary>
-    internal unsafe static void ReserveBenefitLineVector(std.adu* benefitLines, uint _Count)
+    internal unsafe static void ReserveBenefitLineVector(std.vector_BenefitLine* benefitLines, uint _Count)
     {
         if (BenefitLineVectorUnusedCapacity(benefitLines) < _Count)
         {
@@ -58,7 +58,7 @@ internal partial class Module1
             }
             uint size = BenefitLineVectorSize(benefitLines);
             uint capacity = GrowBenefitLineCapacity(benefitLines, size + _Count);
-            BenefitLine* block = AllocateBenefitLines((std.aee*)benefitLines, capacity);
+            BenefitLine* block = AllocateBenefitLines((std._Wrap_alloc_BenefitLine*)benefitLines, capacity);
             BenefitLine* first = (BenefitLine*)(*(int*)benefitLines);
             BenefitLine* last = (BenefitLine*)(*(int*)((byte*)benefitLines + 4));
             try
@@ -67,13 +67,13 @@ internal partial class Module1
             }
             catch
             {
-                DeallocateBenefitLines((std.aee*)benefitLines, block, capacity);
+                DeallocateBenefitLines((std._Wrap_alloc_BenefitLine*)benefitLines, block, capacity);
                 throw;
             }
             if (first != null)
             {
                 DestroyBenefitLinesInVector(benefitLines, first, last);
-                DeallocateBenefitLines((std.aee*)benefitLines, first, BenefitLineVectorCapacity(benefitLines));
+                DeallocateBenefitLines((std._Wrap_alloc_BenefitLine*)benefitLines, first, BenefitLineVectorCapacity(benefitLines));
             }
             *(int*)((byte*)benefitLines + 8) = (int)block + (int)capacity * 76;
             *(int*)((byte*)benefitLines + 4) = (int)block + (int)size * 76;
@@ -85,7 +85,7 @@ internal partial class Module1
     /// Tests whether _Ptr points into the used part of the benefit list.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool BenefitLineVectorContains(std.adu* benefitLines, BenefitLine* _Ptr)
+    internal unsafe static bool BenefitLineVectorContains(std.vector_BenefitLine* benefitLines, BenefitLine* _Ptr)
     {
         bool inside;
         uint address = (uint)_Ptr;
@@ -103,29 +103,29 @@ internal partial class Module1
         return inside;
     }
 
-    internal unsafe static std.aeg* AssignBenefitLineAllocator(std.aeg* allocator)
+    internal unsafe static std.allocator_BenefitLine* AssignBenefitLineAllocator(std.allocator_BenefitLine* allocator)
     {
         return allocator;
     }
 
-    internal unsafe static std.ady* TimeOffLinePairValues(std.aeh* pair)
+    internal unsafe static std._Vector_val_TimeOffLine* TimeOffLinePairValues(std._Compressed_pair_TimeOffLine* pair)
     {
-        return (std.ady*)pair;
+        return (std._Vector_val_TimeOffLine*)pair;
     }
 
-    internal unsafe static std.adz* TimeOffLinePairAllocator(std.aeh* pair)
+    internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLinePairAllocator(std._Compressed_pair_TimeOffLine* pair)
     {
-        return (std.adz*)pair;
+        return (std._Wrap_alloc_TimeOffLine*)pair;
     }
 
-    internal unsafe static void TimeOffLineConstIteratorCompat(std.adp* iterator, std.adp* other)
+    internal unsafe static void TimeOffLineConstIteratorCompat(std._Vector_const_iterator_TimeOffLine* iterator, std._Vector_const_iterator_TimeOffLine* other)
     {
     }
 
     /// <summary>
     /// Reads the element address back from the iterator's first word.
     /// </summary>
-    internal unsafe static TimeOffLine* TimeOffLineConstIteratorValue(std.adp* iterator)
+    internal unsafe static TimeOffLine* TimeOffLineConstIteratorValue(std._Vector_const_iterator_TimeOffLine* iterator)
     {
         return *(TimeOffLine**)iterator;
     }
@@ -133,23 +133,23 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg as the iterator's only state. _Pvector is not read.
     /// </summary>
-    internal unsafe static std.adp* InitTimeOffLineConstIterator(std.adp* iterator, TimeOffLine* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std._Vector_const_iterator_TimeOffLine* InitTimeOffLineConstIterator(std._Vector_const_iterator_TimeOffLine* iterator, TimeOffLine* _Parg, std._Container_base0* _Pvector)
     {
         *(TimeOffLine**)iterator = _Parg;
         return iterator;
     }
 
-    internal unsafe static void DeallocateTimeOffLines(std.adz* allocator, TimeOffLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateTimeOffLines(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr, uint _Count)
     {
         DeallocateElements((void*)_Ptr, _Count, 100u);
     }
 
-    internal unsafe static std.ady* TimeOffLineVectorValuesConst(std.adx* vectorAlloc)
+    internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValuesConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
     {
-        return (std.ady*)vectorAlloc;
+        return (std._Vector_val_TimeOffLine*)vectorAlloc;
     }
 
-    internal unsafe static void DestroyTimeOffLineVectorAlloc(std.adx* vectorAlloc)
+    internal unsafe static void DestroyTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* vectorAlloc)
     {
     }
 
@@ -158,7 +158,7 @@ internal partial class Module1
     /// elements. The capacity grows by half, or jumps straight to _Count if that is larger. With
     /// capacity 10: a request for 12 gives 15, and a request for 20 gives 20.
     /// </summary>
-    internal unsafe static uint GrowTimeOffLineCapacity(std.adr* timeOffLines, uint _Count)
+    internal unsafe static uint GrowTimeOffLineCapacity(std.vector_TimeOffLine* timeOffLines, uint _Count)
     {
         // Capacity counts reserved slots (block end minus first), not used ones.
         uint capacity = (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)timeOffLines) / 100);
@@ -192,7 +192,7 @@ internal partial class Module1
     /// the storage. Equal pointers do nothing. _Last must be reachable from _First in whole
     /// 100-byte steps, or the != test never stops the loop.
     /// </summary>
-    internal unsafe static void DestroyTimeOffLinesInVector(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last)
+    internal unsafe static void DestroyTimeOffLinesInVector(std.vector_TimeOffLine* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last)
     {
         TimeOffLine* current = _First;
         if (_First != _Last)
@@ -206,7 +206,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static uint TimeOffLineVectorMaxSize(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorMaxSize(std.vector_TimeOffLine* timeOffLines)
     {
         return 42949672u;
     }
@@ -215,26 +215,26 @@ internal partial class Module1
     /// Counts the free slots between the used end and the block end. With the used end at 1300 and
     /// the block end at 1500, this gives 200 / 100 = 2.
     /// </summary>
-    internal unsafe static uint TimeOffLineVectorUnusedCapacity(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorUnusedCapacity(std.vector_TimeOffLine* timeOffLines)
     {
         return (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)((byte*)timeOffLines + 4)) / 100);
     }
 
-    internal unsafe static std.aed* BenefitLinePairValues(std.aei* pair)
+    internal unsafe static std._Vector_val_BenefitLine* BenefitLinePairValues(std._Compressed_pair_BenefitLine* pair)
     {
-        return (std.aed*)pair;
+        return (std._Vector_val_BenefitLine*)pair;
     }
 
-    internal unsafe static std.aee* BenefitLinePairAllocator(std.aei* pair)
+    internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLinePairAllocator(std._Compressed_pair_BenefitLine* pair)
     {
-        return (std.aee*)pair;
+        return (std._Wrap_alloc_BenefitLine*)pair;
     }
 
-    internal unsafe static void BenefitLineConstIteratorCompat(std.ads* iterator, std.ads* other)
+    internal unsafe static void BenefitLineConstIteratorCompat(std._Vector_const_iterator_BenefitLine* iterator, std._Vector_const_iterator_BenefitLine* other)
     {
     }
 
-    internal unsafe static BenefitLine* BenefitLineConstIteratorValue(std.ads* iterator)
+    internal unsafe static BenefitLine* BenefitLineConstIteratorValue(std._Vector_const_iterator_BenefitLine* iterator)
     {
         return *(BenefitLine**)iterator;
     }
@@ -242,23 +242,23 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg as the iterator's only state. _Pvector is not read.
     /// </summary>
-    internal unsafe static std.ads* InitBenefitLineConstIterator(std.ads* iterator, BenefitLine* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std._Vector_const_iterator_BenefitLine* InitBenefitLineConstIterator(std._Vector_const_iterator_BenefitLine* iterator, BenefitLine* _Parg, std._Container_base0* _Pvector)
     {
         *(BenefitLine**)iterator = _Parg;
         return iterator;
     }
 
-    internal unsafe static void DeallocateBenefitLines(std.aee* allocator, BenefitLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateBenefitLines(std._Wrap_alloc_BenefitLine* allocator, BenefitLine* _Ptr, uint _Count)
     {
         DeallocateElements((void*)_Ptr, _Count, 76u);
     }
 
-    internal unsafe static std.aed* BenefitLineVectorValuesConst(std.aec* vectorAlloc)
+    internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValuesConst(std._Vector_alloc_BenefitLine* vectorAlloc)
     {
-        return (std.aed*)vectorAlloc;
+        return (std._Vector_val_BenefitLine*)vectorAlloc;
     }
 
-    internal unsafe static void DestroyBenefitLineVectorAlloc(std.aec* vectorAlloc)
+    internal unsafe static void DestroyBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* vectorAlloc)
     {
     }
 
@@ -266,7 +266,7 @@ internal partial class Module1
     /// Uses the same growth rule as GrowTimeOffLineCapacity, for 76-byte benefit lines, capped by the value BenefitLineVectorMaxSize
     /// returns. Capacity 4 grows to 6, and capacity 1 stays at 1 because half rounds down to 0.
     /// </summary>
-    internal unsafe static uint GrowBenefitLineCapacity(std.adu* benefitLines, uint _Count)
+    internal unsafe static uint GrowBenefitLineCapacity(std.vector_BenefitLine* benefitLines, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)benefitLines) / 76);
         uint half = capacity >> 1;
@@ -295,7 +295,7 @@ internal partial class Module1
     /// Destroys each benefit line in [_First, _Last) with DestroyBenefitLine, stepping 76 bytes, without freeing.
     /// The same reachability rule applies with a 76-byte step.
     /// </summary>
-    internal unsafe static void DestroyBenefitLinesInVector(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last)
+    internal unsafe static void DestroyBenefitLinesInVector(std.vector_BenefitLine* benefitLines, BenefitLine* _First, BenefitLine* _Last)
     {
         BenefitLine* current = _First;
         if (_First != _Last)
@@ -309,23 +309,23 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static uint BenefitLineVectorMaxSize(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorMaxSize(std.vector_BenefitLine* benefitLines)
     {
         return 56512727u;
     }
 
-    internal unsafe static uint BenefitLineVectorUnusedCapacity(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorUnusedCapacity(std.vector_BenefitLine* benefitLines)
     {
         // Gives the free benefit slots as the same difference divided by 76.
         return (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)((byte*)benefitLines + 4)) / 76);
     }
 
-    internal unsafe static std.ady* TimeOffLinePairValuesConst(std.aeh* pair)
+    internal unsafe static std._Vector_val_TimeOffLine* TimeOffLinePairValuesConst(std._Compressed_pair_TimeOffLine* pair)
     {
-        return (std.ady*)pair;
+        return (std._Vector_val_TimeOffLine*)pair;
     }
 
-    internal unsafe static uint TimeOffLineAllocatorMaxSize(std.adz* allocator, std._Nil nil)
+    internal unsafe static uint TimeOffLineAllocatorMaxSize(std._Wrap_alloc_TimeOffLine* allocator, std._Nil nil)
     {
         return 42949672u;
     }
@@ -334,105 +334,105 @@ internal partial class Module1
     /// Element sizes of 100 here and 76 for benefit lines must match the sizes used by the DeallocateElements
     /// frees and by every pointer step. Otherwise counts and addresses drift apart.
     /// </summary>
-    internal unsafe static TimeOffLine* AllocateTimeOffLines(std.adz* allocator, uint _Count)
+    internal unsafe static TimeOffLine* AllocateTimeOffLines(std._Wrap_alloc_TimeOffLine* allocator, uint _Count)
     {
         return (TimeOffLine*)AllocateElements(_Count, 100u, true);
     }
 
-    internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorageConst(std.adx* vectorAlloc)
+    internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorageConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
     {
         return (TimeOffLine**)((byte*)vectorAlloc + 8);
     }
 
-    internal unsafe static std.adz* TimeOffLineVectorAllocatorConst(std.adx* vectorAlloc)
+    internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocatorConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
     {
-        return (std.adz*)vectorAlloc;
+        return (std._Wrap_alloc_TimeOffLine*)vectorAlloc;
     }
 
     /// <summary>
     /// Counts all reserved slots, used or not, from first to block end.
     /// </summary>
-    internal unsafe static uint TimeOffLineVectorCapacity(std.adr* timeOffLines)
+    internal unsafe static uint TimeOffLineVectorCapacity(std.vector_TimeOffLine* timeOffLines)
     {
         return (uint)((*(int*)((byte*)timeOffLines + 8) - *(int*)timeOffLines) / 100);
     }
 
-    internal unsafe static void DeallocateTimeOffLinesRaw(std.aeb* allocator, TimeOffLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateTimeOffLinesRaw(std.allocator_TimeOffLine* allocator, TimeOffLine* _Ptr, uint _Count)
     {
         DeallocateElements((void*)_Ptr, _Count, 100u);
     }
 
-    internal unsafe static std.aed* BenefitLinePairValuesConst(std.aei* pair)
+    internal unsafe static std._Vector_val_BenefitLine* BenefitLinePairValuesConst(std._Compressed_pair_BenefitLine* pair)
     {
-        return (std.aed*)pair;
+        return (std._Vector_val_BenefitLine*)pair;
     }
 
-    internal unsafe static uint BenefitLineAllocatorMaxSize(std.aee* allocator, std._Nil nil)
+    internal unsafe static uint BenefitLineAllocatorMaxSize(std._Wrap_alloc_BenefitLine* allocator, std._Nil nil)
     {
         return 56512727u;
     }
 
-    internal unsafe static BenefitLine* AllocateBenefitLines(std.aee* allocator, uint _Count)
+    internal unsafe static BenefitLine* AllocateBenefitLines(std._Wrap_alloc_BenefitLine* allocator, uint _Count)
     {
         return (BenefitLine*)AllocateElements(_Count, 76u, true);
     }
 
-    internal unsafe static BenefitLine** BenefitLineVectorEndOfStorageConst(std.aec* vectorAlloc)
+    internal unsafe static BenefitLine** BenefitLineVectorEndOfStorageConst(std._Vector_alloc_BenefitLine* vectorAlloc)
     {
         return (BenefitLine**)((byte*)vectorAlloc + 8);
     }
 
-    internal unsafe static std.aee* BenefitLineVectorAllocatorConst(std.aec* vectorAlloc)
+    internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocatorConst(std._Vector_alloc_BenefitLine* vectorAlloc)
     {
-        return (std.aee*)vectorAlloc;
+        return (std._Wrap_alloc_BenefitLine*)vectorAlloc;
     }
 
-    internal unsafe static uint BenefitLineVectorCapacity(std.adu* benefitLines)
+    internal unsafe static uint BenefitLineVectorCapacity(std.vector_BenefitLine* benefitLines)
     {
         return (uint)((*(int*)((byte*)benefitLines + 8) - *(int*)benefitLines) / 76);
     }
 
-    internal unsafe static void DeallocateBenefitLinesRaw(std.aeg* allocator, BenefitLine* _Ptr, uint _Count)
+    internal unsafe static void DeallocateBenefitLinesRaw(std.allocator_BenefitLine* allocator, BenefitLine* _Ptr, uint _Count)
     {
         DeallocateElements((void*)_Ptr, _Count, 76u);
     }
 
-    internal unsafe static std.adz* TimeOffLinePairAllocatorConst(std.aeh* pair)
+    internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLinePairAllocatorConst(std._Compressed_pair_TimeOffLine* pair)
     {
-        return (std.adz*)pair;
+        return (std._Wrap_alloc_TimeOffLine*)pair;
     }
 
-    internal unsafe static uint TimeOffLineAllocatorMaxSizeStatic(std.aeb* allocator)
+    internal unsafe static uint TimeOffLineAllocatorMaxSizeStatic(std.allocator_TimeOffLine* allocator)
     {
         return 42949672u;
     }
 
-    internal unsafe static TimeOffLine* AllocateTimeOffLinesRaw(std.aeb* allocator, uint _Count)
+    internal unsafe static TimeOffLine* AllocateTimeOffLinesRaw(std.allocator_TimeOffLine* allocator, uint _Count)
     {
         return (TimeOffLine*)AllocateElements(_Count, 100u, true);
     }
 
-    internal unsafe static std.aee* BenefitLinePairAllocatorConst(std.aei* pair)
+    internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLinePairAllocatorConst(std._Compressed_pair_BenefitLine* pair)
     {
-        return (std.aee*)pair;
+        return (std._Wrap_alloc_BenefitLine*)pair;
     }
 
-    internal unsafe static uint BenefitLineAllocatorMaxSizeStatic(std.aeg* allocator)
+    internal unsafe static uint BenefitLineAllocatorMaxSizeStatic(std.allocator_BenefitLine* allocator)
     {
         return 56512727u;
     }
 
-    internal unsafe static BenefitLine* AllocateBenefitLinesRaw(std.aeg* allocator, uint _Count)
+    internal unsafe static BenefitLine* AllocateBenefitLinesRaw(std.allocator_BenefitLine* allocator, uint _Count)
     {
         return (BenefitLine*)AllocateElements(_Count, 76u, true);
     }
 
-    internal unsafe static uint TimeOffLineAllocatorMaxSizeOf(std.aeb* allocator)
+    internal unsafe static uint TimeOffLineAllocatorMaxSizeOf(std.allocator_TimeOffLine* allocator)
     {
         return 42949672u;
     }
 
-    internal unsafe static uint BenefitLineAllocatorMaxSizeOf(std.aeg* allocator)
+    internal unsafe static uint BenefitLineAllocatorMaxSizeOf(std.allocator_BenefitLine* allocator)
     {
         return 56512727u;
     }
@@ -448,7 +448,7 @@ internal partial class Module1
     /// finally block calls delete on target before the exception moves on. ConstructTimeOffLineAlt, ConstructTimeOffLineWithAllocator, ConstructTimeOffLineWithAllocatorAlt, ConstructTimeOffLineViaAllocator and
     /// ConstructTimeOffLineViaAllocatorAlt follow the same pattern with CopyConstructTimeOffLine. ConstructBenefitLine, ConstructBenefitLineAlt, ConstructBenefitLineWithAllocator, ConstructBenefitLineWithAllocatorAlt, ConstructBenefitLineViaAllocator and ConstructBenefitLineViaAllocatorAlt follow it with CopyConstructBenefitLine.
     /// </summary>
-    internal unsafe static void ConstructTimeOffLine(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLine(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -473,7 +473,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructTimeOffLineAlt(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineAlt(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -503,7 +503,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ConstructBenefitLine(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLine(std._Wrap_alloc_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -528,7 +528,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructBenefitLineAlt(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineAlt(std._Wrap_alloc_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -566,7 +566,7 @@ internal partial class Module1
     /// <summary>
     /// Leaves the list empty by zeroing all three header addresses. _Val1 is never read.
     /// </summary>
-    internal unsafe static std.aeh* InitTimeOffLineVectorPair(std.aeh* pair, std._One_then_variadic_args_t tag, std.aeb* _Val1)
+    internal unsafe static std._Compressed_pair_TimeOffLine* InitTimeOffLineVectorPair(std._Compressed_pair_TimeOffLine* pair, std._One_then_variadic_args_t tag, std.allocator_TimeOffLine* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -574,7 +574,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal unsafe static std.aei* InitBenefitLineVectorPair(std.aei* pair, std._One_then_variadic_args_t tag, std.aeg* _Val1)
+    internal unsafe static std._Compressed_pair_BenefitLine* InitBenefitLineVectorPair(std._Compressed_pair_BenefitLine* pair, std._One_then_variadic_args_t tag, std.allocator_BenefitLine* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -586,16 +586,16 @@ internal partial class Module1
     /// Passes the list header to UninitializedMoveTimeOffLines as if it were the allocator, with 0 and a default tag, and
     /// returns whatever UninitializedMoveTimeOffLines returns.
     /// </summary>
-    internal unsafe static TimeOffLine* TimeOffLineVectorUninitializedMove(std.adr* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Ptr)
+    internal unsafe static TimeOffLine* TimeOffLineVectorUninitializedMove(std.vector_TimeOffLine* timeOffLines, TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedMoveTimeOffLines(_First, _Last, _Ptr, (std.adz*)timeOffLines, 0, tag);
+        return UninitializedMoveTimeOffLines(_First, _Last, _Ptr, (std._Wrap_alloc_TimeOffLine*)timeOffLines, 0, tag);
     }
 
     /// <summary>
     /// Has the same destroy-only loop as DestroyTimeOffLinesInVector. _Al is not used.
     /// </summary>
-    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al)
+    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std._Wrap_alloc_TimeOffLine* _Al)
     {
         TimeOffLine* current = _First;
         if (_First != _Last)
@@ -612,16 +612,16 @@ internal partial class Module1
     /// <summary>
     /// Does the same as TimeOffLineVectorUninitializedMove for benefit lines, through UninitializedMoveBenefitLines.
     /// </summary>
-    internal unsafe static BenefitLine* BenefitLineVectorUninitializedMove(std.adu* benefitLines, BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Ptr)
+    internal unsafe static BenefitLine* BenefitLineVectorUninitializedMove(std.vector_BenefitLine* benefitLines, BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedMoveBenefitLines(_First, _Last, _Ptr, (std.aee*)benefitLines, 0, tag);
+        return UninitializedMoveBenefitLines(_First, _Last, _Ptr, (std._Wrap_alloc_BenefitLine*)benefitLines, 0, tag);
     }
 
     /// <summary>
     /// Has the same destroy-only loop as DestroyBenefitLinesInVector. _Al is not used.
     /// </summary>
-    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al)
+    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std._Wrap_alloc_BenefitLine* _Al)
     {
         BenefitLine* current = _First;
         if (_First != _Last)
@@ -639,7 +639,7 @@ internal partial class Module1
     /// Zeroing all three addresses gives the empty state that TidyBenefitLineVector checks for through the first
     /// address.
     /// </summary>
-    internal unsafe static std.ady* InitTimeOffLineVectorStorage(std.ady* values)
+    internal unsafe static std._Vector_val_TimeOffLine* InitTimeOffLineVectorStorage(std._Vector_val_TimeOffLine* values)
     {
         *(int*)values = 0;
         *(int*)((byte*)values + 4) = 0;
@@ -647,12 +647,12 @@ internal partial class Module1
         return values;
     }
 
-    internal unsafe static std.adz* WrapTimeOffLineAllocator(std.adz* allocator, std.aeb* _Right)
+    internal unsafe static std._Wrap_alloc_TimeOffLine* WrapTimeOffLineAllocator(std._Wrap_alloc_TimeOffLine* allocator, std.allocator_TimeOffLine* _Right)
     {
         return allocator;
     }
 
-    internal unsafe static std.aed* InitBenefitLineVectorStorage(std.aed* values)
+    internal unsafe static std._Vector_val_BenefitLine* InitBenefitLineVectorStorage(std._Vector_val_BenefitLine* values)
     {
         *(int*)values = 0;
         *(int*)((byte*)values + 4) = 0;
@@ -660,24 +660,24 @@ internal partial class Module1
         return values;
     }
 
-    internal unsafe static std.aee* WrapBenefitLineAllocator(std.aee* allocator, std.aeg* _Right)
+    internal unsafe static std._Wrap_alloc_BenefitLine* WrapBenefitLineAllocator(std._Wrap_alloc_BenefitLine* allocator, std.allocator_BenefitLine* _Right)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal unsafe static std.aeb* AssignTimeOffLineAllocator(std.aeb* allocator, std.aeb* other)
+    internal unsafe static std.allocator_TimeOffLine* AssignTimeOffLineAllocator(std.allocator_TimeOffLine* allocator, std.allocator_TimeOffLine* other)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal unsafe static std.aeg* AssignBenefitLineAllocator(std.aeg* allocator, std.aeg* other)
+    internal unsafe static std.allocator_BenefitLine* AssignBenefitLineAllocator(std.allocator_BenefitLine* allocator, std.allocator_BenefitLine* other)
     {
         return allocator;
     }
 
-    internal unsafe static TimeOffLine* TimeOffLineUnfancy(TimeOffLine* _Val, std.bl tag)
+    internal unsafe static TimeOffLine* TimeOffLineUnfancy(TimeOffLine* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -687,7 +687,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructTimeOffLineWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineWithAllocator(std.allocator_TimeOffLine* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -717,7 +717,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructTimeOffLineWithAllocatorAlt(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineWithAllocatorAlt(std.allocator_TimeOffLine* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -742,7 +742,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* BenefitLineUnfancy(BenefitLine* _Val, std.bl tag)
+    internal unsafe static BenefitLine* BenefitLineUnfancy(BenefitLine* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -752,7 +752,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructBenefitLineWithAllocator(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineWithAllocator(std.allocator_BenefitLine* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -782,7 +782,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructBenefitLineWithAllocatorAlt(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineWithAllocatorAlt(std.allocator_BenefitLine* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -807,27 +807,27 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* BenefitLineUnfancyAlt(BenefitLine* _Val, std.bl tag)
+    internal unsafe static BenefitLine* BenefitLineUnfancyAlt(BenefitLine* _Val, std.false_type tag)
     {
         return _Val;
     }
 
-    internal unsafe static TimeOffLine* TimeOffLineUnfancyAlt(TimeOffLine* _Val, std.bl tag)
+    internal unsafe static TimeOffLine* TimeOffLineUnfancyAlt(TimeOffLine* _Val, std.false_type tag)
     {
         return _Val;
     }
 
-    internal unsafe static std.aeb* ForwardTimeOffLineAllocator(std.aeb* _Arg)
+    internal unsafe static std.allocator_TimeOffLine* ForwardTimeOffLineAllocator(std.allocator_TimeOffLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.aeg* ForwardBenefitLineAllocator(std.aeg* _Arg)
+    internal unsafe static std.allocator_BenefitLine* ForwardBenefitLineAllocator(std.allocator_BenefitLine* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std._Wrap_alloc_TimeOffLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveTimeOffLines(_First, _Last, _Dest, _Al, 0, tag);
@@ -842,7 +842,7 @@ internal partial class Module1
     /// This overload differs from the three-argument DestroyTimeOffLineRange only in the ignored tag, and it advances
     /// _First itself.
     /// </summary>
-    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std.adz* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyTimeOffLineRange(TimeOffLine* _First, TimeOffLine* _Last, std._Wrap_alloc_TimeOffLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -855,7 +855,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std._Wrap_alloc_BenefitLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveBenefitLines(_First, _Last, _Dest, _Al, 0, tag);
@@ -870,7 +870,7 @@ internal partial class Module1
     /// This overload differs from the three-argument DestroyBenefitLineRange only in the ignored tag, and it advances
     /// _First itself.
     /// </summary>
-    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std.aee* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyBenefitLineRange(BenefitLine* _First, BenefitLine* _Last, std._Wrap_alloc_BenefitLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -883,7 +883,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructTimeOffLineViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineViaAllocator(std.allocator_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -908,7 +908,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructTimeOffLineViaAllocatorAlt(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineViaAllocatorAlt(std.allocator_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         TimeOffLine* target = _Ptr;
         bool constructed = false;
@@ -933,7 +933,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructBenefitLineViaAllocator(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineViaAllocator(std.allocator_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -958,7 +958,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructBenefitLineViaAllocatorAlt(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineViaAllocatorAlt(std.allocator_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         BenefitLine* target = _Ptr;
         bool constructed = false;
@@ -988,7 +988,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRangeAlt(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLineRangeAlt(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std._Wrap_alloc_TimeOffLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveTimeOffLines(_First, _Last, _Dest, _Al, 0, tag);
@@ -1003,7 +1003,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void DestroyTimeOffLineViaWrappedAllocator(std.adz* allocator, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineViaWrappedAllocator(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr)
     {
         DestroyTimeOffLine(_Ptr);
     }
@@ -1013,7 +1013,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRangeAlt(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLineRangeAlt(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std._Wrap_alloc_BenefitLine* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedMoveBenefitLines(_First, _Last, _Dest, _Al, 0, tag);
@@ -1025,7 +1025,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void DestroyBenefitLineViaWrappedAllocator(std.aee* allocator, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineViaWrappedAllocator(std._Wrap_alloc_BenefitLine* allocator, BenefitLine* _Ptr)
     {
         DestroyBenefitLine(_Ptr);
     }
@@ -1051,7 +1051,7 @@ internal partial class Module1
     /// what it built. If a construction throws, the lines built so far are destroyed first. UninitializedMoveBenefitLines
     /// does the same for benefit lines through MoveConstructBenefitLine.
     /// </summary>
-    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLines(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std.adz* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static TimeOffLine* UninitializedMoveTimeOffLines(TimeOffLine* _First, TimeOffLine* _Last, TimeOffLine* _Dest, std._Wrap_alloc_TimeOffLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         TimeOffLine* next = _Dest;
         try
@@ -1073,7 +1073,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void DestroyTimeOffLineWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineWithAllocator(std.allocator_TimeOffLine* _Al, TimeOffLine* _Ptr)
     {
         DestroyTimeOffLine(_Ptr);
     }
@@ -1083,7 +1083,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static BenefitLine* UninitializedMoveBenefitLines(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std.aee* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static BenefitLine* UninitializedMoveBenefitLines(BenefitLine* _First, BenefitLine* _Last, BenefitLine* _Dest, std._Wrap_alloc_BenefitLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         BenefitLine* next = _Dest;
         try
@@ -1105,7 +1105,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void DestroyBenefitLineWithAllocator(std.aeg* _Al, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineWithAllocator(std.allocator_BenefitLine* _Al, BenefitLine* _Ptr)
     {
         DestroyBenefitLine(_Ptr);
     }
@@ -1114,7 +1114,7 @@ internal partial class Module1
     /// A null _Ptr skips MoveConstructTimeOffLine entirely. ConstructTimeOffLineMoveWithAllocator and ConstructTimeOffLineMoveViaAllocator do the same for time-off lines, and ConstructBenefitLineMove, ConstructBenefitLineMoveWithAllocator and
     /// ConstructBenefitLineMoveViaAllocator for benefit lines through MoveConstructBenefitLine.
     /// </summary>
-    internal unsafe static void ConstructTimeOffLineMove(std.adz* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMove(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
@@ -1122,12 +1122,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyTimeOffLineViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr)
+    internal unsafe static void DestroyTimeOffLineViaAllocator(std.allocator_TimeOffLine* allocator, TimeOffLine* _Ptr)
     {
         DestroyTimeOffLine(_Ptr);
     }
 
-    internal unsafe static void ConstructBenefitLineMove(std.aee* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMove(std._Wrap_alloc_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
@@ -1135,7 +1135,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyBenefitLineViaAllocator(std.aeg* allocator, BenefitLine* _Ptr)
+    internal unsafe static void DestroyBenefitLineViaAllocator(std.allocator_BenefitLine* allocator, BenefitLine* _Ptr)
     {
         DestroyBenefitLine(_Ptr);
     }
@@ -1172,7 +1172,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructTimeOffLineMoveWithAllocator(std.aeb* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMoveWithAllocator(std.allocator_TimeOffLine* _Al, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
@@ -1185,7 +1185,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructBenefitLineMoveWithAllocator(std.aeg* _Al, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMoveWithAllocator(std.allocator_BenefitLine* _Al, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
@@ -1193,7 +1193,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructTimeOffLineMoveViaAllocator(std.aeb* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
+    internal unsafe static void ConstructTimeOffLineMoveViaAllocator(std.allocator_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
     {
         if (_Ptr != null)
         {
@@ -1201,7 +1201,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ConstructBenefitLineMoveViaAllocator(std.aeg* allocator, BenefitLine* _Ptr, BenefitLine* source)
+    internal unsafe static void ConstructBenefitLineMoveViaAllocator(std.allocator_BenefitLine* allocator, BenefitLine* _Ptr, BenefitLine* source)
     {
         if (_Ptr != null)
         {
@@ -1374,7 +1374,7 @@ internal partial class Module1
     /// <summary>
     /// Passes a count of 1 with _Ch to StringAssign and returns the stream that StringAssign gives back.
     /// </summary>
-    internal unsafe static std.cu* StringAssignOperator(std.cu* stream, sbyte _Ch)
+    internal unsafe static std.basic_string* StringAssignOperator(std.basic_string* stream, sbyte _Ch)
     {
         return StringAssign(stream, 1u, _Ch);
     }

@@ -33,14 +33,14 @@ internal partial class Module1
   internal static unsafe Contact* AssignContact(Contact* a, Contact* source)
   {
     for (int _Off = 4; _Off <= 748; _Off += 24)
-      StringCopyAssign((std.cu*) ((byte*) a + _Off), (std.cu*) ((byte*) source + _Off));
+      StringCopyAssign((std.basic_string*) ((byte*) a + _Off), (std.basic_string*) ((byte*) source + _Off));
     *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
     return a;
   }
 
   // LineItem (256 bytes) is known only by its size and its move constructor MoveConstructLineItem: the plainest
   // layout that fits is taken, the XeroObject base (vptr word @0, str @4), 9 strings at 28, ...,
-  // 220 and at 244 a vector<TrackingCategory> (std.nv, the list MoveConstructTrackingCategoryVector moves).
+  // 220 and at 244 a vector<TrackingCategory> (std.vector_TrackingCategory, the list MoveConstructTrackingCategoryVector moves).
 
   /// <summary>
   /// Destroys a LineItem in place: the categories of the list at 244 and their block, then the
@@ -89,47 +89,47 @@ internal partial class Module1
     return new std._Nonscalar_ptr_iterator_tag();
   }
 
-  internal static unsafe void DestroyLineItemWithAllocator(std.of* _Al, LineItem* _Ptr)
+  internal static unsafe void DestroyLineItemWithAllocator(std.allocator_LineItem* _Al, LineItem* _Ptr)
   {
     DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe PaymentTerm* PaymentTermUnfancy(PaymentTerm* _Val, std.bl _param2)
+  internal static unsafe PaymentTerm* PaymentTermUnfancy(PaymentTerm* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyPaymentTermWithAllocator(std.oj* _Al, PaymentTerm* _Ptr)
+  internal static unsafe void DestroyPaymentTermWithAllocator(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr)
   {
     DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe Phone* PhoneUnfancy(Phone* _Val, std.bl _param2)
+  internal static unsafe Phone* PhoneUnfancy(Phone* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyPhoneWithAllocator(std.oo* _Al, Phone* _Ptr)
+  internal static unsafe void DestroyPhoneWithAllocator(std.allocator_Phone* _Al, Phone* _Ptr)
   {
     DestroyPhone(_Ptr);
   }
 
-  internal static unsafe Address* AddressUnfancy(Address* _Val, std.bl _param2)
+  internal static unsafe Address* AddressUnfancy(Address* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyAddressWithAllocator(std.ot* _Al, Address* _Ptr)
+  internal static unsafe void DestroyAddressWithAllocator(std.allocator_Address* _Al, Address* _Ptr)
   {
     DestroyAddress(_Ptr);
   }
 
-  internal static unsafe ContactPerson* ContactPersonUnfancy(ContactPerson* _Val, std.bl _param2)
+  internal static unsafe ContactPerson* ContactPersonUnfancy(ContactPerson* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyContactPersonWithAllocator(std.ox* _Al, ContactPerson* _Ptr)
+  internal static unsafe void DestroyContactPersonWithAllocator(std.allocator_ContactPerson* _Al, ContactPerson* _Ptr)
   {
     DestroyContactPerson(_Ptr);
   }
@@ -139,18 +139,18 @@ internal partial class Module1
     return null;
   }
 
-  internal static unsafe TrackingCategory* TrackingCategoryUnfancy(TrackingCategory* _Val, std.bl _param2)
+  internal static unsafe TrackingCategory* TrackingCategoryUnfancy(TrackingCategory* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyTrackingCategoryWithAllocator(std.pv* _Al, TrackingCategory* _Ptr)
+  internal static unsafe void DestroyTrackingCategoryWithAllocator(std.allocator_TrackingCategory* _Al, TrackingCategory* _Ptr)
   {
     DestroyTrackingCategory(_Ptr);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingCategoryAllocatorsAlwaysEqual(std.pa* _Left, std.pa* _Right)
+  internal static unsafe bool TrackingCategoryAllocatorsAlwaysEqual(std._Wrap_alloc_TrackingCategory* _Left, std._Wrap_alloc_TrackingCategory* _Right)
   {
     return true;
   }
@@ -180,17 +180,17 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std.pa* _Al)
+    std._Wrap_alloc_TrackingCategory* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
     return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
   }
 
-  internal static unsafe void SwapTrackingCategoryAllocators(std.pa* _Left, std.pa* _Right, std.bl _param2)
+  internal static unsafe void SwapTrackingCategoryAllocators(std._Wrap_alloc_TrackingCategory* _Left, std._Wrap_alloc_TrackingCategory* _Right, std.false_type _param2)
   {
   }
 
-  internal static unsafe std.pv* ForwardTrackingCategoryAllocator(std.pv* _Arg)
+  internal static unsafe std.allocator_TrackingCategory* ForwardTrackingCategoryAllocator(std.allocator_TrackingCategory* _Arg)
   {
     return _Arg;
   }
@@ -199,10 +199,10 @@ internal partial class Module1
   /// Constructs an empty vector header: all three pointers zero, so it is empty and holds no
   /// allocation. _Val1 is not read.
   /// </summary>
-  internal static unsafe std.pt* InitTrackingCategoryVectorPair(
-    std.pt* a,
+  internal static unsafe std._Compressed_pair_TrackingCategory* InitTrackingCategoryVectorPair(
+    std._Compressed_pair_TrackingCategory* a,
     std._One_then_variadic_args_t _param1,
-    std.pv* _Val1)
+    std.allocator_TrackingCategory* _Val1)
   {
     *(int*) a = 0;
     *(int*) ((byte*) a + 4) = 0;
@@ -219,18 +219,18 @@ internal partial class Module1
     TrackingCategory* a,
     TrackingCategory* source)
   {
-    StringCopyAssign((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
-    StringCopyAssign((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
-    StringCopyAssign((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
-    StringCopyAssign((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
-    AssignTrackingOptionVector((std.px*) ((byte*) a + 100), (std.px*) ((byte*) source + 100));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 4), (std.basic_string*) ((byte*) source + 4));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 28), (std.basic_string*) ((byte*) source + 28));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 52), (std.basic_string*) ((byte*) source + 52));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 76), (std.basic_string*) ((byte*) source + 76));
+    AssignTrackingOptionVector((std.vector_TrackingOption*) ((byte*) a + 100), (std.vector_TrackingOption*) ((byte*) source + 100));
     return a;
   }
 
   /// <summary>
   /// Same three-pointer zero initialisation as InitTrackingCategoryVectorPair.
   /// </summary>
-  internal static unsafe std.pu* InitTrackingCategoryVectorStorage(std.pu* a)
+  internal static unsafe std._Vector_val_TrackingCategory* InitTrackingCategoryVectorStorage(std._Vector_val_TrackingCategory* a)
   {
     *(int*) a = 0;
     *(int*) ((byte*) a + 4) = 0;
@@ -243,7 +243,7 @@ internal partial class Module1
   /// CopyTrackingOptions and surplus ones destroyed, missing ones are copy-constructed with TrackingOptionVectorUninitializedCopy, and a list whose
   /// capacity is too small is freed and rebuilt at the source's size.
   /// </summary>
-  internal static unsafe std.px* AssignTrackingOptionVector(std.px* a, std.px* _Right)
+  internal static unsafe std.vector_TrackingOption* AssignTrackingOptionVector(std.vector_TrackingOption* a, std.vector_TrackingOption* _Right)
   {
     if (a == _Right)
       return a;
@@ -269,7 +269,7 @@ internal partial class Module1
       TidyTrackingOptionVector(a);
       if (num > TrackingOptionVectorMaxSize(a))
         throw new System.InvalidOperationException("vector<T> too long");
-      TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std.py*) a, num);
+      TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) a, num);
       *(int*) a = (int) trackingOptionPtr;
       *(int*) ((byte*) a + 4) = (int) trackingOptionPtr;
       *(int*) ((byte*) a + 8) = (int) trackingOptionPtr + (int) num * 100;
@@ -286,7 +286,7 @@ internal partial class Module1
     return a;
   }
 
-  internal static unsafe void DeallocateTrackingOptions(std.py* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptions(std._Wrap_alloc_TrackingOption* a, TrackingOption* _Ptr, uint _Count)
   {
     // Frees a block of _Count 100-byte elements. _Count must equal the count that was allocated.
     DeallocateElements((void*) _Ptr, _Count, 100U);
@@ -295,50 +295,50 @@ internal partial class Module1
   /// <summary>
   /// +8 holds the end-of-capacity pointer, +4 the last pointer and +0 the first pointer.
   /// </summary>
-  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorage(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorage(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) ((byte*) a + 8);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorLast(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLast(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) ((byte*) a + 4);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorLastConst(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLastConst(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) ((byte*) a + 4);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorFirst(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirst(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) a;
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorFirstConst(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirstConst(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) a;
   }
 
-  internal static unsafe std.py* TrackingOptionVectorAllocator(std.qa* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocator(std._Vector_alloc_TrackingOption* a)
   {
-    return (std.py*) a;
+    return (std._Wrap_alloc_TrackingOption*) a;
   }
 
-  internal static unsafe std.py* TrackingOptionVectorAllocatorConst(std.qa* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocatorConst(std._Vector_alloc_TrackingOption* a)
   {
-    return (std.py*) a;
+    return (std._Wrap_alloc_TrackingOption*) a;
   }
 
-  internal static unsafe void DestroyTrackingOptionVectorAlloc(std.qa* a)
-  {
-  }
-
-  internal static unsafe void TrackingOptionVectorAllocatorNoOp(std.qa* a, std.py* _Al)
+  internal static unsafe void DestroyTrackingOptionVectorAlloc(std._Vector_alloc_TrackingOption* a)
   {
   }
 
-  internal static unsafe void TidyTrackingOptionVector(std.px* a)
+  internal static unsafe void TrackingOptionVectorAllocatorNoOp(std._Vector_alloc_TrackingOption* a, std._Wrap_alloc_TrackingOption* _Al)
+  {
+  }
+
+  internal static unsafe void TidyTrackingOptionVector(std.vector_TrackingOption* a)
   {
     // The vector header is three 32-bit pointers: first at +0, last at +4, end of capacity at +8.
     // A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
@@ -375,7 +375,7 @@ internal partial class Module1
   /// nothing.
   /// </summary>
   internal static unsafe void DestroyTrackingOptionsInVector(
-    std.px* a,
+    std.vector_TrackingOption* a,
     TrackingOption* _First,
     TrackingOption* _Last)
   {
@@ -395,7 +395,7 @@ internal partial class Module1
   /// Destroys each element but keeps the buffer: afterwards last equals first, so the size becomes
   /// 0 and the capacity is unchanged.
   /// </summary>
-  internal static unsafe void ClearTrackingOptionVector(std.px* a)
+  internal static unsafe void ClearTrackingOptionVector(std.vector_TrackingOption* a)
   {
     TrackingOption* end = (TrackingOption*) *(int*) ((byte*) a + 4);
     for (TrackingOption* trackingOptionPtr = (TrackingOption*) *(int*) a; trackingOptionPtr != end; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
@@ -404,105 +404,105 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingOptionVectorIsEmpty(std.px* a)
+  internal static unsafe bool TrackingOptionVectorIsEmpty(std.vector_TrackingOption* a)
   {
     // The vector is empty when first equals last. This also holds for a never-allocated vector,
     // where both are zero.
     return *(int*) a == *(int*) ((byte*) a + 4);
   }
 
-  internal static unsafe uint TrackingOptionVectorSize(std.px* a)
+  internal static unsafe uint TrackingOptionVectorSize(std.vector_TrackingOption* a)
   {
     // Size is the byte distance from first to last divided by the 100-byte element stride. For
     // example, 1000 to 1300 gives 3.
     return (uint) ((*(int*) ((byte*) a + 4) - *(int*) a) / 100);
   }
 
-  internal static unsafe uint TrackingOptionVectorCapacity(std.px* a)
+  internal static unsafe uint TrackingOptionVectorCapacity(std.vector_TrackingOption* a)
   {
     // Capacity is the distance from first to the end-of-capacity pointer at +8, counted in
     // 100-byte elements.
     return (uint) ((*(int*) ((byte*) a + 8) - *(int*) a) / 100);
   }
 
-  internal static unsafe std.py* TrackingOptionPairAllocator(std.qb* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocator(std._Compressed_pair_TrackingOption* a)
   {
-    return (std.py*) a;
+    return (std._Wrap_alloc_TrackingOption*) a;
   }
 
-  internal static unsafe std.py* TrackingOptionPairAllocatorConst(std.qb* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocatorConst(std._Compressed_pair_TrackingOption* a)
   {
-    return (std.py*) a;
+    return (std._Wrap_alloc_TrackingOption*) a;
   }
 
   /// <summary>
   /// Allocates raw storage for _Count TrackingOptions of 100 bytes each. The elements are not
   /// constructed.
   /// </summary>
-  internal static unsafe TrackingOption* AllocateTrackingOptions(std.py* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptions(std._Wrap_alloc_TrackingOption* a, uint _Count)
   {
     return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorageConst(std.qa* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorageConst(std._Vector_alloc_TrackingOption* a)
   {
     return (TrackingOption**) ((byte*) a + 8);
   }
 
-  internal static unsafe std.qc* TrackingOptionVectorValues(std.qa* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValues(std._Vector_alloc_TrackingOption* a)
   {
-    return (std.qc*) a;
+    return (std._Vector_val_TrackingOption*) a;
   }
 
-  internal static unsafe std.qc* TrackingOptionVectorValuesConst(std.qa* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValuesConst(std._Vector_alloc_TrackingOption* a)
   {
-    return (std.qc*) a;
+    return (std._Vector_val_TrackingOption*) a;
   }
 
-  internal static unsafe uint TrackingOptionVectorMaxSize(std.px* a)
+  internal static unsafe uint TrackingOptionVectorMaxSize(std.vector_TrackingOption* a)
   {
     // The largest element count whose byte size, at 100 bytes each, still fits in 32 bits.
     // uint.MaxValue / 100 = 42949672.
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe void DeallocateTrackingOptionsRaw(std.qd* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptionsRaw(std.allocator_TrackingOption* a, TrackingOption* _Ptr, uint _Count)
   {
     DeallocateElements((void*) _Ptr, _Count, 100U);
   }
 
-  internal static unsafe std.qc* TrackingOptionPairValues(std.qb* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValues(std._Compressed_pair_TrackingOption* a)
   {
-    return (std.qc*) a;
+    return (std._Vector_val_TrackingOption*) a;
   }
 
-  internal static unsafe std.qc* TrackingOptionPairValuesConst(std.qb* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValuesConst(std._Compressed_pair_TrackingOption* a)
   {
-    return (std.qc*) a;
+    return (std._Vector_val_TrackingOption*) a;
   }
 
-  internal static unsafe uint TrackingOptionAllocatorMaxSize(std.py* a, std._Nil _param2)
+  internal static unsafe uint TrackingOptionAllocatorMaxSize(std._Wrap_alloc_TrackingOption* a, std._Nil _param2)
   {
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe TrackingOption* AllocateTrackingOptionsRaw(std.qd* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptionsRaw(std.allocator_TrackingOption* a, uint _Count)
   {
     return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
 
-  internal static unsafe uint TrackingOptionAllocatorMaxSizeStatic(std.qd* _Al)
+  internal static unsafe uint TrackingOptionAllocatorMaxSizeStatic(std.allocator_TrackingOption* _Al)
   {
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe uint TrackingOptionAllocatorMaxSizeOf(std.qd* a)
+  internal static unsafe uint TrackingOptionAllocatorMaxSizeOf(std.allocator_TrackingOption* a)
   {
     return uint.MaxValue / 100U;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingCategoryAllocatorsEqual(std.pv* _Left, std.pv* _Right)
+  internal static unsafe bool TrackingCategoryAllocatorsEqual(std.allocator_TrackingCategory* _Left, std.allocator_TrackingCategory* _Right)
   {
     return true;
   }
@@ -511,7 +511,7 @@ internal partial class Module1
   /// Constructs a copy of b in place at _Ptr. A null _Ptr is a no-op. The flag is set only after
   /// the copy returns, so the finally block runs delete only when the copy throws.
   /// </summary>
-  internal static unsafe void ConstructPaymentTerm(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTerm(std._Wrap_alloc_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -534,7 +534,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPaymentTermAlt(std.og* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermAlt(std._Wrap_alloc_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -557,7 +557,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhone(std.ok* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhone(std._Wrap_alloc_Phone* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -580,7 +580,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneAlt(std.ok* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneAlt(std._Wrap_alloc_Phone* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -603,7 +603,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddress(std.op* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddress(std._Wrap_alloc_Address* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -626,7 +626,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressAlt(std.op* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressAlt(std._Wrap_alloc_Address* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -649,7 +649,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPerson(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPerson(std._Wrap_alloc_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -672,7 +672,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonAlt(std.ou* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonAlt(std._Wrap_alloc_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -695,27 +695,27 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void DestroyLineItemViaAllocator(std.of* a, LineItem* _Ptr)
+  internal static unsafe void DestroyLineItemViaAllocator(std.allocator_LineItem* a, LineItem* _Ptr)
   {
     DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe void DestroyPaymentTermViaAllocator(std.oj* a, PaymentTerm* _Ptr)
+  internal static unsafe void DestroyPaymentTermViaAllocator(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr)
   {
     DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe void DestroyPhoneViaAllocator(std.oo* a, Phone* _Ptr)
+  internal static unsafe void DestroyPhoneViaAllocator(std.allocator_Phone* a, Phone* _Ptr)
   {
     DestroyPhone(_Ptr);
   }
 
-  internal static unsafe void DestroyAddressViaAllocator(std.ot* a, Address* _Ptr)
+  internal static unsafe void DestroyAddressViaAllocator(std.allocator_Address* a, Address* _Ptr)
   {
     DestroyAddress(_Ptr);
   }
 
-  internal static unsafe void DestroyContactPersonViaAllocator(std.ox* a, ContactPerson* _Ptr)
+  internal static unsafe void DestroyContactPersonViaAllocator(std.allocator_ContactPerson* a, ContactPerson* _Ptr)
   {
     DestroyContactPerson(_Ptr);
   }
@@ -724,14 +724,14 @@ internal partial class Module1
   /// Constructs a LineItem copy in place. Unlike the other types, there is no try/finally cleanup
   /// if the copy fails.
   /// </summary>
-  internal static unsafe void ConstructLineItemMove(std.ob* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMove(std._Wrap_alloc_LineItem* a, LineItem* _Ptr, LineItem* b)
   {
     if (_Ptr == null)
       return;
     MoveConstructLineItem(_Ptr, b);
   }
 
-  internal static unsafe void DestroyTrackingCategoryViaAllocator(std.pv* a, TrackingCategory* _Ptr)
+  internal static unsafe void DestroyTrackingCategoryViaAllocator(std.allocator_TrackingCategory* a, TrackingCategory* _Ptr)
   {
     DestroyTrackingCategory(_Ptr);
   }
@@ -745,7 +745,7 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std.pa* _Al)
+    std._Wrap_alloc_TrackingCategory* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
     return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
@@ -763,13 +763,13 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe std.pv* ForwardTrackingCategoryAllocatorAlt(std.pv* _Arg)
+  internal static unsafe std.allocator_TrackingCategory* ForwardTrackingCategoryAllocatorAlt(std.allocator_TrackingCategory* _Arg)
   {
     return _Arg;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingOptionAllocatorsPropagateOnSwap(std.py* _Left, std.py* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsPropagateOnSwap(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right)
   {
     return false;
   }
@@ -794,20 +794,20 @@ internal partial class Module1
   }
 
   internal static unsafe TrackingOption* TrackingOptionVectorUninitializedCopy(
-    std.px* a,
+    std.vector_TrackingOption* a,
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Ptr)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingOptions(_First, _Last, _Ptr, (std.py*) a, _checked);
+    return UninitializedCopyTrackingOptions(_First, _Last, _Ptr, (std._Wrap_alloc_TrackingOption*) a, _checked);
   }
 
-  internal static unsafe void SwapTrackingOptionAllocators(std.py* _Left, std.py* _Right)
+  internal static unsafe void SwapTrackingOptionAllocators(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right)
   {
   }
 
-  internal static unsafe void DestroyTrackingOptionRange(TrackingOption* _First, TrackingOption* _Last, std.py* _Al)
+  internal static unsafe void DestroyTrackingOptionRange(TrackingOption* _First, TrackingOption* _Last, std._Wrap_alloc_TrackingOption* _Al)
   {
     TrackingOption* trackingOptionPtr = _First;
     if (_First == _Last)
@@ -929,11 +929,11 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void DestroyTrackingCategory(TrackingCategory* a)
   {
-    DestroyTrackingOptionVector((std.px*) ((byte*) a + 100));
+    DestroyTrackingOptionVector((std.vector_TrackingOption*) ((byte*) a + 100));
     DestroyRecord((byte*) a, 100);
   }
 
-  internal static unsafe void DestroyTrackingOptionVector(std.px* a)
+  internal static unsafe void DestroyTrackingOptionVector(std.vector_TrackingOption* a)
   {
     TidyTrackingOptionVector(a);
   }
@@ -943,7 +943,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPaymentTermWithAllocator(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocator(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -971,7 +971,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPaymentTermWithAllocatorAlt(std.oj* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocatorAlt(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -999,7 +999,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPhoneWithAllocator(std.oo* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocator(std.allocator_Phone* _Al, Phone* _Ptr, Phone* a)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1027,7 +1027,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPhoneWithAllocatorAlt(std.oo* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocatorAlt(std.allocator_Phone* _Al, Phone* _Ptr, Phone* a)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1055,7 +1055,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructAddressWithAllocator(std.ot* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocator(std.allocator_Address* _Al, Address* _Ptr, Address* a)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1083,7 +1083,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructAddressWithAllocatorAlt(std.ot* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocatorAlt(std.allocator_Address* _Al, Address* _Ptr, Address* a)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1111,7 +1111,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructContactPersonWithAllocator(std.ox* _Al, ContactPerson* _Ptr, ContactPerson* a)
+  internal static unsafe void ConstructContactPersonWithAllocator(std.allocator_ContactPerson* _Al, ContactPerson* _Ptr, ContactPerson* a)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1140,7 +1140,7 @@ internal partial class Module1
   }
 
   internal static unsafe void ConstructContactPersonWithAllocatorAlt(
-    std.ox* _Al,
+    std.allocator_ContactPerson* _Al,
     ContactPerson* _Ptr,
     ContactPerson* a)
   {
@@ -1170,7 +1170,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructLineItemMoveWithAllocator(std.of* _Al, LineItem* _Ptr, LineItem* a)
+  internal static unsafe void ConstructLineItemMoveWithAllocator(std.allocator_LineItem* _Al, LineItem* _Ptr, LineItem* a)
   {
     if (_Ptr == null)
       return;
@@ -1186,7 +1186,7 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std.pa* _Al,
+    std._Wrap_alloc_TrackingCategory* _Al,
     std._Nonscalar_ptr_iterator_tag _param4)
   {
     TrackingCategory* trackingCategoryPtr = _Dest;
@@ -1211,14 +1211,14 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std.pa* _Al)
+    std._Wrap_alloc_TrackingCategory* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
     return UninitializedCopyTrackingCategoriesAlt(_First, _Last, _Dest, _Al, _checked);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingOptionAllocatorsAlwaysEqual(std.py* _Left, std.py* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsAlwaysEqual(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right)
   {
     return true;
   }
@@ -1255,20 +1255,20 @@ internal partial class Module1
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
-    std.py* _Al)
+    std._Wrap_alloc_TrackingOption* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
     return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
   }
 
-  internal static unsafe void SwapTrackingOptionAllocators(std.py* _Left, std.py* _Right, std.bl _param2)
+  internal static unsafe void SwapTrackingOptionAllocators(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right, std.false_type _param2)
   {
   }
 
   internal static unsafe void DestroyTrackingOptionRange(
     TrackingOption* _First,
     TrackingOption* _Last,
-    std.py* _Al,
+    std._Wrap_alloc_TrackingOption* _Al,
     std._Nonscalar_ptr_iterator_tag _param4)
   {
     if (_First == _Last)
@@ -1287,17 +1287,17 @@ internal partial class Module1
   /// </summary>
   internal static unsafe TrackingOption* AssignTrackingOption(TrackingOption* a, TrackingOption* source)
   {
-    StringCopyAssign((std.cu*) ((byte*) a + 4), (std.cu*) ((byte*) source + 4));
-    StringCopyAssign((std.cu*) ((byte*) a + 28), (std.cu*) ((byte*) source + 28));
-    StringCopyAssign((std.cu*) ((byte*) a + 52), (std.cu*) ((byte*) source + 52));
-    StringCopyAssign((std.cu*) ((byte*) a + 76), (std.cu*) ((byte*) source + 76));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 4), (std.basic_string*) ((byte*) source + 4));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 28), (std.basic_string*) ((byte*) source + 28));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 52), (std.basic_string*) ((byte*) source + 52));
+    StringCopyAssign((std.basic_string*) ((byte*) a + 76), (std.basic_string*) ((byte*) source + 76));
     return a;
   }
 
   /// <summary>
   /// Reads the 32-bit pointer stored at the start of a as a TrackingCategory pointer.
   /// </summary>
-  internal static unsafe TrackingCategory* TrackingCategoryIteratorValue(std.nr* a)
+  internal static unsafe TrackingCategory* TrackingCategoryIteratorValue(std._Vector_iterator_TrackingCategory* a)
   {
     return (TrackingCategory*) *(int*) a;
   }
@@ -1314,16 +1314,16 @@ internal partial class Module1
   internal static unsafe void MoveConstructLineItem(LineItem* a, LineItem* source)
   {
     MoveConstructRecord((byte*) a, (byte*) source, 244);
-    MoveConstructTrackingCategoryVector((std.nv*) ((byte*) a + 244), (std.nv*) ((byte*) source + 244));
+    MoveConstructTrackingCategoryVector((std.vector_TrackingCategory*) ((byte*) a + 244), (std.vector_TrackingCategory*) ((byte*) source + 244));
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingOptionAllocatorsEqual(std.qd* _Left, std.qd* _Right)
+  internal static unsafe bool TrackingOptionAllocatorsEqual(std.allocator_TrackingOption* _Left, std.allocator_TrackingOption* _Right)
   {
     return true;
   }
 
-  internal static unsafe void ConstructPaymentTermViaAllocator(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocator(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1346,7 +1346,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPaymentTermViaAllocatorAlt(std.oj* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocatorAlt(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1369,7 +1369,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneViaAllocator(std.oo* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocator(std.allocator_Phone* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1392,7 +1392,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneViaAllocatorAlt(std.oo* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocatorAlt(std.allocator_Phone* a, Phone* _Ptr, Phone* b)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1415,7 +1415,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressViaAllocator(std.ot* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocator(std.allocator_Address* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1438,7 +1438,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressViaAllocatorAlt(std.ot* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocatorAlt(std.allocator_Address* a, Address* _Ptr, Address* b)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1461,7 +1461,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonViaAllocator(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocator(std.allocator_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1484,7 +1484,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonViaAllocatorAlt(std.ox* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocatorAlt(std.allocator_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1507,7 +1507,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructLineItemMoveViaAllocator(std.of* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMoveViaAllocator(std.allocator_LineItem* a, LineItem* _Ptr, LineItem* b)
   {
     if (_Ptr == null)
       return;
@@ -1518,7 +1518,7 @@ internal partial class Module1
   /// Copy-constructs a TrackingCategory in place with CopyConstructTrackingCategory. A null target is skipped, and delete
   /// runs only if the copy throws.
   /// </summary>
-  internal static unsafe void ConstructTrackingCategory(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategory(std._Wrap_alloc_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1548,7 +1548,7 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std.pa* _Al,
+    std._Wrap_alloc_TrackingCategory* _Al,
     std._Nonscalar_ptr_iterator_tag _param4)
   {
     return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _param4);
@@ -1563,7 +1563,7 @@ internal partial class Module1
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
-    std.py* _Al)
+    std._Wrap_alloc_TrackingOption* _Al)
   {
     std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
     return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
@@ -1582,7 +1582,7 @@ internal partial class Module1
     return _Val;
   }
 
-  internal static unsafe void DestroyTrackingOptionViaWrappedAllocator(std.py* a, TrackingOption* _Ptr)
+  internal static unsafe void DestroyTrackingOptionViaWrappedAllocator(std._Wrap_alloc_TrackingOption* a, TrackingOption* _Ptr)
   {
     DestroyTrackingOption(_Ptr);
   }
@@ -1617,7 +1617,7 @@ internal partial class Module1
   /// Move: takes over the three pointers of _Right and then zeroes them, so only a keeps ownership
   /// and a later free of _Right releases nothing.
   /// </summary>
-  internal static unsafe std.nv* MoveConstructTrackingCategoryVector(std.nv* a, std.nv* _Right)
+  internal static unsafe std.vector_TrackingCategory* MoveConstructTrackingCategoryVector(std.vector_TrackingCategory* a, std.vector_TrackingCategory* _Right)
   {
     *(int*) a = *(int*) _Right;
     *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
@@ -1632,7 +1632,7 @@ internal partial class Module1
   /// Same pointer move as MoveConstructTrackingCategoryVector. The source must be zeroed afterwards, or both headers would free the
   /// same buffer.
   /// </summary>
-  internal static unsafe void StealTrackingCategoryVector(std.nv* a, std.nv* _Right, std.bm _param2)
+  internal static unsafe void StealTrackingCategoryVector(std.vector_TrackingCategory* a, std.vector_TrackingCategory* _Right, std.true_type _param2)
   {
     *(int*) a = *(int*) _Right;
     *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
@@ -1642,7 +1642,7 @@ internal partial class Module1
     *(int*) ((byte*) _Right + 8) = 0;
   }
 
-  internal static unsafe void SwapAllTrackingCategoryIterators(std.pe* a, std.pe* _Right)
+  internal static unsafe void SwapAllTrackingCategoryIterators(std._Vector_alloc_TrackingCategory* a, std._Vector_alloc_TrackingCategory* _Right)
   {
   }
 
@@ -1651,7 +1651,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructTrackingCategoryWithAllocator(std.pv* _Al, TrackingCategory* _Ptr, TrackingCategory* a)
+  internal static unsafe void ConstructTrackingCategoryWithAllocator(std.allocator_TrackingCategory* _Al, TrackingCategory* _Ptr, TrackingCategory* a)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1674,7 +1674,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructTrackingCategoryAlt(std.pa* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategoryAlt(std._Wrap_alloc_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1706,7 +1706,7 @@ internal partial class Module1
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
-    std.py* _Al,
+    std._Wrap_alloc_TrackingOption* _Al,
     std._Nonscalar_ptr_iterator_tag _param4)
   {
     TrackingOption* trackingOptionPtr = _Dest;
@@ -1727,27 +1727,27 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe TrackingOption* TrackingOptionUnfancy(TrackingOption* _Val, std.bl _param2)
+  internal static unsafe TrackingOption* TrackingOptionUnfancy(TrackingOption* _Val, std.false_type _param2)
   {
     return _Val;
   }
 
-  internal static unsafe void DestroyTrackingOptionWithAllocator(std.qd* _Al, TrackingOption* _Ptr)
+  internal static unsafe void DestroyTrackingOptionWithAllocator(std.allocator_TrackingOption* _Al, TrackingOption* _Ptr)
   {
     DestroyTrackingOption(_Ptr);
   }
 
-  internal static unsafe std.pa* ForwardTrackingCategoryWrappedAllocator(std.pa* _Arg)
+  internal static unsafe std._Wrap_alloc_TrackingCategory* ForwardTrackingCategoryWrappedAllocator(std._Wrap_alloc_TrackingCategory* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe std.nv* TrackingCategoryVectorMoveValue(std.nv* _Arg)
+  internal static unsafe std.vector_TrackingCategory* TrackingCategoryVectorMoveValue(std.vector_TrackingCategory* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void ConstructTrackingCategoryViaAllocator(std.pv* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategoryViaAllocator(std.allocator_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1776,7 +1776,7 @@ internal partial class Module1
   }
 
   internal static unsafe void ConstructTrackingCategoryWithAllocatorAlt(
-    std.pv* _Al,
+    std.allocator_TrackingCategory* _Al,
     TrackingCategory* _Ptr,
     TrackingCategory* a)
   {
@@ -1808,15 +1808,15 @@ internal partial class Module1
   internal static unsafe void CopyConstructTrackingCategory(TrackingCategory* a, TrackingCategory* source)
   {
     CopyConstructRecord((byte*) a, (byte*) source, 100);
-    std.px* _List = (std.px*) ((byte*) a + 100);
-    std.px* _Right = (std.px*) ((byte*) source + 100);
+    std.vector_TrackingOption* _List = (std.vector_TrackingOption*) ((byte*) a + 100);
+    std.vector_TrackingOption* _Right = (std.vector_TrackingOption*) ((byte*) source + 100);
     *(int*) _List = 0;
     *(int*) ((byte*) _List + 4) = 0;
     *(int*) ((byte*) _List + 8) = 0;
     uint num = TrackingOptionVectorSize(_Right);
     if (num == 0U)
       return;
-    TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std.py*) _List, num);
+    TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) _List, num);
     *(int*) _List = (int) trackingOptionPtr;
     *(int*) ((byte*) _List + 4) = (int) trackingOptionPtr;
     *(int*) ((byte*) _List + 8) = (int) trackingOptionPtr + (int) num * 100;

@@ -139,7 +139,7 @@ internal static unsafe class Program
 
         Flush(units, bytes);
         byte[] utf8 = bytes.ToArray();
-        std.cu* s = (std.cu*)Module1.AllocateElements(1, 24, true);
+        std.basic_string* s = (std.basic_string*)Module1.AllocateElements(1, 24, true);
         *(int*)((byte*)s + 16) = 0;
         *(int*)((byte*)s + 20) = 0;
         Module1.StringTidy(s, false, 0);
@@ -159,7 +159,7 @@ internal static unsafe class Program
 
     private static bool ParseArray(picojson.input* input, picojson.value* v)
     {
-        std.de* array = (std.de*)Module1.AllocateElements(1, 12, true);
+        std.vector_value* array = (std.vector_value*)Module1.AllocateElements(1, 12, true);
         *(long*)array = 0;
         *((int*)array + 2) = 0;
         *(int*)v = 4;
@@ -180,7 +180,7 @@ internal static unsafe class Program
 
     private static bool ParseObject(picojson.input* input, picojson.value* v)
     {
-        std.bh* map = (std.bh*)Module1.AllocateElements(1, 8, true);
+        std._Tree_object* map = (std._Tree_object*)Module1.AllocateElements(1, 8, true);
         byte* head = (byte*)Module1.AllocateElements(1, 56, true);
         *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)head;
         head[12] = 1;
@@ -197,12 +197,12 @@ internal static unsafe class Program
             bool ok = Module1.JsonInputExpect(input, '"') && ParseString(input, key) && Module1.JsonInputExpect(input, ':') && Parse(input, item);
             if (ok)
             {
-                std.ih tuple;
-                Module1.MakeJsonObjectKeyTuple(&tuple, *(std.cu**)((byte*)key + 8));
+                std.tuple_string_ref tuple;
+                Module1.MakeJsonObjectKeyTuple(&tuple, *(std.basic_string**)((byte*)key + 8));
                 std.piecewise_construct_t pc;
-                std.dd none;
-                std.eg node;
-                std.bg where;
+                std.tuple_empty none;
+                std._Tree_iterator_object node;
+                std._Tree_const_iterator_object where;
                 *(int*)&where = (int)head;
                 Module1.JsonObjectEmplaceHint(map, &node, where, &pc, &tuple, &none);
                 Store((picojson.value*)(*(byte**)&node + 40), item);

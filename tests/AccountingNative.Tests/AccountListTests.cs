@@ -45,17 +45,17 @@ public unsafe class AccountListTests
 {
     const int S = 388;
 
-    static std.ym* NewList() => Module1.InitAccountVector((std.ym*)Alloc(12));
+    static std.vector_Account* NewList() => Module1.InitAccountVector((std.vector_Account*)Alloc(12));
 
     [Fact]
     public void AccountListPushBackSizeWalkDestroy()
     {
-        std.ym* v = NewList();
+        std.vector_Account* v = NewList();
         for (int i = 0; i < 5; i++) Module1.PushBackAccount(v, (Account*)Recs.Make(S, "a" + i));
         Assert.Equal(5u, Module1.AccountVectorSize(v));
-        std.yl it, end;
+        std._Vector_iterator_Account it, end;
         int n = 0;
-        for (Module1.AccountVectorBegin(v, &it), Module1.AccountVectorEnd(v, &end); Module1.AccountConstIteratorDiffers((std.yk*)&it, (std.yk*)&end); Module1.AccountIteratorNext(&it))
+        for (Module1.AccountVectorBegin(v, &it), Module1.AccountVectorEnd(v, &end); Module1.AccountConstIteratorDiffers((std._Vector_const_iterator_Account*)&it, (std._Vector_const_iterator_Account*)&end); Module1.AccountIteratorNext(&it))
         {
             Assert.Equal(7, Word(Module1.AccountIteratorValue(&it), 0));
             Recs.Check(Module1.AccountIteratorValue(&it), S, "a" + n++);
@@ -148,7 +148,7 @@ public unsafe class AccountListTests
     [Fact]
     public void AccountListGrowsByHalfUpToItsCap()
     {
-        std.ym* v = NewList();
+        std.vector_Account* v = NewList();
         byte* r = Alloc(S);
         var caps = new List<uint>();
         for (int i = 0; i < 7; i++)
@@ -169,7 +169,7 @@ public unsafe class AccountListTests
     [Fact]
     public void AccountListPushBackOfItsOwnElementAbove2GB()
     {
-        std.ym* v = NewList();
+        std.vector_Account* v = NewList();
         Native.TakeLowBlocks(1400 * S);
         Module1.ReserveAccountVector(v, 1400u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
@@ -190,7 +190,7 @@ public unsafe class AccountListTests
     [Fact]
     public void AccountListPushBackThatThrowsLeavesTheListAsItWas()
     {
-        std.ym* v = NewList();
+        std.vector_Account* v = NewList();
         Module1.PushBackAccount(v, (Account*)Recs.Make(S, "r"));
         byte* bad = Recs.Make(S, "b");
         Recs.Poison(bad + 100);

@@ -12,8 +12,8 @@ public unsafe class CreditNoteTests
 {
     const string Long = "a text long enough for a heap buffer ";
 
-    static std.sh* W(byte* p) { var w = (std.sh*)Native.Alloc(4); *(byte**)w = p; return w; }
-    static std.ua* U(byte* p) => (std.ua*)W(p);
+    static std._Vector_iterator_CreditNote* W(byte* p) { var w = (std._Vector_iterator_CreditNote*)Native.Alloc(4); *(byte**)w = p; return w; }
+    static std._Vector_iterator_JournalLine* U(byte* p) => (std._Vector_iterator_JournalLine*)W(p);
 
     // A credit note's strings: AssignCreditNote's list, then its Contact's (76 + 4, 28, ..., 748).
     static int[] Run(int from, int n) => Enumerable.Range(0, n).Select(i => from + 24 * i).ToArray();
@@ -37,7 +37,7 @@ public unsafe class CreditNoteTests
         int* v = (int*)Native.Alloc(12);
         v[0] = (int)block;
         v[1] = v[2] = (int)(block + 24 * list);
-        M.AssignStringVector((std.nt*)(r + 924), (std.nt*)v);
+        M.AssignStringVector((std.vector_string_Alt*)(r + 924), (std.vector_string_Alt*)v);
         return r;
     }
 
@@ -161,10 +161,10 @@ public unsafe class CreditNoteTests
     }
 
     // Walks the list: begin JournalLineVectorBegin, end JournalLineVectorEnd, != JournalLineConstIteratorDiffers, ++ JournalLineConstIteratorNext, * JournalLineConstIteratorValue.
-    static List<string> Lines(std.tz* v)
+    static List<string> Lines(std.vector_JournalLine* v)
     {
         var tags = new List<string>();
-        std.ty it, end;
+        std._Vector_const_iterator_JournalLine it, end;
         M.JournalLineVectorBegin(v, &it);
         M.JournalLineVectorEnd(v, &end);
         for (; M.JournalLineConstIteratorDiffers(&it, &end); M.JournalLineConstIteratorNext(&it))
@@ -179,9 +179,9 @@ public unsafe class CreditNoteTests
         return tags;
     }
 
-    static std.tz* Lines(params string[] tags)
+    static std.vector_JournalLine* Lines(params string[] tags)
     {
-        var v = M.InitJournalLineVector((std.tz*)Native.Alloc(12));
+        var v = M.InitJournalLineVector((std.vector_JournalLine*)Native.Alloc(12));
         foreach (string t in tags) M.PushBackJournalLine(v, M.JournalLineIteratorValue(U(Line(t))));
         return v;
     }
@@ -190,7 +190,7 @@ public unsafe class CreditNoteTests
     public void JournalLineList()
     {
         Assert.True(M.JournalLineVectorIsEmpty(Lines()));
-        std.tz* v = Lines("a", "b", "c");
+        std.vector_JournalLine* v = Lines("a", "b", "c");
         Assert.Equal(new[] { 3u, 3u }, new[] { M.JournalLineVectorSize(v), M.JournalLineVectorCapacity(v) });
         // Full: its own line 1 is copied after the growth.
         M.PushBackJournalLine(v, M.JournalLineIteratorValue(U((byte*)Native.Word(v, 0) + 280)));
@@ -211,7 +211,7 @@ public unsafe class CreditNoteTests
     [Fact]
     public void JournalLineGrowthAndItsCap()
     {
-        std.tz* v = Lines();
+        std.vector_JournalLine* v = Lines();
         var caps = new List<uint>();
         for (int i = 0; i < 7; i++)
         {
@@ -229,7 +229,7 @@ public unsafe class CreditNoteTests
     [Fact]
     public void PushBackOfItsOwnLineInABlockAbove2GB()
     {
-        std.tz* v = Lines();
+        std.vector_JournalLine* v = Lines();
         Native.TakeLowBlocks(1900 * 280);
         M.ReserveJournalLineVector(v, 1900);
         Assert.True((uint)Native.Word(v, 0) >= 0x80000000u);
@@ -242,7 +242,7 @@ public unsafe class CreditNoteTests
     [Fact]
     public void JournalLineCopiesRollBack()
     {
-        std.tz* v = Lines("a", "b");
+        std.vector_JournalLine* v = Lines("a", "b");
         byte* bad = Line("x");
         *(int*)(bad + 28 + 16) = -1;
         // push_back grows, the copy throws: nothing is added.

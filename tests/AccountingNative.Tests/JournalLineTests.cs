@@ -28,7 +28,7 @@ public unsafe class JournalLineTests
         for (int i = 0; i < cats.Length; i++) Recs.Check((byte*)first + i * C, C, cats[i], 100);
     }
 
-    static std.vv* Links() => Module1.InitExternalLinkVector((std.vv*)Alloc(12));
+    static std.vector_ExternalLink* Links() => Module1.InitExternalLinkVector((std.vector_ExternalLink*)Alloc(12));
 
     [Fact]
     public void CopyJournalLineAssignsStringsAndList()
@@ -93,13 +93,13 @@ public unsafe class JournalLineTests
     [Fact]
     public void JournalLineListBeginEndCapacityGrowth()
     {
-        std.ve* v = (std.ve*)Module1.InitManualJournalLineVectorPair((std.vm*)Alloc(12), default, null);
-        ManualJournalLine* src = (ManualJournalLine*)Alloc(3 * L), block = Module1.AllocateManualJournalLines((std.vh*)v, 4);
+        std.vector_ManualJournalLine* v = (std.vector_ManualJournalLine*)Module1.InitManualJournalLineVectorPair((std._Compressed_pair_ManualJournalLine*)Alloc(12), default, null);
+        ManualJournalLine* src = (ManualJournalLine*)Alloc(3 * L), block = Module1.AllocateManualJournalLines((std._Wrap_alloc_ManualJournalLine*)v, 4);
         for (int i = 0; i < 3; i++) Module1.ConstructManualJournalLine(null, src + i, Line("g" + i));
         *(int*)v = (int)block;
         *(int*)((byte*)v + 8) = (int)(block + 4);
         *(int*)((byte*)v + 4) = (int)Module1.ManualJournalLineVectorUninitializedCopy(v, src, src + 3, block);
-        std.vd b, e;
+        std._Vector_iterator_ManualJournalLine b, e;
         Assert.True(Module1.ManualJournalLineIteratorPointer(Module1.ManualJournalLineVectorBegin(v, &b)) == block);
         Assert.True(Module1.ManualJournalLineIteratorPointer(Module1.ManualJournalLineVectorEnd(v, &e)) == block + 3);
         Check(block + 2, "g2");
@@ -111,15 +111,15 @@ public unsafe class JournalLineTests
     [Fact]
     public void ExternalLinkListPushBackWalkClearDestroy()
     {
-        std.vv* v = Links();
+        std.vector_ExternalLink* v = Links();
         for (int i = 0; i < 4; i++) Module1.PushBackExternalLink(v, (ExternalLink*)Recs.Make(X, "x" + i));
         Module1.PushBackExternalLink(v, (ExternalLink*)(Word(v, 0) + X));
         Assert.Equal(5u, Module1.ExternalLinkVectorSize(v));
         Assert.Equal(6u, Module1.ExternalLinkVectorCapacity(v));
         string[] tags = { "x0", "x1", "x2", "x3", "x1" };
         int n = 0;
-        std.vw it, end;
-        for (Module1.ExternalLinkVectorBegin(v, &it), Module1.ExternalLinkVectorEnd(v, &end); Module1.ExternalLinkIteratorsDiffer((std.vu*)&it, (std.vu*)&end); Module1.AdvanceExternalLinkIterator(&it))
+        std._Vector_iterator_ExternalLink it, end;
+        for (Module1.ExternalLinkVectorBegin(v, &it), Module1.ExternalLinkVectorEnd(v, &end); Module1.ExternalLinkIteratorsDiffer((std._Vector_const_iterator_ExternalLink*)&it, (std._Vector_const_iterator_ExternalLink*)&end); Module1.AdvanceExternalLinkIterator(&it))
             Recs.Check(Module1.ExternalLinkIteratorPointer(&it), X, tags[n++]);
         Assert.Equal(5, n);
         Module1.ClearExternalLinkVector(v);
@@ -147,7 +147,7 @@ public unsafe class JournalLineTests
     [Fact]
     public void ExternalLinkPushBackOfItsOwnElementAbove2GB()
     {
-        std.vv* v = Links();
+        std.vector_ExternalLink* v = Links();
         Native.TakeLowBlocks(7000 * X);
         Module1.ReserveExternalLinkVector(v, 7000u);
         Assert.True((uint)Word(v, 0) >= 0x80000000u);
@@ -165,7 +165,7 @@ public unsafe class JournalLineTests
     [Fact]
     public void ExternalLinkReserveCapAndRollback()
     {
-        std.vv* v = Links();
+        std.vector_ExternalLink* v = Links();
         Module1.PushBackExternalLink(v, (ExternalLink*)Recs.Make(X, "k0"));
         // max_size 56512727 less the one held.
         Assert.Throws<InvalidOperationException>(() => Module1.ReserveExternalLinkVector(v, 56512727u));

@@ -17,10 +17,10 @@ public unsafe class JsonTests
 
     static string TextOf(picojson.value* v) => Native.Text(*(void**)((byte*)v + 8));
 
-    static std.de* NewArray() => (std.de*)Native.Alloc(12);
+    static std.vector_value* NewArray() => (std.vector_value*)Native.Alloc(12);
 
     // The object's map: head @0, size @4; the head node links to itself, black (@12) and nil (@13).
-    static std.bh* NewObject()
+    static std._Tree_object* NewObject()
     {
         byte* map = Native.Alloc(8);
         byte* head = Native.Alloc(56);
@@ -28,49 +28,49 @@ public unsafe class JsonTests
         head[12] = 1;
         head[13] = 1;
         *(int*)map = (int)head;
-        return (std.bh*)map;
+        return (std._Tree_object*)map;
     }
 
     // operator[]'s insert path: JsonObjectEmplaceHint builds the node from the key and links it at the hint.
-    static std.fx* Insert(std.bh* map, string key, std.fx* hint)
+    static std._Tree_node_object* Insert(std._Tree_object* map, string key, std._Tree_node_object* hint)
     {
-        std.ih tuple;
+        std.tuple_string_ref tuple;
         Module1.MakeJsonObjectKeyTuple(&tuple, Native.Str(key));
         std.piecewise_construct_t pc;
-        std.dd none;
-        std.eg result;
-        std.bg where;
+        std.tuple_empty none;
+        std._Tree_iterator_object result;
+        std._Tree_const_iterator_object where;
         *(int*)&where = (int)hint;
         Module1.JsonObjectEmplaceHint(map, &result, where, &pc, &tuple, &none);
-        return *(std.fx**)&result;
+        return *(std._Tree_node_object**)&result;
     }
 
-    static std.fx* Head(std.bh* map) => *(std.fx**)map;
+    static std._Tree_node_object* Head(std._Tree_object* map) => *(std._Tree_node_object**)map;
 
-    static void Walk(std.fx* node, List<string> keys)
+    static void Walk(std._Tree_node_object* node, List<string> keys)
     {
         if (((byte*)node)[13] != 0) return;
-        Walk(*(std.fx**)node, keys);
+        Walk(*(std._Tree_node_object**)node, keys);
         keys.Add(Native.Text((byte*)node + 16));
-        Walk(*(std.fx**)((byte*)node + 8), keys);
+        Walk(*(std._Tree_node_object**)((byte*)node + 8), keys);
     }
 
-    static List<string> Keys(std.bh* map)
+    static List<string> Keys(std._Tree_object* map)
     {
         var keys = new List<string>();
-        Walk(*(std.fx**)((byte*)Head(map) + 4), keys);
+        Walk(*(std._Tree_node_object**)((byte*)Head(map) + 4), keys);
         return keys;
     }
 
     // Black height of a red-black subtree; fails on a red node with a red child or unequal sides.
-    static int BlackHeight(std.fx* node)
+    static int BlackHeight(std._Tree_node_object* node)
     {
         byte* n = (byte*)node;
         if (n[13] != 0) return 1;
         byte* left = *(byte**)n, right = *(byte**)(n + 8);
         if (n[12] == 0) Assert.True(left[12] == 1 && right[12] == 1, "red node with a red child");
-        int l = BlackHeight((std.fx*)left);
-        Assert.Equal(l, BlackHeight((std.fx*)right));
+        int l = BlackHeight((std._Tree_node_object*)left);
+        Assert.Equal(l, BlackHeight((std._Tree_node_object*)right));
         return l + n[12];
     }
 
@@ -88,7 +88,7 @@ public unsafe class JsonTests
     [Fact]
     public void ArrayPushBackGrowsPastCapacityAndCopiesEachValue()
     {
-        std.de* array = NewArray();
+        std.vector_value* array = NewArray();
         var capacities = new List<uint>();
         for (int i = 0; i < 10; i++)
         {
@@ -99,14 +99,14 @@ public unsafe class JsonTests
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 6, 9, 9, 9, 13 }, capacities);
         picojson.value* first = *(picojson.value**)array;
         for (int i = 0; i < 10; i++) Assert.Equal("item" + i, TextOf(first + i));
-        std.hz end;
+        std._Vector_iterator_value end;
         Assert.Equal((int)(first + 10), *(int*)Module1.JsonValueVectorEnd(array, &end));
     }
 
     [Fact]
     public void ArrayPushBackOfItsOwnElementFromABlockAbove2GBCopiesThatElement()
     {
-        std.de* array = NewArray();
+        std.vector_value* array = NewArray();
         Native.TakeLowBlocks(40000 * 16);
         Module1.ReserveJsonValueVector(array, 40000);
         for (int i = 0; i < 40000; i++) Module1.PushBackJsonValue(array, i == 7 ? StringValue("seventh") : Value(2, i));
@@ -125,10 +125,10 @@ public unsafe class JsonTests
     [Fact]
     public void ValueCopyIsDeepAndOutlivesTheDestroyedOriginal()
     {
-        std.bh* obj = NewObject();
-        std.fx* node = Insert(obj, "name", Head(obj));
+        std._Tree_object* obj = NewObject();
+        std._Tree_node_object* node = Insert(obj, "name", Head(obj));
         Module1.JsonValueCopy((picojson.value*)((byte*)node + 40), StringValue("inner"));
-        std.de* array = NewArray();
+        std.vector_value* array = NewArray();
         Module1.PushBackJsonValue(array, StringValue("text"));
         Module1.PushBackJsonValue(array, Value(5, (int)obj));
         Module1.PushBackJsonValue(array, Value(1, 1));
@@ -138,11 +138,11 @@ public unsafe class JsonTests
         Module1.JsonValueCopy(copy, original);
         Module1.JsonValueDestroy(original);
 
-        std.de* copied = *(std.de**)((byte*)copy + 8);
+        std.vector_value* copied = *(std.vector_value**)((byte*)copy + 8);
         Assert.NotEqual((int)array, (int)copied);
         picojson.value* items = *(picojson.value**)copied;
         Assert.Equal("text", TextOf(items));
-        std.bh* copiedObj = *(std.bh**)((byte*)(items + 1) + 8);
+        std._Tree_object* copiedObj = *(std._Tree_object**)((byte*)(items + 1) + 8);
         Assert.Equal(1u, Module1.JsonObjectSize(copiedObj));
         byte* root = *(byte**)((byte*)Head(copiedObj) + 4);
         Assert.Equal("name", Native.Text(root + 16));
@@ -155,8 +155,8 @@ public unsafe class JsonTests
     [Fact]
     public void ObjectInsertAtHintKeepsKeysInOrderAndARepeatedKeyAddsNoNode()
     {
-        std.bh* obj = NewObject();
-        std.fx* b = Insert(obj, "b", Head(obj));
+        std._Tree_object* obj = NewObject();
+        std._Tree_node_object* b = Insert(obj, "b", Head(obj));
         Insert(obj, "d", Head(obj));
         Insert(obj, "a", b);
         Insert(obj, "c", b);
@@ -166,27 +166,27 @@ public unsafe class JsonTests
         Assert.Equal(5u, Module1.JsonObjectSize(obj));
         Assert.Equal((int)b, (int)Insert(obj, "b", Head(obj)));
         Assert.Equal(5u, Module1.JsonObjectSize(obj));
-        Assert.Equal("a", Native.Text((byte*)*(std.fx**)Head(obj) + 16));
-        Assert.Equal("e", Native.Text((byte*)*(std.fx**)((byte*)Head(obj) + 8) + 16));
+        Assert.Equal("a", Native.Text((byte*)*(std._Tree_node_object**)Head(obj) + 16));
+        Assert.Equal("e", Native.Text((byte*)*(std._Tree_node_object**)((byte*)Head(obj) + 8) + 16));
     }
 
     [Fact]
     public void OrderedInsertsStayBalanced()
     {
-        std.bh* obj = NewObject();
+        std._Tree_object* obj = NewObject();
         var expected = new List<string>();
         for (int i = 0; i < 200; i++)
         {
             expected.Add(i.ToString("D3"));
             Insert(obj, i.ToString("D3"), Head(obj));
         }
-        for (int i = 0; i < 50; i++) Insert(obj, "z" + i.ToString("D2"), *(std.fx**)Head(obj));
+        for (int i = 0; i < 50; i++) Insert(obj, "z" + i.ToString("D2"), *(std._Tree_node_object**)Head(obj));
         for (int i = 0; i < 50; i++) expected.Add("z" + i.ToString("D2"));
 
         Assert.Equal(expected, Keys(obj));
         byte* root = *(byte**)((byte*)Head(obj) + 4);
         Assert.Equal(1, root[12]);
-        Assert.True(BlackHeight((std.fx*)root) <= 9);
+        Assert.True(BlackHeight((std._Tree_node_object*)root) <= 9);
     }
 
     [Fact]

@@ -34,9 +34,9 @@ internal static unsafe class Native
     }
 
     /// <summary>Builds the empty string into raw storage at p, then assigns text.</summary>
-    internal static std.cu* Str(byte* p, string text)
+    internal static std.basic_string* Str(byte* p, string text)
     {
-        std.cu* s = (std.cu*)p;
+        std.basic_string* s = (std.basic_string*)p;
         *(int*)(p + 16) = 0;
         *(int*)(p + 20) = 0;
         Module1.StringTidy(s, false, 0);
@@ -44,7 +44,7 @@ internal static unsafe class Native
         return s;
     }
 
-    internal static std.cu* Str(string text) => Str(Alloc(24), text);
+    internal static std.basic_string* Str(string text) => Str(Alloc(24), text);
 
     internal static string Text(void* s)
     {

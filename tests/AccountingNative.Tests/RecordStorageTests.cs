@@ -40,27 +40,27 @@ public unsafe class RecordStorageTests
     [Fact]
     public void CopyIntoStorageMoveAndDestroyEveryRecord()
     {
-        Check<LinkedTransaction, aki, ahc>(244, 220, &Module1.ConstructLinkedTransaction, &Module1.ConstructLinkedTransactionAlt, &Module1.DestroyLinkedTransactionRange, &Module1.LinkedTransactionVectorUninitializedMove);
-        Check<PayStub, akn, ahf>(400, 364, &Module1.ConstructPayStub, &Module1.ConstructPayStubAlt, &Module1.DestroyPayStubRange, &Module1.PayStubVectorUninitializedMove);
-        Check<PaySchedule, aks, ahi>(148, 124, &Module1.ConstructPaySchedule, &Module1.ConstructPayScheduleAlt, &Module1.DestroyPayScheduleRange, &Module1.PayScheduleVectorUninitializedMove);
-        Check<WorkLocation, akx, ahl>(220, 196, &Module1.ConstructWorkLocation, &Module1.ConstructWorkLocationAlt, &Module1.DestroyWorkLocationRange, &Module1.WorkLocationVectorUninitializedMove);
-        Check<SuperFund, alc, aho>(268, 244, &Module1.ConstructSuperFund, &Module1.ConstructSuperFundAlt, &Module1.DestroySuperFundRange, &Module1.SuperFundVectorUninitializedMove);
-        Check<PayrollCalendar, alh, ahr>(148, 124, &Module1.ConstructPayrollCalendar, &Module1.ConstructPayrollCalendarAlt, &Module1.DestroyPayrollCalendarRange, &Module1.PayrollCalendarVectorUninitializedMove);
-        Check<PayItem, alm, ahu>(76, 52, &Module1.ConstructPayItem, &Module1.ConstructPayItemAlt, &Module1.DestroyPayItemRange, &Module1.PayItemVectorUninitializedMove);
-        Check<User, alr, ahx>(196, 172, &Module1.ConstructUser, &Module1.ConstructUserAlt, &Module1.DestroyUserRange, &Module1.UserVectorUninitializedMove);
-        Check<TaxRate, alw, aia>(304, 268, &Module1.ConstructTaxRate, &Module1.ConstructTaxRateAlt, &Module1.DestroyTaxRateRange, &Module1.TaxRateVectorUninitializedMove);
-        Check<Organisation, amb, aid>(568, 532, &Module1.ConstructOrganisation, &Module1.ConstructOrganisationAlt, &Module1.DestroyOrganisationRange, &Module1.OrganisationVectorUninitializedMove);
-        Check<ManualJournal, amg, aig>(160, 124, &Module1.ConstructManualJournal, &Module1.ConstructManualJournalAlt, &Module1.DestroyManualJournalRange, &Module1.ManualJournalVectorUninitializedMove);
-        Check<Journal, aml, aij>(160, 124, &Module1.ConstructJournal, &Module1.ConstructJournalAlt, &Module1.DestroyJournalRange, &Module1.JournalVectorUninitializedMove);
-        Check<Item, amq, aim>(324, 292, &Module1.ConstructItem, &Module1.ConstructItemAlt, &Module1.DestroyItemRange, &Module1.ItemVectorUninitializedMove);
-        Check<PurchaseOrder, amv, aip>(1344, 1300, &Module1.ConstructPurchaseOrder, &Module1.ConstructPurchaseOrderAlt, &Module1.DestroyPurchaseOrderRange, &Module1.PurchaseOrderVectorUninitializedMove);
-        Check<Invoice, ana, ais>(1392, 1348, &Module1.ConstructInvoice, &Module1.ConstructInvoiceAlt, &Module1.DestroyInvoiceRange, &Module1.InvoiceVectorUninitializedMove);
-        Check<ExpenseClaim, ang, aiv>(428, 388, &Module1.ConstructExpenseClaim, &Module1.ConstructExpenseClaimAlt, &Module1.DestroyExpenseClaimRange, &Module1.ExpenseClaimVectorUninitializedMove);
-        Check<Employee, anl, aiy>(200, 172, &Module1.ConstructEmployee, &Module1.ConstructEmployeeAlt, &Module1.DestroyEmployeeRange, &Module1.EmployeeVectorUninitializedMove);
-        Check<Currency, anq, ajb>(76, 52, &Module1.ConstructCurrency, &Module1.ConstructCurrencyAlt, &Module1.DestroyCurrencyRange, &Module1.CurrencyVectorUninitializedMove);
-        Check<Contact, anv, aje>(776, 748, &Module1.ConstructContact, &Module1.ConstructContactAlt, &Module1.DestroyContactRange, &Module1.ContactVectorUninitializedMove);
-        Check<BrandingTheme, aoa, ajh>(124, 100, &Module1.ConstructBrandingTheme, &Module1.ConstructBrandingThemeAlt, &Module1.DestroyBrandingThemeRange, &Module1.BrandingThemeVectorUninitializedMove);
-        Check<BankTransaction, aof, ajk>(1156, 1132, &Module1.ConstructBankTransaction, &Module1.ConstructBankTransactionAlt, &Module1.DestroyBankTransactionRange, &Module1.BankTransactionVectorUninitializedMove);
+        Check<LinkedTransaction, _Wrap_alloc_LinkedTransaction, vector_LinkedTransaction>(244, 220, &Module1.ConstructLinkedTransaction, &Module1.ConstructLinkedTransactionAlt, &Module1.DestroyLinkedTransactionRange, &Module1.LinkedTransactionVectorUninitializedMove);
+        Check<PayStub, _Wrap_alloc_PayStub, vector_PayStub>(400, 364, &Module1.ConstructPayStub, &Module1.ConstructPayStubAlt, &Module1.DestroyPayStubRange, &Module1.PayStubVectorUninitializedMove);
+        Check<PaySchedule, _Wrap_alloc_PaySchedule, vector_PaySchedule>(148, 124, &Module1.ConstructPaySchedule, &Module1.ConstructPayScheduleAlt, &Module1.DestroyPayScheduleRange, &Module1.PayScheduleVectorUninitializedMove);
+        Check<WorkLocation, _Wrap_alloc_WorkLocation, vector_WorkLocation>(220, 196, &Module1.ConstructWorkLocation, &Module1.ConstructWorkLocationAlt, &Module1.DestroyWorkLocationRange, &Module1.WorkLocationVectorUninitializedMove);
+        Check<SuperFund, _Wrap_alloc_SuperFund, vector_SuperFund>(268, 244, &Module1.ConstructSuperFund, &Module1.ConstructSuperFundAlt, &Module1.DestroySuperFundRange, &Module1.SuperFundVectorUninitializedMove);
+        Check<PayrollCalendar, _Wrap_alloc_PayrollCalendar, vector_PayrollCalendar>(148, 124, &Module1.ConstructPayrollCalendar, &Module1.ConstructPayrollCalendarAlt, &Module1.DestroyPayrollCalendarRange, &Module1.PayrollCalendarVectorUninitializedMove);
+        Check<PayItem, _Wrap_alloc_PayItem, vector_PayItem>(76, 52, &Module1.ConstructPayItem, &Module1.ConstructPayItemAlt, &Module1.DestroyPayItemRange, &Module1.PayItemVectorUninitializedMove);
+        Check<User, _Wrap_alloc_User, vector_User>(196, 172, &Module1.ConstructUser, &Module1.ConstructUserAlt, &Module1.DestroyUserRange, &Module1.UserVectorUninitializedMove);
+        Check<TaxRate, _Wrap_alloc_TaxRate, vector_TaxRate>(304, 268, &Module1.ConstructTaxRate, &Module1.ConstructTaxRateAlt, &Module1.DestroyTaxRateRange, &Module1.TaxRateVectorUninitializedMove);
+        Check<Organisation, _Wrap_alloc_Organisation, vector_Organisation>(568, 532, &Module1.ConstructOrganisation, &Module1.ConstructOrganisationAlt, &Module1.DestroyOrganisationRange, &Module1.OrganisationVectorUninitializedMove);
+        Check<ManualJournal, _Wrap_alloc_ManualJournal, vector_ManualJournal>(160, 124, &Module1.ConstructManualJournal, &Module1.ConstructManualJournalAlt, &Module1.DestroyManualJournalRange, &Module1.ManualJournalVectorUninitializedMove);
+        Check<Journal, _Wrap_alloc_Journal, vector_Journal>(160, 124, &Module1.ConstructJournal, &Module1.ConstructJournalAlt, &Module1.DestroyJournalRange, &Module1.JournalVectorUninitializedMove);
+        Check<Item, _Wrap_alloc_Item, vector_Item>(324, 292, &Module1.ConstructItem, &Module1.ConstructItemAlt, &Module1.DestroyItemRange, &Module1.ItemVectorUninitializedMove);
+        Check<PurchaseOrder, _Wrap_alloc_PurchaseOrder, vector_PurchaseOrder>(1344, 1300, &Module1.ConstructPurchaseOrder, &Module1.ConstructPurchaseOrderAlt, &Module1.DestroyPurchaseOrderRange, &Module1.PurchaseOrderVectorUninitializedMove);
+        Check<Invoice, _Wrap_alloc_Invoice, vector_Invoice>(1392, 1348, &Module1.ConstructInvoice, &Module1.ConstructInvoiceAlt, &Module1.DestroyInvoiceRange, &Module1.InvoiceVectorUninitializedMove);
+        Check<ExpenseClaim, _Wrap_alloc_ExpenseClaim, vector_ExpenseClaim>(428, 388, &Module1.ConstructExpenseClaim, &Module1.ConstructExpenseClaimAlt, &Module1.DestroyExpenseClaimRange, &Module1.ExpenseClaimVectorUninitializedMove);
+        Check<Employee, _Wrap_alloc_Employee, vector_Employee>(200, 172, &Module1.ConstructEmployee, &Module1.ConstructEmployeeAlt, &Module1.DestroyEmployeeRange, &Module1.EmployeeVectorUninitializedMove);
+        Check<Currency, _Wrap_alloc_Currency, vector_Currency>(76, 52, &Module1.ConstructCurrency, &Module1.ConstructCurrencyAlt, &Module1.DestroyCurrencyRange, &Module1.CurrencyVectorUninitializedMove);
+        Check<Contact, _Wrap_alloc_Contact, vector_Contact>(776, 748, &Module1.ConstructContact, &Module1.ConstructContactAlt, &Module1.DestroyContactRange, &Module1.ContactVectorUninitializedMove);
+        Check<BrandingTheme, _Wrap_alloc_BrandingTheme, vector_BrandingTheme>(124, 100, &Module1.ConstructBrandingTheme, &Module1.ConstructBrandingThemeAlt, &Module1.DestroyBrandingThemeRange, &Module1.BrandingThemeVectorUninitializedMove);
+        Check<BankTransaction, _Wrap_alloc_BankTransaction, vector_BankTransaction>(1156, 1132, &Module1.ConstructBankTransaction, &Module1.ConstructBankTransactionAlt, &Module1.DestroyBankTransactionRange, &Module1.BankTransactionVectorUninitializedMove);
     }
 
     [Fact]

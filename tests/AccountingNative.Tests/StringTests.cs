@@ -2,7 +2,7 @@ using Xunit;
 
 public unsafe class StringTests
 {
-    static void Assign(std.cu* s, string text)
+    static void Assign(std.basic_string* s, string text)
     {
         fixed (byte* t = System.Text.Encoding.ASCII.GetBytes(text + "\0")) Module1.StringAssignOperator(s, (sbyte*)t);
     }
@@ -21,7 +21,7 @@ public unsafe class StringTests
     [Fact]
     public void AssignFromTextStaysInlineUpTo15AndMovesToABufferPastIt()
     {
-        std.cu* s = Native.Str("fifteen chars!!");
+        std.basic_string* s = Native.Str("fifteen chars!!");
         Assert.Equal(15, Native.Word(s, 20));
         Assert.Equal("fifteen chars!!", Native.Text(s));
 

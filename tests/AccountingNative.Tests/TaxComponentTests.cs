@@ -35,10 +35,10 @@ public unsafe class TaxComponentTests
     }
 
     /// <summary>Walks the list with its const_iterator: begin TaxComponentVectorBegin, end TaxComponentVectorEnd, != TaxComponentConstIteratorDiffers, ++ TaxComponentConstIteratorNext, * TaxComponentConstIteratorValue.</summary>
-    private static List<string> Names(std.afb* v)
+    private static List<string> Names(std.vector_TaxComponent* v)
     {
         var names = new List<string>();
-        std.afa it, end;
+        std._Vector_const_iterator_TaxComponent it, end;
         Module1.TaxComponentVectorBegin(v, &it);
         Module1.TaxComponentVectorEnd(v, &end);
         for (; Module1.TaxComponentConstIteratorDiffers(&it, &end); Module1.TaxComponentConstIteratorNext(&it))
@@ -52,13 +52,13 @@ public unsafe class TaxComponentTests
     }
 
     /// <summary>Walks the timesheet lines: begin is the first word, end TimesheetLineVectorEnd, != TimesheetLineConstIteratorDiffers, ++ TimesheetLineIteratorNext, * TimesheetLineIteratorValue.</summary>
-    private static List<string> Lines(std.afr* v)
+    private static List<string> Lines(std.vector_TimesheetLine* v)
     {
         var names = new List<string>();
-        std.afq it, end;
+        std._Vector_iterator_TimesheetLine it, end;
         *(int*)&it = *(int*)v;
         Module1.TimesheetLineVectorEnd(v, &end);
-        for (; Module1.TimesheetLineConstIteratorDiffers((std.afp*)&it, (std.afp*)&end); Module1.TimesheetLineIteratorNext(&it))
+        for (; Module1.TimesheetLineConstIteratorDiffers((std._Vector_const_iterator_TimesheetLine*)&it, (std._Vector_const_iterator_TimesheetLine*)&end); Module1.TimesheetLineIteratorNext(&it))
         {
             byte* l = (byte*)Module1.TimesheetLineIteratorValue(&it);
             int units = Native.Word(l, 76);
@@ -68,9 +68,9 @@ public unsafe class TaxComponentTests
         return names;
     }
 
-    private static std.afb* NewComponents()
+    private static std.vector_TaxComponent* NewComponents()
     {
-        var v = (std.afb*)Native.Alloc(12);
+        var v = (std.vector_TaxComponent*)Native.Alloc(12);
         *(int*)v = *((int*)v + 1) = *((int*)v + 2) = 0x5555;
         return Module1.InitTaxComponentVector(v);
     }
@@ -78,7 +78,7 @@ public unsafe class TaxComponentTests
     [Fact]
     public void TaxComponentList()
     {
-        std.afb* v = NewComponents();
+        std.vector_TaxComponent* v = NewComponents();
         Assert.True(Module1.TaxComponentVectorIsEmpty(v));
         Assert.Equal(0u, Module1.TaxComponentVectorCapacity(v));
         for (int i = 0; i < 4; i++)
@@ -136,7 +136,7 @@ public unsafe class TaxComponentTests
     [Fact]
     public void TimesheetLineList()
     {
-        var v = (std.afr*)Native.Alloc(12);
+        var v = (std.vector_TimesheetLine*)Native.Alloc(12);
         for (int i = 0; i < 3; i++)
         {
             Module1.PushBackTimesheetLine(v, Line("t" + i, i));
@@ -185,10 +185,10 @@ public unsafe class TaxComponentTests
     [Fact]
     public void GrowthIsHalfAgainOrTheRequestWithinMaxSize()
     {
-        std.afb* v = NewComponents();
+        std.vector_TaxComponent* v = NewComponents();
         var components = new List<uint>();
         var lines = new List<uint>();
-        var t = (std.afr*)Native.Alloc(12);
+        var t = (std.vector_TimesheetLine*)Native.Alloc(12);
         TaxComponent* c = Component("x");
         TimesheetLine* l = Line("x", 1);
         for (int i = 0; i < 10; i++)
@@ -225,8 +225,8 @@ public unsafe class TaxComponentTests
     public void PushBackOfOwnElementFromABlockAbove2GB()
     {
         const int n = 8000;
-        std.afb* v = NewComponents();
-        var t = (std.afr*)Native.Alloc(12);
+        std.vector_TaxComponent* v = NewComponents();
+        var t = (std.vector_TimesheetLine*)Native.Alloc(12);
         Native.TakeLowBlocks(n * 88);
         Module1.ReserveTaxComponentVector(v, n);
         Module1.ReserveTimesheetLineVector(t, n);
@@ -259,8 +259,8 @@ public unsafe class TaxComponentTests
     [Fact]
     public void ACopyThatThrowsLeavesTheListAsItWas()
     {
-        std.afb* v = NewComponents();
-        var t = (std.afr*)Native.Alloc(12);
+        std.vector_TaxComponent* v = NewComponents();
+        var t = (std.vector_TimesheetLine*)Native.Alloc(12);
         for (int i = 0; i < 3; i++)
         {
             Module1.PushBackTaxComponent(v, Component("c" + i));

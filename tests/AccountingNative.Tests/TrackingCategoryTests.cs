@@ -10,7 +10,7 @@ public unsafe class TrackingCategoryTests
     const string Long = "a text long enough for a heap buffer ";
 
     // A list over n options in one block: word @0 = 7, strings @4, 28, 52 = prefix + i, @76 = Long + them.
-    static std.px* Options(string prefix, int n)
+    static std.vector_TrackingOption* Options(string prefix, int n)
     {
         byte* block = Native.Alloc(100 * n + 1);
         for (int i = 0; i < n; i++)
@@ -22,7 +22,7 @@ public unsafe class TrackingCategoryTests
         int* v = (int*)Native.Alloc(12);
         v[0] = (int)block;
         v[1] = v[2] = (int)(block + 100 * n);
-        return (std.px*)v;
+        return (std.vector_TrackingOption*)v;
     }
 
     static List<string> Names(void* list)
@@ -42,7 +42,7 @@ public unsafe class TrackingCategoryTests
     [Fact]
     public void TrackingOptionListMembersAndAssignment()
     {
-        var a = (std.px*)Native.Alloc(12);
+        var a = (std.vector_TrackingOption*)Native.Alloc(12);
         Assert.True(M.AssignTrackingOptionVector(a, Options("o", 4)) == a);
         Assert.Equal(Seq("o", 4), Names(a));
         Assert.Equal(new[] { 4u, 4u }, new[] { M.TrackingOptionVectorSize(a), M.TrackingOptionVectorCapacity(a) });
@@ -74,7 +74,7 @@ public unsafe class TrackingCategoryTests
         *(int*)c = 5;
         Native.SetStrings(c, name, 4, 28, 52);
         Native.Str(c + 76, Long + name);
-        M.AssignTrackingOptionVector((std.px*)(c + 100), Options(name, n));
+        M.AssignTrackingOptionVector((std.vector_TrackingOption*)(c + 100), Options(name, n));
         return (TrackingCategory*)c;
     }
 
@@ -104,7 +104,7 @@ public unsafe class TrackingCategoryTests
         int* list = (int*)Native.Alloc(12), moved = (int*)Native.Alloc(12);
         list[0] = (int)copy;
         list[1] = list[2] = (int)(copy + 112);
-        Assert.True(M.MoveConstructTrackingCategoryVector((std.nv*)moved, (std.nv*)list) == (std.nv*)moved);
+        Assert.True(M.MoveConstructTrackingCategoryVector((std.vector_TrackingCategory*)moved, (std.vector_TrackingCategory*)list) == (std.vector_TrackingCategory*)moved);
         Assert.Equal(new[] { (int)copy, (int)(copy + 112), 0, 0 }, new[] { moved[0], moved[2], list[0], list[2] });
 
         Assert.True(M.DeleteTrackingCategory(target, 0) == target);
@@ -116,9 +116,9 @@ public unsafe class TrackingCategoryTests
     public void CopiesRollBackWhenAStringCannotBeCopied()
     {
         // An option list rebuilt from a source whose option 2 can't be copied ends empty.
-        std.px* bad = Options("b", 3);
+        std.vector_TrackingOption* bad = Options("b", 3);
         *(int*)(Native.Word(bad, 0) + 200 + 52 + 16) = -1;
-        var a = (std.px*)Native.Alloc(12);
+        var a = (std.vector_TrackingOption*)Native.Alloc(12);
         M.AssignTrackingOptionVector(a, Options("a", 1));
         Assert.Throws<InvalidOperationException>(() => { M.AssignTrackingOptionVector(a, bad); });
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Native.Word(a, 0), Native.Word(a, 4), Native.Word(a, 8) });

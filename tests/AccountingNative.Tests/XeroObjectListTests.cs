@@ -23,7 +23,7 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void StringCopyMoveSubstringReplace()
     {
-        cu* src = Native.Str(Long), dst = (cu*)Native.Alloc(24), mv = (cu*)Native.Alloc(24), sub = (cu*)Native.Alloc(24);
+        basic_string* src = Native.Str(Long), dst = (basic_string*)Native.Alloc(24), mv = (basic_string*)Native.Alloc(24), sub = (basic_string*)Native.Alloc(24);
         Module1.ConstructStringViaAllocator(null, dst, src);
         Assert.Equal(Long, Native.Text(dst));
         Assert.Equal(Long, Native.Text(src));
@@ -32,7 +32,7 @@ public unsafe class XeroObjectListTests
         Assert.Equal("", Native.Text(src));
         Module1.StringInitSubstring(sub, mv, 2, 4, null);
         Assert.Equal("text", Native.Text(sub));
-        cu* s = Native.Str("hello world");
+        basic_string* s = Native.Str("hello world");
         Module1.StringReplace(s, 0, 5, Native.Str("HELLO"));
         Assert.Equal("HELLO world", Native.Text(s));
         Module1.StringReplace(s, 6, 99, s);
@@ -44,17 +44,17 @@ public unsafe class XeroObjectListTests
     public void NameListPushBackPastCapacityThenClear()
     {
         var m = (XeroObjectManager*)Native.Alloc(96);
-        var v = (afs*)((byte*)m + 84);
+        var v = (vector_string*)((byte*)m + 84);
         uint[] caps = { 1, 2, 3, 4, 6 };
         for (int i = 0; i < 5; i++)
         {
-            cu* s = Native.Str(Long + i);
+            basic_string* s = Native.Str(Long + i);
             Module1.PushBackStringMove(v, s);
             Assert.Equal("", Native.Text(s));
             Assert.Equal(caps[i], Cap(v, 24));
         }
-        Module1.PushBackStringMove(v, (cu*)(W(v, 0) + 24));
-        Module1.PushBackStringMove(v, (cu*)(W(v, 0) + 48));
+        Module1.PushBackStringMove(v, (basic_string*)(W(v, 0) + 24));
+        Module1.PushBackStringMove(v, (basic_string*)(W(v, 0) + 48));
         Assert.Equal(9u, Cap(v, 24));
         string[] texts = { Long + 0, "", "", Long + 3, Long + 4, Long + 1, Long + 2 };
         for (int i = 0; i < 7; i++) Assert.Equal(texts[i], At(v, 24, i, 0));
@@ -66,7 +66,7 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void TrackingOptionListPushBackWalkAndGrowth()
     {
-        var v = Module1.InitTrackingOptionVector((px*)Native.Alloc(12));
+        var v = Module1.InitTrackingOptionVector((vector_TrackingOption*)Native.Alloc(12));
         uint[] caps = { 1, 2, 3, 4, 6, 6 };
         for (int i = 0; i < 6; i++)
         {
@@ -76,11 +76,11 @@ public unsafe class XeroObjectListTests
             Assert.Equal(i < 5 ? Long + i : "", Native.Text((byte*)o + 76));
             Assert.Equal(caps[i], Cap(v, 100));
         }
-        agp it, end;
+        _Vector_iterator_TrackingOption it, end;
         Module1.TrackingOptionVectorBegin(v, &it);
         Module1.TrackingOptionVectorEnd(v, &end);
         int n = 0;
-        for (; Module1.TrackingOptionConstIteratorDiffers((ns*)&it, (ns*)&end); Module1.TrackingOptionIteratorNext(&it), n++)
+        for (; Module1.TrackingOptionConstIteratorDiffers((_Vector_const_iterator_TrackingOption*)&it, (_Vector_const_iterator_TrackingOption*)&end); Module1.TrackingOptionIteratorNext(&it), n++)
         {
             byte* e = (byte*)Module1.TrackingOptionIteratorValue(&it);
             Assert.Equal(77, *(int*)e);
@@ -92,8 +92,8 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void RecordListsPushBackWalkClearDestroy()
     {
-        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
-        var ps = Module1.InitPayStubVector((ahf*)Native.Alloc(12));
+        var lt = Module1.InitLinkedTransactionVector((vector_LinkedTransaction*)Native.Alloc(12));
+        var ps = Module1.InitPayStubVector((vector_PayStub*)Native.Alloc(12));
         for (int i = 0; i < 3; i++)
         {
             Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "" + i, 4, 220));
@@ -103,14 +103,14 @@ public unsafe class XeroObjectListTests
         }
         Assert.Equal(3u, Module1.LinkedTransactionVectorSize(lt));
         Assert.Equal(3u, Module1.PayStubVectorSize(ps));
-        ahb a, ae;
-        ahe b, be;
+        _Vector_iterator_LinkedTransaction a, ae;
+        _Vector_iterator_PayStub b, be;
         int n = 0;
-        for (Module1.LinkedTransactionVectorBegin(lt, &a), Module1.LinkedTransactionVectorEnd(lt, &ae); Module1.LinkedTransactionConstIteratorDiffers((aha*)&a, (aha*)&ae); Module1.LinkedTransactionIteratorNext(&a), n++)
+        for (Module1.LinkedTransactionVectorBegin(lt, &a), Module1.LinkedTransactionVectorEnd(lt, &ae); Module1.LinkedTransactionConstIteratorDiffers((_Vector_const_iterator_LinkedTransaction*)&a, (_Vector_const_iterator_LinkedTransaction*)&ae); Module1.LinkedTransactionIteratorNext(&a), n++)
             Assert.Equal(Long + n, Native.Text((byte*)Module1.LinkedTransactionIteratorValue(&a) + 220));
         Assert.Equal(3, n);
         n = 0;
-        for (Module1.PayStubVectorBegin(ps, &b), Module1.PayStubVectorEnd(ps, &be); Module1.PayStubConstIteratorDiffers((ahd*)&b, (ahd*)&be); Module1.PayStubIteratorNext(&b), n++)
+        for (Module1.PayStubVectorBegin(ps, &b), Module1.PayStubVectorEnd(ps, &be); Module1.PayStubConstIteratorDiffers((_Vector_const_iterator_PayStub*)&b, (_Vector_const_iterator_PayStub*)&be); Module1.PayStubIteratorNext(&b), n++)
         {
             Assert.Equal(Long + n, Native.Text((byte*)Module1.PayStubIteratorValue(&b) + 364));
             Assert.Equal(n, *(int*)((byte*)Module1.PayStubIteratorValue(&b) + 396));
@@ -128,7 +128,7 @@ public unsafe class XeroObjectListTests
         Module1.DestroyPayStubVector(ps);
         Assert.Equal(0, W(lt, 0) | W(lt, 1) | W(lt, 2) | W(ps, 0) | W(ps, 1) | W(ps, 2));
 
-        var sch = (ahi*)Native.Alloc(12);
+        var sch = (vector_PaySchedule*)Native.Alloc(12);
         byte* blk = (byte*)Module1.AllocateElements(3, 148, true);
         for (int i = 0; i < 2; i++) for (int o = 4; o <= 124; o += 24) Native.Str(blk + 148 * i + o, Long);
         *(int*)sch = (int)blk; *((int*)sch + 1) = (int)blk + 296; *((int*)sch + 2) = (int)blk + 444;
@@ -141,9 +141,9 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void PushBackOfOwnElementAboveTwoGigabytesAndAcrossGrowth()
     {
-        var px = Module1.InitTrackingOptionVector((px*)Native.Alloc(12));
-        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
-        var ps = Module1.InitPayStubVector((ahf*)Native.Alloc(12));
+        var px = Module1.InitTrackingOptionVector((vector_TrackingOption*)Native.Alloc(12));
+        var lt = Module1.InitLinkedTransactionVector((vector_LinkedTransaction*)Native.Alloc(12));
+        var ps = Module1.InitPayStubVector((vector_PayStub*)Native.Alloc(12));
         Native.TakeLowBlocks(600000);
         Module1.ReserveTrackingOptionVector(px, 6000);
         Module1.ReserveLinkedTransactionVector(lt, 2500);
@@ -162,7 +162,7 @@ public unsafe class XeroObjectListTests
         Assert.Equal(Long + 2, At(lt, 244, 3, 220));
         Assert.Equal(Long + 2, At(ps, 400, 3, 364));
 
-        var full = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        var full = Module1.InitLinkedTransactionVector((vector_LinkedTransaction*)Native.Alloc(12));
         Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)Rec(244, "0", 4, 220));
         Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)Rec(244, "1", 4, 220));
         Module1.PushBackLinkedTransaction(full, (LinkedTransaction*)(W(full, 0) + 244));
@@ -172,7 +172,7 @@ public unsafe class XeroObjectListTests
     [Fact]
     public void PushBackRollbackAndLengthLimit()
     {
-        var lt = Module1.InitLinkedTransactionVector((ahc*)Native.Alloc(12));
+        var lt = Module1.InitLinkedTransactionVector((vector_LinkedTransaction*)Native.Alloc(12));
         Module1.PushBackLinkedTransaction(lt, (LinkedTransaction*)Rec(244, "0", 4, 220));
         byte* e = (byte*)W(lt, 0);
         int[] before = { W(lt, 0), W(lt, 1), W(lt, 2) };
@@ -186,15 +186,15 @@ public unsafe class XeroObjectListTests
         Assert.Equal(1u, Module1.LinkedTransactionVectorSize(lt));
         Assert.Equal(Long + 0, At(lt, 244, 0, 52));
         Assert.Throws<InvalidOperationException>(() => Module1.ReserveLinkedTransactionVector(lt, 17602324));
-        Assert.Throws<InvalidOperationException>(() => Module1.ReservePayStubVector(Module1.InitPayStubVector((ahf*)Native.Alloc(12)), 10737419));
-        Assert.Throws<InvalidOperationException>(() => Module1.ReserveTrackingOptionVector(Module1.InitTrackingOptionVector((px*)Native.Alloc(12)), 42949673));
-        Assert.Throws<InvalidOperationException>(() => Module1.ReserveStringVector((afs*)Native.Alloc(12), 178956971));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReservePayStubVector(Module1.InitPayStubVector((vector_PayStub*)Native.Alloc(12)), 10737419));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveTrackingOptionVector(Module1.InitTrackingOptionVector((vector_TrackingOption*)Native.Alloc(12)), 42949673));
+        Assert.Throws<InvalidOperationException>(() => Module1.ReserveStringVector((vector_string*)Native.Alloc(12), 178956971));
     }
 
     [Fact]
     public void XeroObjectListTeardownAndDeletingDestructor()
     {
-        var v = Module1.InitXeroObjectVector((nb*)Native.Alloc(12));
+        var v = Module1.InitXeroObjectVector((vector_XeroObject*)Native.Alloc(12));
         byte* blk = (byte*)Module1.AllocateElements(3, 28, true);
         Native.Str(blk + 4, Long);
         Native.Str(blk + 32, Long);
