@@ -241,8 +241,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Builds a copy of value in the slot at _Ptr. If the copy throws, delete is called on the slot
-	/// and the exception is passed on.
+	/// Builds a copy of value in the slot at _Ptr. If the copy throws, the placement delete (which frees
+	/// nothing) is called for the slot and the exception is passed on.
 	/// </summary>
 	internal unsafe static void ConstructPrepaymentViaAllocator(std.allocator_Prepayment* allocator, Prepayment* _Ptr, Prepayment* value)
 	{
@@ -320,10 +320,7 @@ internal partial class Module1
 
 	internal unsafe static CreditNote* UninitializedCopyCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedCopyCreditNotes(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyCreditNotes(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static CreditNote** StoreCreditNotePointer(CreditNote** _Dest, CreditNote* _Src)
@@ -334,10 +331,7 @@ internal partial class Module1
 
 	internal unsafe static CreditNote* UninitializedCopyCreditNoteRangeAlt(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedCopyCreditNotesAlt(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyCreditNotesAlt(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static void ConstructPaymentViaAllocator(std.allocator_Payment* allocator, Payment* _Ptr, Payment* value)
@@ -381,10 +375,7 @@ internal partial class Module1
 
 	internal unsafe static Payment* UninitializedCopyPaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedCopyPayments(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyPayments(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static Payment** StorePaymentPointer(Payment** _Dest, Payment* _Src)
@@ -395,10 +386,7 @@ internal partial class Module1
 
 	internal unsafe static Payment* UninitializedCopyPaymentRangeAlt(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedCopyPaymentsAlt(_First, _Last, _Dest, _Al, _Tag);
+		return UninitializedCopyPaymentsAlt(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static void DestroyCreditNoteViaWrappedAllocator(std._Wrap_alloc_CreditNote* allocator, CreditNote* _Ptr)
@@ -418,10 +406,7 @@ internal partial class Module1
 
 	internal unsafe static Prepayment* UninitializedMovePrepaymentRange(Prepayment* _First, Prepayment* _Last, Prepayment* _Dest, std._Wrap_alloc_Prepayment* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedMovePrepayments(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMovePrepayments(_First, _Last, _Dest, _Al, 0, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static Prepayment** StorePrepaymentPointer(Prepayment** _Dest, Prepayment* _Src)
@@ -437,18 +422,12 @@ internal partial class Module1
 
 	internal unsafe static CreditNote* UninitializedMoveCreditNoteRange(CreditNote* _First, CreditNote* _Last, CreditNote* _Dest, std._Wrap_alloc_CreditNote* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedMoveCreditNotes(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMoveCreditNotes(_First, _Last, _Dest, _Al, 0, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static Payment* UninitializedMovePaymentRange(Payment* _First, Payment* _Last, Payment* _Dest, std._Wrap_alloc_Payment* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedMovePayments(_First, _Last, _Dest, _Al, 0, _Tag);
+		return UninitializedMovePayments(_First, _Last, _Dest, _Al, 0, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	/// <summary>
@@ -929,7 +908,7 @@ internal partial class Module1
 	}
 
 	// JournalLine (280 bytes) is known only by its size: the plainest layout that fits is taken, the
-	// XeroObject base (vptr word @0, str @4), 10 strings at 28, ..., 244 and three plain 4-byte
+	// XeroObject base (vptr word @0, string @4), 10 strings at 28, ..., 244 and three plain 4-byte
 	// words at 268, 272 and 276.
 
 	/// <summary>
@@ -1085,71 +1064,71 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorEndOfStorage(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorage(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)((byte*)data + (nint)8);
+		return (JournalLine**)((byte*)storage + (nint)8);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorLast(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorLast(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)((byte*)data + (nint)4);
+		return (JournalLine**)((byte*)storage + (nint)4);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorLastConst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorLastConst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)((byte*)data + (nint)4);
+		return (JournalLine**)((byte*)storage + (nint)4);
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorFirst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorFirst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)data;
+		return (JournalLine**)storage;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorFirstConst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorFirstConst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)data;
+		return (JournalLine**)storage;
 	}
 
-	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValues(std._Vector_alloc_JournalLine* data)
+	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValues(std._Vector_alloc_JournalLine* storage)
 	{
-		return (std._Vector_val_JournalLine*)data;
+		return (std._Vector_val_JournalLine*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocator(std._Vector_alloc_JournalLine* data)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocator(std._Vector_alloc_JournalLine* storage)
 	{
-		return (std._Wrap_alloc_JournalLine*)data;
+		return (std._Wrap_alloc_JournalLine*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocatorConst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static std._Wrap_alloc_JournalLine* JournalLinePairAllocatorConst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (std._Wrap_alloc_JournalLine*)data;
+		return (std._Wrap_alloc_JournalLine*)storage;
 	}
 
-	internal unsafe static void DestroyJournalLinePair(std._Vector_alloc_JournalLine* data)
+	internal unsafe static void DestroyJournalLinePair(std._Vector_alloc_JournalLine* storage)
 	{
 	}
 
-	internal unsafe static void JournalLinePairAllocatorNoOp(std._Vector_alloc_JournalLine* data, std._Wrap_alloc_JournalLine* _Al)
+	internal unsafe static void JournalLinePairAllocatorNoOp(std._Vector_alloc_JournalLine* storage, std._Wrap_alloc_JournalLine* _Al)
 	{
 	}
 
 	/// <summary>
 	/// Starts the list pointers at 0 so the list has no storage.
 	/// </summary>
-	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePair(std._Vector_alloc_JournalLine* data, std.allocator_JournalLine* _Al)
+	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePair(std._Vector_alloc_JournalLine* storage, std.allocator_JournalLine* _Al)
 	{
-		*(int*)data = 0;
-		*(int*)((byte*)data + (nint)4) = 0;
-		*(int*)((byte*)data + (nint)8) = 0;
-		return data;
+		*(int*)storage = 0;
+		*(int*)((byte*)storage + (nint)4) = 0;
+		*(int*)((byte*)storage + (nint)8) = 0;
+		return storage;
 	}
 
-	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePairAlt(std._Vector_alloc_JournalLine* data, std.allocator_JournalLine* _Al)
+	internal unsafe static std._Vector_alloc_JournalLine* InitJournalLinePairAlt(std._Vector_alloc_JournalLine* storage, std.allocator_JournalLine* _Al)
 	{
-		*(int*)data = 0;
-		*(int*)((byte*)data + (nint)4) = 0;
-		*(int*)((byte*)data + (nint)8) = 0;
-		return data;
+		*(int*)storage = 0;
+		*(int*)((byte*)storage + (nint)4) = 0;
+		*(int*)((byte*)storage + (nint)8) = 0;
+		return storage;
 	}
 
 	internal unsafe static void OrphanJournalLineRange(std.vector_JournalLine* vector, JournalLine* first, JournalLine* last)
@@ -1352,14 +1331,14 @@ internal partial class Module1
 		return allocator;
 	}
 
-	internal unsafe static JournalLine** JournalLineVectorEndOfStorageConst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static JournalLine** JournalLineVectorEndOfStorageConst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (JournalLine**)((byte*)data + (nint)8);
+		return (JournalLine**)((byte*)storage + (nint)8);
 	}
 
-	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValuesConst(std._Vector_alloc_JournalLine* data)
+	internal unsafe static std._Vector_val_JournalLine* JournalLinePairValuesConst(std._Vector_alloc_JournalLine* storage)
 	{
-		return (std._Vector_val_JournalLine*)data;
+		return (std._Vector_val_JournalLine*)storage;
 	}
 
 	/// <summary>
@@ -1506,10 +1485,7 @@ internal partial class Module1
 
 	internal unsafe static JournalLine* JournalLineVectorUninitializedCopy(std.vector_JournalLine* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedCopyJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, _Tag);
+		return UninitializedCopyJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static JournalLine* ForwardJournalLineAlt(JournalLine* _Val)
@@ -1564,18 +1540,15 @@ internal partial class Module1
 
 	internal unsafe static JournalLine* JournalLineVectorUninitializedMove(std.vector_JournalLine* vector, JournalLine* _First, JournalLine* _Last, JournalLine* _Ptr)
 	{
-		std._Nonscalar_ptr_iterator_tag _Tag;
-		std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
-		_Tag = emptyTag;
-		return UninitializedMoveJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, 0, _Tag);
+		return UninitializedMoveJournalLines(_First, _Last, _Ptr, (std._Wrap_alloc_JournalLine*)vector, 0, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
-	internal unsafe static std._Vector_val_JournalLine* InitJournalLineVectorStorage(std._Vector_val_JournalLine* data)
+	internal unsafe static std._Vector_val_JournalLine* InitJournalLineVectorStorage(std._Vector_val_JournalLine* values)
 	{
-		*(int*)data = 0;
-		*(int*)((byte*)data + (nint)4) = 0;
-		*(int*)((byte*)data + (nint)8) = 0;
-		return data;
+		*(int*)values = 0;
+		*(int*)((byte*)values + (nint)4) = 0;
+		*(int*)((byte*)values + (nint)8) = 0;
+		return values;
 	}
 
 	internal unsafe static JournalLine* JournalLineUnfancy(JournalLine* _Val, std.false_type tag)

@@ -82,14 +82,14 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe ManualJournalLine** ManualJournalLineVectorEndOfStorage(std._Vector_alloc_ManualJournalLine* pair)
+    internal static unsafe ManualJournalLine** ManualJournalLineVectorEndOfStorage(std._Vector_alloc_ManualJournalLine* storage)
     {
-        return (ManualJournalLine**)((byte*)(pair) + 8);
+        return (ManualJournalLine**)((byte*)(storage) + 8);
     }
 
-    internal static unsafe std._Vector_val_ManualJournalLine* ManualJournalLineVectorValues(std._Vector_alloc_ManualJournalLine* pair)
+    internal static unsafe std._Vector_val_ManualJournalLine* ManualJournalLineVectorValues(std._Vector_alloc_ManualJournalLine* storage)
     {
-        return (std._Vector_val_ManualJournalLine*)(pair);
+        return (std._Vector_val_ManualJournalLine*)(storage);
     }
 
     /// <summary>
@@ -213,7 +213,7 @@ internal partial class Module1
     {
         ManualJournalLine* target = _Ptr;
         bool constructed = false;
-        // constructed is set on both paths, so the finally releases target only when CopyConstructManualJournalLine throws.
+        // constructed is set on both paths, so the finally's placement delete (a no-op) runs only when CopyConstructManualJournalLine throws.
         try
         {
             if (_Ptr == null)
@@ -348,7 +348,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroed words mean size and capacity 0; the allocator argument is not stored.
     /// </summary>
-    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPair(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ManualJournalLine* _Val1)
+    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPair(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t tag, std.allocator_ManualJournalLine* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -356,7 +356,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPairAlt(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ManualJournalLine* _Val1)
+    internal static unsafe std._Compressed_pair_ManualJournalLine* InitManualJournalLineVectorPairAlt(std._Compressed_pair_ManualJournalLine* pair, std._One_then_variadic_args_t tag, std.allocator_ManualJournalLine* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -440,7 +440,7 @@ internal partial class Module1
         return values;
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineUnfancy(ManualJournalLine* _Val, std.false_type __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancy(ManualJournalLine* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -524,7 +524,7 @@ internal partial class Module1
     /// Same walk as the three-argument overload, advancing the parameters themselves; the tag only
     /// picks this overload.
     /// </summary>
-    internal static unsafe ManualJournalLine* CopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe ManualJournalLine* CopyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, ManualJournalLine* _Dest, std._Nonscalar_ptr_iterator_tag tag)
     {
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
@@ -544,7 +544,7 @@ internal partial class Module1
         return UninitializedCopyManualJournalLines(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal static unsafe ManualJournalLine* ManualJournalLineUnfancyConst(ManualJournalLine* _Val, std.false_type __unnamed001)
+    internal static unsafe ManualJournalLine* ManualJournalLineUnfancyConst(ManualJournalLine* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -563,7 +563,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std._Wrap_alloc_ManualJournalLine* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyManualJournalLines(ManualJournalLine* _First, ManualJournalLine* _Last, std._Wrap_alloc_ManualJournalLine* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if ((IntPtr)(_First) != (IntPtr)(_Last))
         {
@@ -582,7 +582,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies member by member: five members 24 bytes apart from offset 4 through StringCopyAssign, then the
+    /// Assigns member by member: five members 24 bytes apart from offset 4 through StringCopyAssign, then the
     /// member at 124 through AssignTrackingCategoryVector. Returns target so calls can be chained.
     /// </summary>
     internal static unsafe ManualJournalLine* AssignManualJournalLine(ManualJournalLine* target, ManualJournalLine* source)
@@ -778,7 +778,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Moves source into _Ptr through MoveConstructManualJournalLine. A null _Ptr is skipped, and there is no release path
+    /// Moves source into _Ptr through MoveConstructManualJournalLine. A null _Ptr is skipped, and there is no try/finally
     /// here, unlike the copy constructors.
     /// </summary>
     internal static unsafe void ConstructManualJournalLineMove(std._Wrap_alloc_ManualJournalLine* allocator, ManualJournalLine* _Ptr, ManualJournalLine* source)
@@ -1119,68 +1119,68 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorage(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorage(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)((byte*)(pair) + 8);
+        return (ExternalLink**)((byte*)(storage) + 8);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorLast(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorLast(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)((byte*)(pair) + 4);
+        return (ExternalLink**)((byte*)(storage) + 4);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorLastConst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorLastConst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)((byte*)(pair) + 4);
+        return (ExternalLink**)((byte*)(storage) + 4);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorFirst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorFirst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)(pair);
+        return (ExternalLink**)(storage);
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorFirstConst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorFirstConst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)(pair);
+        return (ExternalLink**)(storage);
     }
 
-    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValues(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValues(std._Vector_alloc_ExternalLink* storage)
     {
-        return (std._Vector_val_ExternalLink*)(pair);
+        return (std._Vector_val_ExternalLink*)(storage);
     }
 
-    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocator(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocator(std._Vector_alloc_ExternalLink* storage)
     {
-        return (std._Wrap_alloc_ExternalLink*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(storage);
     }
 
-    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocatorConst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe std._Wrap_alloc_ExternalLink* ExternalLinkVectorAllocatorConst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (std._Wrap_alloc_ExternalLink*)(pair);
+        return (std._Wrap_alloc_ExternalLink*)(storage);
     }
 
-    internal static unsafe void DestroyExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* pair)
-    {
-    }
-
-    internal static unsafe void ExternalLinkVectorAllocatorNoOp(std._Vector_alloc_ExternalLink* pair, std._Wrap_alloc_ExternalLink* _Al)
+    internal static unsafe void DestroyExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* storage)
     {
     }
 
-    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* pair, std.allocator_ExternalLink* _Al)
+    internal static unsafe void ExternalLinkVectorAllocatorNoOp(std._Vector_alloc_ExternalLink* storage, std._Wrap_alloc_ExternalLink* _Al)
     {
-        *(int*)(pair) = 0;
-        *(int*)((byte*)(pair) + 4) = 0;
-        *(int*)((byte*)(pair) + 8) = 0;
-        return pair;
     }
 
-    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAllocAlt(std._Vector_alloc_ExternalLink* pair, std.allocator_ExternalLink* _Al)
+    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAlloc(std._Vector_alloc_ExternalLink* storage, std.allocator_ExternalLink* _Al)
     {
-        *(int*)(pair) = 0;
-        *(int*)((byte*)(pair) + 4) = 0;
-        *(int*)((byte*)(pair) + 8) = 0;
-        return pair;
+        *(int*)(storage) = 0;
+        *(int*)((byte*)(storage) + 4) = 0;
+        *(int*)((byte*)(storage) + 8) = 0;
+        return storage;
+    }
+
+    internal static unsafe std._Vector_alloc_ExternalLink* InitExternalLinkVectorAllocAlt(std._Vector_alloc_ExternalLink* storage, std.allocator_ExternalLink* _Al)
+    {
+        *(int*)(storage) = 0;
+        *(int*)((byte*)(storage) + 4) = 0;
+        *(int*)((byte*)(storage) + 8) = 0;
+        return storage;
     }
 
     internal static unsafe void OrphanExternalLinkRange(std.vector_ExternalLink* vector, ExternalLink* first, ExternalLink* last)
@@ -1344,14 +1344,14 @@ internal partial class Module1
         return allocator;
     }
 
-    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorageConst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe ExternalLink** ExternalLinkVectorEndOfStorageConst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (ExternalLink**)((byte*)(pair) + 8);
+        return (ExternalLink**)((byte*)(storage) + 8);
     }
 
-    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValuesConst(std._Vector_alloc_ExternalLink* pair)
+    internal static unsafe std._Vector_val_ExternalLink* ExternalLinkVectorValuesConst(std._Vector_alloc_ExternalLink* storage)
     {
-        return (std._Vector_val_ExternalLink*)(pair);
+        return (std._Vector_val_ExternalLink*)(storage);
     }
 
     /// <summary>
@@ -1444,8 +1444,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs through CopyConstructExternalLink. A null _Ptr does nothing, and target is released only when CopyConstructExternalLink
-    /// throws.
+    /// Copy-constructs through CopyConstructExternalLink. A null _Ptr does nothing, and the placement delete of target (a no-op) runs
+    /// only when CopyConstructExternalLink throws.
     /// </summary>
     internal static unsafe void ConstructExternalLink(std._Wrap_alloc_ExternalLink* allocator, ExternalLink* _Ptr, ExternalLink* source)
     {
@@ -1512,7 +1512,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Element-by-element transfer through AssignExternalLink, front to back. It returns one past the last element
+    /// Assigns over destination elements that already exist, through AssignExternalLink, front to back. It returns one past the last element
     /// written, or _Dest for an empty range.
     /// </summary>
     internal static unsafe ExternalLink* CopyExternalLinks(ExternalLink* _First, ExternalLink* _Last, ExternalLink* _Dest)
@@ -1578,7 +1578,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPair(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExternalLink* _Val1)
+    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPair(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t tag, std.allocator_ExternalLink* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;
@@ -1586,7 +1586,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPairAlt(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExternalLink* _Val1)
+    internal static unsafe std._Compressed_pair_ExternalLink* InitExternalLinkVectorPairAlt(std._Compressed_pair_ExternalLink* pair, std._One_then_variadic_args_t tag, std.allocator_ExternalLink* _Val1)
     {
         *(int*)(pair) = 0;
         *(int*)((byte*)(pair) + 4) = 0;

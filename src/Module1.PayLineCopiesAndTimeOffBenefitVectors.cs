@@ -10,37 +10,37 @@ internal partial class Module1
 	// EarningsLine (124) and BenefitLine (76) are known only by size: each is taken as the plainest
 	// layout, the vptr word @0 and then strings from @4 to its end, as the other line records are.
 
-	internal unsafe static void CopyConstructBenefitLine(BenefitLine* a, BenefitLine* _Right)
+	internal unsafe static void CopyConstructBenefitLine(BenefitLine* target, BenefitLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 76);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 76);
 	}
 
-	internal unsafe static void CopyConstructDeductionLine(DeductionLine* a, DeductionLine* _Right)
+	internal unsafe static void CopyConstructDeductionLine(DeductionLine* target, DeductionLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void CopyConstructEarningsLine(EarningsLine* a, EarningsLine* _Right)
+	internal unsafe static void CopyConstructEarningsLine(EarningsLine* target, EarningsLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void CopyConstructLeaveAccrualLine(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	internal unsafe static void CopyConstructLeaveAccrualLine(LeaveAccrualLine* target, LeaveAccrualLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
 	/// <summary>
-	/// Copy-constructs a LeaveEarningsLine into raw storage at a. CopyConstructBenefitLine, CopyConstructDeductionLine, CopyConstructEarningsLine, CopyConstructLeaveAccrualLine, CopyConstructTaxLine, CopyConstructSuperannuationLine, CopyConstructReimbursementLine
+	/// Copy-constructs a LeaveEarningsLine into raw storage at target. CopyConstructBenefitLine, CopyConstructDeductionLine, CopyConstructEarningsLine, CopyConstructLeaveAccrualLine, CopyConstructTaxLine, CopyConstructSuperannuationLine, CopyConstructReimbursementLine
 	/// and CopyConstructTimesheetEarningsLine do the same for the other line records.
 	/// </summary>
-	internal unsafe static void CopyConstructLeaveEarningsLine(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	internal unsafe static void CopyConstructLeaveEarningsLine(LeaveEarningsLine* target, LeaveEarningsLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
 	/// <summary>
-	/// The non-scalar iterator tag selects the UninitializedMoveTaxLines overload that copies elements one at a time into
+	/// The non-scalar iterator tag selects the UninitializedMoveTaxLines overload that moves elements one at a time into
 	/// _Dest. The result is one past the last constructed element.
 	/// </summary>
 	internal unsafe static TaxLine* UninitializedMoveTaxLineRangeAlt(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al)
@@ -86,10 +86,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This constructs a LeaveEarningsLine at _Ptr from A_2 through CopyConstructLeaveEarningsLine. A null _Ptr is skipped
+	/// This constructs a LeaveEarningsLine at _Ptr from value through CopyConstructLeaveEarningsLine. A null _Ptr is skipped
 	/// without error.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineViaAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocator(std.allocator_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr, LeaveEarningsLine* value)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -100,7 +100,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructLeaveEarningsLine(_Ptr, A_2);
+			CopyConstructLeaveEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -114,7 +114,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveEarningsLineViaAllocatorAlt(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineViaAllocatorAlt(std.allocator_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr, LeaveEarningsLine* value)
 	{
 		LeaveEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -125,7 +125,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructLeaveEarningsLine(_Ptr, A_2);
+			CopyConstructLeaveEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -140,7 +140,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for TaxLine through CopyConstructTaxLine.
 	/// </summary>
-	internal unsafe static void ConstructTaxLineViaAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocator(std.allocator_TaxLine* allocator, TaxLine* _Ptr, TaxLine* value)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -151,7 +151,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructTaxLine(_Ptr, A_2);
+			CopyConstructTaxLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -163,7 +163,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineViaAllocatorAlt(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineViaAllocatorAlt(std.allocator_TaxLine* allocator, TaxLine* _Ptr, TaxLine* value)
 	{
 		TaxLine* ptr = _Ptr;
 		bool flag = false;
@@ -174,7 +174,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructTaxLine(_Ptr, A_2);
+			CopyConstructTaxLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -189,7 +189,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for SuperannuationLine through CopyConstructSuperannuationLine.
 	/// </summary>
-	internal unsafe static void ConstructSuperannuationLineViaAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocator(std.allocator_SuperannuationLine* allocator, SuperannuationLine* _Ptr, SuperannuationLine* value)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -200,7 +200,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructSuperannuationLine(_Ptr, A_2);
+			CopyConstructSuperannuationLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -212,7 +212,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineViaAllocatorAlt(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineViaAllocatorAlt(std.allocator_SuperannuationLine* allocator, SuperannuationLine* _Ptr, SuperannuationLine* value)
 	{
 		SuperannuationLine* ptr = _Ptr;
 		bool flag = false;
@@ -223,7 +223,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructSuperannuationLine(_Ptr, A_2);
+			CopyConstructSuperannuationLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -238,7 +238,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for ReimbursementLine through CopyConstructReimbursementLine.
 	/// </summary>
-	internal unsafe static void ConstructReimbursementLineViaAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocator(std.allocator_ReimbursementLine* allocator, ReimbursementLine* _Ptr, ReimbursementLine* value)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -249,7 +249,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructReimbursementLine(_Ptr, A_2);
+			CopyConstructReimbursementLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -261,7 +261,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineViaAllocatorAlt(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineViaAllocatorAlt(std.allocator_ReimbursementLine* allocator, ReimbursementLine* _Ptr, ReimbursementLine* value)
 	{
 		ReimbursementLine* ptr = _Ptr;
 		bool flag = false;
@@ -272,7 +272,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructReimbursementLine(_Ptr, A_2);
+			CopyConstructReimbursementLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for LeaveAccrualLine through CopyConstructLeaveAccrualLine.
 	/// </summary>
-	internal unsafe static void ConstructLeaveAccrualLineViaAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocator(std.allocator_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr, LeaveAccrualLine* value)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -298,7 +298,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructLeaveAccrualLine(_Ptr, A_2);
+			CopyConstructLeaveAccrualLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -310,7 +310,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineViaAllocatorAlt(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineViaAllocatorAlt(std.allocator_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr, LeaveAccrualLine* value)
 	{
 		LeaveAccrualLine* ptr = _Ptr;
 		bool flag = false;
@@ -321,7 +321,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructLeaveAccrualLine(_Ptr, A_2);
+			CopyConstructLeaveAccrualLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -336,7 +336,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for DeductionLine through CopyConstructDeductionLine.
 	/// </summary>
-	internal unsafe static void ConstructDeductionLineViaAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocator(std.allocator_DeductionLine* allocator, DeductionLine* _Ptr, DeductionLine* value)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -347,7 +347,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructDeductionLine(_Ptr, A_2);
+			CopyConstructDeductionLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -359,7 +359,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineViaAllocatorAlt(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineViaAllocatorAlt(std.allocator_DeductionLine* allocator, DeductionLine* _Ptr, DeductionLine* value)
 	{
 		DeductionLine* ptr = _Ptr;
 		bool flag = false;
@@ -370,7 +370,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructDeductionLine(_Ptr, A_2);
+			CopyConstructDeductionLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -385,7 +385,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for TimesheetEarningsLine through CopyConstructTimesheetEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructTimesheetEarningsLineViaAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocator(std.allocator_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* value)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -396,7 +396,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructTimesheetEarningsLine(_Ptr, A_2);
+			CopyConstructTimesheetEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -408,7 +408,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineViaAllocatorAlt(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineViaAllocatorAlt(std.allocator_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* value)
 	{
 		TimesheetEarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -419,7 +419,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructTimesheetEarningsLine(_Ptr, A_2);
+			CopyConstructTimesheetEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -434,7 +434,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the same guarded construction for EarningsLine through CopyConstructEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructEarningsLineViaAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocator(std.allocator_EarningsLine* allocator, EarningsLine* _Ptr, EarningsLine* value)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -445,7 +445,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructEarningsLine(_Ptr, A_2);
+			CopyConstructEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -457,7 +457,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineViaAllocatorAlt(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineViaAllocatorAlt(std.allocator_EarningsLine* allocator, EarningsLine* _Ptr, EarningsLine* value)
 	{
 		EarningsLine* ptr = _Ptr;
 		bool flag = false;
@@ -468,7 +468,7 @@ internal partial class Module1
 				flag = true;
 				return;
 			}
-			CopyConstructEarningsLine(_Ptr, A_2);
+			CopyConstructEarningsLine(_Ptr, value);
 			flag = true;
 		}
 		finally
@@ -619,30 +619,30 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void CopyConstructTaxLine(TaxLine* a, TaxLine* _Right)
+	internal unsafe static void CopyConstructTaxLine(TaxLine* target, TaxLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void CopyConstructSuperannuationLine(SuperannuationLine* a, SuperannuationLine* _Right)
+	internal unsafe static void CopyConstructSuperannuationLine(SuperannuationLine* target, SuperannuationLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 244);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 244);
 	}
 
-	internal unsafe static void CopyConstructReimbursementLine(ReimbursementLine* a, ReimbursementLine* _Right)
+	internal unsafe static void CopyConstructReimbursementLine(ReimbursementLine* target, ReimbursementLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 124);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void CopyConstructTimesheetEarningsLine(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	internal unsafe static void CopyConstructTimesheetEarningsLine(TimesheetEarningsLine* target, TimesheetEarningsLine* _Right)
 	{
-		CopyConstructRecord((byte*)a, (byte*)_Right, 100);
+		CopyConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
 	/// <summary>
 	/// This ignores its argument and always returns null.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* NullLeaveEarningsLine(LeaveEarningsLine* A_0)
+	internal unsafe static LeaveEarningsLine* NullLeaveEarningsLine(LeaveEarningsLine* line)
 	{
 		return null;
 	}
@@ -652,7 +652,7 @@ internal partial class Module1
 	/// built. If a construction throws, the lines built so far are destroyed first. UninitializedMoveTaxLines to UninitializedMoveEarningsLines do
 	/// the same for the other line records.
 	/// </summary>
-	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLines(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std._Wrap_alloc_LeaveEarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveEarningsLine* UninitializedMoveLeaveEarningsLines(LeaveEarningsLine* _First, LeaveEarningsLine* _Last, LeaveEarningsLine* _Dest, std._Wrap_alloc_LeaveEarningsLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		LeaveEarningsLine* next = _Dest;
 		try
@@ -674,12 +674,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TaxLine* NullTaxLine(TaxLine* A_0)
+	internal unsafe static TaxLine* NullTaxLine(TaxLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static TaxLine* UninitializedMoveTaxLines(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TaxLine* UninitializedMoveTaxLines(TaxLine* _First, TaxLine* _Last, TaxLine* _Dest, std._Wrap_alloc_TaxLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TaxLine* next = _Dest;
 		try
@@ -701,12 +701,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static SuperannuationLine* NullSuperannuationLine(SuperannuationLine* A_0)
+	internal unsafe static SuperannuationLine* NullSuperannuationLine(SuperannuationLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLines(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std._Wrap_alloc_SuperannuationLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static SuperannuationLine* UninitializedMoveSuperannuationLines(SuperannuationLine* _First, SuperannuationLine* _Last, SuperannuationLine* _Dest, std._Wrap_alloc_SuperannuationLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		SuperannuationLine* next = _Dest;
 		try
@@ -728,12 +728,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static ReimbursementLine* NullReimbursementLine(ReimbursementLine* A_0)
+	internal unsafe static ReimbursementLine* NullReimbursementLine(ReimbursementLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLines(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std._Wrap_alloc_ReimbursementLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static ReimbursementLine* UninitializedMoveReimbursementLines(ReimbursementLine* _First, ReimbursementLine* _Last, ReimbursementLine* _Dest, std._Wrap_alloc_ReimbursementLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		ReimbursementLine* next = _Dest;
 		try
@@ -755,12 +755,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static LeaveAccrualLine* NullLeaveAccrualLine(LeaveAccrualLine* A_0)
+	internal unsafe static LeaveAccrualLine* NullLeaveAccrualLine(LeaveAccrualLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLines(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std._Wrap_alloc_LeaveAccrualLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static LeaveAccrualLine* UninitializedMoveLeaveAccrualLines(LeaveAccrualLine* _First, LeaveAccrualLine* _Last, LeaveAccrualLine* _Dest, std._Wrap_alloc_LeaveAccrualLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		LeaveAccrualLine* next = _Dest;
 		try
@@ -782,12 +782,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static DeductionLine* NullDeductionLine(DeductionLine* A_0)
+	internal unsafe static DeductionLine* NullDeductionLine(DeductionLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static DeductionLine* UninitializedMoveDeductionLines(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std._Wrap_alloc_DeductionLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static DeductionLine* UninitializedMoveDeductionLines(DeductionLine* _First, DeductionLine* _Last, DeductionLine* _Dest, std._Wrap_alloc_DeductionLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		DeductionLine* next = _Dest;
 		try
@@ -809,12 +809,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static TimesheetEarningsLine* NullTimesheetEarningsLine(TimesheetEarningsLine* A_0)
+	internal unsafe static TimesheetEarningsLine* NullTimesheetEarningsLine(TimesheetEarningsLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLines(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std._Wrap_alloc_TimesheetEarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static TimesheetEarningsLine* UninitializedMoveTimesheetEarningsLines(TimesheetEarningsLine* _First, TimesheetEarningsLine* _Last, TimesheetEarningsLine* _Dest, std._Wrap_alloc_TimesheetEarningsLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		TimesheetEarningsLine* next = _Dest;
 		try
@@ -836,12 +836,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static EarningsLine* NullEarningsLine(EarningsLine* A_0)
+	internal unsafe static EarningsLine* NullEarningsLine(EarningsLine* line)
 	{
 		return null;
 	}
 
-	internal unsafe static EarningsLine* UninitializedMoveEarningsLines(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std._Wrap_alloc_EarningsLine* _Al, uint A_4, std._Nonscalar_ptr_iterator_tag A_5)
+	internal unsafe static EarningsLine* UninitializedMoveEarningsLines(EarningsLine* _First, EarningsLine* _Last, EarningsLine* _Dest, std._Wrap_alloc_EarningsLine* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		EarningsLine* next = _Dest;
 		try
@@ -864,77 +864,69 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A null target is skipped. Otherwise MoveConstructLeaveEarningsLine constructs the line at _Ptr from A_2.
+	/// A null target is skipped. Otherwise MoveConstructLeaveEarningsLine constructs the line at _Ptr from value.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineMove(std._Wrap_alloc_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMove(std._Wrap_alloc_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr, LeaveEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveEarningsLine(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineMove(std._Wrap_alloc_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMove(std._Wrap_alloc_TaxLine* allocator, TaxLine* _Ptr, TaxLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTaxLine(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMove(std._Wrap_alloc_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMove(std._Wrap_alloc_SuperannuationLine* allocator, SuperannuationLine* _Ptr, SuperannuationLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructSuperannuationLine(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineMove(std._Wrap_alloc_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMove(std._Wrap_alloc_ReimbursementLine* allocator, ReimbursementLine* _Ptr, ReimbursementLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructReimbursementLine(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMove(std._Wrap_alloc_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMove(std._Wrap_alloc_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr, LeaveAccrualLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveAccrualLine(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineMove(std._Wrap_alloc_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMove(std._Wrap_alloc_DeductionLine* allocator, DeductionLine* _Ptr, DeductionLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructDeductionLine(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMove(std._Wrap_alloc_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMove(std._Wrap_alloc_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineMove(std._Wrap_alloc_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMove(std._Wrap_alloc_EarningsLine* allocator, EarningsLine* _Ptr, EarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructEarningsLine(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, value);
 		}
 	}
 
@@ -946,12 +938,11 @@ internal partial class Module1
 	/// <summary>
 	/// This does the same as ConstructLeaveEarningsLineMove but through the other allocator type. Both paths reach MoveConstructLeaveEarningsLine.
 	/// </summary>
-	internal unsafe static void ConstructLeaveEarningsLineMoveWithAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveWithAllocator(std.allocator_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr, LeaveEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveEarningsLine(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, value);
 		}
 	}
 
@@ -960,12 +951,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTaxLineMoveWithAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveWithAllocator(std.allocator_TaxLine* allocator, TaxLine* _Ptr, TaxLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTaxLine(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, value);
 		}
 	}
 
@@ -974,12 +964,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMoveWithAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveWithAllocator(std.allocator_SuperannuationLine* allocator, SuperannuationLine* _Ptr, SuperannuationLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructSuperannuationLine(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, value);
 		}
 	}
 
@@ -988,12 +977,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructReimbursementLineMoveWithAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveWithAllocator(std.allocator_ReimbursementLine* allocator, ReimbursementLine* _Ptr, ReimbursementLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructReimbursementLine(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, value);
 		}
 	}
 
@@ -1002,12 +990,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMoveWithAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveWithAllocator(std.allocator_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr, LeaveAccrualLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveAccrualLine(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, value);
 		}
 	}
 
@@ -1016,12 +1003,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructDeductionLineMoveWithAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveWithAllocator(std.allocator_DeductionLine* allocator, DeductionLine* _Ptr, DeductionLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructDeductionLine(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, value);
 		}
 	}
 
@@ -1030,12 +1016,11 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMoveWithAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveWithAllocator(std.allocator_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, value);
 		}
 	}
 
@@ -1044,136 +1029,127 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructEarningsLineMoveWithAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveWithAllocator(std.allocator_EarningsLine* allocator, EarningsLine* _Ptr, EarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructEarningsLine(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructLeaveEarningsLineMoveViaAllocator(std.allocator_LeaveEarningsLine* A_0, LeaveEarningsLine* _Ptr, LeaveEarningsLine* A_2)
+	internal unsafe static void ConstructLeaveEarningsLineMoveViaAllocator(std.allocator_LeaveEarningsLine* allocator, LeaveEarningsLine* _Ptr, LeaveEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveEarningsLine(_Ptr, A_2);
+			MoveConstructLeaveEarningsLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructTaxLineMoveViaAllocator(std.allocator_TaxLine* A_0, TaxLine* _Ptr, TaxLine* A_2)
+	internal unsafe static void ConstructTaxLineMoveViaAllocator(std.allocator_TaxLine* allocator, TaxLine* _Ptr, TaxLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTaxLine(_Ptr, A_2);
+			MoveConstructTaxLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructSuperannuationLineMoveViaAllocator(std.allocator_SuperannuationLine* A_0, SuperannuationLine* _Ptr, SuperannuationLine* A_2)
+	internal unsafe static void ConstructSuperannuationLineMoveViaAllocator(std.allocator_SuperannuationLine* allocator, SuperannuationLine* _Ptr, SuperannuationLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructSuperannuationLine(_Ptr, A_2);
+			MoveConstructSuperannuationLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructReimbursementLineMoveViaAllocator(std.allocator_ReimbursementLine* A_0, ReimbursementLine* _Ptr, ReimbursementLine* A_2)
+	internal unsafe static void ConstructReimbursementLineMoveViaAllocator(std.allocator_ReimbursementLine* allocator, ReimbursementLine* _Ptr, ReimbursementLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructReimbursementLine(_Ptr, A_2);
+			MoveConstructReimbursementLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructLeaveAccrualLineMoveViaAllocator(std.allocator_LeaveAccrualLine* A_0, LeaveAccrualLine* _Ptr, LeaveAccrualLine* A_2)
+	internal unsafe static void ConstructLeaveAccrualLineMoveViaAllocator(std.allocator_LeaveAccrualLine* allocator, LeaveAccrualLine* _Ptr, LeaveAccrualLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructLeaveAccrualLine(_Ptr, A_2);
+			MoveConstructLeaveAccrualLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructDeductionLineMoveViaAllocator(std.allocator_DeductionLine* A_0, DeductionLine* _Ptr, DeductionLine* A_2)
+	internal unsafe static void ConstructDeductionLineMoveViaAllocator(std.allocator_DeductionLine* allocator, DeductionLine* _Ptr, DeductionLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructDeductionLine(_Ptr, A_2);
+			MoveConstructDeductionLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructTimesheetEarningsLineMoveViaAllocator(std.allocator_TimesheetEarningsLine* A_0, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* A_2)
+	internal unsafe static void ConstructTimesheetEarningsLineMoveViaAllocator(std.allocator_TimesheetEarningsLine* allocator, TimesheetEarningsLine* _Ptr, TimesheetEarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructTimesheetEarningsLine(_Ptr, A_2);
+			MoveConstructTimesheetEarningsLine(_Ptr, value);
 		}
 	}
 
-	internal unsafe static void ConstructEarningsLineMoveViaAllocator(std.allocator_EarningsLine* A_0, EarningsLine* _Ptr, EarningsLine* A_2)
+	internal unsafe static void ConstructEarningsLineMoveViaAllocator(std.allocator_EarningsLine* allocator, EarningsLine* _Ptr, EarningsLine* value)
 	{
-		bool num = _Ptr != null;
-		if (num)
+		if (_Ptr != null)
 		{
-			MoveConstructEarningsLine(_Ptr, A_2);
+			MoveConstructEarningsLine(_Ptr, value);
 		}
 	}
 
 	/// <summary>
-	/// Move-constructs a LeaveEarningsLine into raw storage at a; MoveConstructTaxLine to MoveConstructEarningsLine do the same for the
+	/// Move-constructs a LeaveEarningsLine into raw storage at target; MoveConstructTaxLine to MoveConstructEarningsLine do the same for the
 	/// other line records.
 	/// </summary>
-	internal unsafe static void MoveConstructLeaveEarningsLine(LeaveEarningsLine* a, LeaveEarningsLine* _Right)
+	internal unsafe static void MoveConstructLeaveEarningsLine(LeaveEarningsLine* target, LeaveEarningsLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void MoveConstructTaxLine(TaxLine* a, TaxLine* _Right)
+	internal unsafe static void MoveConstructTaxLine(TaxLine* target, TaxLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void MoveConstructSuperannuationLine(SuperannuationLine* a, SuperannuationLine* _Right)
+	internal unsafe static void MoveConstructSuperannuationLine(SuperannuationLine* target, SuperannuationLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 244);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 244);
 	}
 
-	internal unsafe static void MoveConstructReimbursementLine(ReimbursementLine* a, ReimbursementLine* _Right)
+	internal unsafe static void MoveConstructReimbursementLine(ReimbursementLine* target, ReimbursementLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void MoveConstructLeaveAccrualLine(LeaveAccrualLine* a, LeaveAccrualLine* _Right)
+	internal unsafe static void MoveConstructLeaveAccrualLine(LeaveAccrualLine* target, LeaveAccrualLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void MoveConstructDeductionLine(DeductionLine* a, DeductionLine* _Right)
+	internal unsafe static void MoveConstructDeductionLine(DeductionLine* target, DeductionLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
-	internal unsafe static void MoveConstructTimesheetEarningsLine(TimesheetEarningsLine* a, TimesheetEarningsLine* _Right)
+	internal unsafe static void MoveConstructTimesheetEarningsLine(TimesheetEarningsLine* target, TimesheetEarningsLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 100);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 100);
 	}
 
-	internal unsafe static void MoveConstructEarningsLine(EarningsLine* a, EarningsLine* _Right)
+	internal unsafe static void MoveConstructEarningsLine(EarningsLine* target, EarningsLine* _Right)
 	{
-		MoveConstructRecord((byte*)a, (byte*)_Right, 124);
+		MoveConstructRecord((byte*)target, (byte*)_Right, 124);
 	}
 
 	/// <summary>
 	/// This always answers false, whatever pay stub is passed.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PayStubDefaultFlag(PayStub* A_0)
+	internal unsafe static bool PayStubDefaultFlag(PayStub* payStub)
 	{
 		return false;
 	}
@@ -1182,136 +1158,136 @@ internal partial class Module1
 	/// This always answers true.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PayStubEnabledFlag(PayStub* A_0)
+	internal unsafe static bool PayStubEnabledFlag(PayStub* payStub)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool PayStubHasRequiredFields(PayStub* a)
+	internal unsafe static bool PayStubHasRequiredFields(PayStub* payStub)
 	{
 		// This reports whether the 32-bit field at offset 44 of the PayStub is nonzero.
-		return *(int*)((nint)a + 44) != 0;
+		return *(int*)((nint)payStub + 44) != 0;
 	}
 
 	/// <summary>
 	/// Destroys a BenefitLine in place (strings @52, 28, 4) without freeing it.
 	/// </summary>
-	internal unsafe static void DestroyBenefitLine(BenefitLine* a)
+	internal unsafe static void DestroyBenefitLine(BenefitLine* line)
 	{
-		DestroyRecord((byte*)a, 76);
+		DestroyRecord((byte*)line, 76);
 	}
 
 	/// <summary>
 	/// Destroys a TimeOffLine in place (strings @76, 52, 28, 4) without freeing it.
 	/// </summary>
-	internal unsafe static void DestroyTimeOffLine(TimeOffLine* a)
+	internal unsafe static void DestroyTimeOffLine(TimeOffLine* line)
 	{
-		DestroyRecord((byte*)a, 100);
+		DestroyRecord((byte*)line, 100);
 	}
 
 	/// <summary>
 	/// Iterators are compared only by their 32-bit address word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineConstIteratorDiffers(std._Vector_const_iterator_TimeOffLine* a, std._Vector_const_iterator_TimeOffLine* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorDiffers(std._Vector_const_iterator_TimeOffLine* iterator, std._Vector_const_iterator_TimeOffLine* _Right)
 	{
-		return *(int*)a != *(int*)_Right;
+		return *(int*)iterator != *(int*)_Right;
 	}
 
 	/// <summary>
 	/// This advances the iterator by one TimeOffLine, which is 100 bytes. It does no bounds check.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineIteratorNext(std._Vector_iterator_TimeOffLine* a)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineIteratorNext(std._Vector_iterator_TimeOffLine* iterator)
 	{
-		*(int*)a += 100;
-		return a;
+		*(int*)iterator += 100;
+		return iterator;
 	}
 
-	internal unsafe static TimeOffLine* TimeOffLineIteratorValue(std._Vector_iterator_TimeOffLine* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValue(std._Vector_iterator_TimeOffLine* iterator)
 	{
-		return (TimeOffLine*)(*(int*)A_0);
+		return (TimeOffLine*)(*(int*)iterator);
 	}
 
-	internal unsafe static void PushBackTimeOffLine(std.vector_TimeOffLine* a, TimeOffLine* _Val)
+	internal unsafe static void PushBackTimeOffLine(std.vector_TimeOffLine* vector, TimeOffLine* _Val)
 	{
-		uint num = (uint)(*(int*)((nint)a + 4));
+		uint last = (uint)(*(int*)((nint)vector + 4));
 		// This branch handles _Val pointing at an element already stored in this vector. The same
 		// range test is used by TimeOffLineVectorContains.
-		if ((nuint)(nint)_Val < num && (uint)(*(int*)a) <= (nuint)(nint)_Val)
+		if ((nuint)(nint)_Val < last && (uint)(*(int*)vector) <= (nuint)(nint)_Val)
 		{
 			// The element's index is taken before growing, because ReserveTimeOffLineVector may move the storage and
 			// leave _Val dangling. Example: with first = 1000 and _Val = 1300, the index is (1300
 			// - 1000) / 100 = 3.
-			nint num3 = ((nint)_Val - *(int*)a) / 100;
+			nint index = ((nint)_Val - *(int*)vector) / 100;
 			// The storage is full when last (+4) equals end (+8), so one more slot is reserved
 			// before constructing.
-			if ((int)num == *(int*)((nint)a + 8))
+			if ((int)last == *(int*)((nint)vector + 8))
 			{
-				ReserveTimeOffLineVector(a, 1u);
+				ReserveTimeOffLineVector(vector, 1u);
 			}
 			// The source address is rebuilt from the saved index and the possibly new first
 			// pointer. Using _Val here could read freed memory after ReserveTimeOffLineVector reallocates.
-			TimeOffLine* ptr = (TimeOffLine*)(num3 * 100L + *(int*)a);
-			TimeOffLine* ptr2 = (TimeOffLine*)(*(int*)((nint)a + 4));
-			TimeOffLine* ptr3 = ptr2;
-			bool num4 = false;
+			TimeOffLine* source = (TimeOffLine*)(index * 100L + *(int*)vector);
+			TimeOffLine* target = (TimeOffLine*)(*(int*)((nint)vector + 4));
+			TimeOffLine* slot = target;
+			bool constructed = false;
 			try
 			{
 				// A null slot address skips construction but still counts as success, so last is
 				// advanced either way.
-				if (ptr2 == null)
+				if (target == null)
 				{
-					num4 = true;
+					constructed = true;
 				}
 				else
 				{
-					CopyConstructTimeOffLine(ptr2, ptr);
-					num4 = true;
+					CopyConstructTimeOffLine(target, source);
+					constructed = true;
 				}
 			}
 			finally
 			{
 				// If CopyConstructTimeOffLine throws, the flag is never set and the slot goes to the placement delete,
 				// which frees nothing, before the exception leaves the method.
-				if (!num4)
+				if (!constructed)
 				{
-					delete(ptr3, (void*)ptr2);
+					delete(slot, (void*)target);
 				}
 			}
-			*(int*)((nint)a + 4) += 100;
+			*(int*)((nint)vector + 4) += 100;
 		}
 		else
 		{
 			// Here _Val is outside the vector, so it stays valid across a reallocation and is
 			// copied directly.
-			if ((int)num == *(int*)((nint)a + 8))
+			if ((int)last == *(int*)((nint)vector + 8))
 			{
-				ReserveTimeOffLineVector(a, 1u);
+				ReserveTimeOffLineVector(vector, 1u);
 			}
-			TimeOffLine* ptr4 = (TimeOffLine*)(*(int*)((nint)a + 4));
-			TimeOffLine* ptr5 = ptr4;
-			bool num4 = false;
+			TimeOffLine* end = (TimeOffLine*)(*(int*)((nint)vector + 4));
+			TimeOffLine* slot = end;
+			bool constructed = false;
 			try
 			{
-				if (ptr4 == null)
+				if (end == null)
 				{
-					num4 = true;
+					constructed = true;
 				}
 				else
 				{
-					CopyConstructTimeOffLine(ptr4, _Val);
-					num4 = true;
+					CopyConstructTimeOffLine(end, _Val);
+					constructed = true;
 				}
 			}
 			finally
 			{
-				if (!num4)
+				if (!constructed)
 				{
-					delete(ptr5, (void*)ptr4);
+					delete(slot, (void*)end);
 				}
 			}
-			*(int*)((nint)a + 4) += 100;
+			*(int*)((nint)vector + 4) += 100;
 		}
 	}
 
@@ -1319,180 +1295,180 @@ internal partial class Module1
 	/// This is the element count, computed from the 32-bit first (+0) and last (+4) words. Example:
 	/// last - first = 300 gives 3 lines.
 	/// </summary>
-	internal unsafe static uint TimeOffLineVectorSize(std.vector_TimeOffLine* a)
+	internal unsafe static uint TimeOffLineVectorSize(std.vector_TimeOffLine* vector)
 	{
-		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 100);
+		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 100);
 	}
 
 	/// <summary>
 	/// This returns an iterator at last (+4), one past the final TimeOffLine.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorEnd(std.vector_TimeOffLine* a, std._Vector_iterator_TimeOffLine* b)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorEnd(std.vector_TimeOffLine* vector, std._Vector_iterator_TimeOffLine* result)
 	{
-		*(int*)b = *(int*)((nint)a + 4);
-		return b;
+		*(int*)result = *(int*)((nint)vector + 4);
+		return result;
 	}
 
 	/// <summary>
 	/// This returns an iterator at first (+0). It equals the end iterator when the vector is empty.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorBegin(std.vector_TimeOffLine* a, std._Vector_iterator_TimeOffLine* b)
+	internal unsafe static std._Vector_iterator_TimeOffLine* TimeOffLineVectorBegin(std.vector_TimeOffLine* vector, std._Vector_iterator_TimeOffLine* result)
 	{
-		*(int*)b = *(int*)a;
-		return b;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
-	internal unsafe static void DestroyTimeOffLineVector(std.vector_TimeOffLine* a)
+	internal unsafe static void DestroyTimeOffLineVector(std.vector_TimeOffLine* vector)
 	{
-		TidyTimeOffLineVector(a);
+		TidyTimeOffLineVector(vector);
 	}
 
 	/// <summary>
 	/// This makes an empty TimeOffLine vector with first, last and end all zero. TidyTimeOffLineVector and TimeOffLineVectorSize rely
 	/// on this zero state.
 	/// </summary>
-	internal unsafe static std.vector_TimeOffLine* InitTimeOffLineVector(std.vector_TimeOffLine* A_0)
+	internal unsafe static std.vector_TimeOffLine* InitTimeOffLineVector(std.vector_TimeOffLine* vector)
 	{
-		*(int*)A_0 = 0;
-		*(int*)((nint)A_0 + 4) = 0;
-		*(int*)((nint)A_0 + 8) = 0;
-		return A_0;
+		*(int*)vector = 0;
+		*(int*)((nint)vector + 4) = 0;
+		*(int*)((nint)vector + 8) = 0;
+		return vector;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BenefitLineConstIteratorDiffers(std._Vector_const_iterator_BenefitLine* a, std._Vector_const_iterator_BenefitLine* _Right)
+	internal unsafe static bool BenefitLineConstIteratorDiffers(std._Vector_const_iterator_BenefitLine* iterator, std._Vector_const_iterator_BenefitLine* _Right)
 	{
-		return *(int*)a != *(int*)_Right;
+		return *(int*)iterator != *(int*)_Right;
 	}
 
 	/// <summary>
 	/// This advances by one BenefitLine, which is 76 bytes.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineIteratorNext(std._Vector_iterator_BenefitLine* a)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineIteratorNext(std._Vector_iterator_BenefitLine* iterator)
 	{
-		*(int*)a += 76;
-		return a;
+		*(int*)iterator += 76;
+		return iterator;
 	}
 
-	internal unsafe static BenefitLine* BenefitLineIteratorValue(std._Vector_iterator_BenefitLine* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValue(std._Vector_iterator_BenefitLine* iterator)
 	{
-		return (BenefitLine*)(*(int*)A_0);
+		return (BenefitLine*)(*(int*)iterator);
 	}
 
-	internal unsafe static void PushBackBenefitLine(std.vector_BenefitLine* a, BenefitLine* _Val)
+	internal unsafe static void PushBackBenefitLine(std.vector_BenefitLine* vector, BenefitLine* _Val)
 	{
-		uint num = (uint)(*(int*)((nint)a + 4));
+		uint last = (uint)(*(int*)((nint)vector + 4));
 		// This is the same aliasing guard as PushBackTimeOffLine, for 76-byte BenefitLine elements.
-		if ((nuint)(nint)_Val < num && (uint)(*(int*)a) <= (nuint)(nint)_Val)
+		if ((nuint)(nint)_Val < last && (uint)(*(int*)vector) <= (nuint)(nint)_Val)
 		{
 			// The index is taken before ReserveBenefitLineVector can move the storage. Example: _Val - first = 228
 			// gives index 3.
-			nint num3 = ((nint)_Val - *(int*)a) / 76;
+			nint index = ((nint)_Val - *(int*)vector) / 76;
 			// The storage is full when last equals end, so one slot is reserved before CopyConstructBenefitLine
 			// constructs into it.
-			if ((int)num == *(int*)((nint)a + 8))
+			if ((int)last == *(int*)((nint)vector + 8))
 			{
-				ReserveBenefitLineVector(a, 1u);
+				ReserveBenefitLineVector(vector, 1u);
 			}
 			// The source is rebuilt from the current first pointer, because _Val may be stale
 			// after growth.
-			BenefitLine* ptr = (BenefitLine*)(num3 * 76L + *(int*)a);
-			BenefitLine* ptr2 = (BenefitLine*)(*(int*)((nint)a + 4));
-			BenefitLine* ptr3 = ptr2;
-			bool num4 = false;
+			BenefitLine* source = (BenefitLine*)(index * 76L + *(int*)vector);
+			BenefitLine* target = (BenefitLine*)(*(int*)((nint)vector + 4));
+			BenefitLine* slot = target;
+			bool constructed = false;
 			try
 			{
-				if (ptr2 == null)
+				if (target == null)
 				{
-					num4 = true;
+					constructed = true;
 				}
 				else
 				{
-					CopyConstructBenefitLine(ptr2, ptr);
-					num4 = true;
+					CopyConstructBenefitLine(target, source);
+					constructed = true;
 				}
 			}
 			finally
 			{
 				// If CopyConstructBenefitLine throws, the slot goes to the placement delete (which frees nothing) and last
 				// is not advanced.
-				if (!num4)
+				if (!constructed)
 				{
-					delete(ptr3, (void*)ptr2);
+					delete(slot, (void*)target);
 				}
 			}
-			*(int*)((nint)a + 4) += 76;
+			*(int*)((nint)vector + 4) += 76;
 		}
 		else
 		{
-			if ((int)num == *(int*)((nint)a + 8))
+			if ((int)last == *(int*)((nint)vector + 8))
 			{
-				ReserveBenefitLineVector(a, 1u);
+				ReserveBenefitLineVector(vector, 1u);
 			}
-			BenefitLine* ptr4 = (BenefitLine*)(*(int*)((nint)a + 4));
-			BenefitLine* ptr5 = ptr4;
-			bool num4 = false;
+			BenefitLine* end = (BenefitLine*)(*(int*)((nint)vector + 4));
+			BenefitLine* slot = end;
+			bool constructed = false;
 			try
 			{
-				if (ptr4 == null)
+				if (end == null)
 				{
-					num4 = true;
+					constructed = true;
 				}
 				else
 				{
-					CopyConstructBenefitLine(ptr4, _Val);
-					num4 = true;
+					CopyConstructBenefitLine(end, _Val);
+					constructed = true;
 				}
 			}
 			finally
 			{
-				if (!num4)
+				if (!constructed)
 				{
-					delete(ptr5, (void*)ptr4);
+					delete(slot, (void*)end);
 				}
 			}
-			*(int*)((nint)a + 4) += 76;
+			*(int*)((nint)vector + 4) += 76;
 		}
 	}
 
-	internal unsafe static uint BenefitLineVectorSize(std.vector_BenefitLine* a)
+	internal unsafe static uint BenefitLineVectorSize(std.vector_BenefitLine* vector)
 	{
 		// This is the count for 76-byte BenefitLine elements. Example: last - first = 152 gives 2.
-		return (uint)((*(int*)((nint)a + 4) - *(int*)a) / 76);
+		return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 76);
 	}
 
 	/// <summary>
 	/// This returns the end iterator (last) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorEnd(std.vector_BenefitLine* a, std._Vector_iterator_BenefitLine* b)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorEnd(std.vector_BenefitLine* vector, std._Vector_iterator_BenefitLine* result)
 	{
-		*(int*)b = *(int*)((nint)a + 4);
-		return b;
+		*(int*)result = *(int*)((nint)vector + 4);
+		return result;
 	}
 
 	/// <summary>
 	/// This returns the begin iterator (first) of the BenefitLine vector.
 	/// </summary>
-	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorBegin(std.vector_BenefitLine* a, std._Vector_iterator_BenefitLine* b)
+	internal unsafe static std._Vector_iterator_BenefitLine* BenefitLineVectorBegin(std.vector_BenefitLine* vector, std._Vector_iterator_BenefitLine* result)
 	{
-		*(int*)b = *(int*)a;
-		return b;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
-	internal unsafe static void DestroyBenefitLineVector(std.vector_BenefitLine* a)
+	internal unsafe static void DestroyBenefitLineVector(std.vector_BenefitLine* vector)
 	{
-		TidyBenefitLineVector(a);
+		TidyBenefitLineVector(vector);
 	}
 
 	/// <summary>
 	/// This makes an empty BenefitLine vector with all three words zero.
 	/// </summary>
-	internal unsafe static std.vector_BenefitLine* InitBenefitLineVector(std.vector_BenefitLine* A_0)
+	internal unsafe static std.vector_BenefitLine* InitBenefitLineVector(std.vector_BenefitLine* vector)
 	{
-		*(int*)A_0 = 0;
-		*(int*)((nint)A_0 + 4) = 0;
-		*(int*)((nint)A_0 + 8) = 0;
-		return A_0;
+		*(int*)vector = 0;
+		*(int*)((nint)vector + 4) = 0;
+		*(int*)((nint)vector + 8) = 0;
+		return vector;
 	}
 
 	internal unsafe static BenefitLine* ForwardBenefitLine(BenefitLine* _Val)
@@ -1506,84 +1482,84 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineConstIteratorEquals(std._Vector_const_iterator_TimeOffLine* a, std._Vector_const_iterator_TimeOffLine* _Right)
+	internal unsafe static bool TimeOffLineConstIteratorEquals(std._Vector_const_iterator_TimeOffLine* iterator, std._Vector_const_iterator_TimeOffLine* _Right)
 	{
-		return *(int*)a == *(int*)_Right;
+		return *(int*)iterator == *(int*)_Right;
 	}
 
 	/// <summary>
 	/// This uses the same 100-byte step as TimeOffLineIteratorNext.
 	/// </summary>
-	internal unsafe static std._Vector_const_iterator_TimeOffLine* TimeOffLineConstIteratorNext(std._Vector_const_iterator_TimeOffLine* a)
+	internal unsafe static std._Vector_const_iterator_TimeOffLine* TimeOffLineConstIteratorNext(std._Vector_const_iterator_TimeOffLine* iterator)
 	{
-		*(int*)a += 100;
-		return a;
+		*(int*)iterator += 100;
+		return iterator;
 	}
 
-	internal unsafe static TimeOffLine* TimeOffLineIteratorValueAlt(std._Vector_iterator_TimeOffLine* A_0)
+	internal unsafe static TimeOffLine* TimeOffLineIteratorValueAlt(std._Vector_iterator_TimeOffLine* iterator)
 	{
-		return (TimeOffLine*)(*(int*)A_0);
+		return (TimeOffLine*)(*(int*)iterator);
 	}
 
-	internal unsafe static std._Vector_iterator_TimeOffLine* InitTimeOffLineIterator(std._Vector_iterator_TimeOffLine* a, TimeOffLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_TimeOffLine* InitTimeOffLineIterator(std._Vector_iterator_TimeOffLine* iterator, TimeOffLine* _Parg, std._Container_base0* _Pvector)
 	{
-		*(int*)a = (int)_Parg;
-		return a;
+		*(int*)iterator = (int)_Parg;
+		return iterator;
 	}
 
 	/// <summary>
 	/// The end-of-storage pointer sits at offset 8, last at 4 and first at 0.
 	/// </summary>
-	internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorage(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorage(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (TimeOffLine**)((nint)a + 8);
+		return (TimeOffLine**)((nint)storage + 8);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorLast(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLast(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (TimeOffLine**)((nint)a + 4);
+		return (TimeOffLine**)((nint)storage + 4);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorLastConst(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorLastConst(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (TimeOffLine**)((nint)a + 4);
+		return (TimeOffLine**)((nint)storage + 4);
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorFirst(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirst(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (TimeOffLine**)a;
+		return (TimeOffLine**)storage;
 	}
 
-	internal unsafe static TimeOffLine** TimeOffLineVectorFirstConst(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static TimeOffLine** TimeOffLineVectorFirstConst(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (TimeOffLine**)a;
+		return (TimeOffLine**)storage;
 	}
 
-	internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValues(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValues(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (std._Vector_val_TimeOffLine*)(int*)a;
+		return (std._Vector_val_TimeOffLine*)(int*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocator(std._Vector_alloc_TimeOffLine* a)
+	internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocator(std._Vector_alloc_TimeOffLine* storage)
 	{
-		return (std._Wrap_alloc_TimeOffLine*)(int*)a;
+		return (std._Wrap_alloc_TimeOffLine*)(int*)storage;
 	}
 
 	/// <summary>
-	/// The A_1 argument is not read. The three pointer words are zeroed so the vector starts empty.
+	/// The _Al argument is not read. The three pointer words are zeroed so the vector starts empty.
 	/// </summary>
-	internal unsafe static std._Vector_alloc_TimeOffLine* InitTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* A_0, std.allocator_TimeOffLine* A_1)
+	internal unsafe static std._Vector_alloc_TimeOffLine* InitTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* storage, std.allocator_TimeOffLine* _Al)
 	{
-		*(int*)A_0 = 0;
-		*(int*)((nint)A_0 + 4) = 0;
-		*(int*)((nint)A_0 + 8) = 0;
-		return A_0;
+		*(int*)storage = 0;
+		*(int*)((nint)storage + 4) = 0;
+		*(int*)((nint)storage + 8) = 0;
+		return storage;
 	}
 
 	/// <summary>
 	/// This is intentionally empty. The range arguments are not used.
 	/// </summary>
-	internal unsafe static void OrphanTimeOffLineRange(std.vector_TimeOffLine* a, TimeOffLine* A_0, TimeOffLine* A_1)
+	internal unsafe static void OrphanTimeOffLineRange(std.vector_TimeOffLine* vector, TimeOffLine* first, TimeOffLine* last)
 	{
 	}
 
@@ -1592,31 +1568,31 @@ internal partial class Module1
 	/// before the block is freed. Afterwards all three words are zero, so calling it again does
 	/// nothing.
 	/// </summary>
-	internal unsafe static void TidyTimeOffLineVector(std.vector_TimeOffLine* a)
+	internal unsafe static void TidyTimeOffLineVector(std.vector_TimeOffLine* vector)
 	{
-		uint num = (uint)(*(int*)a);
+		uint first = (uint)(*(int*)vector);
 		// A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
 		// free.
-		if (num != 0)
+		if (first != 0)
 		{
-			TimeOffLine* ptr = (TimeOffLine*)(*(int*)((nint)a + 4));
-			TimeOffLine* ptr2 = (TimeOffLine*)num;
-			if (ptr2 != ptr)
+			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)vector + 4));
+			TimeOffLine* line = (TimeOffLine*)first;
+			if (line != last)
 			{
 				do
 				{
-					DestroyTimeOffLine(ptr2);
-					ptr2 = (TimeOffLine*)((nint)ptr2 + 100);
+					DestroyTimeOffLine(line);
+					line = (TimeOffLine*)((nint)line + 100);
 				}
-				while (ptr2 != ptr);
+				while (line != last);
 			}
-			num = (uint)(*(int*)a);
+			first = (uint)(*(int*)vector);
 			// The capacity in elements is passed to DeallocateElements. Example: end - first = 500 means 5 slots
 			// of 100 bytes.
-			DeallocateElements((void*)num, (uint)((*(int*)((nint)a + 8) - (int)num) / 100), 100u);
-			*(int*)a = 0;
-			*(int*)((nint)a + 4) = 0;
-			*(int*)((nint)a + 8) = 0;
+			DeallocateElements((void*)first, (uint)((*(int*)((nint)vector + 8) - (int)first) / 100), 100u);
+			*(int*)vector = 0;
+			*(int*)((nint)vector + 4) = 0;
+			*(int*)((nint)vector + 8) = 0;
 		}
 	}
 
@@ -1625,136 +1601,136 @@ internal partial class Module1
 	/// (or to size + _Count if that is more), and the old block is destroyed and freed by its
 	/// capacity. Past the maximum size it throws and the vector stays as it was.
 	/// </summary>
-	internal unsafe static void ReserveTimeOffLineVector(std.vector_TimeOffLine* a, uint _Count)
+	internal unsafe static void ReserveTimeOffLineVector(std.vector_TimeOffLine* vector, uint _Count)
 	{
-		if (TimeOffLineVectorUnusedCapacity(a) < _Count)
+		if (TimeOffLineVectorUnusedCapacity(vector) < _Count)
 		{
-			if (TimeOffLineVectorMaxSize(a) - TimeOffLineVectorSize(a) < _Count)
+			if (TimeOffLineVectorMaxSize(vector) - TimeOffLineVectorSize(vector) < _Count)
 			{
 				throw new InvalidOperationException("vector<T> too long");
 			}
-			uint size = TimeOffLineVectorSize(a);
-			uint capacity = GrowTimeOffLineCapacity(a, size + _Count);
-			TimeOffLine* ptr = AllocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, capacity);
-			TimeOffLine* first = (TimeOffLine*)(*(int*)a);
-			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)a + 4));
+			uint size = TimeOffLineVectorSize(vector);
+			uint capacity = GrowTimeOffLineCapacity(vector, size + _Count);
+			TimeOffLine* ptr = AllocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)vector, capacity);
+			TimeOffLine* first = (TimeOffLine*)(*(int*)vector);
+			TimeOffLine* last = (TimeOffLine*)(*(int*)((nint)vector + 4));
 			try
 			{
-				TimeOffLineVectorUninitializedMove(a, first, last, ptr);
+				TimeOffLineVectorUninitializedMove(vector, first, last, ptr);
 			}
 			catch
 			{
-				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, ptr, capacity);
+				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)vector, ptr, capacity);
 				throw;
 			}
 			if (first != null)
 			{
-				DestroyTimeOffLinesInVector(a, first, last);
-				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)a, first, TimeOffLineVectorCapacity(a));
+				DestroyTimeOffLinesInVector(vector, first, last);
+				DeallocateTimeOffLines((std._Wrap_alloc_TimeOffLine*)vector, first, TimeOffLineVectorCapacity(vector));
 			}
-			*(int*)((nint)a + 8) = (int)ptr + (int)capacity * 100;
-			*(int*)((nint)a + 4) = (int)ptr + (int)size * 100;
-			*(int*)a = (int)ptr;
+			*(int*)((nint)vector + 8) = (int)ptr + (int)capacity * 100;
+			*(int*)((nint)vector + 4) = (int)ptr + (int)size * 100;
+			*(int*)vector = (int)ptr;
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TimeOffLineVectorContains(std.vector_TimeOffLine* a, TimeOffLine* _Ptr)
+	internal unsafe static bool TimeOffLineVectorContains(std.vector_TimeOffLine* vector, TimeOffLine* _Ptr)
 	{
 		// True only when _Ptr lies in [first, last) of the TimeOffLine vector. The upper bound is
 		// exclusive, so the one-past-end address counts as outside.
-		if (!((nuint)(nint)_Ptr >= (uint)(*(int*)((nint)a + 4))) && !((uint)(*(int*)a) > (nuint)(nint)_Ptr))
+		if (!((nuint)(nint)_Ptr >= (uint)(*(int*)((nint)vector + 4))) && !((uint)(*(int*)vector) > (nuint)(nint)_Ptr))
 		{
 			return true;
 		}
 		return false;
 	}
 
-	internal unsafe static std.allocator_TimeOffLine* AssignTimeOffLineAllocator(std.allocator_TimeOffLine* A_0)
+	internal unsafe static std.allocator_TimeOffLine* AssignTimeOffLineAllocator(std.allocator_TimeOffLine* allocator)
 	{
-		return A_0;
+		return allocator;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BenefitLineConstIteratorEquals(std._Vector_const_iterator_BenefitLine* a, std._Vector_const_iterator_BenefitLine* _Right)
+	internal unsafe static bool BenefitLineConstIteratorEquals(std._Vector_const_iterator_BenefitLine* iterator, std._Vector_const_iterator_BenefitLine* _Right)
 	{
-		return *(int*)a == *(int*)_Right;
+		return *(int*)iterator == *(int*)_Right;
 	}
 
 	/// <summary>
 	/// This uses the same 76-byte step as BenefitLineIteratorNext.
 	/// </summary>
-	internal unsafe static std._Vector_const_iterator_BenefitLine* BenefitLineConstIteratorNext(std._Vector_const_iterator_BenefitLine* a)
+	internal unsafe static std._Vector_const_iterator_BenefitLine* BenefitLineConstIteratorNext(std._Vector_const_iterator_BenefitLine* iterator)
 	{
-		*(int*)a += 76;
-		return a;
+		*(int*)iterator += 76;
+		return iterator;
 	}
 
-	internal unsafe static BenefitLine* BenefitLineIteratorValueAlt(std._Vector_iterator_BenefitLine* A_0)
+	internal unsafe static BenefitLine* BenefitLineIteratorValueAlt(std._Vector_iterator_BenefitLine* iterator)
 	{
-		return (BenefitLine*)(*(int*)A_0);
+		return (BenefitLine*)(*(int*)iterator);
 	}
 
-	internal unsafe static std._Vector_iterator_BenefitLine* InitBenefitLineIterator(std._Vector_iterator_BenefitLine* a, BenefitLine* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std._Vector_iterator_BenefitLine* InitBenefitLineIterator(std._Vector_iterator_BenefitLine* iterator, BenefitLine* _Parg, std._Container_base0* _Pvector)
 	{
-		*(int*)a = (int)_Parg;
-		return a;
+		*(int*)iterator = (int)_Parg;
+		return iterator;
 	}
 
 	/// <summary>
 	/// This uses the same three-word layout for BenefitLine storage: first at 0, last at 4, end at
 	/// 8.
 	/// </summary>
-	internal unsafe static BenefitLine** BenefitLineVectorEndOfStorage(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static BenefitLine** BenefitLineVectorEndOfStorage(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (BenefitLine**)((nint)a + 8);
+		return (BenefitLine**)((nint)storage + 8);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorLast(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLast(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (BenefitLine**)((nint)a + 4);
+		return (BenefitLine**)((nint)storage + 4);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorLastConst(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static BenefitLine** BenefitLineVectorLastConst(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (BenefitLine**)((nint)a + 4);
+		return (BenefitLine**)((nint)storage + 4);
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorFirst(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirst(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (BenefitLine**)a;
+		return (BenefitLine**)storage;
 	}
 
-	internal unsafe static BenefitLine** BenefitLineVectorFirstConst(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static BenefitLine** BenefitLineVectorFirstConst(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (BenefitLine**)a;
+		return (BenefitLine**)storage;
 	}
 
-	internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValues(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValues(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (std._Vector_val_BenefitLine*)(int*)a;
+		return (std._Vector_val_BenefitLine*)(int*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocator(std._Vector_alloc_BenefitLine* a)
+	internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocator(std._Vector_alloc_BenefitLine* storage)
 	{
-		return (std._Wrap_alloc_BenefitLine*)(int*)a;
+		return (std._Wrap_alloc_BenefitLine*)(int*)storage;
 	}
 
 	/// <summary>
-	/// The A_1 argument is not read. The result is an empty BenefitLine vector.
+	/// The _Al argument is not read. The result is an empty BenefitLine vector.
 	/// </summary>
-	internal unsafe static std._Vector_alloc_BenefitLine* InitBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* A_0, std.allocator_BenefitLine* A_1)
+	internal unsafe static std._Vector_alloc_BenefitLine* InitBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* storage, std.allocator_BenefitLine* _Al)
 	{
-		*(int*)A_0 = 0;
-		*(int*)((nint)A_0 + 4) = 0;
-		*(int*)((nint)A_0 + 8) = 0;
-		return A_0;
+		*(int*)storage = 0;
+		*(int*)((nint)storage + 4) = 0;
+		*(int*)((nint)storage + 8) = 0;
+		return storage;
 	}
 
 	/// <summary>
 	/// This is empty, like OrphanTimeOffLineRange.
 	/// </summary>
-	internal unsafe static void OrphanBenefitLineRange(std.vector_BenefitLine* A_0, BenefitLine* A_1, BenefitLine* A_2)
+	internal unsafe static void OrphanBenefitLineRange(std.vector_BenefitLine* vector, BenefitLine* first, BenefitLine* last)
 	{
 	}
 }

@@ -476,8 +476,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool LeaveEarningsLineConstIteratorDiffers(_Vector_const_iterator_LeaveEarningsLine* _Left, _Vector_const_iterator_LeaveEarningsLine* _Right)
 	{
-		// Iterators are compared by the address they hold, so two iterators are equal only when
-		// they point at the same slot.
+		// Iterators are compared by the address they hold, so two iterators differ whenever they
+		// point at different slots.
 		return *(int*)_Left != *(int*)_Right;
 	}
 
@@ -532,7 +532,8 @@ internal partial class Module1
 				else
 				{
 					// Copy-constructs the element from the source. If this throws, constructed
-					// stays false and the finally block releases the slot.
+					// stays false and the finally block passes the slot to the placement delete,
+					// which frees nothing.
 					CopyConstructLeaveEarningsLine(target, source);
 					constructed = true;
 				}
@@ -589,20 +590,20 @@ internal partial class Module1
 	/// <summary>
 	/// The end iterator takes the one-past-last address at offset 4. It must never be read through.
 	/// </summary>
-	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorEnd(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* iterator)
+	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorEnd(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
 	/// <summary>
 	/// The begin iterator takes the first address at offset 0. It equals end when the list is
 	/// empty.
 	/// </summary>
-	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorBegin(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* iterator)
+	internal unsafe static _Vector_iterator_LeaveEarningsLine* LeaveEarningsLineVectorBegin(vector_LeaveEarningsLine* vector, _Vector_iterator_LeaveEarningsLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	/// <summary>
@@ -710,16 +711,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorEnd(vector_TaxLine* vector, _Vector_iterator_TaxLine* iterator)
+	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorEnd(vector_TaxLine* vector, _Vector_iterator_TaxLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorBegin(vector_TaxLine* vector, _Vector_iterator_TaxLine* iterator)
+	internal unsafe static _Vector_iterator_TaxLine* TaxLineVectorBegin(vector_TaxLine* vector, _Vector_iterator_TaxLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_TaxLine* InitTaxLineVector(vector_TaxLine* vector)
@@ -823,16 +824,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 244);
 	}
 
-	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorEnd(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* iterator)
+	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorEnd(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorBegin(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* iterator)
+	internal unsafe static _Vector_iterator_SuperannuationLine* SuperannuationLineVectorBegin(vector_SuperannuationLine* vector, _Vector_iterator_SuperannuationLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_SuperannuationLine* InitSuperannuationLineVector(vector_SuperannuationLine* vector)
@@ -931,16 +932,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorEnd(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* iterator)
+	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorEnd(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorBegin(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* iterator)
+	internal unsafe static _Vector_iterator_ReimbursementLine* ReimbursementLineVectorBegin(vector_ReimbursementLine* vector, _Vector_iterator_ReimbursementLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_ReimbursementLine* InitReimbursementLineVector(vector_ReimbursementLine* vector)
@@ -1039,16 +1040,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorEnd(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* iterator)
+	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorEnd(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorBegin(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* iterator)
+	internal unsafe static _Vector_iterator_LeaveAccrualLine* LeaveAccrualLineVectorBegin(vector_LeaveAccrualLine* vector, _Vector_iterator_LeaveAccrualLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_LeaveAccrualLine* InitLeaveAccrualLineVector(vector_LeaveAccrualLine* vector)
@@ -1147,16 +1148,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 124);
 	}
 
-	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorEnd(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* iterator)
+	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorEnd(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorBegin(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* iterator)
+	internal unsafe static _Vector_iterator_DeductionLine* DeductionLineVectorBegin(vector_DeductionLine* vector, _Vector_iterator_DeductionLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_DeductionLine* InitDeductionLineVector(vector_DeductionLine* vector)
@@ -1255,16 +1256,16 @@ internal partial class Module1
 		return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 100);
 	}
 
-	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorEnd(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* iterator)
+	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorEnd(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* result)
 	{
-		*(int*)iterator = *(int*)((byte*)vector + 4);
-		return iterator;
+		*(int*)result = *(int*)((byte*)vector + 4);
+		return result;
 	}
 
-	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorBegin(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* iterator)
+	internal unsafe static _Vector_iterator_TimesheetEarningsLine* TimesheetEarningsLineVectorBegin(vector_TimesheetEarningsLine* vector, _Vector_iterator_TimesheetEarningsLine* result)
 	{
-		*(int*)iterator = *(int*)vector;
-		return iterator;
+		*(int*)result = *(int*)vector;
+		return result;
 	}
 
 	internal unsafe static vector_TimesheetEarningsLine* InitTimesheetEarningsLineVector(vector_TimesheetEarningsLine* vector)

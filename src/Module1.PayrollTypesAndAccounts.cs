@@ -83,7 +83,7 @@ internal partial class Module1
 	internal static unsafe void ConstructReimbursementTypeViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		// Places a copy of value at _Ptr. A null _Ptr is skipped. If CopyConstructReimbursementType throws, the finally block
-		// frees the slot at _Ptr. The same pattern repeats in ConstructReimbursementTypeViaAllocatorAlt to ConstructEarningsRateViaAllocatorAlt and in ConstructAccount, ConstructAccountAlt, ConstructAccountWithAllocator,
+		// passes the slot at _Ptr to the placement delete, which does nothing. The same pattern repeats in ConstructReimbursementTypeViaAllocatorAlt to ConstructEarningsRateViaAllocatorAlt and in ConstructAccount, ConstructAccountAlt, ConstructAccountWithAllocator,
 		// ConstructAccountWithAllocatorAlt, ConstructAccountViaAllocator and ConstructAccountViaAllocatorAlt.
 		ReimbursementType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -91,8 +91,8 @@ internal partial class Module1
 		{
 			if (_Ptr == null)
 			{
-				// Setting the flag before returning stops the finally block from freeing a slot
-				// that never held anything.
+				// Setting the flag before returning stops the finally block from calling the placement
+				// delete (a no-op) for a slot that never held anything.
 				hasExceptionOccurred = true;
 				return;
 			}
@@ -518,8 +518,8 @@ internal partial class Module1
 
 	internal static unsafe void ConstructReimbursementTypeMove(std._Wrap_alloc_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
-		// Builds into _Ptr only when it is not null. Unlike ConstructReimbursementTypeViaAllocator, nothing here frees the slot if
-		// the copy fails.
+		// Builds into _Ptr only when it is not null. Unlike ConstructReimbursementTypeViaAllocator, there is no finally block
+		// that calls the placement delete if the move fails.
 		if (_Ptr != null)
 		{
 			MoveConstructReimbursementType(_Ptr, value);
@@ -846,8 +846,8 @@ internal partial class Module1
 
 	internal static unsafe std._Vector_iterator_Account* AccountIteratorNext(std._Vector_iterator_Account* self)
 	{
-		int num = *(int*)self;
-		*(int*)self = num + 388;
+		int address = *(int*)self;
+		*(int*)self = address + 388;
 		return self;
 	}
 
@@ -881,8 +881,8 @@ internal partial class Module1
 			Account* src = (Account*)((byte*)(*(int*)self) + index * 388);
 			Account* _Ptr = (Account*)(*(int*)((byte*)self + 4u));
 			Account* dst = _Ptr;
-			// This flag is set only after CopyConstructAccount returns. The finally block frees the slot only if
-			// the copy threw before that point.
+			// This flag is set only after CopyConstructAccount returns. The finally block passes the slot to the
+			// placement delete (a no-op) only if the copy threw before that point.
 			bool hasExceptionOccurred = false;
 			try
 			{
@@ -940,13 +940,13 @@ internal partial class Module1
 
 	internal static unsafe std._Vector_iterator_Account* AccountVectorEnd(std.vector_Account* self, std._Vector_iterator_Account* result)
 	{
-		*(int*)result = (int)(*(int*)((byte*)self + 4u));
+		*(int*)result = *(int*)((byte*)self + 4u);
 		return result;
 	}
 
 	internal static unsafe std._Vector_iterator_Account* AccountVectorBegin(std.vector_Account* self, std._Vector_iterator_Account* result)
 	{
-		*(int*)result = (int)(*(int*)self);
+		*(int*)result = *(int*)self;
 		return result;
 	}
 
@@ -957,7 +957,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Leaves the list empty with no storage. Both TidyAccountVector and PushBackAccount treat a zero start as "nothing
+	/// Leaves the list empty with no storage. Both TidyAccountVector and ReserveAccountVector treat a zero start as "nothing
 	/// allocated".
 	/// </summary>
 	internal static unsafe std.vector_Account* InitAccountVector(std.vector_Account* self)
@@ -981,8 +981,8 @@ internal partial class Module1
 
 	internal static unsafe std._Vector_const_iterator_Account* AccountConstIteratorNext(std._Vector_const_iterator_Account* self)
 	{
-		int num = *(int*)self;
-		*(int*)self = num + 388;
+		int address = *(int*)self;
+		*(int*)self = address + 388;
 		return self;
 	}
 

@@ -7,9 +7,9 @@ internal unsafe partial class Module1
     /// Reinterprets the pointer without conversion, so both types must share the same layout at
     /// offset zero.
     /// </summary>
-    internal static _Wrap_alloc_BankTransaction* BankTransactionVectorAllocator(_Compressed_pair_BankTransaction* a)
+    internal static _Wrap_alloc_BankTransaction* BankTransactionVectorAllocator(_Compressed_pair_BankTransaction* pair)
     {
-        return (_Wrap_alloc_BankTransaction*)a;
+        return (_Wrap_alloc_BankTransaction*)pair;
     }
 
     /// <summary>
@@ -24,19 +24,20 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Allocates room for _Count BankTransaction elements of 1156 bytes each and returns it untyped
-    /// as BankTransaction*. The slots are not constructed here. _Count should not go above BankTransactionAllocatorMaxSizeAlt/BankTransactionAllocatorMaxSize
-    /// (3715369), or the byte count passed to AllocateElements no longer fits in a uint.
+    /// as BankTransaction*. The slots are not constructed here. AllocateElements receives the count and
+    /// the 1156-byte size separately and throws when _Count is above BankTransactionAllocatorMaxSizeAlt/BankTransactionAllocatorMaxSize
+    /// (3715369), where their product no longer fits in a uint.
     /// </summary>
-    internal static BankTransaction* AllocateBankTransactions(allocator_BankTransaction* a, uint _Count)
+    internal static BankTransaction* AllocateBankTransactions(allocator_BankTransaction* allocator, uint _Count)
     {
-        return (BankTransaction*)Module1.AllocateElements((uint)_Count, 1156U, true);
+        return (BankTransaction*)Module1.AllocateElements(_Count, 1156U, true);
     }
 
     /// <summary>
     /// uint.MaxValue / 244, where 244 is the LinkedTransaction stride walked in DestroyLinkedTransactionRange. 244 × 17602324
     /// = 4294967056.
     /// </summary>
-    internal static uint LinkedTransactionAllocatorMaxSize(allocator_LinkedTransaction* a)
+    internal static uint LinkedTransactionAllocatorMaxSize(allocator_LinkedTransaction* allocator)
     {
         return 17602324U;
     }
@@ -44,7 +45,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 400, where 400 is the PayStub stride in DestroyPayStubRange. 400 × 10737418 = 4294967200.
     /// </summary>
-    internal static uint PayStubAllocatorMaxSize(allocator_PayStub* a)
+    internal static uint PayStubAllocatorMaxSize(allocator_PayStub* allocator)
     {
         return 10737418U;
     }
@@ -53,7 +54,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 148, where 148 is the PaySchedule stride in DestroyPayScheduleRange. 148 × 29020049 =
     /// 4294967252.
     /// </summary>
-    internal static uint PayScheduleAllocatorMaxSize(allocator_PaySchedule* a)
+    internal static uint PayScheduleAllocatorMaxSize(allocator_PaySchedule* allocator)
     {
         return 29020049U;
     }
@@ -62,7 +63,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 220, where 220 is the WorkLocation stride in DestroyWorkLocationRange. 220 × 19522578 =
     /// 4294967160.
     /// </summary>
-    internal static uint WorkLocationAllocatorMaxSize(allocator_WorkLocation* a)
+    internal static uint WorkLocationAllocatorMaxSize(allocator_WorkLocation* allocator)
     {
         return 19522578U;
     }
@@ -70,7 +71,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 268, where 268 is the SuperFund stride in DestroySuperFundRange. 268 × 16025997 = 4294967196.
     /// </summary>
-    internal static uint SuperFundAllocatorMaxSize(allocator_SuperFund* a)
+    internal static uint SuperFundAllocatorMaxSize(allocator_SuperFund* allocator)
     {
         return 16025997U;
     }
@@ -78,7 +79,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same limit as PayScheduleAllocatorMaxSize, because PayrollCalendar also uses a 148-byte stride (see DestroyPayrollCalendarRange).
     /// </summary>
-    internal static uint PayrollCalendarAllocatorMaxSize(allocator_PayrollCalendar* a)
+    internal static uint PayrollCalendarAllocatorMaxSize(allocator_PayrollCalendar* allocator)
     {
         return 29020049U;
     }
@@ -86,7 +87,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 76, where 76 is the PayItem stride in DestroyPayItemRange. 76 × 56512727 = 4294967252.
     /// </summary>
-    internal static uint PayItemAllocatorMaxSize(allocator_PayItem* a)
+    internal static uint PayItemAllocatorMaxSize(allocator_PayItem* allocator)
     {
         return 56512727U;
     }
@@ -94,7 +95,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 196, where 196 is the User stride in DestroyUserRange. 196 × 21913098 = 4294967208.
     /// </summary>
-    internal static uint UserAllocatorMaxSize(allocator_User* a)
+    internal static uint UserAllocatorMaxSize(allocator_User* allocator)
     {
         return 21913098U;
     }
@@ -102,7 +103,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 304, where 304 is the TaxRate stride in DestroyTaxRateRange. 304 × 14128181 = 4294967024.
     /// </summary>
-    internal static uint TaxRateAllocatorMaxSize(allocator_TaxRate* a)
+    internal static uint TaxRateAllocatorMaxSize(allocator_TaxRate* allocator)
     {
         return 14128181U;
     }
@@ -111,7 +112,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 568, where 568 is the Organisation stride in DestroyOrganisationRange. 568 × 7561562 =
     /// 4294967216.
     /// </summary>
-    internal static uint OrganisationAllocatorMaxSize(allocator_Organisation* a)
+    internal static uint OrganisationAllocatorMaxSize(allocator_Organisation* allocator)
     {
         return 7561562U;
     }
@@ -120,7 +121,7 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 160, where 160 is the ManualJournal stride in DestroyManualJournalRange. 160 × 26843545 =
     /// 4294967200.
     /// </summary>
-    internal static uint ManualJournalAllocatorMaxSize(allocator_ManualJournal* a)
+    internal static uint ManualJournalAllocatorMaxSize(allocator_ManualJournal* allocator)
     {
         return 26843545U;
     }
@@ -128,7 +129,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same limit as ManualJournalAllocatorMaxSize, because Journal also uses a 160-byte stride (see DestroyJournalRange).
     /// </summary>
-    internal static uint JournalAllocatorMaxSize(allocator_Journal* a)
+    internal static uint JournalAllocatorMaxSize(allocator_Journal* allocator)
     {
         return 26843545U;
     }
@@ -136,7 +137,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// uint.MaxValue / 324, where 324 is the Item stride in DestroyItemRange. 324 × 13256071 = 4294967004.
     /// </summary>
-    internal static uint ItemAllocatorMaxSize(allocator_Item* a)
+    internal static uint ItemAllocatorMaxSize(allocator_Item* allocator)
     {
         return 13256071U;
     }
@@ -145,37 +146,37 @@ internal unsafe partial class Module1
     /// uint.MaxValue / 1344, where 1344 is the PurchaseOrder stride in DestroyPurchaseOrderRange. 1344 × 3195660 =
     /// 4294967040.
     /// </summary>
-    internal static uint PurchaseOrderAllocatorMaxSize(allocator_PurchaseOrder* a)
+    internal static uint PurchaseOrderAllocatorMaxSize(allocator_PurchaseOrder* allocator)
     {
         return 3195660U;
     }
 
-    internal static uint InvoiceAllocatorMaxSize(allocator_Invoice* a)
+    internal static uint InvoiceAllocatorMaxSize(allocator_Invoice* allocator)
     {
         return 3085465U;
     }
 
-    internal static uint ExpenseClaimAllocatorMaxSize(allocator_ExpenseClaim* a)
+    internal static uint ExpenseClaimAllocatorMaxSize(allocator_ExpenseClaim* allocator)
     {
         return 10034970U;
     }
 
-    internal static uint EmployeeAllocatorMaxSize(allocator_Employee* a)
+    internal static uint EmployeeAllocatorMaxSize(allocator_Employee* allocator)
     {
         return 21474836U;
     }
 
-    internal static uint CurrencyAllocatorMaxSize(allocator_Currency* a)
+    internal static uint CurrencyAllocatorMaxSize(allocator_Currency* allocator)
     {
         return 56512727U;
     }
 
-    internal static uint ContactAllocatorMaxSize(allocator_Contact* a)
+    internal static uint ContactAllocatorMaxSize(allocator_Contact* allocator)
     {
         return 5534751U;
     }
 
-    internal static uint BrandingThemeAllocatorMaxSize(allocator_BrandingTheme* a)
+    internal static uint BrandingThemeAllocatorMaxSize(allocator_BrandingTheme* allocator)
     {
         return 34636833U;
     }
@@ -184,7 +185,7 @@ internal unsafe partial class Module1
     /// Must stay equal to BankTransactionAllocatorMaxSizeAlt, since both give the BankTransaction count limit for the 1156-byte
     /// element.
     /// </summary>
-    internal static uint BankTransactionAllocatorMaxSize(allocator_BankTransaction* a)
+    internal static uint BankTransactionAllocatorMaxSize(allocator_BankTransaction* allocator)
     {
         return 3715369U;
     }
@@ -198,11 +199,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs *b into the raw slot _Ptr. A null slot is skipped with no work. If CopyConstructLinkedTransaction
-    /// throws, flag is still false, so the finally block releases the slot and the exception keeps
-    /// propagating. The allocator argument a is not used.
+    /// Copy-constructs *source into the raw slot _Ptr. A null slot is skipped with no work. If CopyConstructLinkedTransaction
+    /// throws, flag is still false, so the finally block calls the placement delete, which frees
+    /// nothing, and the exception keeps propagating. The allocator argument is not used.
     /// </summary>
-    internal static void ConstructLinkedTransaction(_Wrap_alloc_LinkedTransaction* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransaction(_Wrap_alloc_LinkedTransaction* allocator, LinkedTransaction* _Ptr, LinkedTransaction* source)
     {
         LinkedTransaction* ptr = _Ptr;
         // Set only after construction finishes or is skipped. This is what tells the finally block
@@ -216,14 +217,14 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructLinkedTransaction(_Ptr, b);
+                CopyConstructLinkedTransaction(_Ptr, source);
                 flag = true;
             }
         }
         finally
         {
-            // Reached only when CopyConstructLinkedTransaction threw, so the partially built slot is released here instead of
-            // leaking.
+            // Reached only when CopyConstructLinkedTransaction threw. The placement delete is a no-op: the slot is
+            // not freed here and stays with its owner.
             if (!flag)
             {
                 delete(ptr, _Ptr);
@@ -232,9 +233,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same construct-or-release behaviour as ConstructLinkedTransaction. Any change to one should be made to both.
+    /// Same construct behaviour as ConstructLinkedTransaction. Any change to one should be made to both.
     /// </summary>
-    internal static void ConstructLinkedTransactionAlt(_Wrap_alloc_LinkedTransaction* a, LinkedTransaction* _Ptr, LinkedTransaction* b)
+    internal static void ConstructLinkedTransactionAlt(_Wrap_alloc_LinkedTransaction* allocator, LinkedTransaction* _Ptr, LinkedTransaction* source)
     {
         LinkedTransaction* ptr = _Ptr;
         bool flag = false;
@@ -246,7 +247,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructLinkedTransaction(_Ptr, b);
+                CopyConstructLinkedTransaction(_Ptr, source);
                 flag = true;
             }
         }
@@ -265,10 +266,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for PayStub using the same pattern as ConstructLinkedTransaction. CopyConstructPayStub does the copy, and a
-    /// failure releases the slot.
+    /// Construct-in-place for PayStub using the same pattern as ConstructLinkedTransaction. CopyConstructPayStub does the copy; nothing is
+    /// freed if it throws.
     /// </summary>
-    internal static void ConstructPayStub(_Wrap_alloc_PayStub* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStub(_Wrap_alloc_PayStub* allocator, PayStub* _Ptr, PayStub* source)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -280,7 +281,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayStub(_Ptr, b);
+                CopyConstructPayStub(_Ptr, source);
                 flag = true;
             }
         }
@@ -293,7 +294,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayStubAlt(_Wrap_alloc_PayStub* a, PayStub* _Ptr, PayStub* b)
+    internal static void ConstructPayStubAlt(_Wrap_alloc_PayStub* allocator, PayStub* _Ptr, PayStub* source)
     {
         PayStub* ptr = _Ptr;
         bool flag = false;
@@ -305,7 +306,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayStub(_Ptr, b);
+                CopyConstructPayStub(_Ptr, source);
                 flag = true;
             }
         }
@@ -324,9 +325,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for PaySchedule through CopyConstructPaySchedule, with release on failure.
+    /// Construct-in-place for PaySchedule through CopyConstructPaySchedule; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructPaySchedule(_Wrap_alloc_PaySchedule* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPaySchedule(_Wrap_alloc_PaySchedule* allocator, PaySchedule* _Ptr, PaySchedule* source)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -338,7 +339,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPaySchedule(_Ptr, b);
+                CopyConstructPaySchedule(_Ptr, source);
                 flag = true;
             }
         }
@@ -351,7 +352,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayScheduleAlt(_Wrap_alloc_PaySchedule* a, PaySchedule* _Ptr, PaySchedule* b)
+    internal static void ConstructPayScheduleAlt(_Wrap_alloc_PaySchedule* allocator, PaySchedule* _Ptr, PaySchedule* source)
     {
         PaySchedule* ptr = _Ptr;
         bool flag = false;
@@ -363,7 +364,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPaySchedule(_Ptr, b);
+                CopyConstructPaySchedule(_Ptr, source);
                 flag = true;
             }
         }
@@ -382,9 +383,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for WorkLocation through CopyConstructWorkLocation, with release on failure.
+    /// Construct-in-place for WorkLocation through CopyConstructWorkLocation; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructWorkLocation(_Wrap_alloc_WorkLocation* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocation(_Wrap_alloc_WorkLocation* allocator, WorkLocation* _Ptr, WorkLocation* source)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -396,7 +397,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructWorkLocation(_Ptr, b);
+                CopyConstructWorkLocation(_Ptr, source);
                 flag = true;
             }
         }
@@ -409,7 +410,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructWorkLocationAlt(_Wrap_alloc_WorkLocation* a, WorkLocation* _Ptr, WorkLocation* b)
+    internal static void ConstructWorkLocationAlt(_Wrap_alloc_WorkLocation* allocator, WorkLocation* _Ptr, WorkLocation* source)
     {
         WorkLocation* ptr = _Ptr;
         bool flag = false;
@@ -421,7 +422,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructWorkLocation(_Ptr, b);
+                CopyConstructWorkLocation(_Ptr, source);
                 flag = true;
             }
         }
@@ -440,9 +441,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for SuperFund through CopyConstructSuperFund, with release on failure.
+    /// Construct-in-place for SuperFund through CopyConstructSuperFund; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructSuperFund(_Wrap_alloc_SuperFund* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFund(_Wrap_alloc_SuperFund* allocator, SuperFund* _Ptr, SuperFund* source)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -454,7 +455,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructSuperFund(_Ptr, b);
+                CopyConstructSuperFund(_Ptr, source);
                 flag = true;
             }
         }
@@ -467,7 +468,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructSuperFundAlt(_Wrap_alloc_SuperFund* a, SuperFund* _Ptr, SuperFund* b)
+    internal static void ConstructSuperFundAlt(_Wrap_alloc_SuperFund* allocator, SuperFund* _Ptr, SuperFund* source)
     {
         SuperFund* ptr = _Ptr;
         bool flag = false;
@@ -479,7 +480,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructSuperFund(_Ptr, b);
+                CopyConstructSuperFund(_Ptr, source);
                 flag = true;
             }
         }
@@ -498,9 +499,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for PayrollCalendar through CopyConstructPayrollCalendar, with release on failure.
+    /// Construct-in-place for PayrollCalendar through CopyConstructPayrollCalendar; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructPayrollCalendar(_Wrap_alloc_PayrollCalendar* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendar(_Wrap_alloc_PayrollCalendar* allocator, PayrollCalendar* _Ptr, PayrollCalendar* source)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -512,7 +513,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayrollCalendar(_Ptr, b);
+                CopyConstructPayrollCalendar(_Ptr, source);
                 flag = true;
             }
         }
@@ -525,7 +526,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayrollCalendarAlt(_Wrap_alloc_PayrollCalendar* a, PayrollCalendar* _Ptr, PayrollCalendar* b)
+    internal static void ConstructPayrollCalendarAlt(_Wrap_alloc_PayrollCalendar* allocator, PayrollCalendar* _Ptr, PayrollCalendar* source)
     {
         PayrollCalendar* ptr = _Ptr;
         bool flag = false;
@@ -537,7 +538,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayrollCalendar(_Ptr, b);
+                CopyConstructPayrollCalendar(_Ptr, source);
                 flag = true;
             }
         }
@@ -556,9 +557,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for PayItem through CopyConstructPayItem, with release on failure.
+    /// Construct-in-place for PayItem through CopyConstructPayItem; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructPayItem(_Wrap_alloc_PayItem* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItem(_Wrap_alloc_PayItem* allocator, PayItem* _Ptr, PayItem* source)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -570,7 +571,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayItem(_Ptr, b);
+                CopyConstructPayItem(_Ptr, source);
                 flag = true;
             }
         }
@@ -583,7 +584,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPayItemAlt(_Wrap_alloc_PayItem* a, PayItem* _Ptr, PayItem* b)
+    internal static void ConstructPayItemAlt(_Wrap_alloc_PayItem* allocator, PayItem* _Ptr, PayItem* source)
     {
         PayItem* ptr = _Ptr;
         bool flag = false;
@@ -595,7 +596,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPayItem(_Ptr, b);
+                CopyConstructPayItem(_Ptr, source);
                 flag = true;
             }
         }
@@ -614,9 +615,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for User through CopyConstructUser, with release on failure.
+    /// Construct-in-place for User through CopyConstructUser; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructUser(_Wrap_alloc_User* a, User* _Ptr, User* b)
+    internal static void ConstructUser(_Wrap_alloc_User* allocator, User* _Ptr, User* source)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -628,7 +629,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructUser(_Ptr, b);
+                CopyConstructUser(_Ptr, source);
                 flag = true;
             }
         }
@@ -641,7 +642,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructUserAlt(_Wrap_alloc_User* a, User* _Ptr, User* b)
+    internal static void ConstructUserAlt(_Wrap_alloc_User* allocator, User* _Ptr, User* source)
     {
         User* ptr = _Ptr;
         bool flag = false;
@@ -653,7 +654,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructUser(_Ptr, b);
+                CopyConstructUser(_Ptr, source);
                 flag = true;
             }
         }
@@ -672,9 +673,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for TaxRate through CopyConstructTaxRate, with release on failure.
+    /// Construct-in-place for TaxRate through CopyConstructTaxRate; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructTaxRate(_Wrap_alloc_TaxRate* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRate(_Wrap_alloc_TaxRate* allocator, TaxRate* _Ptr, TaxRate* source)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -686,7 +687,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructTaxRate(_Ptr, b);
+                CopyConstructTaxRate(_Ptr, source);
                 flag = true;
             }
         }
@@ -699,7 +700,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructTaxRateAlt(_Wrap_alloc_TaxRate* a, TaxRate* _Ptr, TaxRate* b)
+    internal static void ConstructTaxRateAlt(_Wrap_alloc_TaxRate* allocator, TaxRate* _Ptr, TaxRate* source)
     {
         TaxRate* ptr = _Ptr;
         bool flag = false;
@@ -711,7 +712,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructTaxRate(_Ptr, b);
+                CopyConstructTaxRate(_Ptr, source);
                 flag = true;
             }
         }
@@ -730,9 +731,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Organisation through CopyConstructOrganisation, with release on failure.
+    /// Construct-in-place for Organisation through CopyConstructOrganisation; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructOrganisation(_Wrap_alloc_Organisation* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisation(_Wrap_alloc_Organisation* allocator, Organisation* _Ptr, Organisation* source)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -744,7 +745,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructOrganisation(_Ptr, b);
+                CopyConstructOrganisation(_Ptr, source);
                 flag = true;
             }
         }
@@ -757,7 +758,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructOrganisationAlt(_Wrap_alloc_Organisation* a, Organisation* _Ptr, Organisation* b)
+    internal static void ConstructOrganisationAlt(_Wrap_alloc_Organisation* allocator, Organisation* _Ptr, Organisation* source)
     {
         Organisation* ptr = _Ptr;
         bool flag = false;
@@ -769,7 +770,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructOrganisation(_Ptr, b);
+                CopyConstructOrganisation(_Ptr, source);
                 flag = true;
             }
         }
@@ -788,9 +789,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for ManualJournal through CopyConstructManualJournal, with release on failure.
+    /// Construct-in-place for ManualJournal through CopyConstructManualJournal; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructManualJournal(_Wrap_alloc_ManualJournal* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournal(_Wrap_alloc_ManualJournal* allocator, ManualJournal* _Ptr, ManualJournal* source)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -802,7 +803,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructManualJournal(_Ptr, b);
+                CopyConstructManualJournal(_Ptr, source);
                 flag = true;
             }
         }
@@ -815,7 +816,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructManualJournalAlt(_Wrap_alloc_ManualJournal* a, ManualJournal* _Ptr, ManualJournal* b)
+    internal static void ConstructManualJournalAlt(_Wrap_alloc_ManualJournal* allocator, ManualJournal* _Ptr, ManualJournal* source)
     {
         ManualJournal* ptr = _Ptr;
         bool flag = false;
@@ -827,7 +828,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructManualJournal(_Ptr, b);
+                CopyConstructManualJournal(_Ptr, source);
                 flag = true;
             }
         }
@@ -846,9 +847,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Journal through CopyConstructJournal, with release on failure.
+    /// Construct-in-place for Journal through CopyConstructJournal; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructJournal(_Wrap_alloc_Journal* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournal(_Wrap_alloc_Journal* allocator, Journal* _Ptr, Journal* source)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -860,7 +861,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructJournal(_Ptr, b);
+                CopyConstructJournal(_Ptr, source);
                 flag = true;
             }
         }
@@ -873,7 +874,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructJournalAlt(_Wrap_alloc_Journal* a, Journal* _Ptr, Journal* b)
+    internal static void ConstructJournalAlt(_Wrap_alloc_Journal* allocator, Journal* _Ptr, Journal* source)
     {
         Journal* ptr = _Ptr;
         bool flag = false;
@@ -885,7 +886,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructJournal(_Ptr, b);
+                CopyConstructJournal(_Ptr, source);
                 flag = true;
             }
         }
@@ -904,9 +905,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Item through CopyConstructItem, with release on failure.
+    /// Construct-in-place for Item through CopyConstructItem; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructItem(_Wrap_alloc_Item* a, Item* _Ptr, Item* b)
+    internal static void ConstructItem(_Wrap_alloc_Item* allocator, Item* _Ptr, Item* source)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -918,7 +919,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructItem(_Ptr, b);
+                CopyConstructItem(_Ptr, source);
                 flag = true;
             }
         }
@@ -931,7 +932,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructItemAlt(_Wrap_alloc_Item* a, Item* _Ptr, Item* b)
+    internal static void ConstructItemAlt(_Wrap_alloc_Item* allocator, Item* _Ptr, Item* source)
     {
         Item* ptr = _Ptr;
         bool flag = false;
@@ -943,7 +944,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructItem(_Ptr, b);
+                CopyConstructItem(_Ptr, source);
                 flag = true;
             }
         }
@@ -962,9 +963,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for PurchaseOrder through CopyConstructPurchaseOrder, with release on failure.
+    /// Construct-in-place for PurchaseOrder through CopyConstructPurchaseOrder; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructPurchaseOrder(_Wrap_alloc_PurchaseOrder* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrder(_Wrap_alloc_PurchaseOrder* allocator, PurchaseOrder* _Ptr, PurchaseOrder* source)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -976,7 +977,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPurchaseOrder(_Ptr, b);
+                CopyConstructPurchaseOrder(_Ptr, source);
                 flag = true;
             }
         }
@@ -989,7 +990,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructPurchaseOrderAlt(_Wrap_alloc_PurchaseOrder* a, PurchaseOrder* _Ptr, PurchaseOrder* b)
+    internal static void ConstructPurchaseOrderAlt(_Wrap_alloc_PurchaseOrder* allocator, PurchaseOrder* _Ptr, PurchaseOrder* source)
     {
         PurchaseOrder* ptr = _Ptr;
         bool flag = false;
@@ -1001,7 +1002,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructPurchaseOrder(_Ptr, b);
+                CopyConstructPurchaseOrder(_Ptr, source);
                 flag = true;
             }
         }
@@ -1020,9 +1021,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Invoice through CopyConstructInvoice, with release on failure.
+    /// Construct-in-place for Invoice through CopyConstructInvoice; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructInvoice(_Wrap_alloc_Invoice* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoice(_Wrap_alloc_Invoice* allocator, Invoice* _Ptr, Invoice* source)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1034,7 +1035,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructInvoice(_Ptr, b);
+                CopyConstructInvoice(_Ptr, source);
                 flag = true;
             }
         }
@@ -1047,7 +1048,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructInvoiceAlt(_Wrap_alloc_Invoice* a, Invoice* _Ptr, Invoice* b)
+    internal static void ConstructInvoiceAlt(_Wrap_alloc_Invoice* allocator, Invoice* _Ptr, Invoice* source)
     {
         Invoice* ptr = _Ptr;
         bool flag = false;
@@ -1059,7 +1060,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructInvoice(_Ptr, b);
+                CopyConstructInvoice(_Ptr, source);
                 flag = true;
             }
         }
@@ -1078,9 +1079,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for ExpenseClaim through CopyConstructExpenseClaim, with release on failure.
+    /// Construct-in-place for ExpenseClaim through CopyConstructExpenseClaim; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructExpenseClaim(_Wrap_alloc_ExpenseClaim* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaim(_Wrap_alloc_ExpenseClaim* allocator, ExpenseClaim* _Ptr, ExpenseClaim* source)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1092,7 +1093,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructExpenseClaim(_Ptr, b);
+                CopyConstructExpenseClaim(_Ptr, source);
                 flag = true;
             }
         }
@@ -1105,7 +1106,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructExpenseClaimAlt(_Wrap_alloc_ExpenseClaim* a, ExpenseClaim* _Ptr, ExpenseClaim* b)
+    internal static void ConstructExpenseClaimAlt(_Wrap_alloc_ExpenseClaim* allocator, ExpenseClaim* _Ptr, ExpenseClaim* source)
     {
         ExpenseClaim* ptr = _Ptr;
         bool flag = false;
@@ -1117,7 +1118,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructExpenseClaim(_Ptr, b);
+                CopyConstructExpenseClaim(_Ptr, source);
                 flag = true;
             }
         }
@@ -1136,9 +1137,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Employee through CopyConstructEmployee, with release on failure.
+    /// Construct-in-place for Employee through CopyConstructEmployee; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructEmployee(_Wrap_alloc_Employee* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployee(_Wrap_alloc_Employee* allocator, Employee* _Ptr, Employee* source)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1150,7 +1151,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructEmployee(_Ptr, b);
+                CopyConstructEmployee(_Ptr, source);
                 flag = true;
             }
         }
@@ -1163,7 +1164,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructEmployeeAlt(_Wrap_alloc_Employee* a, Employee* _Ptr, Employee* b)
+    internal static void ConstructEmployeeAlt(_Wrap_alloc_Employee* allocator, Employee* _Ptr, Employee* source)
     {
         Employee* ptr = _Ptr;
         bool flag = false;
@@ -1175,7 +1176,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructEmployee(_Ptr, b);
+                CopyConstructEmployee(_Ptr, source);
                 flag = true;
             }
         }
@@ -1194,9 +1195,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Currency through CopyConstructCurrency, with release on failure.
+    /// Construct-in-place for Currency through CopyConstructCurrency; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructCurrency(_Wrap_alloc_Currency* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrency(_Wrap_alloc_Currency* allocator, Currency* _Ptr, Currency* source)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1208,7 +1209,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructCurrency(_Ptr, b);
+                CopyConstructCurrency(_Ptr, source);
                 flag = true;
             }
         }
@@ -1221,7 +1222,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructCurrencyAlt(_Wrap_alloc_Currency* a, Currency* _Ptr, Currency* b)
+    internal static void ConstructCurrencyAlt(_Wrap_alloc_Currency* allocator, Currency* _Ptr, Currency* source)
     {
         Currency* ptr = _Ptr;
         bool flag = false;
@@ -1233,7 +1234,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructCurrency(_Ptr, b);
+                CopyConstructCurrency(_Ptr, source);
                 flag = true;
             }
         }
@@ -1252,9 +1253,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for Contact through CopyConstructContact, with release on failure.
+    /// Construct-in-place for Contact through CopyConstructContact; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructContact(_Wrap_alloc_Contact* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContact(_Wrap_alloc_Contact* allocator, Contact* _Ptr, Contact* source)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1266,7 +1267,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructContact(_Ptr, b);
+                CopyConstructContact(_Ptr, source);
                 flag = true;
             }
         }
@@ -1279,7 +1280,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructContactAlt(_Wrap_alloc_Contact* a, Contact* _Ptr, Contact* b)
+    internal static void ConstructContactAlt(_Wrap_alloc_Contact* allocator, Contact* _Ptr, Contact* source)
     {
         Contact* ptr = _Ptr;
         bool flag = false;
@@ -1291,7 +1292,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructContact(_Ptr, b);
+                CopyConstructContact(_Ptr, source);
                 flag = true;
             }
         }
@@ -1310,9 +1311,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for BrandingTheme through CopyConstructBrandingTheme, with release on failure.
+    /// Construct-in-place for BrandingTheme through CopyConstructBrandingTheme; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructBrandingTheme(_Wrap_alloc_BrandingTheme* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingTheme(_Wrap_alloc_BrandingTheme* allocator, BrandingTheme* _Ptr, BrandingTheme* source)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1324,7 +1325,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructBrandingTheme(_Ptr, b);
+                CopyConstructBrandingTheme(_Ptr, source);
                 flag = true;
             }
         }
@@ -1337,7 +1338,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructBrandingThemeAlt(_Wrap_alloc_BrandingTheme* a, BrandingTheme* _Ptr, BrandingTheme* b)
+    internal static void ConstructBrandingThemeAlt(_Wrap_alloc_BrandingTheme* allocator, BrandingTheme* _Ptr, BrandingTheme* source)
     {
         BrandingTheme* ptr = _Ptr;
         bool flag = false;
@@ -1349,7 +1350,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructBrandingTheme(_Ptr, b);
+                CopyConstructBrandingTheme(_Ptr, source);
                 flag = true;
             }
         }
@@ -1368,9 +1369,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Construct-in-place for BankTransaction through CopyConstructBankTransaction, with release on failure.
+    /// Construct-in-place for BankTransaction through CopyConstructBankTransaction; nothing is freed if it throws.
     /// </summary>
-    internal static void ConstructBankTransaction(_Wrap_alloc_BankTransaction* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransaction(_Wrap_alloc_BankTransaction* allocator, BankTransaction* _Ptr, BankTransaction* source)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1382,7 +1383,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructBankTransaction(_Ptr, b);
+                CopyConstructBankTransaction(_Ptr, source);
                 flag = true;
             }
         }
@@ -1395,7 +1396,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ConstructBankTransactionAlt(_Wrap_alloc_BankTransaction* a, BankTransaction* _Ptr, BankTransaction* b)
+    internal static void ConstructBankTransactionAlt(_Wrap_alloc_BankTransaction* allocator, BankTransaction* _Ptr, BankTransaction* source)
     {
         BankTransaction* ptr = _Ptr;
         bool flag = false;
@@ -1407,7 +1408,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                CopyConstructBankTransaction(_Ptr, b);
+                CopyConstructBankTransaction(_Ptr, source);
                 flag = true;
             }
         }
@@ -1527,14 +1528,14 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Zeroes the three 4-byte words at offsets 0, 4 and 8, which leaves an empty container with no
-    /// storage. The allocator argument is ignored, and _Val1 is not read.
+    /// storage. The tag argument is ignored, and the allocator _Val1 is not read.
     /// </summary>
-    internal static _Compressed_pair_LinkedTransaction* InitLinkedTransactionVectorPair(_Compressed_pair_LinkedTransaction* a, _One_then_variadic_args_t __unnamed000, allocator_LinkedTransaction* _Val1)
+    internal static _Compressed_pair_LinkedTransaction* InitLinkedTransactionVectorPair(_Compressed_pair_LinkedTransaction* pair, _One_then_variadic_args_t __unnamed000, allocator_LinkedTransaction* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_LinkedTransaction*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1557,12 +1558,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayStub* InitPayStubVectorPair(_Compressed_pair_PayStub* a, _One_then_variadic_args_t __unnamed000, allocator_PayStub* _Val1)
+    internal static _Compressed_pair_PayStub* InitPayStubVectorPair(_Compressed_pair_PayStub* pair, _One_then_variadic_args_t __unnamed000, allocator_PayStub* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_PayStub*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1583,12 +1584,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PaySchedule* InitPayScheduleVectorPair(_Compressed_pair_PaySchedule* a, _One_then_variadic_args_t __unnamed000, allocator_PaySchedule* _Val1)
+    internal static _Compressed_pair_PaySchedule* InitPayScheduleVectorPair(_Compressed_pair_PaySchedule* pair, _One_then_variadic_args_t __unnamed000, allocator_PaySchedule* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_PaySchedule*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1609,12 +1610,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_WorkLocation* InitWorkLocationVectorPair(_Compressed_pair_WorkLocation* a, _One_then_variadic_args_t __unnamed000, allocator_WorkLocation* _Val1)
+    internal static _Compressed_pair_WorkLocation* InitWorkLocationVectorPair(_Compressed_pair_WorkLocation* pair, _One_then_variadic_args_t __unnamed000, allocator_WorkLocation* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_WorkLocation*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1634,12 +1635,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_SuperFund* InitSuperFundVectorPair(_Compressed_pair_SuperFund* a, _One_then_variadic_args_t __unnamed000, allocator_SuperFund* _Val1)
+    internal static _Compressed_pair_SuperFund* InitSuperFundVectorPair(_Compressed_pair_SuperFund* pair, _One_then_variadic_args_t __unnamed000, allocator_SuperFund* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_SuperFund*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1659,12 +1660,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayrollCalendar* InitPayrollCalendarVectorPair(_Compressed_pair_PayrollCalendar* a, _One_then_variadic_args_t __unnamed000, allocator_PayrollCalendar* _Val1)
+    internal static _Compressed_pair_PayrollCalendar* InitPayrollCalendarVectorPair(_Compressed_pair_PayrollCalendar* pair, _One_then_variadic_args_t __unnamed000, allocator_PayrollCalendar* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_PayrollCalendar*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1684,12 +1685,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayItem* InitPayItemVectorPair(_Compressed_pair_PayItem* a, _One_then_variadic_args_t __unnamed000, allocator_PayItem* _Val1)
+    internal static _Compressed_pair_PayItem* InitPayItemVectorPair(_Compressed_pair_PayItem* pair, _One_then_variadic_args_t __unnamed000, allocator_PayItem* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_PayItem*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1709,16 +1710,16 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_User* InitUserVectorPair(_Compressed_pair_User* a, _One_then_variadic_args_t __unnamed000, allocator_User* _Val1)
+    internal static _Compressed_pair_User* InitUserVectorPair(_Compressed_pair_User* pair, _One_then_variadic_args_t __unnamed000, allocator_User* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_User*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
-    /// Runs how on each User in the range, stepping 196 bytes.
+    /// Runs DestroyUser on each User in the range, stepping 196 bytes.
     /// </summary>
     internal static void DestroyUserRange(User* _First, User* _Last, _Wrap_alloc_User* _Al)
     {
@@ -1734,12 +1735,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_TaxRate* InitTaxRateVectorPair(_Compressed_pair_TaxRate* a, _One_then_variadic_args_t __unnamed000, allocator_TaxRate* _Val1)
+    internal static _Compressed_pair_TaxRate* InitTaxRateVectorPair(_Compressed_pair_TaxRate* pair, _One_then_variadic_args_t __unnamed000, allocator_TaxRate* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_TaxRate*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1759,12 +1760,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Organisation* InitOrganisationVectorPair(_Compressed_pair_Organisation* a, _One_then_variadic_args_t __unnamed000, allocator_Organisation* _Val1)
+    internal static _Compressed_pair_Organisation* InitOrganisationVectorPair(_Compressed_pair_Organisation* pair, _One_then_variadic_args_t __unnamed000, allocator_Organisation* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_Organisation*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1784,12 +1785,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_ManualJournal* InitManualJournalVectorPair(_Compressed_pair_ManualJournal* a, _One_then_variadic_args_t __unnamed000, allocator_ManualJournal* _Val1)
+    internal static _Compressed_pair_ManualJournal* InitManualJournalVectorPair(_Compressed_pair_ManualJournal* pair, _One_then_variadic_args_t __unnamed000, allocator_ManualJournal* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_ManualJournal*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1809,12 +1810,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Journal* InitJournalVectorPair(_Compressed_pair_Journal* a, _One_then_variadic_args_t __unnamed000, allocator_Journal* _Val1)
+    internal static _Compressed_pair_Journal* InitJournalVectorPair(_Compressed_pair_Journal* pair, _One_then_variadic_args_t __unnamed000, allocator_Journal* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_Journal*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1834,12 +1835,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Item* InitItemVectorPair(_Compressed_pair_Item* a, _One_then_variadic_args_t __unnamed000, allocator_Item* _Val1)
+    internal static _Compressed_pair_Item* InitItemVectorPair(_Compressed_pair_Item* pair, _One_then_variadic_args_t __unnamed000, allocator_Item* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_Item*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1859,12 +1860,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PurchaseOrder* InitPurchaseOrderVectorPair(_Compressed_pair_PurchaseOrder* a, _One_then_variadic_args_t __unnamed000, allocator_PurchaseOrder* _Val1)
+    internal static _Compressed_pair_PurchaseOrder* InitPurchaseOrderVectorPair(_Compressed_pair_PurchaseOrder* pair, _One_then_variadic_args_t __unnamed000, allocator_PurchaseOrder* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_PurchaseOrder*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -1884,228 +1885,228 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Invoice* InitInvoiceVectorPair(_Compressed_pair_Invoice* a, _One_then_variadic_args_t __unnamed000, allocator_Invoice* _Val1)
+    internal static _Compressed_pair_Invoice* InitInvoiceVectorPair(_Compressed_pair_Invoice* pair, _One_then_variadic_args_t __unnamed000, allocator_Invoice* _Val1)
     {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return (_Compressed_pair_Invoice*)a;
+        *(int*)pair = 0;
+        *(int*)((byte*)pair + 4) = 0;
+        *(int*)((byte*)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
     /// Copy-constructs a BankTransaction into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructBankTransaction(BankTransaction* a, BankTransaction* b)
+    internal static void CopyConstructBankTransaction(BankTransaction* target, BankTransaction* source)
     {
         // Only the 1156-byte size is known: taken as XeroObject and forty-seven strings at 28 …
         // 1132.
-        CopyConstructRecord((byte*)a, (byte*)b, 1156);
+        CopyConstructRecord((byte*)target, (byte*)source, 1156);
     }
 
     /// <summary>
     /// Copy-constructs a BrandingTheme into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructBrandingTheme(BrandingTheme* a, BrandingTheme* b)
+    internal static void CopyConstructBrandingTheme(BrandingTheme* target, BrandingTheme* source)
     {
         // Only the 124-byte size is known: taken as XeroObject and four strings at 28 … 100.
-        CopyConstructRecord((byte*)a, (byte*)b, 124);
+        CopyConstructRecord((byte*)target, (byte*)source, 124);
     }
 
     /// <summary>
     /// Copy-constructs a Currency into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructCurrency(Currency* a, Currency* b)
+    internal static void CopyConstructCurrency(Currency* target, Currency* source)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        CopyConstructRecord((byte*)a, (byte*)b, 76);
+        CopyConstructRecord((byte*)target, (byte*)source, 76);
     }
 
     /// <summary>
     /// Copy-constructs an Employee into raw storage: the word at 0, every string and the last word.
     /// </summary>
-    internal static void CopyConstructEmployee(Employee* a, Employee* b)
+    internal static void CopyConstructEmployee(Employee* target, Employee* source)
     {
         // Only the 200-byte size is known: taken as XeroObject and seven strings at 28 … 172, then
         // one plain word at 196.
-        CopyConstructRecord((byte*)a, (byte*)b, 196);
-        *(int*)((byte*)a + 196) = *(int*)((byte*)b + 196);
+        CopyConstructRecord((byte*)target, (byte*)source, 196);
+        *(int*)((byte*)target + 196) = *(int*)((byte*)source + 196);
     }
 
     /// <summary>
     /// Copy-constructs an ExpenseClaim into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void CopyConstructExpenseClaim(ExpenseClaim* a, ExpenseClaim* b)
+    internal static void CopyConstructExpenseClaim(ExpenseClaim* target, ExpenseClaim* source)
     {
         // Only the 428-byte size is known: taken as XeroObject and sixteen strings at 28 … 388,
         // then four plain words at 412 … 424.
-        CopyConstructRecord((byte*)a, (byte*)b, 412);
-        *(int*)((byte*)a + 412) = *(int*)((byte*)b + 412);
-        *(int*)((byte*)a + 416) = *(int*)((byte*)b + 416);
-        *(int*)((byte*)a + 420) = *(int*)((byte*)b + 420);
-        *(int*)((byte*)a + 424) = *(int*)((byte*)b + 424);
+        CopyConstructRecord((byte*)target, (byte*)source, 412);
+        *(int*)((byte*)target + 412) = *(int*)((byte*)source + 412);
+        *(int*)((byte*)target + 416) = *(int*)((byte*)source + 416);
+        *(int*)((byte*)target + 420) = *(int*)((byte*)source + 420);
+        *(int*)((byte*)target + 424) = *(int*)((byte*)source + 424);
     }
 
     /// <summary>
     /// Destroys a User in place, strings from 172 down to 4 (the layout CopyConstructUser copies); nothing is
     /// freed.
     /// </summary>
-    internal static void DestroyUser(User* a)
+    internal static void DestroyUser(User* user)
     {
-        DestroyRecord((byte*)a, 196);
+        DestroyRecord((byte*)user, 196);
     }
 
     /// <summary>
     /// Copy-constructs a User into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructUser(User* a, User* b)
+    internal static void CopyConstructUser(User* target, User* source)
     {
         // Only the 196-byte size is known: taken as XeroObject and seven strings at 28 … 172.
-        CopyConstructRecord((byte*)a, (byte*)b, 196);
+        CopyConstructRecord((byte*)target, (byte*)source, 196);
     }
 
     /// <summary>
     /// Copy-constructs an Invoice into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void CopyConstructInvoice(Invoice* a, Invoice* b)
+    internal static void CopyConstructInvoice(Invoice* target, Invoice* source)
     {
         // Only the 1392-byte size is known: taken as XeroObject and fifty-six strings at 28 … 1348,
         // then five plain words at 1372 … 1388.
-        CopyConstructRecord((byte*)a, (byte*)b, 1372);
-        *(int*)((byte*)a + 1372) = *(int*)((byte*)b + 1372);
-        *(int*)((byte*)a + 1376) = *(int*)((byte*)b + 1376);
-        *(int*)((byte*)a + 1380) = *(int*)((byte*)b + 1380);
-        *(int*)((byte*)a + 1384) = *(int*)((byte*)b + 1384);
-        *(int*)((byte*)a + 1388) = *(int*)((byte*)b + 1388);
+        CopyConstructRecord((byte*)target, (byte*)source, 1372);
+        *(int*)((byte*)target + 1372) = *(int*)((byte*)source + 1372);
+        *(int*)((byte*)target + 1376) = *(int*)((byte*)source + 1376);
+        *(int*)((byte*)target + 1380) = *(int*)((byte*)source + 1380);
+        *(int*)((byte*)target + 1384) = *(int*)((byte*)source + 1384);
+        *(int*)((byte*)target + 1388) = *(int*)((byte*)source + 1388);
     }
 
     /// <summary>
     /// Copy-constructs an Item into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void CopyConstructItem(Item* a, Item* b)
+    internal static void CopyConstructItem(Item* target, Item* source)
     {
         // Only the 324-byte size is known (ItemHasRequiredFields reads the string at 52): taken as XeroObject and
         // twelve strings at 28 … 292, then two plain words at 316 and 320.
-        CopyConstructRecord((byte*)a, (byte*)b, 316);
-        *(int*)((byte*)a + 316) = *(int*)((byte*)b + 316);
-        *(int*)((byte*)a + 320) = *(int*)((byte*)b + 320);
+        CopyConstructRecord((byte*)target, (byte*)source, 316);
+        *(int*)((byte*)target + 316) = *(int*)((byte*)source + 316);
+        *(int*)((byte*)target + 320) = *(int*)((byte*)source + 320);
     }
 
     /// <summary>
     /// Copy-constructs a Journal into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void CopyConstructJournal(Journal* a, Journal* b)
+    internal static void CopyConstructJournal(Journal* target, Journal* source)
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        CopyConstructRecord((byte*)a, (byte*)b, 148);
-        *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
-        *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
-        *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
+        CopyConstructRecord((byte*)target, (byte*)source, 148);
+        *(int*)((byte*)target + 148) = *(int*)((byte*)source + 148);
+        *(int*)((byte*)target + 152) = *(int*)((byte*)source + 152);
+        *(int*)((byte*)target + 156) = *(int*)((byte*)source + 156);
     }
 
     /// <summary>
     /// Copy-constructs a ManualJournal into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void CopyConstructManualJournal(ManualJournal* a, ManualJournal* b)
+    internal static void CopyConstructManualJournal(ManualJournal* target, ManualJournal* source)
     {
         // Only the 160-byte size is known: taken as XeroObject and five strings at 28 … 124, then
         // three plain words at 148, 152 and 156.
-        CopyConstructRecord((byte*)a, (byte*)b, 148);
-        *(int*)((byte*)a + 148) = *(int*)((byte*)b + 148);
-        *(int*)((byte*)a + 152) = *(int*)((byte*)b + 152);
-        *(int*)((byte*)a + 156) = *(int*)((byte*)b + 156);
+        CopyConstructRecord((byte*)target, (byte*)source, 148);
+        *(int*)((byte*)target + 148) = *(int*)((byte*)source + 148);
+        *(int*)((byte*)target + 152) = *(int*)((byte*)source + 152);
+        *(int*)((byte*)target + 156) = *(int*)((byte*)source + 156);
     }
 
     /// <summary>
     /// Copy-constructs an Organisation into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void CopyConstructOrganisation(Organisation* a, Organisation* b)
+    internal static void CopyConstructOrganisation(Organisation* target, Organisation* source)
     {
         // Only the 568-byte size is known: taken as XeroObject and twenty-two strings at 28 … 532,
         // then three plain words at 556, 560 and 564.
-        CopyConstructRecord((byte*)a, (byte*)b, 556);
-        *(int*)((byte*)a + 556) = *(int*)((byte*)b + 556);
-        *(int*)((byte*)a + 560) = *(int*)((byte*)b + 560);
-        *(int*)((byte*)a + 564) = *(int*)((byte*)b + 564);
+        CopyConstructRecord((byte*)target, (byte*)source, 556);
+        *(int*)((byte*)target + 556) = *(int*)((byte*)source + 556);
+        *(int*)((byte*)target + 560) = *(int*)((byte*)source + 560);
+        *(int*)((byte*)target + 564) = *(int*)((byte*)source + 564);
     }
 
     /// <summary>
     /// Copy-constructs a PayItem into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructPayItem(PayItem* a, PayItem* b)
+    internal static void CopyConstructPayItem(PayItem* target, PayItem* source)
     {
         // Only the 76-byte size is known: taken as XeroObject and strings at 28 and 52.
-        CopyConstructRecord((byte*)a, (byte*)b, 76);
+        CopyConstructRecord((byte*)target, (byte*)source, 76);
     }
 
     /// <summary>
     /// Copy-constructs a PayrollCalendar into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructPayrollCalendar(PayrollCalendar* a, PayrollCalendar* b)
+    internal static void CopyConstructPayrollCalendar(PayrollCalendar* target, PayrollCalendar* source)
     {
         // Only the 148-byte size is known (PayrollCalendarHasRequiredFields reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        CopyConstructRecord((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)target, (byte*)source, 148);
     }
 
     /// <summary>
     /// Copy-constructs a PaySchedule into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructPaySchedule(PaySchedule* a, PaySchedule* b)
+    internal static void CopyConstructPaySchedule(PaySchedule* target, PaySchedule* source)
     {
         // Only the 148-byte size is known (PayScheduleHasRequiredFields reads the strings at 28 … 100): taken as XeroObject
         // and five strings at 28 … 124.
-        CopyConstructRecord((byte*)a, (byte*)b, 148);
+        CopyConstructRecord((byte*)target, (byte*)source, 148);
     }
 
     /// <summary>
     /// Copy-constructs a PurchaseOrder into raw storage: the word at 0, every string and the last
     /// words.
     /// </summary>
-    internal static void CopyConstructPurchaseOrder(PurchaseOrder* a, PurchaseOrder* b)
+    internal static void CopyConstructPurchaseOrder(PurchaseOrder* target, PurchaseOrder* source)
     {
         // Only the 1344-byte size is known: taken as XeroObject and fifty-four strings at 28 …
         // 1300, then five plain words at 1324 … 1340.
-        CopyConstructRecord((byte*)a, (byte*)b, 1324);
-        *(int*)((byte*)a + 1324) = *(int*)((byte*)b + 1324);
-        *(int*)((byte*)a + 1328) = *(int*)((byte*)b + 1328);
-        *(int*)((byte*)a + 1332) = *(int*)((byte*)b + 1332);
-        *(int*)((byte*)a + 1336) = *(int*)((byte*)b + 1336);
-        *(int*)((byte*)a + 1340) = *(int*)((byte*)b + 1340);
+        CopyConstructRecord((byte*)target, (byte*)source, 1324);
+        *(int*)((byte*)target + 1324) = *(int*)((byte*)source + 1324);
+        *(int*)((byte*)target + 1328) = *(int*)((byte*)source + 1328);
+        *(int*)((byte*)target + 1332) = *(int*)((byte*)source + 1332);
+        *(int*)((byte*)target + 1336) = *(int*)((byte*)source + 1336);
+        *(int*)((byte*)target + 1340) = *(int*)((byte*)source + 1340);
     }
 
     /// <summary>
     /// Copy-constructs a SuperFund into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructSuperFund(SuperFund* a, SuperFund* b)
+    internal static void CopyConstructSuperFund(SuperFund* target, SuperFund* source)
     {
         // Only the 268-byte size is known: taken as XeroObject and ten strings at 28 … 244.
-        CopyConstructRecord((byte*)a, (byte*)b, 268);
+        CopyConstructRecord((byte*)target, (byte*)source, 268);
     }
 
     /// <summary>
     /// Copy-constructs a TaxRate into raw storage: the word at 0, every string and the last words.
     /// </summary>
-    internal static void CopyConstructTaxRate(TaxRate* a, TaxRate* b)
+    internal static void CopyConstructTaxRate(TaxRate* target, TaxRate* source)
     {
         // Only the 304-byte size is known: taken as XeroObject and eleven strings at 28 … 268, then
         // three plain words at 292, 296 and 300.
-        CopyConstructRecord((byte*)a, (byte*)b, 292);
-        *(int*)((byte*)a + 292) = *(int*)((byte*)b + 292);
-        *(int*)((byte*)a + 296) = *(int*)((byte*)b + 296);
-        *(int*)((byte*)a + 300) = *(int*)((byte*)b + 300);
+        CopyConstructRecord((byte*)target, (byte*)source, 292);
+        *(int*)((byte*)target + 292) = *(int*)((byte*)source + 292);
+        *(int*)((byte*)target + 296) = *(int*)((byte*)source + 296);
+        *(int*)((byte*)target + 300) = *(int*)((byte*)source + 300);
     }
 
     /// <summary>
     /// Copy-constructs a WorkLocation into raw storage: the word at 0 and every string.
     /// </summary>
-    internal static void CopyConstructWorkLocation(WorkLocation* a, WorkLocation* b)
+    internal static void CopyConstructWorkLocation(WorkLocation* target, WorkLocation* source)
     {
         // Only the 220-byte size is known (WorkLocationFieldsEmpty reads the strings at 28 … 124): taken as XeroObject
         // and eight strings at 28 … 196.
-        CopyConstructRecord((byte*)a, (byte*)b, 220);
+        CopyConstructRecord((byte*)target, (byte*)source, 220);
     }
 }

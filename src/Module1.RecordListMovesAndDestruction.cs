@@ -17,7 +17,7 @@ internal partial class Module1
             {
                 DestroyInvoice(current);
                 // Each step adds the record size in bytes to the raw address. For example, three
-                // records starting at 0x1000 end at 0x1000 + 3 * 1392 = 0x1D50. Change this number
+                // records starting at 0x1000 end at 0x1000 + 3 * 1392 = 0x2050. Change this number
                 // if the Invoice layout changes size.
                 current = (Invoice*)((nint)current + 1392);
             } while ((nint)current != (nint)_Last);
@@ -25,16 +25,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Sets up a three-field header at self as empty by writing 0 to its three 4-byte slots at
+    /// Sets up a three-field header at pair as empty by writing 0 to its three 4-byte slots at
     /// offsets 0, 4 and 8. _Val1 and the tag argument are ignored. The header is assumed to be at
-    /// least 12 bytes, and self is returned so calls can be chained.
+    /// least 12 bytes, and pair is returned so calls can be chained.
     /// </summary>
-    internal static unsafe std._Compressed_pair_ExpenseClaim* InitExpenseClaimVectorPair(std._Compressed_pair_ExpenseClaim* self, std._One_then_variadic_args_t __unnamed000, std.allocator_ExpenseClaim* _Val1)
+    internal static unsafe std._Compressed_pair_ExpenseClaim* InitExpenseClaimVectorPair(std._Compressed_pair_ExpenseClaim* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExpenseClaim* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -57,12 +57,12 @@ internal partial class Module1
     /// <summary>
     /// Zeroes a three-field header in the same way as InitExpenseClaimVectorPair and ignores its other arguments.
     /// </summary>
-    internal static unsafe std._Compressed_pair_Employee* InitEmployeeVectorPair(std._Compressed_pair_Employee* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Employee* _Val1)
+    internal static unsafe std._Compressed_pair_Employee* InitEmployeeVectorPair(std._Compressed_pair_Employee* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Employee* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -81,12 +81,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_Currency* InitCurrencyVectorPair(std._Compressed_pair_Currency* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Currency* _Val1)
+    internal static unsafe std._Compressed_pair_Currency* InitCurrencyVectorPair(std._Compressed_pair_Currency* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Currency* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -105,12 +105,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_Contact* InitContactVectorPair(std._Compressed_pair_Contact* self, std._One_then_variadic_args_t __unnamed000, std.allocator_Contact* _Val1)
+    internal static unsafe std._Compressed_pair_Contact* InitContactVectorPair(std._Compressed_pair_Contact* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Contact* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -129,12 +129,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_BrandingTheme* InitBrandingThemeVectorPair(std._Compressed_pair_BrandingTheme* self, std._One_then_variadic_args_t __unnamed000, std.allocator_BrandingTheme* _Val1)
+    internal static unsafe std._Compressed_pair_BrandingTheme* InitBrandingThemeVectorPair(std._Compressed_pair_BrandingTheme* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_BrandingTheme* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -153,12 +153,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_BankTransaction* InitBankTransactionVectorPair(std._Compressed_pair_BankTransaction* self, std._One_then_variadic_args_t __unnamed000, std.allocator_BankTransaction* _Val1)
+    internal static unsafe std._Compressed_pair_BankTransaction* InitBankTransactionVectorPair(std._Compressed_pair_BankTransaction* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_BankTransaction* _Val1)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)pair = 0;
+        *(int*)((nint)pair + 4) = 0;
+        *(int*)((nint)pair + 8) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -180,586 +180,586 @@ internal partial class Module1
 
     /// <summary>
     /// Hands the LinkedTransaction range [_First, _Last) and the target _Ptr on to UninitializedMoveLinkedTransactions, together
-    /// with the allocator cast to the type UninitializedMoveLinkedTransactions expects and a 0 argument. Whatever UninitializedMoveLinkedTransactions returns is
+    /// with the vector cast to the allocator type UninitializedMoveLinkedTransactions expects and a 0 argument. Whatever UninitializedMoveLinkedTransactions returns is
     /// passed straight back.
     /// </summary>
-    internal static unsafe LinkedTransaction* LinkedTransactionVectorUninitializedMove(std.vector_LinkedTransaction* allocator, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
+    internal static unsafe LinkedTransaction* LinkedTransactionVectorUninitializedMove(std.vector_LinkedTransaction* vector, LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Ptr)
     {
         // The tag carries no data. Only its type matters, since it picks which form of the helper
         // is called, so a default value is enough.
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveLinkedTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_LinkedTransaction*)allocator, 0, tag);
+        return UninitializedMoveLinkedTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_LinkedTransaction*)vector, 0, tag);
     }
 
     /// <summary>
     /// Passes a PayStub range to UninitializedMovePayStubs in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe PayStub* PayStubVectorUninitializedMove(std.vector_PayStub* allocator, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
+    internal static unsafe PayStub* PayStubVectorUninitializedMove(std.vector_PayStub* vector, PayStub* _First, PayStub* _Last, PayStub* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayStubs(_First, _Last, _Ptr, (std._Wrap_alloc_PayStub*)allocator, 0, tag);
+        return UninitializedMovePayStubs(_First, _Last, _Ptr, (std._Wrap_alloc_PayStub*)vector, 0, tag);
     }
 
-    internal static unsafe PaySchedule* PayScheduleVectorUninitializedMove(std.vector_PaySchedule* allocator, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
+    internal static unsafe PaySchedule* PayScheduleVectorUninitializedMove(std.vector_PaySchedule* vector, PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePaySchedules(_First, _Last, _Ptr, (std._Wrap_alloc_PaySchedule*)allocator, 0, tag);
+        return UninitializedMovePaySchedules(_First, _Last, _Ptr, (std._Wrap_alloc_PaySchedule*)vector, 0, tag);
     }
 
-    internal static unsafe WorkLocation* WorkLocationVectorUninitializedMove(std.vector_WorkLocation* allocator, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
+    internal static unsafe WorkLocation* WorkLocationVectorUninitializedMove(std.vector_WorkLocation* vector, WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveWorkLocations(_First, _Last, _Ptr, (std._Wrap_alloc_WorkLocation*)allocator, 0, tag);
+        return UninitializedMoveWorkLocations(_First, _Last, _Ptr, (std._Wrap_alloc_WorkLocation*)vector, 0, tag);
     }
 
-    internal static unsafe SuperFund* SuperFundVectorUninitializedMove(std.vector_SuperFund* allocator, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
+    internal static unsafe SuperFund* SuperFundVectorUninitializedMove(std.vector_SuperFund* vector, SuperFund* _First, SuperFund* _Last, SuperFund* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveSuperFunds(_First, _Last, _Ptr, (std._Wrap_alloc_SuperFund*)allocator, 0, tag);
+        return UninitializedMoveSuperFunds(_First, _Last, _Ptr, (std._Wrap_alloc_SuperFund*)vector, 0, tag);
     }
 
-    internal static unsafe PayrollCalendar* PayrollCalendarVectorUninitializedMove(std.vector_PayrollCalendar* allocator, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
+    internal static unsafe PayrollCalendar* PayrollCalendarVectorUninitializedMove(std.vector_PayrollCalendar* vector, PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayrollCalendars(_First, _Last, _Ptr, (std._Wrap_alloc_PayrollCalendar*)allocator, 0, tag);
+        return UninitializedMovePayrollCalendars(_First, _Last, _Ptr, (std._Wrap_alloc_PayrollCalendar*)vector, 0, tag);
     }
 
-    internal static unsafe PayItem* PayItemVectorUninitializedMove(std.vector_PayItem* allocator, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
+    internal static unsafe PayItem* PayItemVectorUninitializedMove(std.vector_PayItem* vector, PayItem* _First, PayItem* _Last, PayItem* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePayItems(_First, _Last, _Ptr, (std._Wrap_alloc_PayItem*)allocator, 0, tag);
+        return UninitializedMovePayItems(_First, _Last, _Ptr, (std._Wrap_alloc_PayItem*)vector, 0, tag);
     }
 
-    internal static unsafe User* UserVectorUninitializedMove(std.vector_User* allocator, User* _First, User* _Last, User* _Ptr)
+    internal static unsafe User* UserVectorUninitializedMove(std.vector_User* vector, User* _First, User* _Last, User* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveUsers(_First, _Last, _Ptr, (std._Wrap_alloc_User*)allocator, 0, tag);
+        return UninitializedMoveUsers(_First, _Last, _Ptr, (std._Wrap_alloc_User*)vector, 0, tag);
     }
 
-    internal static unsafe TaxRate* TaxRateVectorUninitializedMove(std.vector_TaxRate* allocator, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
+    internal static unsafe TaxRate* TaxRateVectorUninitializedMove(std.vector_TaxRate* vector, TaxRate* _First, TaxRate* _Last, TaxRate* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveTaxRates(_First, _Last, _Ptr, (std._Wrap_alloc_TaxRate*)allocator, 0, tag);
+        return UninitializedMoveTaxRates(_First, _Last, _Ptr, (std._Wrap_alloc_TaxRate*)vector, 0, tag);
     }
 
-    internal static unsafe Organisation* OrganisationVectorUninitializedMove(std.vector_Organisation* allocator, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
+    internal static unsafe Organisation* OrganisationVectorUninitializedMove(std.vector_Organisation* vector, Organisation* _First, Organisation* _Last, Organisation* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveOrganisations(_First, _Last, _Ptr, (std._Wrap_alloc_Organisation*)allocator, 0, tag);
+        return UninitializedMoveOrganisations(_First, _Last, _Ptr, (std._Wrap_alloc_Organisation*)vector, 0, tag);
     }
 
-    internal static unsafe ManualJournal* ManualJournalVectorUninitializedMove(std.vector_ManualJournal* allocator, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
+    internal static unsafe ManualJournal* ManualJournalVectorUninitializedMove(std.vector_ManualJournal* vector, ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveManualJournals(_First, _Last, _Ptr, (std._Wrap_alloc_ManualJournal*)allocator, 0, tag);
+        return UninitializedMoveManualJournals(_First, _Last, _Ptr, (std._Wrap_alloc_ManualJournal*)vector, 0, tag);
     }
 
-    internal static unsafe Journal* JournalVectorUninitializedMove(std.vector_Journal* allocator, Journal* _First, Journal* _Last, Journal* _Ptr)
+    internal static unsafe Journal* JournalVectorUninitializedMove(std.vector_Journal* vector, Journal* _First, Journal* _Last, Journal* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveJournals(_First, _Last, _Ptr, (std._Wrap_alloc_Journal*)allocator, 0, tag);
+        return UninitializedMoveJournals(_First, _Last, _Ptr, (std._Wrap_alloc_Journal*)vector, 0, tag);
     }
 
-    internal static unsafe Item* ItemVectorUninitializedMove(std.vector_Item* allocator, Item* _First, Item* _Last, Item* _Ptr)
+    internal static unsafe Item* ItemVectorUninitializedMove(std.vector_Item* vector, Item* _First, Item* _Last, Item* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveItems(_First, _Last, _Ptr, (std._Wrap_alloc_Item*)allocator, 0, tag);
+        return UninitializedMoveItems(_First, _Last, _Ptr, (std._Wrap_alloc_Item*)vector, 0, tag);
     }
 
-    internal static unsafe PurchaseOrder* PurchaseOrderVectorUninitializedMove(std.vector_PurchaseOrder* allocator, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
+    internal static unsafe PurchaseOrder* PurchaseOrderVectorUninitializedMove(std.vector_PurchaseOrder* vector, PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMovePurchaseOrders(_First, _Last, _Ptr, (std._Wrap_alloc_PurchaseOrder*)allocator, 0, tag);
+        return UninitializedMovePurchaseOrders(_First, _Last, _Ptr, (std._Wrap_alloc_PurchaseOrder*)vector, 0, tag);
     }
 
     /// <summary>
-    /// Passes an Invoice range to UninitializedMoveInvoices in the same way as LinkedTransactionVectorUninitializedMove. The allocator is cast to the same
+    /// Passes an Invoice range to UninitializedMoveInvoices in the same way as LinkedTransactionVectorUninitializedMove. The vector is cast to the allocator
     /// type that DestroyInvoiceRange takes.
     /// </summary>
-    internal static unsafe Invoice* InvoiceVectorUninitializedMove(std.vector_Invoice* allocator, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
+    internal static unsafe Invoice* InvoiceVectorUninitializedMove(std.vector_Invoice* vector, Invoice* _First, Invoice* _Last, Invoice* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveInvoices(_First, _Last, _Ptr, (std._Wrap_alloc_Invoice*)allocator, 0, tag);
+        return UninitializedMoveInvoices(_First, _Last, _Ptr, (std._Wrap_alloc_Invoice*)vector, 0, tag);
     }
 
-    internal static unsafe ExpenseClaim* ExpenseClaimVectorUninitializedMove(std.vector_ExpenseClaim* allocator, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
+    internal static unsafe ExpenseClaim* ExpenseClaimVectorUninitializedMove(std.vector_ExpenseClaim* vector, ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveExpenseClaims(_First, _Last, _Ptr, (std._Wrap_alloc_ExpenseClaim*)allocator, 0, tag);
+        return UninitializedMoveExpenseClaims(_First, _Last, _Ptr, (std._Wrap_alloc_ExpenseClaim*)vector, 0, tag);
     }
 
-    internal static unsafe Employee* EmployeeVectorUninitializedMove(std.vector_Employee* allocator, Employee* _First, Employee* _Last, Employee* _Ptr)
+    internal static unsafe Employee* EmployeeVectorUninitializedMove(std.vector_Employee* vector, Employee* _First, Employee* _Last, Employee* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveEmployees(_First, _Last, _Ptr, (std._Wrap_alloc_Employee*)allocator, 0, tag);
+        return UninitializedMoveEmployees(_First, _Last, _Ptr, (std._Wrap_alloc_Employee*)vector, 0, tag);
     }
 
-    internal static unsafe Currency* CurrencyVectorUninitializedMove(std.vector_Currency* allocator, Currency* _First, Currency* _Last, Currency* _Ptr)
+    internal static unsafe Currency* CurrencyVectorUninitializedMove(std.vector_Currency* vector, Currency* _First, Currency* _Last, Currency* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveCurrencies(_First, _Last, _Ptr, (std._Wrap_alloc_Currency*)allocator, 0, tag);
+        return UninitializedMoveCurrencies(_First, _Last, _Ptr, (std._Wrap_alloc_Currency*)vector, 0, tag);
     }
 
-    internal static unsafe Contact* ContactVectorUninitializedMove(std.vector_Contact* allocator, Contact* _First, Contact* _Last, Contact* _Ptr)
+    internal static unsafe Contact* ContactVectorUninitializedMove(std.vector_Contact* vector, Contact* _First, Contact* _Last, Contact* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveContacts(_First, _Last, _Ptr, (std._Wrap_alloc_Contact*)allocator, 0, tag);
+        return UninitializedMoveContacts(_First, _Last, _Ptr, (std._Wrap_alloc_Contact*)vector, 0, tag);
     }
 
-    internal static unsafe BrandingTheme* BrandingThemeVectorUninitializedMove(std.vector_BrandingTheme* allocator, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
+    internal static unsafe BrandingTheme* BrandingThemeVectorUninitializedMove(std.vector_BrandingTheme* vector, BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveBrandingThemes(_First, _Last, _Ptr, (std._Wrap_alloc_BrandingTheme*)allocator, 0, tag);
+        return UninitializedMoveBrandingThemes(_First, _Last, _Ptr, (std._Wrap_alloc_BrandingTheme*)vector, 0, tag);
     }
 
     /// <summary>
     /// Passes a BankTransaction range to UninitializedMoveBankTransactions in the same way as LinkedTransactionVectorUninitializedMove.
     /// </summary>
-    internal static unsafe BankTransaction* BankTransactionVectorUninitializedMove(std.vector_BankTransaction* allocator, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
+    internal static unsafe BankTransaction* BankTransactionVectorUninitializedMove(std.vector_BankTransaction* vector, BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag;
         tag = default;
-        return UninitializedMoveBankTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_BankTransaction*)allocator, 0, tag);
+        return UninitializedMoveBankTransactions(_First, _Last, _Ptr, (std._Wrap_alloc_BankTransaction*)vector, 0, tag);
     }
 
     /// <summary>
     /// Leaves the three 4-byte slots at offsets 0, 4 and 8 as zero, so the header starts out empty.
     /// It writes no other bytes.
     /// </summary>
-    internal static unsafe std._Vector_val_LinkedTransaction* InitLinkedTransactionVectorStorage(std._Vector_val_LinkedTransaction* self)
+    internal static unsafe std._Vector_val_LinkedTransaction* InitLinkedTransactionVectorStorage(std._Vector_val_LinkedTransaction* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
     /// <summary>
-    /// Builds from _Right without reading it and without writing to self. It only returns self, so
+    /// Builds from _Right without reading it and without writing to allocator. It only returns allocator, so
     /// no state carries over from _Right.
     /// </summary>
-    internal static unsafe std._Wrap_alloc_LinkedTransaction* WrapLinkedTransactionAllocator(std._Wrap_alloc_LinkedTransaction* self, std.allocator_LinkedTransaction* _Right)
+    internal static unsafe std._Wrap_alloc_LinkedTransaction* WrapLinkedTransactionAllocator(std._Wrap_alloc_LinkedTransaction* allocator, std.allocator_LinkedTransaction* _Right)
     {
-        return self;
+        return allocator;
     }
 
     /// <summary>
     /// Zeroes a three-field header in the same way as InitLinkedTransactionVectorStorage.
     /// </summary>
-    internal static unsafe std._Vector_val_PayStub* InitPayStubVectorStorage(std._Vector_val_PayStub* self)
+    internal static unsafe std._Vector_val_PayStub* InitPayStubVectorStorage(std._Vector_val_PayStub* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
     /// <summary>
-    /// Like WrapLinkedTransactionAllocator, this ignores _Right and returns self unchanged.
+    /// Like WrapLinkedTransactionAllocator, this ignores _Right and returns allocator unchanged.
     /// </summary>
-    internal static unsafe std._Wrap_alloc_PayStub* WrapPayStubAllocator(std._Wrap_alloc_PayStub* self, std.allocator_PayStub* _Right)
+    internal static unsafe std._Wrap_alloc_PayStub* WrapPayStubAllocator(std._Wrap_alloc_PayStub* allocator, std.allocator_PayStub* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_PaySchedule* InitPayScheduleVectorStorage(std._Vector_val_PaySchedule* self)
+    internal static unsafe std._Vector_val_PaySchedule* InitPayScheduleVectorStorage(std._Vector_val_PaySchedule* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_PaySchedule* WrapPayScheduleAllocator(std._Wrap_alloc_PaySchedule* self, std.allocator_PaySchedule* _Right)
+    internal static unsafe std._Wrap_alloc_PaySchedule* WrapPayScheduleAllocator(std._Wrap_alloc_PaySchedule* allocator, std.allocator_PaySchedule* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_WorkLocation* InitWorkLocationVectorStorage(std._Vector_val_WorkLocation* self)
+    internal static unsafe std._Vector_val_WorkLocation* InitWorkLocationVectorStorage(std._Vector_val_WorkLocation* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_WorkLocation* WrapWorkLocationAllocator(std._Wrap_alloc_WorkLocation* self, std.allocator_WorkLocation* _Right)
+    internal static unsafe std._Wrap_alloc_WorkLocation* WrapWorkLocationAllocator(std._Wrap_alloc_WorkLocation* allocator, std.allocator_WorkLocation* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_SuperFund* InitSuperFundVectorStorage(std._Vector_val_SuperFund* self)
+    internal static unsafe std._Vector_val_SuperFund* InitSuperFundVectorStorage(std._Vector_val_SuperFund* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_SuperFund* WrapSuperFundAllocator(std._Wrap_alloc_SuperFund* self, std.allocator_SuperFund* _Right)
+    internal static unsafe std._Wrap_alloc_SuperFund* WrapSuperFundAllocator(std._Wrap_alloc_SuperFund* allocator, std.allocator_SuperFund* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_PayrollCalendar* InitPayrollCalendarVectorStorage(std._Vector_val_PayrollCalendar* self)
+    internal static unsafe std._Vector_val_PayrollCalendar* InitPayrollCalendarVectorStorage(std._Vector_val_PayrollCalendar* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_PayrollCalendar* WrapPayrollCalendarAllocator(std._Wrap_alloc_PayrollCalendar* self, std.allocator_PayrollCalendar* _Right)
+    internal static unsafe std._Wrap_alloc_PayrollCalendar* WrapPayrollCalendarAllocator(std._Wrap_alloc_PayrollCalendar* allocator, std.allocator_PayrollCalendar* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_PayItem* InitPayItemVectorStorage(std._Vector_val_PayItem* self)
+    internal static unsafe std._Vector_val_PayItem* InitPayItemVectorStorage(std._Vector_val_PayItem* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_PayItem* WrapPayItemAllocator(std._Wrap_alloc_PayItem* self, std.allocator_PayItem* _Right)
+    internal static unsafe std._Wrap_alloc_PayItem* WrapPayItemAllocator(std._Wrap_alloc_PayItem* allocator, std.allocator_PayItem* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_User* InitUserVectorStorage(std._Vector_val_User* self)
+    internal static unsafe std._Vector_val_User* InitUserVectorStorage(std._Vector_val_User* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_User* WrapUserAllocator(std._Wrap_alloc_User* self, std.allocator_User* _Right)
+    internal static unsafe std._Wrap_alloc_User* WrapUserAllocator(std._Wrap_alloc_User* allocator, std.allocator_User* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_TaxRate* InitTaxRateVectorStorage(std._Vector_val_TaxRate* self)
+    internal static unsafe std._Vector_val_TaxRate* InitTaxRateVectorStorage(std._Vector_val_TaxRate* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_TaxRate* WrapTaxRateAllocator(std._Wrap_alloc_TaxRate* self, std.allocator_TaxRate* _Right)
+    internal static unsafe std._Wrap_alloc_TaxRate* WrapTaxRateAllocator(std._Wrap_alloc_TaxRate* allocator, std.allocator_TaxRate* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Organisation* InitOrganisationVectorStorage(std._Vector_val_Organisation* self)
+    internal static unsafe std._Vector_val_Organisation* InitOrganisationVectorStorage(std._Vector_val_Organisation* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Organisation* WrapOrganisationAllocator(std._Wrap_alloc_Organisation* self, std.allocator_Organisation* _Right)
+    internal static unsafe std._Wrap_alloc_Organisation* WrapOrganisationAllocator(std._Wrap_alloc_Organisation* allocator, std.allocator_Organisation* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_ManualJournal* InitManualJournalVectorStorage(std._Vector_val_ManualJournal* self)
+    internal static unsafe std._Vector_val_ManualJournal* InitManualJournalVectorStorage(std._Vector_val_ManualJournal* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_ManualJournal* WrapManualJournalAllocator(std._Wrap_alloc_ManualJournal* self, std.allocator_ManualJournal* _Right)
+    internal static unsafe std._Wrap_alloc_ManualJournal* WrapManualJournalAllocator(std._Wrap_alloc_ManualJournal* allocator, std.allocator_ManualJournal* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Journal* InitJournalVectorStorage(std._Vector_val_Journal* self)
+    internal static unsafe std._Vector_val_Journal* InitJournalVectorStorage(std._Vector_val_Journal* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Journal* WrapJournalAllocator(std._Wrap_alloc_Journal* self, std.allocator_Journal* _Right)
+    internal static unsafe std._Wrap_alloc_Journal* WrapJournalAllocator(std._Wrap_alloc_Journal* allocator, std.allocator_Journal* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Item* InitItemVectorStorage(std._Vector_val_Item* self)
+    internal static unsafe std._Vector_val_Item* InitItemVectorStorage(std._Vector_val_Item* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Item* WrapItemAllocator(std._Wrap_alloc_Item* self, std.allocator_Item* _Right)
+    internal static unsafe std._Wrap_alloc_Item* WrapItemAllocator(std._Wrap_alloc_Item* allocator, std.allocator_Item* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_PurchaseOrder* InitPurchaseOrderVectorStorage(std._Vector_val_PurchaseOrder* self)
+    internal static unsafe std._Vector_val_PurchaseOrder* InitPurchaseOrderVectorStorage(std._Vector_val_PurchaseOrder* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_PurchaseOrder* WrapPurchaseOrderAllocator(std._Wrap_alloc_PurchaseOrder* self, std.allocator_PurchaseOrder* _Right)
+    internal static unsafe std._Wrap_alloc_PurchaseOrder* WrapPurchaseOrderAllocator(std._Wrap_alloc_PurchaseOrder* allocator, std.allocator_PurchaseOrder* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Invoice* InitInvoiceVectorStorage(std._Vector_val_Invoice* self)
+    internal static unsafe std._Vector_val_Invoice* InitInvoiceVectorStorage(std._Vector_val_Invoice* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Invoice* WrapInvoiceAllocator(std._Wrap_alloc_Invoice* self, std.allocator_Invoice* _Right)
+    internal static unsafe std._Wrap_alloc_Invoice* WrapInvoiceAllocator(std._Wrap_alloc_Invoice* allocator, std.allocator_Invoice* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_ExpenseClaim* InitExpenseClaimVectorStorage(std._Vector_val_ExpenseClaim* self)
+    internal static unsafe std._Vector_val_ExpenseClaim* InitExpenseClaimVectorStorage(std._Vector_val_ExpenseClaim* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_ExpenseClaim* WrapExpenseClaimAllocator(std._Wrap_alloc_ExpenseClaim* self, std.allocator_ExpenseClaim* _Right)
+    internal static unsafe std._Wrap_alloc_ExpenseClaim* WrapExpenseClaimAllocator(std._Wrap_alloc_ExpenseClaim* allocator, std.allocator_ExpenseClaim* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Employee* InitEmployeeVectorStorage(std._Vector_val_Employee* self)
+    internal static unsafe std._Vector_val_Employee* InitEmployeeVectorStorage(std._Vector_val_Employee* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Employee* WrapEmployeeAllocator(std._Wrap_alloc_Employee* self, std.allocator_Employee* _Right)
+    internal static unsafe std._Wrap_alloc_Employee* WrapEmployeeAllocator(std._Wrap_alloc_Employee* allocator, std.allocator_Employee* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Currency* InitCurrencyVectorStorage(std._Vector_val_Currency* self)
+    internal static unsafe std._Vector_val_Currency* InitCurrencyVectorStorage(std._Vector_val_Currency* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Currency* WrapCurrencyAllocator(std._Wrap_alloc_Currency* self, std.allocator_Currency* _Right)
+    internal static unsafe std._Wrap_alloc_Currency* WrapCurrencyAllocator(std._Wrap_alloc_Currency* allocator, std.allocator_Currency* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_Contact* InitContactVectorStorage(std._Vector_val_Contact* self)
+    internal static unsafe std._Vector_val_Contact* InitContactVectorStorage(std._Vector_val_Contact* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_Contact* WrapContactAllocator(std._Wrap_alloc_Contact* self, std.allocator_Contact* _Right)
+    internal static unsafe std._Wrap_alloc_Contact* WrapContactAllocator(std._Wrap_alloc_Contact* allocator, std.allocator_Contact* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_BrandingTheme* InitBrandingThemeVectorStorage(std._Vector_val_BrandingTheme* self)
+    internal static unsafe std._Vector_val_BrandingTheme* InitBrandingThemeVectorStorage(std._Vector_val_BrandingTheme* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_BrandingTheme* WrapBrandingThemeAllocator(std._Wrap_alloc_BrandingTheme* self, std.allocator_BrandingTheme* _Right)
+    internal static unsafe std._Wrap_alloc_BrandingTheme* WrapBrandingThemeAllocator(std._Wrap_alloc_BrandingTheme* allocator, std.allocator_BrandingTheme* _Right)
     {
-        return self;
+        return allocator;
     }
 
-    internal static unsafe std._Vector_val_BankTransaction* InitBankTransactionVectorStorage(std._Vector_val_BankTransaction* self)
+    internal static unsafe std._Vector_val_BankTransaction* InitBankTransactionVectorStorage(std._Vector_val_BankTransaction* values)
     {
-        *(int*)self = 0;
-        *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 8) = 0;
-        return self;
+        *(int*)values = 0;
+        *(int*)((nint)values + 4) = 0;
+        *(int*)((nint)values + 8) = 0;
+        return values;
     }
 
-    internal static unsafe std._Wrap_alloc_BankTransaction* WrapBankTransactionAllocator(std._Wrap_alloc_BankTransaction* self, std.allocator_BankTransaction* _Right)
+    internal static unsafe std._Wrap_alloc_BankTransaction* WrapBankTransactionAllocator(std._Wrap_alloc_BankTransaction* allocator, std.allocator_BankTransaction* _Right)
     {
-        return self;
+        return allocator;
     }
 
     /// <summary>
-    /// Assignment that leaves self unchanged and never reads other. Both values stay as they were,
-    /// and self is returned so assignments can be chained.
+    /// Assignment that leaves allocator unchanged and never reads other. Both values stay as they were,
+    /// and allocator is returned so assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_LinkedTransaction* AssignLinkedTransactionAllocator(std.allocator_LinkedTransaction* self, std.allocator_LinkedTransaction* other)
+    internal static unsafe std.allocator_LinkedTransaction* AssignLinkedTransactionAllocator(std.allocator_LinkedTransaction* allocator, std.allocator_LinkedTransaction* other)
     {
-        return self;
+        return allocator;
     }
 
     /// <summary>
-    /// Same assignment that does nothing except return self, as in AssignLinkedTransactionAllocator.
+    /// Same assignment that does nothing except return allocator, as in AssignLinkedTransactionAllocator.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_PayStub* AssignPayStubAllocator(std.allocator_PayStub* self, std.allocator_PayStub* other)
+    internal static unsafe std.allocator_PayStub* AssignPayStubAllocator(std.allocator_PayStub* allocator, std.allocator_PayStub* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_PaySchedule* AssignPayScheduleAllocator(std.allocator_PaySchedule* self, std.allocator_PaySchedule* other)
+    internal static unsafe std.allocator_PaySchedule* AssignPayScheduleAllocator(std.allocator_PaySchedule* allocator, std.allocator_PaySchedule* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_WorkLocation* AssignWorkLocationAllocator(std.allocator_WorkLocation* self, std.allocator_WorkLocation* other)
+    internal static unsafe std.allocator_WorkLocation* AssignWorkLocationAllocator(std.allocator_WorkLocation* allocator, std.allocator_WorkLocation* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_SuperFund* AssignSuperFundAllocator(std.allocator_SuperFund* self, std.allocator_SuperFund* other)
+    internal static unsafe std.allocator_SuperFund* AssignSuperFundAllocator(std.allocator_SuperFund* allocator, std.allocator_SuperFund* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_PayrollCalendar* AssignPayrollCalendarAllocator(std.allocator_PayrollCalendar* self, std.allocator_PayrollCalendar* other)
+    internal static unsafe std.allocator_PayrollCalendar* AssignPayrollCalendarAllocator(std.allocator_PayrollCalendar* allocator, std.allocator_PayrollCalendar* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_PayItem* AssignPayItemAllocator(std.allocator_PayItem* self, std.allocator_PayItem* other)
+    internal static unsafe std.allocator_PayItem* AssignPayItemAllocator(std.allocator_PayItem* allocator, std.allocator_PayItem* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_User* AssignUserAllocator(std.allocator_User* self, std.allocator_User* other)
+    internal static unsafe std.allocator_User* AssignUserAllocator(std.allocator_User* allocator, std.allocator_User* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_TaxRate* AssignTaxRateAllocator(std.allocator_TaxRate* self, std.allocator_TaxRate* other)
+    internal static unsafe std.allocator_TaxRate* AssignTaxRateAllocator(std.allocator_TaxRate* allocator, std.allocator_TaxRate* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Organisation* AssignOrganisationAllocator(std.allocator_Organisation* self, std.allocator_Organisation* other)
+    internal static unsafe std.allocator_Organisation* AssignOrganisationAllocator(std.allocator_Organisation* allocator, std.allocator_Organisation* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_ManualJournal* AssignManualJournalAllocator(std.allocator_ManualJournal* self, std.allocator_ManualJournal* other)
+    internal static unsafe std.allocator_ManualJournal* AssignManualJournalAllocator(std.allocator_ManualJournal* allocator, std.allocator_ManualJournal* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Journal* AssignJournalAllocator(std.allocator_Journal* self, std.allocator_Journal* other)
+    internal static unsafe std.allocator_Journal* AssignJournalAllocator(std.allocator_Journal* allocator, std.allocator_Journal* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Item* AssignItemAllocator(std.allocator_Item* self, std.allocator_Item* other)
+    internal static unsafe std.allocator_Item* AssignItemAllocator(std.allocator_Item* allocator, std.allocator_Item* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_PurchaseOrder* AssignPurchaseOrderAllocator(std.allocator_PurchaseOrder* self, std.allocator_PurchaseOrder* other)
+    internal static unsafe std.allocator_PurchaseOrder* AssignPurchaseOrderAllocator(std.allocator_PurchaseOrder* allocator, std.allocator_PurchaseOrder* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Invoice* AssignInvoiceAllocator(std.allocator_Invoice* self, std.allocator_Invoice* other)
+    internal static unsafe std.allocator_Invoice* AssignInvoiceAllocator(std.allocator_Invoice* allocator, std.allocator_Invoice* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_ExpenseClaim* AssignExpenseClaimAllocator(std.allocator_ExpenseClaim* self, std.allocator_ExpenseClaim* other)
+    internal static unsafe std.allocator_ExpenseClaim* AssignExpenseClaimAllocator(std.allocator_ExpenseClaim* allocator, std.allocator_ExpenseClaim* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Employee* AssignEmployeeAllocator(std.allocator_Employee* self, std.allocator_Employee* other)
+    internal static unsafe std.allocator_Employee* AssignEmployeeAllocator(std.allocator_Employee* allocator, std.allocator_Employee* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Currency* AssignCurrencyAllocator(std.allocator_Currency* self, std.allocator_Currency* other)
+    internal static unsafe std.allocator_Currency* AssignCurrencyAllocator(std.allocator_Currency* allocator, std.allocator_Currency* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_Contact* AssignContactAllocator(std.allocator_Contact* self, std.allocator_Contact* other)
+    internal static unsafe std.allocator_Contact* AssignContactAllocator(std.allocator_Contact* allocator, std.allocator_Contact* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_BrandingTheme* AssignBrandingThemeAllocator(std.allocator_BrandingTheme* self, std.allocator_BrandingTheme* other)
+    internal static unsafe std.allocator_BrandingTheme* AssignBrandingThemeAllocator(std.allocator_BrandingTheme* allocator, std.allocator_BrandingTheme* other)
     {
-        return self;
+        return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_BankTransaction* AssignBankTransactionAllocator(std.allocator_BankTransaction* self, std.allocator_BankTransaction* other)
+    internal static unsafe std.allocator_BankTransaction* AssignBankTransactionAllocator(std.allocator_BankTransaction* allocator, std.allocator_BankTransaction* other)
     {
-        return self;
+        return allocator;
     }
 
     /// <summary>
@@ -798,14 +798,14 @@ internal partial class Module1
             }
 
             // The flag becomes true only once the copy has returned. If CopyConstructLinkedTransaction throws, this line is
-            // never reached and the finally block runs its cleanup before the exception moves on
-            // to the caller.
+            // never reached and the finally block calls the placement delete (a no-op) before the
+            // exception moves on to the caller.
             constructed = true;
         }
         finally
         {
-            // The cleanup runs only on the exceptional path. On a normal return the storage now
-            // holds a live record and is left untouched, so the caller owns it from here on.
+            // The placement delete is called only on the exceptional path, and frees nothing. On a normal
+            // return the storage now holds a live record, so the caller owns it from here on.
             if (!constructed)
             {
                 delete(original, _Ptr);
@@ -814,7 +814,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pass-through as one.
+    /// Same pass-through as ForwardLinkedTransactionArg.
     /// </summary>
     internal static unsafe LinkedTransaction* ForwardLinkedTransactionArgAlt(LinkedTransaction* _Arg)
     {
@@ -822,7 +822,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same steps as ConstructLinkedTransactionViaAllocator, including the null skip and the cleanup on failure. Keep the two in step
+    /// Same steps as ConstructLinkedTransactionViaAllocator, including the null skip and the no-op placement delete on failure. Keep the two in step
     /// if either one changes.
     /// </summary>
     internal static unsafe void ConstructLinkedTransactionViaAllocatorAlt(std.allocator_LinkedTransaction* _Al, LinkedTransaction* _Ptr, LinkedTransaction* value)
@@ -859,7 +859,7 @@ internal partial class Module1
 
     /// <summary>
     /// The PayStub form of the guarded copy: CopyConstructPayStub fills _Ptr from value. The null skip and the
-    /// cleanup on failure work as in ConstructLinkedTransactionViaAllocator.
+    /// no-op placement delete on failure work as in ConstructLinkedTransactionViaAllocator.
     /// </summary>
     internal static unsafe void ConstructPayStubViaAllocator(std.allocator_PayStub* _Al, PayStub* _Ptr, PayStub* value)
     {
@@ -1420,9 +1420,9 @@ internal partial class Module1
     /// Destroys a BrandingTheme in place, strings from 100 down to 4 (the layout CopyConstructBrandingTheme copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyBrandingTheme(BrandingTheme* a)
+    internal static unsafe void DestroyBrandingTheme(BrandingTheme* brandingTheme)
     {
-        DestroyRecord((byte*)a, 124);
+        DestroyRecord((byte*)brandingTheme, 124);
     }
 
     /// <summary>
@@ -1835,134 +1835,134 @@ internal partial class Module1
     /// Destroys a WorkLocation in place, strings from 196 down to 4 (the layout CopyConstructWorkLocation copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyWorkLocation(WorkLocation* a)
+    internal static unsafe void DestroyWorkLocation(WorkLocation* workLocation)
     {
-        DestroyRecord((byte*)a, 220);
+        DestroyRecord((byte*)workLocation, 220);
     }
 
     /// <summary>
     /// Destroys a SuperFund in place, strings from 244 down to 4 (the layout CopyConstructSuperFund copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void DestroySuperFund(SuperFund* a)
+    internal static unsafe void DestroySuperFund(SuperFund* superFund)
     {
-        DestroyRecord((byte*)a, 268);
+        DestroyRecord((byte*)superFund, 268);
     }
 
     /// <summary>
     /// Destroys a PayrollCalendar in place, strings from 124 down to 4 (the layout CopyConstructPayrollCalendar copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyPayrollCalendar(PayrollCalendar* a)
+    internal static unsafe void DestroyPayrollCalendar(PayrollCalendar* payrollCalendar)
     {
-        DestroyRecord((byte*)a, 148);
+        DestroyRecord((byte*)payrollCalendar, 148);
     }
 
     /// <summary>
     /// Destroys a PayItem in place, strings from 52 down to 4 (the layout CopyConstructPayItem copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void DestroyPayItem(PayItem* a)
+    internal static unsafe void DestroyPayItem(PayItem* payItem)
     {
-        DestroyRecord((byte*)a, 76);
+        DestroyRecord((byte*)payItem, 76);
     }
 
     /// <summary>
     /// Destroys a TaxRate in place, strings from 268 down to 4 (the layout CopyConstructTaxRate copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void DestroyTaxRate(TaxRate* a)
+    internal static unsafe void DestroyTaxRate(TaxRate* taxRate)
     {
-        DestroyRecord((byte*)a, 292);
+        DestroyRecord((byte*)taxRate, 292);
     }
 
     /// <summary>
     /// Destroys an Organisation in place, strings from 532 down to 4 (the layout CopyConstructOrganisation copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyOrganisation(Organisation* a)
+    internal static unsafe void DestroyOrganisation(Organisation* organisation)
     {
-        DestroyRecord((byte*)a, 556);
+        DestroyRecord((byte*)organisation, 556);
     }
 
     /// <summary>
     /// Destroys a ManualJournal in place, strings from 124 down to 4 (the layout CopyConstructManualJournal copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyManualJournal(ManualJournal* a)
+    internal static unsafe void DestroyManualJournal(ManualJournal* manualJournal)
     {
-        DestroyRecord((byte*)a, 148);
+        DestroyRecord((byte*)manualJournal, 148);
     }
 
     /// <summary>
     /// Destroys a Journal in place, strings from 124 down to 4 (the layout CopyConstructJournal copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void DestroyJournal(Journal* a)
+    internal static unsafe void DestroyJournal(Journal* journal)
     {
-        DestroyRecord((byte*)a, 148);
+        DestroyRecord((byte*)journal, 148);
     }
 
     /// <summary>
     /// Destroys an Item in place, strings from 292 down to 4 (the layout CopyConstructItem copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void DestroyItem(Item* a)
+    internal static unsafe void DestroyItem(Item* item)
     {
-        DestroyRecord((byte*)a, 316);
+        DestroyRecord((byte*)item, 316);
     }
 
     /// <summary>
     /// Destroys a PurchaseOrder in place, strings from 1300 down to 4 (the layout CopyConstructPurchaseOrder copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyPurchaseOrder(PurchaseOrder* a)
+    internal static unsafe void DestroyPurchaseOrder(PurchaseOrder* purchaseOrder)
     {
-        DestroyRecord((byte*)a, 1324);
+        DestroyRecord((byte*)purchaseOrder, 1324);
     }
 
     /// <summary>
     /// Destroys an Invoice in place, strings from 1348 down to 4 (the layout CopyConstructInvoice copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void DestroyInvoice(Invoice* a)
+    internal static unsafe void DestroyInvoice(Invoice* invoice)
     {
-        DestroyRecord((byte*)a, 1372);
+        DestroyRecord((byte*)invoice, 1372);
     }
 
     /// <summary>
     /// Destroys an ExpenseClaim in place, strings from 388 down to 4 (the layout CopyConstructExpenseClaim copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyExpenseClaim(ExpenseClaim* a)
+    internal static unsafe void DestroyExpenseClaim(ExpenseClaim* expenseClaim)
     {
-        DestroyRecord((byte*)a, 412);
+        DestroyRecord((byte*)expenseClaim, 412);
     }
 
     /// <summary>
     /// Destroys an Employee in place, strings from 172 down to 4 (the layout CopyConstructEmployee copies); nothing
     /// is freed.
     /// </summary>
-    internal static unsafe void DestroyEmployee(Employee* a)
+    internal static unsafe void DestroyEmployee(Employee* employee)
     {
-        DestroyRecord((byte*)a, 196);
+        DestroyRecord((byte*)employee, 196);
     }
 
     /// <summary>
     /// Destroys a Currency in place, strings from 52 down to 4 (the layout CopyConstructCurrency copies); nothing is
     /// freed.
     /// </summary>
-    internal static unsafe void DestroyCurrency(Currency* a)
+    internal static unsafe void DestroyCurrency(Currency* currency)
     {
-        DestroyRecord((byte*)a, 76);
+        DestroyRecord((byte*)currency, 76);
     }
 
     /// <summary>
     /// Destroys a BankTransaction in place, strings from 1132 down to 4 (the layout CopyConstructBankTransaction copies);
     /// nothing is freed.
     /// </summary>
-    internal static unsafe void DestroyBankTransaction(BankTransaction* a)
+    internal static unsafe void DestroyBankTransaction(BankTransaction* bankTransaction)
     {
-        DestroyRecord((byte*)a, 1156);
+        DestroyRecord((byte*)bankTransaction, 1156);
     }
 }

@@ -1,90 +1,90 @@
 internal partial class Module1
 {
-    internal static unsafe std.allocator_wchar_t* CopyWideCharAllocator(std.allocator_wchar_t* a, std.allocator_wchar_t* _Al)
+    internal static unsafe std.allocator_wchar_t* CopyWideCharAllocator(std.allocator_wchar_t* allocator, std.allocator_wchar_t* _Al)
     {
-        return a;
+        return allocator;
     }
 
-    internal static unsafe std._Wrap_alloc_wchar_t* WrapWideCharAllocator(std._Wrap_alloc_wchar_t* a, std.allocator_wchar_t* _Right)
+    internal static unsafe std._Wrap_alloc_wchar_t* WrapWideCharAllocator(std._Wrap_alloc_wchar_t* allocator, std.allocator_wchar_t* _Right)
     {
-        return a;
+        return allocator;
     }
 
-    internal static unsafe std._String_val_char* StringPairValues(std._Compressed_pair_char* a)
+    internal static unsafe std._String_val_char* StringPairValues(std._Compressed_pair_char* pair)
     {
-        return (std._String_val_char*)a;
+        return (std._String_val_char*)pair;
     }
 
-    internal static unsafe std._String_val_char* StringPairValuesConst(std._Compressed_pair_char* a)
+    internal static unsafe std._String_val_char* StringPairValuesConst(std._Compressed_pair_char* pair)
     {
-        return (std._String_val_char*)a;
+        return (std._String_val_char*)pair;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringConstIteratorEquals(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right)
+    internal static unsafe bool StringConstIteratorEquals(std._String_const_iterator_char* iterator, std._String_const_iterator_char* _Right)
     {
-        return *(int*)a == *(int*)_Right;
+        return *(int*)iterator == *(int*)_Right;
     }
 
-    internal static unsafe std._String_const_iterator_char* InitStringConstIterator(std._String_const_iterator_char* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std._String_const_iterator_char* InitStringConstIterator(std._String_const_iterator_char* iterator, sbyte* _Parg, std._Container_base0* _Pstring)
     {
-        *(int*)a = (int)_Parg;
-        return a;
+        *(int*)iterator = (int)_Parg;
+        return iterator;
     }
 
-    internal static unsafe std._String_iterator_char* StringIteratorAdvanceBy(std._String_iterator_char* a, int _Off)
+    internal static unsafe std._String_iterator_char* StringIteratorAdvanceBy(std._String_iterator_char* iterator, int _Off)
     {
-        *(int*)a += _Off;
-        return a;
+        *(int*)iterator += _Off;
+        return iterator;
     }
 
-    internal static unsafe uint WideStringMaxSize(std.basic_wstring* a)
+    internal static unsafe uint WideStringMaxSize(std.basic_wstring* str)
     {
         return 2147483646u;
     }
 
-    internal static unsafe uint StringMaxSize(std.basic_string* a)
+    internal static unsafe uint StringMaxSize(std.basic_string* str)
     {
         return 4294967294u;
     }
 
-    internal static unsafe void DeallocateWideChars(std.allocator_wchar_t* a, char* _Ptr, uint _Count)
+    internal static unsafe void DeallocateWideChars(std.allocator_wchar_t* allocator, char* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 2u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_wchar_t* AssignWideCharAllocator(std.allocator_wchar_t* a, std.allocator_wchar_t* A_0)
+    internal static unsafe std.allocator_wchar_t* AssignWideCharAllocator(std.allocator_wchar_t* allocator, std.allocator_wchar_t* other)
     {
-        return a;
+        return allocator;
     }
 
-    internal static unsafe void DeallocateChars(std.allocator_char* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe void DeallocateChars(std.allocator_char* allocator, sbyte* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 1u);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.allocator_char* AssignCharAllocator(std.allocator_char* a, std.allocator_char* A_0)
+    internal static unsafe std.allocator_char* AssignCharAllocator(std.allocator_char* allocator, std.allocator_char* other)
     {
-        return a;
+        return allocator;
     }
 
-    internal static unsafe std.less_string* JsonObjectComparePairComparator(std._Compressed_pair_object* a)
+    internal static unsafe std.less_string* JsonObjectComparePairComparator(std._Compressed_pair_object* pair)
     {
-        return (std.less_string*)a;
+        return (std.less_string*)pair;
     }
 
-    internal static unsafe std._Wrap_alloc_Tree_node_object* JsonObjectAllocPairAllocator(std._Compressed_pair_Tree_val_object* a)
+    internal static unsafe std._Wrap_alloc_Tree_node_object* JsonObjectAllocPairAllocator(std._Compressed_pair_Tree_val_object* pair)
     {
-        return (std._Wrap_alloc_Tree_node_object*)a;
+        return (std._Wrap_alloc_Tree_node_object*)pair;
     }
 
-    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIterator(std._Tree_const_iterator_object* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIterator(std._Tree_const_iterator_object* iterator)
     {
-        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)iterator;
         InitJsonObjectIteratorBase(_Pfinal);
-        return a;
+        return iterator;
     }
 
     /// <summary>
@@ -106,19 +106,19 @@ internal partial class Module1
         return (std._Tree_node_object**)_Pnode;
     }
 
-    internal static unsafe void DeallocateJsonObjectNodes(std.allocator_Tree_node_object* a, std._Tree_node_object* _Ptr, uint _Count)
+    internal static unsafe void DeallocateJsonObjectNodes(std.allocator_Tree_node_object* allocator, std._Tree_node_object* _Ptr, uint _Count)
     {
         DeallocateElements(_Ptr, _Count, 56u);
     }
 
-    internal static unsafe uint* JsonObjectSizeSlot(std._Tree_comp_alloc_object* a)
+    internal static unsafe uint* JsonObjectSizeSlot(std._Tree_comp_alloc_object* tree)
     {
-        return (uint*)((byte*)a + 4);
+        return (uint*)((byte*)tree + 4);
     }
 
-    internal static unsafe std._Tree_node_object** JsonObjectHeadSlot(std._Tree_comp_alloc_object* a)
+    internal static unsafe std._Tree_node_object** JsonObjectHeadSlot(std._Tree_comp_alloc_object* tree)
     {
-        return (std._Tree_node_object**)a;
+        return (std._Tree_node_object**)tree;
     }
 
     internal static unsafe sbyte* JsonObjectNodeIsNil(std._Tree_node_object* _Pnode)
@@ -135,14 +135,14 @@ internal partial class Module1
     /// Follows the stored head-node pointer and returns the address of that node's link at byte 4;
     /// the next method uses the link at byte 8.
     /// </summary>
-    internal static unsafe std._Tree_node_object** JsonObjectRoot(std._Tree_object* a)
+    internal static unsafe std._Tree_node_object** JsonObjectRoot(std._Tree_object* tree)
     {
-        return (std._Tree_node_object**)(*(int*)a + 4);
+        return (std._Tree_node_object**)(*(int*)tree + 4);
     }
 
-    internal static unsafe std._Tree_node_object** JsonObjectRightmost(std._Tree_object* a)
+    internal static unsafe std._Tree_node_object** JsonObjectRightmost(std._Tree_object* tree)
     {
-        return (std._Tree_node_object**)(*(int*)a + 8);
+        return (std._Tree_node_object**)(*(int*)tree + 8);
     }
 
     internal static unsafe uint JsonValueAllocatorMaxSizeStatic(std.allocator_value* _Al)
@@ -150,32 +150,32 @@ internal partial class Module1
         return 268435455u;
     }
 
-    internal static unsafe uint WideCharAllocatorMaxSize(std._Wrap_alloc_wchar_t* a, std._Nil A_0)
+    internal static unsafe uint WideCharAllocatorMaxSize(std._Wrap_alloc_wchar_t* allocator, std._Nil tag)
     {
         return 2147483647u;
     }
 
-    internal static unsafe char* AllocateWideChars(std._Wrap_alloc_wchar_t* a, uint _Count)
+    internal static unsafe char* AllocateWideChars(std._Wrap_alloc_wchar_t* allocator, uint _Count)
     {
         return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe void StringConstIteratorCompat(std._String_const_iterator_char* a, std._String_const_iterator_char* A_0)
+    internal static unsafe void StringConstIteratorCompat(std._String_const_iterator_char* iterator, std._String_const_iterator_char* other)
     {
     }
 
-    internal static unsafe std._String_const_iterator_char* StringConstIteratorAdvanceBy(std._String_const_iterator_char* a, int _Off)
+    internal static unsafe std._String_const_iterator_char* StringConstIteratorAdvanceBy(std._String_const_iterator_char* iterator, int _Off)
     {
-        *(int*)a += _Off;
-        return a;
+        *(int*)iterator += _Off;
+        return iterator;
     }
 
-    internal static unsafe uint CharAllocatorMaxSize(std._Wrap_alloc_char* a, std._Nil A_0)
+    internal static unsafe uint CharAllocatorMaxSize(std._Wrap_alloc_char* allocator, std._Nil tag)
     {
-        return 4294967295u;
+        return uint.MaxValue;
     }
 
-    internal static unsafe sbyte* AllocateChars(std._Wrap_alloc_char* a, uint _Count)
+    internal static unsafe sbyte* AllocateChars(std._Wrap_alloc_char* allocator, uint _Count)
     {
         return (sbyte*)AllocateElements(_Count, 1u, true);
     }
@@ -190,17 +190,17 @@ internal partial class Module1
         return (sbyte*)((byte*)_Pnode + 12);
     }
 
-    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodes(std._Wrap_alloc_Tree_node_object* a, uint _Count)
+    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodes(std._Wrap_alloc_Tree_node_object* allocator, uint _Count)
     {
         return (std._Tree_node_object*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe std._Tree_val_object* JsonObjectTreeValues(std._Tree_comp_alloc_object* a)
+    internal static unsafe std._Tree_val_object* JsonObjectTreeValues(std._Tree_comp_alloc_object* tree)
     {
-        return (std._Tree_val_object*)a;
+        return (std._Tree_val_object*)tree;
     }
 
-    internal static unsafe uint JsonValueAllocatorMaxSizeOf(std.allocator_value* a)
+    internal static unsafe uint JsonValueAllocatorMaxSizeOf(std.allocator_value* allocator)
     {
         return 268435455u;
     }
@@ -212,37 +212,37 @@ internal partial class Module1
 
     internal static unsafe uint CharAllocatorMaxSizeStatic(std.allocator_char* _Al)
     {
-        return 4294967295u;
+        return uint.MaxValue;
     }
 
-    internal static unsafe char* AllocateWideCharsRaw(std.allocator_wchar_t* a, uint _Count)
+    internal static unsafe char* AllocateWideCharsRaw(std.allocator_wchar_t* allocator, uint _Count)
     {
         return (char*)AllocateElements(_Count, 2u, true);
     }
 
-    internal static unsafe sbyte* AllocateCharsRaw(std.allocator_char* a, uint _Count)
+    internal static unsafe sbyte* AllocateCharsRaw(std.allocator_char* allocator, uint _Count)
     {
         return (sbyte*)AllocateElements(_Count, 1u, true);
     }
 
-    internal static unsafe std._Tree_val_object* JsonObjectAllocPairValues(std._Compressed_pair_Tree_val_object* a)
+    internal static unsafe std._Tree_val_object* JsonObjectAllocPairValues(std._Compressed_pair_Tree_val_object* pair)
     {
-        return (std._Tree_val_object*)a;
+        return (std._Tree_val_object*)pair;
     }
 
-    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodesRaw(std.allocator_Tree_node_object* a, uint _Count)
+    internal static unsafe std._Tree_node_object* AllocateJsonObjectNodesRaw(std.allocator_Tree_node_object* allocator, uint _Count)
     {
         return (std._Tree_node_object*)AllocateElements(_Count, 56u, true);
     }
 
-    internal static unsafe uint WideCharAllocatorMaxSizeOf(std.allocator_wchar_t* a)
+    internal static unsafe uint WideCharAllocatorMaxSizeOf(std.allocator_wchar_t* allocator)
     {
         return 2147483647u;
     }
 
-    internal static unsafe uint CharAllocatorMaxSizeOf(std.allocator_char* a)
+    internal static unsafe uint CharAllocatorMaxSizeOf(std.allocator_char* allocator)
     {
-        return 4294967295u;
+        return uint.MaxValue;
     }
 
     /// <summary>
@@ -255,9 +255,9 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe std.allocator_pair_string_value* RebindJsonObjectEntryAllocator(std.allocator_pair_string_value* a, std.allocator_Tree_node_object* A_0)
+    internal static unsafe std.allocator_pair_string_value* RebindJsonObjectEntryAllocator(std.allocator_pair_string_value* allocator, std.allocator_Tree_node_object* other)
     {
-        return a;
+        return allocator;
     }
 
     internal static unsafe std._Wrap_alloc_char* ForwardWrappedCharAllocator(std._Wrap_alloc_char* _Arg)
@@ -280,20 +280,20 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPair(std._Compressed_pair_value* a, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPair(std._Compressed_pair_value* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
     {
-        *((int*)a + 0) = 0;
-        *((int*)a + 1) = 0;
-        *((int*)a + 2) = 0;
-        return a;
+        *((int*)pair + 0) = 0;
+        *((int*)pair + 1) = 0;
+        *((int*)pair + 2) = 0;
+        return pair;
     }
 
-    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPairAlt(std._Compressed_pair_value* a, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPairAlt(std._Compressed_pair_value* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
     {
-        *((int*)a + 0) = 0;
-        *((int*)a + 1) = 0;
-        *((int*)a + 2) = 0;
-        return a;
+        *((int*)pair + 0) = 0;
+        *((int*)pair + 1) = 0;
+        *((int*)pair + 2) = 0;
+        return pair;
     }
 
     /// <summary>
@@ -324,21 +324,21 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_char* InitStringPair(std._Compressed_pair_char* a, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPair(std._Compressed_pair_char* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
     {
-        *((int*)a + 4) = 0;
-        *((int*)a + 5) = 0;
-        return a;
+        *((int*)pair + 4) = 0;
+        *((int*)pair + 5) = 0;
+        return pair;
     }
 
-    internal static unsafe std._Compressed_pair_char* InitStringPairAlt(std._Compressed_pair_char* a, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPairAlt(std._Compressed_pair_char* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
     {
-        *((int*)a + 4) = 0;
-        *((int*)a + 5) = 0;
-        return a;
+        *((int*)pair + 4) = 0;
+        *((int*)pair + 5) = 0;
+        return pair;
     }
 
-    internal static unsafe void DestroyWideCharPointer(std._Wrap_alloc_wchar_t* a, char** _Ptr)
+    internal static unsafe void DestroyWideCharPointer(std._Wrap_alloc_wchar_t* allocator, char** _Ptr)
     {
     }
 
@@ -347,7 +347,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyCharPointer(std._Wrap_alloc_char* a, sbyte** _Ptr)
+    internal static unsafe void DestroyCharPointer(std._Wrap_alloc_char* allocator, sbyte** _Ptr)
     {
     }
 
@@ -356,11 +356,11 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void ConstructCharPointer(std._Wrap_alloc_char* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void ConstructCharPointer(std._Wrap_alloc_char* allocator, sbyte** _Ptr, sbyte** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
@@ -369,16 +369,16 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* a, std._Tree_node_object** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* allocator, std._Tree_node_object** _Ptr)
     {
     }
 
-    internal static unsafe std._Compressed_pair_object* InitJsonObjectComparePair(std._Compressed_pair_object* a, std._One_then_variadic_args_t __unnamed000, std.less_string* _Val1, std._One_then_variadic_args_t* b, std.allocator_pair_string_value* c)
+    internal static unsafe std._Compressed_pair_object* InitJsonObjectComparePair(std._Compressed_pair_object* pair, std._One_then_variadic_args_t __unnamed000, std.less_string* _Val1, std._One_then_variadic_args_t* innerTag, std.allocator_pair_string_value* allocator)
     {
-        std._One_then_variadic_args_t _Val2 = *b;
-        *(int*)a = 0;
-        *((int*)a + 1) = 0;
-        return a;
+        std._One_then_variadic_args_t _Val2 = *innerTag;
+        *(int*)pair = 0;
+        *((int*)pair + 1) = 0;
+        return pair;
     }
 
     internal static unsafe std.basic_string* JsonObjectEntryKey(std.pair_string_value* _Val)
@@ -408,18 +408,18 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_wchar_t* InitWideStringPair(std._Compressed_pair_wchar_t* a, std._One_then_variadic_args_t __unnamed000, std.allocator_wchar_t* _Val1)
+    internal static unsafe std._Compressed_pair_wchar_t* InitWideStringPair(std._Compressed_pair_wchar_t* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_wchar_t* _Val1)
     {
-        *((int*)a + 4) = 0;
-        *((int*)a + 5) = 0;
-        return a;
+        *((int*)pair + 4) = 0;
+        *((int*)pair + 5) = 0;
+        return pair;
     }
 
-    internal static unsafe void ConstructWideCharPointer(std._Wrap_alloc_wchar_t* a, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointer(std._Wrap_alloc_wchar_t* allocator, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
@@ -433,87 +433,87 @@ internal partial class Module1
         *_Right = _Tmp;
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* a, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
+    internal static unsafe void ConstructJsonObjectNodePointer(std._Wrap_alloc_Tree_node_object* allocator, std._Tree_node_object** _Ptr, std._Tree_node_object** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool JsonObjectKeyLess(std._Tree_object* a, std.basic_string* _Left, std.basic_string* _Right)
+    internal static unsafe bool JsonObjectKeyLess(std._Tree_object* tree, std.basic_string* _Left, std.basic_string* _Right)
     {
         return StringLess(_Left, _Right);
     }
 
-    internal static unsafe uint JsonObjectSize(std._Tree_object* a)
+    internal static unsafe uint JsonObjectSize(std._Tree_object* tree)
     {
-        return (uint)(*(int*)((byte*)a + 4));
+        return (uint)(*(int*)((byte*)tree + 4));
     }
 
-    internal static unsafe std._Vector_val_value* InitJsonValueVectorStorage(std._Vector_val_value* a)
+    internal static unsafe std._Vector_val_value* InitJsonValueVectorStorage(std._Vector_val_value* values)
     {
-        *(int*)a = 0;
-        *((int*)a + 1) = 0;
-        *((int*)a + 2) = 0;
-        return a;
+        *(int*)values = 0;
+        *((int*)values + 1) = 0;
+        *((int*)values + 2) = 0;
+        return values;
     }
 
-    internal static unsafe std._Vector_iterator_value* JsonValueVectorEnd(std.vector_value* a, std._Vector_iterator_value* b)
+    internal static unsafe std._Vector_iterator_value* JsonValueVectorEnd(std.vector_value* vector, std._Vector_iterator_value* result)
     {
-        *(int*)b = *((int*)a + 1);
-        return b;
+        *(int*)result = *((int*)vector + 1);
+        return result;
     }
 
-    internal static unsafe std._String_val_wchar_t* InitWideStringStorage(std._String_val_wchar_t* a)
+    internal static unsafe std._String_val_wchar_t* InitWideStringStorage(std._String_val_wchar_t* values)
     {
-        *((int*)a + 4) = 0;
-        *((int*)a + 5) = 0;
-        return a;
+        *((int*)values + 4) = 0;
+        *((int*)values + 5) = 0;
+        return values;
     }
 
-    internal static unsafe std._String_val_char* InitStringStorage(std._String_val_char* a)
+    internal static unsafe std._String_val_char* InitStringStorage(std._String_val_char* values)
     {
-        *((int*)a + 4) = 0;
-        *((int*)a + 5) = 0;
-        return a;
+        *((int*)values + 4) = 0;
+        *((int*)values + 5) = 0;
+        return values;
     }
 
-    internal static unsafe uint* JsonObjectSizeSlotConst(std._Tree_comp_alloc_object* a)
+    internal static unsafe uint* JsonObjectSizeSlotConst(std._Tree_comp_alloc_object* tree)
     {
-        return (uint*)((byte*)a + 4);
+        return (uint*)((byte*)tree + 4);
     }
 
-    internal static unsafe picojson.value* JsonValueConstIteratorValue(std._Vector_const_iterator_value* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValue(std._Vector_const_iterator_value* iterator)
     {
-        return (picojson.value*)(*(int*)a);
+        return (picojson.value*)(*(int*)iterator);
     }
 
-    internal static unsafe std._Vector_iterator_value* InitJsonValueIterator(std._Vector_iterator_value* a, picojson.value* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_iterator_value* InitJsonValueIterator(std._Vector_iterator_value* iterator, picojson.value* _Parg, std._Container_base0* _Pvector)
     {
-        *(int*)a = (int)_Parg;
-        return a;
+        *(int*)iterator = (int)_Parg;
+        return iterator;
     }
 
     /// <summary>
     /// The gap between two character positions, in bytes.
     /// </summary>
-    internal static unsafe int StringConstIteratorDistance(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right)
+    internal static unsafe int StringConstIteratorDistance(std._String_const_iterator_char* iterator, std._String_const_iterator_char* _Right)
     {
-        return *(int*)a - *(int*)_Right;
+        return *(int*)iterator - *(int*)_Right;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std._Stateless_object* AssignStatelessObject(std._Stateless_object* a, std._Stateless_object* A_0)
+    internal static unsafe std._Stateless_object* AssignStatelessObject(std._Stateless_object* statelessObject, std._Stateless_object* other)
     {
-        return a;
+        return statelessObject;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std._Stateless_object_Alt* AssignStatelessObjectAlt(std._Stateless_object_Alt* a, std._Stateless_object_Alt* A_0)
+    internal static unsafe std._Stateless_object_Alt* AssignStatelessObjectAlt(std._Stateless_object_Alt* statelessObject, std._Stateless_object_Alt* other)
     {
-        return a;
+        return statelessObject;
     }
 
     internal static void StaticNoOp()
@@ -568,11 +568,11 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructCharPointerWithAllocator(std.allocator_char* _Al, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void ConstructCharPointerWithAllocator(std.allocator_char* _Al, sbyte** _Ptr, sbyte** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
@@ -600,11 +600,11 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_Tree_val_object* InitJsonObjectAllocPair(std._Compressed_pair_Tree_val_object* a, std._One_then_variadic_args_t __unnamed000, std.allocator_pair_string_value* _Val1)
+    internal static unsafe std._Compressed_pair_Tree_val_object* InitJsonObjectAllocPair(std._Compressed_pair_Tree_val_object* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_pair_string_value* _Val1)
     {
-        *(int*)a = 0;
-        *((int*)a + 1) = 0;
-        return a;
+        *(int*)pair = 0;
+        *((int*)pair + 1) = 0;
+        return pair;
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategory(picojson.value* __unnamed000, picojson.value* __unnamed001)
@@ -635,11 +635,11 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructWideCharPointerWithAllocator(std.allocator_wchar_t* _Al, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointerWithAllocator(std.allocator_wchar_t* _Al, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
@@ -653,62 +653,62 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointerWithAllocator(std.allocator_Tree_node_object* _Al, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
+    internal static unsafe void ConstructJsonObjectNodePointerWithAllocator(std.allocator_Tree_node_object* _Al, std._Tree_node_object** _Ptr, std._Tree_node_object** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
-    internal static unsafe std._Tree_val_object* InitJsonObjectStorage(std._Tree_val_object* a)
+    internal static unsafe std._Tree_val_object* InitJsonObjectStorage(std._Tree_val_object* values)
     {
-        *(int*)a = 0;
-        *((int*)a + 1) = 0;
-        return a;
+        *(int*)values = 0;
+        *((int*)values + 1) = 0;
+        return values;
     }
 
     /// <summary>
     /// Gives a pointer one past the last character: data start plus the length at byte 16. The same
     /// inline-or-buffer rule picks the data start.
     /// </summary>
-    internal static unsafe std._String_const_iterator_char* StringEndConst(std.basic_string* a, std._String_const_iterator_char* b)
+    internal static unsafe std._String_const_iterator_char* StringEndConst(std.basic_string* str, std._String_const_iterator_char* result)
     {
         sbyte* _Ptr;
-        if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
+        if ((uint)(*(int*)((byte*)str + 20)) >= 16U)
         {
-            _Ptr = (sbyte*)(*(int*)a);
+            _Ptr = (sbyte*)(*(int*)str);
         }
         else
         {
-            _Ptr = (sbyte*)a;
+            _Ptr = (sbyte*)str;
         }
 
-        *(int*)b = (int)(*(int*)((byte*)a + 16) + (nint)_Ptr);
-        return b;
+        *(int*)result = (int)(*(int*)((byte*)str + 16) + (nint)_Ptr);
+        return result;
     }
 
-    internal static unsafe std._String_const_iterator_char* StringBeginConst(std.basic_string* a, std._String_const_iterator_char* b)
+    internal static unsafe std._String_const_iterator_char* StringBeginConst(std.basic_string* str, std._String_const_iterator_char* result)
     {
         sbyte* _Ptr;
-        if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
+        if ((uint)(*(int*)((byte*)str + 20)) >= 16U)
         {
-            _Ptr = (sbyte*)(*(int*)a);
+            _Ptr = (sbyte*)(*(int*)str);
         }
         else
         {
-            _Ptr = (sbyte*)a;
+            _Ptr = (sbyte*)str;
         }
 
-        *(int*)b = (int)_Ptr;
-        return b;
+        *(int*)result = (int)_Ptr;
+        return result;
     }
 
     /// <summary>
     /// Assigns from a zero-terminated string. The length is found by scanning to the terminator,
     /// with the terminator itself not counted; an empty input gives length 0.
     /// </summary>
-    internal static unsafe std.basic_string* StringAssignOperator(std.basic_string* a, sbyte* _Ptr)
+    internal static unsafe std.basic_string* StringAssignOperator(std.basic_string* str, sbyte* _Ptr)
     {
         sbyte* _First = _Ptr;
         uint _Count;
@@ -727,7 +727,7 @@ internal partial class Module1
             _Count = 0U;
         }
 
-        return StringAssign(a, _Ptr, _Count);
+        return StringAssign(str, _Ptr, _Count);
     }
 
     internal static unsafe picojson.value* JsonValueUnchecked(picojson.value* _Src)
@@ -747,34 +747,34 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std._Tree_node_object* JsonObjectCopyNode(std._Tree_object* a, std.pair_string_value* _Val, std._Tree_object._Copy_tag __unnamed001, std.false_type __unnamed002)
+    internal static unsafe std._Tree_node_object* JsonObjectCopyNode(std._Tree_object* tree, std.pair_string_value* _Val, std._Tree_object._Copy_tag __unnamed001, std.false_type __unnamed002)
     {
-        return JsonObjectBuyNode((std._Tree_comp_alloc_object*)a, _Val);
+        return JsonObjectBuyNode((std._Tree_comp_alloc_object*)tree, _Val);
     }
 
-    internal static unsafe void DestroyWideCharPointerViaAllocator(std.allocator_wchar_t* a, char** _Ptr)
-    {
-    }
-
-    internal static unsafe void DestroyCharPointerViaAllocator(std.allocator_char* a, sbyte** _Ptr)
+    internal static unsafe void DestroyWideCharPointerViaAllocator(std.allocator_wchar_t* allocator, char** _Ptr)
     {
     }
 
-    internal static unsafe void ConstructCharPointerViaAllocator(std.allocator_char* a, sbyte** _Ptr, sbyte** b)
+    internal static unsafe void DestroyCharPointerViaAllocator(std.allocator_char* allocator, sbyte** _Ptr)
+    {
+    }
+
+    internal static unsafe void ConstructCharPointerViaAllocator(std.allocator_char* allocator, sbyte** _Ptr, sbyte** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
-    internal static unsafe void DestroyJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* a, std._Tree_node_object** _Ptr)
+    internal static unsafe void DestroyJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* allocator, std._Tree_node_object** _Ptr)
     {
     }
 
-    internal static unsafe std._Wrap_alloc_Tree_node_object* WrapJsonObjectNodeAllocator(std._Wrap_alloc_Tree_node_object* a, std.allocator_pair_string_value* _Right)
+    internal static unsafe std._Wrap_alloc_Tree_node_object* WrapJsonObjectNodeAllocator(std._Wrap_alloc_Tree_node_object* allocator, std.allocator_pair_string_value* _Right)
     {
-        return a;
+        return allocator;
     }
 
     internal static unsafe picojson.value* JsonValueAddressOf(picojson.value* _Val)
@@ -782,54 +782,54 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyJsonValueWithWrapper(std._Wrap_alloc_value* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueWithWrapper(std._Wrap_alloc_value* allocator, picojson.value* _Ptr)
     {
         JsonValueDestroy(_Ptr);
     }
 
-    internal static unsafe void ConstructWideCharPointerViaAllocator(std.allocator_wchar_t* a, char** _Ptr, char** b)
+    internal static unsafe void ConstructWideCharPointerViaAllocator(std.allocator_wchar_t* allocator, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
-    internal static unsafe void ConstructJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* a, std._Tree_node_object** _Ptr, std._Tree_node_object** b)
+    internal static unsafe void ConstructJsonObjectNodePointerViaAllocator(std.allocator_Tree_node_object* allocator, std._Tree_node_object** _Ptr, std._Tree_node_object** source)
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)source;
         }
     }
 
-    internal static unsafe int JsonInputLine(picojson.input* a)
+    internal static unsafe int JsonInputLine(picojson.input* input)
     {
-        return *((int*)a + 4);
+        return *((int*)input + 4);
     }
 
-    internal static unsafe sbyte* JsonInputCur(picojson.input* a)
+    internal static unsafe sbyte* JsonInputCur(picojson.input* input)
     {
-        return (sbyte*)(*(int*)a);
+        return (sbyte*)(*(int*)input);
     }
 
     /// <summary>
     /// Sets up the reader over [first, last): no saved character (-1), no pending push-back, and
     /// the counter at slot 4 starting at 1.
     /// </summary>
-    internal static unsafe picojson.input* InitJsonInput(picojson.input* a, sbyte** first, sbyte** last)
+    internal static unsafe picojson.input* InitJsonInput(picojson.input* input, sbyte** first, sbyte** last)
     {
-        *(int*)a = *(int*)first;
-        *((int*)a + 1) = *(int*)last;
-        *((int*)a + 2) = -1;
-        *((sbyte*)a + 12) = 0;
-        *((int*)a + 4) = 1;
-        return a;
+        *(int*)input = *(int*)first;
+        *((int*)input + 1) = *(int*)last;
+        *((int*)input + 2) = -1;
+        *((sbyte*)input + 12) = 0;
+        *((int*)input + 4) = 1;
+        return input;
     }
 
-    internal static unsafe picojson.value* JsonValueConstIteratorValueAlt(std._Vector_const_iterator_value* a)
+    internal static unsafe picojson.value* JsonValueConstIteratorValueAlt(std._Vector_const_iterator_value* iterator)
     {
-        return (picojson.value*)(*(int*)a);
+        return (picojson.value*)(*(int*)iterator);
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategoryConst(picojson.value* __unnamed000, picojson.value* __unnamed001)
@@ -837,9 +837,9 @@ internal partial class Module1
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe std.allocator_Tree_node_object* RebindJsonObjectNodeAllocator(std.allocator_Tree_node_object* a, std.allocator_pair_string_value* __unnamed001)
+    internal static unsafe std.allocator_Tree_node_object* RebindJsonObjectNodeAllocator(std.allocator_Tree_node_object* allocator, std.allocator_pair_string_value* __unnamed001)
     {
-        return a;
+        return allocator;
     }
 
     internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.false_type __unnamed001)
@@ -856,44 +856,44 @@ internal partial class Module1
     /// Consumes space, tab, LF and CR until some other character or end of input, then pushes that
     /// last character back so the next read sees it.
     /// </summary>
-    internal static unsafe void JsonInputSkipWhitespace(picojson.input* a)
+    internal static unsafe void JsonInputSkipWhitespace(picojson.input* input)
     {
         int _Ch;
         do
         {
-            _Ch = JsonInputGetc(a);
+            _Ch = JsonInputGetc(input);
         }
         while (_Ch == 32 || _Ch == 9 || _Ch == 10 || _Ch == 13);
 
         // Slot 2 holds -1 at end of input; pushing back is skipped then, so end of input is
         // reported again on the next read.
-        if (*((int*)a + 2) != -1)
+        if (*((int*)input + 2) != -1)
         {
-            *((sbyte*)a + 12) = 1;
+            *((sbyte*)input + 12) = 1;
         }
     }
 
-    internal static unsafe void JsonInputUngetc(picojson.input* a)
+    internal static unsafe void JsonInputUngetc(picojson.input* input)
     {
-        if (*((int*)a + 2) != -1)
+        if (*((int*)input + 2) != -1)
         {
-            *((sbyte*)a + 12) = 1;
+            *((sbyte*)input + 12) = 1;
         }
     }
 
     /// <summary>
     /// Frees one 56-byte tree node, which is the size used when nodes are allocated.
     /// </summary>
-    internal static unsafe void JsonObjectFreeNode(std._Tree_comp_alloc_object* a, std._Tree_node_object* _Pnode)
+    internal static unsafe void JsonObjectFreeNode(std._Tree_comp_alloc_object* tree, std._Tree_node_object* _Pnode)
     {
         DeallocateElements(_Pnode, 1u, 56u);
     }
 
     /// <summary>
-    /// Builds a copy of *b at _Ptr. A null _Ptr is skipped quietly; the finally frees the slot only
-    /// if the copy threw before finishing.
+    /// Builds a copy of *source at _Ptr. A null _Ptr is skipped quietly; if the copy throws, the
+    /// finally calls the placement delete, which does nothing.
     /// </summary>
-    internal static unsafe void ConstructJsonValue(std._Wrap_alloc_value* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValue(std._Wrap_alloc_value* allocator, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -905,7 +905,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, b);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -923,7 +923,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonObjectEntry(std._Wrap_alloc_Tree_node_object* a, std.pair_string_value* _Ptr, std.pair_string_value* b)
+    internal static unsafe void ConstructJsonObjectEntry(std._Wrap_alloc_Tree_node_object* allocator, std.pair_string_value* _Ptr, std.pair_string_value* source)
     {
         std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -935,7 +935,7 @@ internal partial class Module1
             }
             else
             {
-                CopyConstructJsonObjectEntry(_Ptr, b);
+                CopyConstructJsonObjectEntry(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -948,7 +948,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void DestroyJsonValueViaAllocator(std.allocator_value* a, picojson.value* _Ptr)
+    internal static unsafe void DestroyJsonValueViaAllocator(std.allocator_value* allocator, picojson.value* _Ptr)
     {
         JsonValueDestroy(_Ptr);
     }
@@ -959,14 +959,14 @@ internal partial class Module1
     /// same place.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool JsonInputExpect(picojson.input* a, int expect)
+    internal static unsafe bool JsonInputExpect(picojson.input* input, int expect)
     {
-        JsonInputSkipWhitespace(a);
-        if (JsonInputGetc(a) != expect)
+        JsonInputSkipWhitespace(input);
+        if (JsonInputGetc(input) != expect)
         {
-            if (*((int*)a + 2) != -1)
+            if (*((int*)input + 2) != -1)
             {
-                *((sbyte*)a + 12) = 1;
+                *((sbyte*)input + 12) = 1;
             }
             return false;
         }
@@ -978,13 +978,13 @@ internal partial class Module1
     /// Appends a copy of *_Val. If _Val points into this list's own storage, growing could move it,
     /// so its offset is saved first and the source address is rebuilt after the grow.
     /// </summary>
-    internal static unsafe void PushBackJsonValue(std.vector_value* a, picojson.value* _Val)
+    internal static unsafe void PushBackJsonValue(std.vector_value* vector, picojson.value* _Val)
     {
-        picojson.value* _Oldlast = *((picojson.value**)a + 1);
+        picojson.value* _Oldlast = *((picojson.value**)vector + 1);
         bool _Special_case;
         // The value counts as inside the list only if begin <= _Val < last; the one-past-the-end
         // position and any outside address take the plain path.
-        if ((uint)(nint)_Val >= (uint)_Oldlast || (uint)*(picojson.value**)a > (uint)(nint)_Val)
+        if ((uint)(nint)_Val >= (uint)_Oldlast || (uint)*(picojson.value**)vector > (uint)(nint)_Val)
         {
             _Special_case = false;
         }
@@ -997,16 +997,16 @@ internal partial class Module1
         {
             // Each element takes 16 bytes, so the byte distance shifted right by 4 gives the
             // element index.
-            int _Off = (int)(((nint)_Val - *(int*)a) >> 4);
+            int _Off = (int)(((nint)_Val - *(int*)vector) >> 4);
             // Slot 2 is the end of capacity; when last has reached it, the list grows by at least
             // one element before the new slot is written.
-            if ((int)_Oldlast == *((int*)a + 2))
+            if ((int)_Oldlast == *((int*)vector + 2))
             {
-                ReserveJsonValueVector(a, 1u);
+                ReserveJsonValueVector(vector, 1u);
             }
 
             picojson.value* _UOldlast;
-            picojson.value* _UOldlast_orig = _UOldlast = *((picojson.value**)a + 1);
+            picojson.value* _UOldlast_orig = _UOldlast = *((picojson.value**)vector + 1);
             bool _Uninit = false;
             try
             {
@@ -1018,7 +1018,7 @@ internal partial class Module1
                 {
                     // Uses the begin pointer read after the grow, so the copy comes from where the
                     // element now lives.
-                    JsonValueCopy(_UOldlast, (picojson.value*)(_Off * 16 + *(int*)a));
+                    JsonValueCopy(_UOldlast, (picojson.value*)(_Off * 16 + *(int*)vector));
                     _Uninit = true;
                 }
             }
@@ -1030,16 +1030,16 @@ internal partial class Module1
                 }
             }
 
-            *((picojson.value**)a + 1) = _UOldlast + 1;
+            *((picojson.value**)vector + 1) = _UOldlast + 1;
             return;
         }
 
-        if ((int)_Oldlast == *((int*)a + 2))
+        if ((int)_Oldlast == *((int*)vector + 2))
         {
-            ReserveJsonValueVector(a, 1u);
+            ReserveJsonValueVector(vector, 1u);
         }
 
-        picojson.value* _UOldlast_5 = *((picojson.value**)a + 1);
+        picojson.value* _UOldlast_5 = *((picojson.value**)vector + 1);
         picojson.value* _UOldlast_orig_6 = _UOldlast_5;
         bool _Uninit_2 = false;
         try
@@ -1062,16 +1062,16 @@ internal partial class Module1
             }
         }
 
-        *((picojson.value**)a + 1) = _UOldlast_5 + 1;
+        *((picojson.value**)vector + 1) = _UOldlast_5 + 1;
         return;
     }
 
-    internal static unsafe picojson.value* JsonValueIteratorValue(std._Vector_iterator_value* a)
+    internal static unsafe picojson.value* JsonValueIteratorValue(std._Vector_iterator_value* iterator)
     {
-        return (picojson.value*)(*(int*)a);
+        return (picojson.value*)(*(int*)iterator);
     }
 
-    internal static unsafe void OrphanJsonValueRange(std.vector_value* a, picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe void OrphanJsonValueRange(std.vector_value* vector, picojson.value* __unnamed000, picojson.value* __unnamed001)
     {
     }
 
@@ -1080,10 +1080,10 @@ internal partial class Module1
     /// detect aliasing.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool JsonValueVectorContains(std.vector_value* a, picojson.value* _Ptr)
+    internal static unsafe bool JsonValueVectorContains(std.vector_value* vector, picojson.value* _Ptr)
     {
         int _Result;
-        if ((uint)(nint)_Ptr >= (uint)(*((picojson.value**)a + 1)) || (uint)*(picojson.value**)a > (uint)(nint)_Ptr)
+        if ((uint)(nint)_Ptr >= (uint)(*((picojson.value**)vector + 1)) || (uint)*(picojson.value**)vector > (uint)(nint)_Ptr)
         {
             _Result = 0;
         }
@@ -1099,10 +1099,10 @@ internal partial class Module1
     /// Steps back by _Off elements; each element is 16 bytes, so an offset of 2 moves the stored
     /// pointer down by 32 bytes.
     /// </summary>
-    internal static unsafe std._Vector_iterator_value* JsonValueIteratorRetreatBy(std._Vector_iterator_value* a, int _Off)
+    internal static unsafe std._Vector_iterator_value* JsonValueIteratorRetreatBy(std._Vector_iterator_value* iterator, int _Off)
     {
-        *(int*)a += _Off * -16;
-        return a;
+        *(int*)iterator += _Off * -16;
+        return iterator;
     }
 
     /// <summary>
@@ -1110,63 +1110,61 @@ internal partial class Module1
     /// capacity 10 asking for 11 gives 15; capacity 1 asking for 2 gives 2 because 1 + 0 is too
     /// small.
     /// </summary>
-    internal static unsafe uint GrowJsonValueCapacity(std.vector_value* a, uint _Count)
+    internal static unsafe uint GrowJsonValueCapacity(std.vector_value* vector, uint _Count)
     {
         uint _Capacity;
         // Capacity in elements is (end of storage minus begin) divided by the 16-byte element
         // size.
-        uint _Oldsize = (uint)(*((int*)a + 2) - *(int*)a >> 4);
-        uint _Masked_delta = _Oldsize >> 1;
+        uint _Oldcapacity = (uint)(*((int*)vector + 2) - *(int*)vector >> 4);
+        uint _Masked_delta = _Oldcapacity >> 1;
         // If adding half would pass the 268435455-element limit, capacity falls to 0 and _Count is
         // used instead.
-        if (268435455U - _Masked_delta < _Oldsize)
+        if (268435455U - _Masked_delta < _Oldcapacity)
         {
             _Capacity = 0U;
         }
         else
         {
-            _Capacity = _Masked_delta + _Oldsize;
+            _Capacity = _Masked_delta + _Oldcapacity;
         }
 
-        uint _Temp_capacity = _Capacity;
         if (_Capacity < _Count)
         {
             _Capacity = _Count;
         }
 
-        _Temp_capacity = _Capacity;
-        return _Temp_capacity;
+        return _Capacity;
     }
 
-    internal static unsafe uint JsonValueVectorUnusedCapacity(std.vector_value* a)
+    internal static unsafe uint JsonValueVectorUnusedCapacity(std.vector_value* vector)
     {
         // Free slots left before a grow is needed: end of storage minus last, in elements.
-        return (uint)(*((int*)a + 2) - *((int*)a + 1) >> 4);
+        return (uint)(*((int*)vector + 2) - *((int*)vector + 1) >> 4);
     }
 
     /// <summary>
     /// Steps forward by _Off elements of 16 bytes each.
     /// </summary>
-    internal static unsafe std._Vector_iterator_value* JsonValueIteratorAdvanceBy(std._Vector_iterator_value* a, int _Off)
+    internal static unsafe std._Vector_iterator_value* JsonValueIteratorAdvanceBy(std._Vector_iterator_value* iterator, int _Off)
     {
-        *(int*)a += _Off * 16;
-        return a;
+        *(int*)iterator += _Off * 16;
+        return iterator;
     }
 
-    internal static unsafe picojson.value** JsonValueVectorEndOfStorage(std._Vector_alloc_value* a)
+    internal static unsafe picojson.value** JsonValueVectorEndOfStorage(std._Vector_alloc_value* storage)
     {
-        return (picojson.value**)((byte*)a + 8);
+        return (picojson.value**)((byte*)storage + 8);
     }
 
-    internal static unsafe uint JsonValueVectorCapacity(std.vector_value* a)
+    internal static unsafe uint JsonValueVectorCapacity(std.vector_value* vector)
     {
-        return (uint)(*((int*)a + 2) - *(int*)a >> 4);
+        return (uint)(*((int*)vector + 2) - *(int*)vector >> 4);
     }
 
-    internal static unsafe std._Vector_const_iterator_value* JsonValueConstIteratorAdvanceBy(std._Vector_const_iterator_value* a, int _Off)
+    internal static unsafe std._Vector_const_iterator_value* JsonValueConstIteratorAdvanceBy(std._Vector_const_iterator_value* iterator, int _Off)
     {
-        *(int*)a += _Off * 16;
-        return a;
+        *(int*)iterator += _Off * 16;
+        return iterator;
     }
 
     internal static unsafe picojson.value* ForwardJsonValue(picojson.value* _Arg)
@@ -1174,7 +1172,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueWithAllocator(std.allocator_value* _Al, picojson.value* _Ptr, picojson.value* a)
+    internal static unsafe void ConstructJsonValueWithAllocator(std.allocator_value* _Al, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1186,7 +1184,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, a);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1199,7 +1197,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJsonObjectEntryWithAllocator(std.allocator_Tree_node_object* _Al, std.pair_string_value* _Ptr, std.pair_string_value* a)
+    internal static unsafe void ConstructJsonObjectEntryWithAllocator(std.allocator_Tree_node_object* _Al, std.pair_string_value* _Ptr, std.pair_string_value* source)
     {
         std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1211,7 +1209,7 @@ internal partial class Module1
             }
             else
             {
-                CopyConstructJsonObjectEntry(_Ptr, a);
+                CopyConstructJsonObjectEntry(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1224,21 +1222,21 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.tuple_string_ref* MakeJsonObjectKeyTuple(std.tuple_string_ref* a, std.basic_string* b)
+    internal static unsafe std.tuple_string_ref* MakeJsonObjectKeyTuple(std.tuple_string_ref* tuple, std.basic_string* key)
     {
-        *(int*)a = (int)b;
-        return a;
+        *(int*)tuple = (int)key;
+        return tuple;
     }
 
     /// <summary>
     /// Builds a node from the piecewise arguments, then links it at _Where using the key stored 16
     /// bytes into the node.
     /// </summary>
-    internal static unsafe std._Tree_iterator_object* JsonObjectEmplaceHint(std._Tree_object* a, std._Tree_iterator_object* b, std._Tree_const_iterator_object _Where, std.piecewise_construct_t* c, std.tuple_string_ref* d, std.tuple_empty* e)
+    internal static unsafe std._Tree_iterator_object* JsonObjectEmplaceHint(std._Tree_object* tree, std._Tree_iterator_object* result, std._Tree_const_iterator_object _Where, std.piecewise_construct_t* piecewise, std.tuple_string_ref* keyTuple, std.tuple_empty* valueTuple)
     {
-        var f = JsonObjectBuyNodePiecewise((std._Tree_comp_alloc_object*)a, c, d, e);
-        JsonObjectInsertHint(a, b, _Where, (std.pair_string_value*)((byte*)f + 16), f);
-        return b;
+        var node = JsonObjectBuyNodePiecewise((std._Tree_comp_alloc_object*)tree, piecewise, keyTuple, valueTuple);
+        JsonObjectInsertHint(tree, result, _Where, (std.pair_string_value*)((byte*)node + 16), node);
+        return result;
     }
 
     internal static unsafe picojson.value* ForwardJsonValueAlt(picojson.value* _Arg)
@@ -1246,7 +1244,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueAlt(std._Wrap_alloc_value* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueAlt(std._Wrap_alloc_value* allocator, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1258,7 +1256,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, b);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1271,19 +1269,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe picojson.value* UninitializedMoveJsonValues(std.vector_value* a, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
+    internal static unsafe picojson.value* UninitializedMoveJsonValues(std.vector_value* vector, picojson.value* _First, picojson.value* _Last, picojson.value* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = new std._Nonscalar_ptr_iterator_tag();
-        return UninitializedMoveJsonValueRange(_First, _Last, _Ptr, (std._Wrap_alloc_value*)a, 0, _Tag);
+        return UninitializedMoveJsonValueRange(_First, _Last, _Ptr, (std._Wrap_alloc_value*)vector, 0, _Tag);
     }
 
-    internal static unsafe std.tuple_string_ref* InitJsonObjectKeyTuple(std.tuple_string_ref* a, std.basic_string* _This_arg)
+    internal static unsafe std.tuple_string_ref* InitJsonObjectKeyTuple(std.tuple_string_ref* tuple, std.basic_string* _This_arg)
     {
-        *(int*)a = (int)_This_arg;
-        return a;
+        *(int*)tuple = (int)_This_arg;
+        return tuple;
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocator(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocator(std.allocator_value* allocator, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1295,7 +1293,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, b);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1308,7 +1306,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructJsonObjectEntryViaAllocator(std.allocator_Tree_node_object* a, std.pair_string_value* _Ptr, std.pair_string_value* b)
+    internal static unsafe void ConstructJsonObjectEntryViaAllocator(std.allocator_Tree_node_object* allocator, std.pair_string_value* _Ptr, std.pair_string_value* source)
     {
         std.pair_string_value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1320,7 +1318,7 @@ internal partial class Module1
             }
             else
             {
-                CopyConstructJsonObjectEntry(_Ptr, b);
+                CopyConstructJsonObjectEntry(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1353,7 +1351,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocatorAlt(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt(std.allocator_value* allocator, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1365,7 +1363,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, b);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1384,29 +1382,29 @@ internal partial class Module1
         return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std._Tuple_val_string_ref* InitJsonObjectKeyTupleValue(std._Tuple_val_string_ref* a, std.basic_string* _Arg)
+    internal static unsafe std._Tuple_val_string_ref* InitJsonObjectKeyTupleValue(std._Tuple_val_string_ref* tuple, std.basic_string* _Arg)
     {
-        *(int*)a = (int)_Arg;
-        return a;
+        *(int*)tuple = (int)_Arg;
+        return tuple;
     }
 
-    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt(std._Tree_const_iterator_object* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt(std._Tree_const_iterator_object* iterator)
     {
-        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)iterator;
         InitJsonObjectIteratorBaseAlt(_Pfinal);
-        return a;
+        return iterator;
     }
 
-    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt2(std._Tree_const_iterator_object* a)
+    internal static unsafe std._Tree_const_iterator_object* InitJsonObjectConstIteratorAlt2(std._Tree_const_iterator_object* iterator)
     {
-        *(int*)a = 0;
-        return a;
+        *(int*)iterator = 0;
+        return iterator;
     }
 
-    internal static unsafe std._Tree_unchecked_const_iterator_object* InitJsonObjectIteratorBaseAlt2(std._Tree_unchecked_const_iterator_object* a)
+    internal static unsafe std._Tree_unchecked_const_iterator_object* InitJsonObjectIteratorBaseAlt2(std._Tree_unchecked_const_iterator_object* iterator)
     {
-        *(int*)a = 0;
-        return a;
+        *(int*)iterator = 0;
+        return iterator;
     }
 
     /// <summary>
@@ -1466,12 +1464,12 @@ internal partial class Module1
         return _Result;
     }
 
-    internal static unsafe void ConstructJsonObjectEntryPiecewise(std._Wrap_alloc_Tree_node_object* a, std.pair_string_value* _Ptr, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewise(std._Wrap_alloc_Tree_node_object* allocator, std.pair_string_value* _Ptr, std.piecewise_construct_t* piecewise, std.tuple_string_ref* keyTuple, std.tuple_empty* valueTuple)
     {
-        ConstructJsonObjectEntryPiecewiseViaAllocator((std.allocator_Tree_node_object*)a, _Ptr, b, c, d);
+        ConstructJsonObjectEntryPiecewiseViaAllocator((std.allocator_Tree_node_object*)allocator, _Ptr, piecewise, keyTuple, valueTuple);
     }
 
-    internal static unsafe void ConstructJsonValueViaAllocatorAlt2(std.allocator_value* a, picojson.value* _Ptr, picojson.value* b)
+    internal static unsafe void ConstructJsonValueViaAllocatorAlt2(std.allocator_value* allocator, picojson.value* _Ptr, picojson.value* source)
     {
         picojson.value* _Ptr_owned = _Ptr;
         bool _Uninit = false;
@@ -1483,7 +1481,7 @@ internal partial class Module1
             }
             else
             {
-                JsonValueCopy(_Ptr, b);
+                JsonValueCopy(_Ptr, source);
                 _Uninit = true;
             }
         }
@@ -1502,22 +1500,22 @@ internal partial class Module1
         return UninitializedMoveJsonValueRange(_First, _Last, _Dest, _Al, 0, _Tag);
     }
 
-    internal static unsafe std._Tree_iterator_object* InitJsonObjectIterator(std._Tree_iterator_object* a)
+    internal static unsafe std._Tree_iterator_object* InitJsonObjectIterator(std._Tree_iterator_object* iterator)
     {
-        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)a;
+        std._Tree_unchecked_const_iterator_object* _Pfinal = (std._Tree_unchecked_const_iterator_object*)iterator;
         InitJsonObjectIteratorBaseAlt(_Pfinal);
-        return a;
+        return iterator;
     }
 
     /// <summary>
     /// Largest node count allowed for this table; it is the same limit as in the next method.
     /// </summary>
-    internal static unsafe uint JsonObjectMaxSize(std._Tree_object* a)
+    internal static unsafe uint JsonObjectMaxSize(std._Tree_object* tree)
     {
         return 76695844u;
     }
 
-    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std._Wrap_alloc_Tree_node_object* a, std._Nil __unnamed001)
+    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std._Wrap_alloc_Tree_node_object* allocator, std._Nil __unnamed001)
     {
         return 76695844u;
     }
@@ -1539,7 +1537,7 @@ internal partial class Module1
 
     /// <summary>
     /// Allocates _Count elements of _Sz bytes from native memory; 0 elements give null, and a
-    /// byte count past 32 bits throws.
+    /// byte count above 2147483647 throws.
     /// </summary>
     internal static unsafe void* AllocateElements(uint _Count, uint _Sz, bool _Try_aligned_allocation)
     {
@@ -1548,7 +1546,7 @@ internal partial class Module1
             return null;
         }
 
-        if (4294967295U / _Sz < _Count || _Count * _Sz > 2147483647U)
+        if (uint.MaxValue / _Sz < _Count || _Count * _Sz > 2147483647U)
         {
             throw new System.OutOfMemoryException();
         }
@@ -1569,49 +1567,49 @@ internal partial class Module1
     /// move back inline and the buffer is freed. The string is left inline (capacity 15) with
     /// size _Newsize.
     /// </summary>
-    internal static unsafe void StringTidy(std.basic_string* a, bool _Built, uint _Newsize)
+    internal static unsafe void StringTidy(std.basic_string* str, bool _Built, uint _Newsize)
     {
-        if (_Built && (uint)(*(int*)((byte*)a + 20)) >= 16U)
+        if (_Built && (uint)(*(int*)((byte*)str + 20)) >= 16U)
         {
-            sbyte* _Ptr = (sbyte*)(*(int*)a);
+            sbyte* _Ptr = (sbyte*)(*(int*)str);
             if (_Newsize != 0U)
             {
-                memmove((sbyte*)a, _Ptr, _Newsize);
+                memmove((sbyte*)str, _Ptr, _Newsize);
             }
 
-            DeallocateElements(_Ptr, (uint)(*(int*)((byte*)a + 20)) + 1U, 1U);
+            DeallocateElements(_Ptr, (uint)(*(int*)((byte*)str + 20)) + 1U, 1U);
         }
 
-        *(int*)((byte*)a + 20) = 15;
-        *(int*)((byte*)a + 16) = (int)_Newsize;
-        *((sbyte*)a + _Newsize) = 0;
+        *(int*)((byte*)str + 20) = 15;
+        *(int*)((byte*)str + 16) = (int)_Newsize;
+        *((sbyte*)str + _Newsize) = 0;
     }
 
     /// <summary>
     /// Makes room for _Newsize characters before an assign; the old characters are not kept. A new
     /// buffer is count | 15 or capacity plus half, whichever is larger, within max_size.
     /// </summary>
-    private static unsafe sbyte* StringReserveForAssign(std.basic_string* a, uint _Newsize, sbyte* _Keep, uint _Keepcount)
+    private static unsafe sbyte* StringReserveForAssign(std.basic_string* str, uint _Newsize, sbyte* _Keep, uint _Keepcount)
     {
-        if (StringMaxSize(a) < _Newsize)
+        if (StringMaxSize(str) < _Newsize)
         {
             throw new System.InvalidOperationException("string too long");
         }
 
-        uint _Oldres = (uint)(*(int*)((byte*)a + 20));
+        uint _Oldres = (uint)(*(int*)((byte*)str + 20));
         if (_Newsize <= _Oldres)
         {
-            return _Oldres >= 16U ? (sbyte*)(*(int*)a) : (sbyte*)a;
+            return _Oldres >= 16U ? (sbyte*)(*(int*)str) : (sbyte*)str;
         }
 
         uint _Newres = _Newsize | 15U;
-        if (StringMaxSize(a) < _Newres)
+        if (StringMaxSize(str) < _Newres)
         {
             _Newres = _Newsize;
         }
         else if (_Oldres / 2U > _Newres / 3U)
         {
-            _Newres = _Oldres <= StringMaxSize(a) - _Oldres / 2U ? _Oldres + _Oldres / 2U : StringMaxSize(a);
+            _Newres = _Oldres <= StringMaxSize(str) - _Oldres / 2U ? _Oldres + _Oldres / 2U : StringMaxSize(str);
         }
 
         sbyte* _Ptr = (sbyte*)AllocateElements(_Newres + 1U, 1U, true);
@@ -1620,49 +1618,49 @@ internal partial class Module1
             memmove(_Ptr, _Keep, _Keepcount);
         }
 
-        StringTidy(a, true, 0U);
-        *(int*)a = (int)_Ptr;
-        *(int*)((byte*)a + 20) = (int)_Newres;
+        StringTidy(str, true, 0U);
+        *(int*)str = (int)_Ptr;
+        *(int*)((byte*)str + 20) = (int)_Newres;
         return _Ptr;
     }
 
     /// <summary>
     /// assign(_Ptr, _Count); _Ptr may point into this string.
     /// </summary>
-    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, sbyte* _Ptr, uint _Count)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* str, sbyte* _Ptr, uint _Count)
     {
-        sbyte* _Data = StringReserveForAssign(a, _Count, _Ptr, _Count);
+        sbyte* _Data = StringReserveForAssign(str, _Count, _Ptr, _Count);
         if (_Data != _Ptr)
         {
             memmove(_Data, _Ptr, _Count);
         }
 
-        *(int*)((byte*)a + 16) = (int)_Count;
+        *(int*)((byte*)str + 16) = (int)_Count;
         *(_Data + _Count) = 0;
-        return a;
+        return str;
     }
 
     /// <summary>
     /// assign(_Count, _Ch).
     /// </summary>
-    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, uint _Count, sbyte _Ch)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* str, uint _Count, sbyte _Ch)
     {
-        sbyte* _Data = StringReserveForAssign(a, _Count, null, 0U);
+        sbyte* _Data = StringReserveForAssign(str, _Count, null, 0U);
         for (uint i = 0U; i < _Count; i++)
         {
             _Data[i] = _Ch;
         }
 
-        *(int*)((byte*)a + 16) = (int)_Count;
+        *(int*)((byte*)str + 16) = (int)_Count;
         *(_Data + _Count) = 0;
-        return a;
+        return str;
     }
 
     /// <summary>
     /// assign(_Right, _Roff, _Count): _Count is clipped to what _Right holds past _Roff; _Right may
     /// be this string.
     /// </summary>
-    internal static unsafe std.basic_string* StringAssign(std.basic_string* a, std.basic_string* _Right, uint _Roff, uint _Count)
+    internal static unsafe std.basic_string* StringAssign(std.basic_string* str, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint _Rsize = (uint)(*(int*)((byte*)_Right + 16));
         if (_Rsize < _Roff)
@@ -1676,36 +1674,36 @@ internal partial class Module1
         }
 
         sbyte* _Rptr = (uint)(*(int*)((byte*)_Right + 20)) >= 16U ? (sbyte*)(*(int*)_Right) : (sbyte*)_Right;
-        return StringAssign(a, _Rptr + _Roff, _Count);
+        return StringAssign(str, _Rptr + _Roff, _Count);
     }
 
     /// <summary>
-    /// Moves _Right into the empty string a: inline characters are copied, a buffer is taken over,
+    /// Moves _Right into the empty string str: inline characters are copied, a buffer is taken over,
     /// and _Right is left empty.
     /// </summary>
-    internal static unsafe void StringMoveFrom(std.basic_string* a, std.basic_string* _Right)
+    internal static unsafe void StringMoveFrom(std.basic_string* str, std.basic_string* _Right)
     {
         if ((uint)(*(int*)((byte*)_Right + 20)) < 16U)
         {
-            memmove((sbyte*)a, (sbyte*)_Right, (uint)(*(int*)((byte*)_Right + 16)) + 1U);
+            memmove((sbyte*)str, (sbyte*)_Right, (uint)(*(int*)((byte*)_Right + 16)) + 1U);
         }
         else
         {
-            *(int*)a = *(int*)_Right;
+            *(int*)str = *(int*)_Right;
             *(int*)_Right = 0;
         }
 
-        *(int*)((byte*)a + 16) = *(int*)((byte*)_Right + 16);
-        *(int*)((byte*)a + 20) = *(int*)((byte*)_Right + 20);
+        *(int*)((byte*)str + 16) = *(int*)((byte*)_Right + 16);
+        *(int*)((byte*)str + 20) = *(int*)((byte*)_Right + 20);
         StringTidy(_Right, false, 0U);
     }
 
     /// <summary>
     /// compare(_Off, _N0, _Ptr, _Count): bytes compare unsigned, then the shorter sorts first.
     /// </summary>
-    internal static unsafe int StringCompare(std.basic_string* a, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    internal static unsafe int StringCompare(std.basic_string* str, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
     {
-        uint _Size = (uint)(*(int*)((byte*)a + 16));
+        uint _Size = (uint)(*(int*)((byte*)str + 16));
         if (_Size < _Off)
         {
             throw new System.ArgumentOutOfRangeException("_Off", "invalid string position");
@@ -1716,7 +1714,7 @@ internal partial class Module1
             _N0 = _Size - _Off;
         }
 
-        byte* _Left = ((uint)(*(int*)((byte*)a + 20)) >= 16U ? (byte*)(*(int*)a) : (byte*)a) + _Off;
+        byte* _Left = ((uint)(*(int*)((byte*)str + 20)) >= 16U ? (byte*)(*(int*)str) : (byte*)str) + _Off;
         uint _Len = _N0 < _Count ? _N0 : _Count;
         for (uint i = 0U; i < _Len; i++)
         {
@@ -1730,127 +1728,127 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// String copy-assignment into the live string a.
+    /// String copy-assignment into the live string str.
     /// </summary>
-    internal static unsafe std.basic_string* StringCopyAssign(std.basic_string* a, std.basic_string* _Right)
+    internal static unsafe std.basic_string* StringCopyAssign(std.basic_string* str, std.basic_string* _Right)
     {
-        if (a != _Right)
+        if (str != _Right)
         {
-            StringAssign(a, _Right, 0U, uint.MaxValue);
+            StringAssign(str, _Right, 0U, uint.MaxValue);
         }
 
-        return a;
+        return str;
     }
 
     /// <summary>
     /// Move-constructs a string into raw storage.
     /// </summary>
-    internal static unsafe void StringMoveConstruct(std.basic_string* a, std.basic_string* _Right)
+    internal static unsafe void StringMoveConstruct(std.basic_string* str, std.basic_string* _Right)
     {
-        *(int*)((byte*)a + 16) = 0;
-        *(int*)((byte*)a + 20) = 0;
-        StringTidy(a, false, 0U);
-        StringMoveFrom(a, _Right);
+        *(int*)((byte*)str + 16) = 0;
+        *(int*)((byte*)str + 20) = 0;
+        StringTidy(str, false, 0U);
+        StringMoveFrom(str, _Right);
     }
 
     /// <summary>
     /// Copy-constructs a record whose strings end at byte size (the word @0, then a string every 24
-    /// bytes from @4) into raw storage at a. If a string copy throws, the strings built so far are
+    /// bytes from @4) into raw storage at record. If a string copy throws, the strings built so far are
     /// destroyed before the exception goes on.
     /// </summary>
-    internal static unsafe void CopyConstructRecord(byte* a, byte* _Right, int size)
+    internal static unsafe void CopyConstructRecord(byte* record, byte* _Right, int size)
     {
-        *(int*)a = *(int*)_Right;
+        *(int*)record = *(int*)_Right;
         int offset = 4;
         try
         {
             for (; offset < size; offset += 24)
             {
-                *(int*)(a + offset + 16) = 0;
-                *(int*)(a + offset + 20) = 0;
-                StringTidy((std.basic_string*)(a + offset), false, 0u);
-                StringAssign((std.basic_string*)(a + offset), (std.basic_string*)(_Right + offset), 0u, uint.MaxValue);
+                *(int*)(record + offset + 16) = 0;
+                *(int*)(record + offset + 20) = 0;
+                StringTidy((std.basic_string*)(record + offset), false, 0u);
+                StringAssign((std.basic_string*)(record + offset), (std.basic_string*)(_Right + offset), 0u, uint.MaxValue);
             }
         }
         catch
         {
             while ((offset -= 24) >= 4)
             {
-                StringTidy((std.basic_string*)(a + offset), true, 0u);
+                StringTidy((std.basic_string*)(record + offset), true, 0u);
             }
             throw;
         }
     }
 
     /// <summary>
-    /// Move-constructs such a record into raw storage at a; the strings of _Right are left empty.
+    /// Move-constructs such a record into raw storage at record; the strings of _Right are left empty.
     /// </summary>
-    internal static unsafe void MoveConstructRecord(byte* a, byte* _Right, int size)
+    internal static unsafe void MoveConstructRecord(byte* record, byte* _Right, int size)
     {
-        *(int*)a = *(int*)_Right;
+        *(int*)record = *(int*)_Right;
         for (int offset = 4; offset < size; offset += 24)
         {
-            StringMoveConstruct((std.basic_string*)(a + offset), (std.basic_string*)(_Right + offset));
+            StringMoveConstruct((std.basic_string*)(record + offset), (std.basic_string*)(_Right + offset));
         }
     }
 
     /// <summary>
     /// Destroys the strings of such a record, last first; the record itself is not freed.
     /// </summary>
-    internal static unsafe void DestroyRecord(byte* a, int size)
+    internal static unsafe void DestroyRecord(byte* record, int size)
     {
         for (int offset = size - 24; offset >= 4; offset -= 24)
         {
-            StringTidy((std.basic_string*)(a + offset), true, 0u);
+            StringTidy((std.basic_string*)(record + offset), true, 0u);
         }
     }
 
-    internal static unsafe void InitJsonObjectIteratorBase(std._Tree_unchecked_const_iterator_object* a)
+    internal static unsafe void InitJsonObjectIteratorBase(std._Tree_unchecked_const_iterator_object* iterator)
     {
-        *(int*)a = 0;
+        *(int*)iterator = 0;
     }
 
-    internal static unsafe void InitJsonObjectIteratorBaseAlt(std._Tree_unchecked_const_iterator_object* a)
+    internal static unsafe void InitJsonObjectIteratorBaseAlt(std._Tree_unchecked_const_iterator_object* iterator)
     {
-        *(int*)a = 0;
+        *(int*)iterator = 0;
     }
 
     /// <summary>
     /// input::getc: a pushed-back character comes first; at the end of input the saved character
     /// becomes -1; a newline read before bumps the line counter at slot 4.
     /// </summary>
-    internal static unsafe int JsonInputGetc(picojson.input* a)
+    internal static unsafe int JsonInputGetc(picojson.input* input)
     {
-        if (*((sbyte*)a + 12) != 0)
+        if (*((sbyte*)input + 12) != 0)
         {
-            *((sbyte*)a + 12) = 0;
-            return *((int*)a + 2);
+            *((sbyte*)input + 12) = 0;
+            return *((int*)input + 2);
         }
 
-        if (*(int*)a == *((int*)a + 1))
+        if (*(int*)input == *((int*)input + 1))
         {
-            *((int*)a + 2) = -1;
+            *((int*)input + 2) = -1;
             return -1;
         }
 
-        if (*((int*)a + 2) == 10)
+        if (*((int*)input + 2) == 10)
         {
-            *((int*)a + 4) += 1;
+            *((int*)input + 4) += 1;
         }
 
-        *((int*)a + 2) = *(byte*)(*(int*)a);
-        *(int*)a += 1;
-        return *((int*)a + 2);
+        *((int*)input + 2) = *(byte*)(*(int*)input);
+        *(int*)input += 1;
+        return *((int*)input + 2);
     }
 
     /// <summary>
     /// Copy-constructs a value into raw storage: a string, array or object is copied into a new
     /// block of its own; the other types copy the 8 bytes at byte 8.
     /// </summary>
-    internal static unsafe void JsonValueCopy(picojson.value* a, picojson.value* _Right)
+    internal static unsafe void JsonValueCopy(picojson.value* value, picojson.value* _Right)
     {
         int _Type = *(int*)_Right;
-        *(int*)a = _Type;
+        *(int*)value = _Type;
         if (_Type == 3)
         {
             std.basic_string* _Str = (std.basic_string*)AllocateElements(1U, 24U, true);
@@ -1858,7 +1856,7 @@ internal partial class Module1
             *(int*)((byte*)_Str + 20) = 0;
             StringTidy(_Str, false, 0U);
             StringAssign(_Str, *(std.basic_string**)((byte*)_Right + 8), 0U, uint.MaxValue);
-            *(int*)((byte*)a + 8) = (int)_Str;
+            *(int*)((byte*)value + 8) = (int)_Str;
         }
         else if (_Type == 4)
         {
@@ -1876,7 +1874,7 @@ internal partial class Module1
                 *((int*)_Arr + 1) = (int)UninitializedCopyJsonValuesWithAllocator(*(picojson.value**)_Src, *((picojson.value**)_Src + 1), _Ptr, (std._Wrap_alloc_value*)_Arr);
             }
 
-            *(int*)((byte*)a + 8) = (int)_Arr;
+            *(int*)((byte*)value + 8) = (int)_Arr;
         }
         else if (_Type == 5)
         {
@@ -1912,11 +1910,11 @@ internal partial class Module1
             }
 
             *((int*)_Map + 1) = *((int*)_Src + 1);
-            *(int*)((byte*)a + 8) = (int)_Map;
+            *(int*)((byte*)value + 8) = (int)_Map;
         }
         else
         {
-            *(long*)((byte*)a + 8) = *(long*)((byte*)_Right + 8);
+            *(long*)((byte*)value + 8) = *(long*)((byte*)_Right + 8);
         }
     }
 
@@ -1924,36 +1922,36 @@ internal partial class Module1
     /// Copies the subtree at _Srcnode (ending at the source head) under _Parent, with the same
     /// shape and colours; gives the copy's root, or the new head for an empty subtree.
     /// </summary>
-    private static unsafe std._Tree_node_object* JsonObjectCopySubtree(std._Tree_object* a, std._Tree_node_object* _Srcnode, std._Tree_node_object* _Srchead, std._Tree_node_object* _Parent)
+    private static unsafe std._Tree_node_object* JsonObjectCopySubtree(std._Tree_object* tree, std._Tree_node_object* _Srcnode, std._Tree_node_object* _Srchead, std._Tree_node_object* _Parent)
     {
         if (_Srcnode == _Srchead)
         {
-            return *(std._Tree_node_object**)a;
+            return *(std._Tree_node_object**)tree;
         }
 
-        std._Tree_node_object* _Node = JsonObjectCopyNode(a, (std.pair_string_value*)((byte*)_Srcnode + 16), new std._Tree_object._Copy_tag(), new std.false_type());
+        std._Tree_node_object* _Node = JsonObjectCopyNode(tree, (std.pair_string_value*)((byte*)_Srcnode + 16), new std._Tree_object._Copy_tag(), new std.false_type());
         *JsonObjectNodeParent(_Node) = _Parent;
         *((byte*)_Node + 12) = *((byte*)_Srcnode + 12);
-        *JsonObjectNodeLeft(_Node) = JsonObjectCopySubtree(a, *JsonObjectNodeLeft(_Srcnode), _Srchead, _Node);
-        *JsonObjectNodeRight(_Node) = JsonObjectCopySubtree(a, *JsonObjectNodeRight(_Srcnode), _Srchead, _Node);
+        *JsonObjectNodeLeft(_Node) = JsonObjectCopySubtree(tree, *JsonObjectNodeLeft(_Srcnode), _Srchead, _Node);
+        *JsonObjectNodeRight(_Node) = JsonObjectCopySubtree(tree, *JsonObjectNodeRight(_Srcnode), _Srchead, _Node);
         return _Node;
     }
 
     /// <summary>
     /// Destroys a value: a string, array or object is torn down and its block freed.
     /// </summary>
-    internal static unsafe void JsonValueDestroy(picojson.value* a)
+    internal static unsafe void JsonValueDestroy(picojson.value* value)
     {
-        int _Type = *(int*)a;
+        int _Type = *(int*)value;
         if (_Type == 3)
         {
-            std.basic_string* _Str = *(std.basic_string**)((byte*)a + 8);
+            std.basic_string* _Str = *(std.basic_string**)((byte*)value + 8);
             StringTidy(_Str, true, 0U);
             DeallocateElements(_Str, 1U, 24U);
         }
         else if (_Type == 4)
         {
-            std.vector_value* _Arr = *(std.vector_value**)((byte*)a + 8);
+            std.vector_value* _Arr = *(std.vector_value**)((byte*)value + 8);
             if (*(int*)_Arr != 0)
             {
                 DestroyJsonValueRange(*(picojson.value**)_Arr, *((picojson.value**)_Arr + 1), (std._Wrap_alloc_value*)_Arr);
@@ -1964,7 +1962,7 @@ internal partial class Module1
         }
         else if (_Type == 5)
         {
-            std._Tree_comp_alloc_object* _Map = *(std._Tree_comp_alloc_object**)((byte*)a + 8);
+            std._Tree_comp_alloc_object* _Map = *(std._Tree_comp_alloc_object**)((byte*)value + 8);
             std._Tree_node_object* _Head = *(std._Tree_node_object**)_Map;
             JsonObjectEraseSubtree(_Map, *JsonObjectNodeParent(_Head));
             JsonObjectFreeNode(_Map, _Head);
@@ -1972,15 +1970,15 @@ internal partial class Module1
         }
     }
 
-    private static unsafe void JsonObjectEraseSubtree(std._Tree_comp_alloc_object* a, std._Tree_node_object* _Node)
+    private static unsafe void JsonObjectEraseSubtree(std._Tree_comp_alloc_object* tree, std._Tree_node_object* _Node)
     {
         while (*((byte*)_Node + 13) == 0)
         {
-            JsonObjectEraseSubtree(a, *JsonObjectNodeRight(_Node));
+            JsonObjectEraseSubtree(tree, *JsonObjectNodeRight(_Node));
             std._Tree_node_object* _Left = *JsonObjectNodeLeft(_Node);
             StringTidy((std.basic_string*)((byte*)_Node + 16), true, 0U);
             JsonValueDestroy((picojson.value*)((byte*)_Node + 40));
-            JsonObjectFreeNode(a, _Node);
+            JsonObjectFreeNode(tree, _Node);
             _Node = _Left;
         }
     }
@@ -2020,24 +2018,24 @@ internal partial class Module1
     /// _Reserve: when fewer than _Count slots are free, the elements move to a block grown by
     /// GrowJsonValueCapacity, and the old block is destroyed and freed.
     /// </summary>
-    internal static unsafe void ReserveJsonValueVector(std.vector_value* a, uint _Count)
+    internal static unsafe void ReserveJsonValueVector(std.vector_value* vector, uint _Count)
     {
-        if (JsonValueVectorUnusedCapacity(a) >= _Count)
+        if (JsonValueVectorUnusedCapacity(vector) >= _Count)
         {
             return;
         }
 
-        uint _Size = (uint)(*((int*)a + 1) - *(int*)a >> 4);
-        if (JsonValueAllocatorMaxSizeOf((std.allocator_value*)a) - _Size < _Count)
+        uint _Size = (uint)(*((int*)vector + 1) - *(int*)vector >> 4);
+        if (JsonValueAllocatorMaxSizeOf((std.allocator_value*)vector) - _Size < _Count)
         {
             throw new System.InvalidOperationException("vector<T> too long");
         }
 
-        uint _Newcap = GrowJsonValueCapacity(a, _Size + _Count);
+        uint _Newcap = GrowJsonValueCapacity(vector, _Size + _Count);
         picojson.value* _Ptr = (picojson.value*)AllocateElements(_Newcap, 16U, true);
         try
         {
-            UninitializedMoveJsonValues(a, *(picojson.value**)a, *((picojson.value**)a + 1), _Ptr);
+            UninitializedMoveJsonValues(vector, *(picojson.value**)vector, *((picojson.value**)vector + 1), _Ptr);
         }
         catch
         {
@@ -2045,42 +2043,42 @@ internal partial class Module1
             throw;
         }
 
-        if (*(int*)a != 0)
+        if (*(int*)vector != 0)
         {
-            DestroyJsonValueRange(*(picojson.value**)a, *((picojson.value**)a + 1), (std._Wrap_alloc_value*)a);
-            DeallocateElements(*(picojson.value**)a, JsonValueVectorCapacity(a), 16U);
+            DestroyJsonValueRange(*(picojson.value**)vector, *((picojson.value**)vector + 1), (std._Wrap_alloc_value*)vector);
+            DeallocateElements(*(picojson.value**)vector, JsonValueVectorCapacity(vector), 16U);
         }
 
-        *((int*)a + 2) = (int)(_Ptr + _Newcap);
-        *((int*)a + 1) = (int)(_Ptr + _Size);
-        *(int*)a = (int)_Ptr;
+        *((int*)vector + 2) = (int)(_Ptr + _Newcap);
+        *((int*)vector + 1) = (int)(_Ptr + _Size);
+        *(int*)vector = (int)_Ptr;
     }
 
     /// <summary>
     /// _Buynode: a new red node whose three links point at the head, holding a copy of *_Val.
     /// </summary>
-    internal static unsafe std._Tree_node_object* JsonObjectBuyNode(std._Tree_comp_alloc_object* a, std.pair_string_value* _Val)
+    internal static unsafe std._Tree_node_object* JsonObjectBuyNode(std._Tree_comp_alloc_object* tree, std.pair_string_value* _Val)
     {
-        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(a);
+        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(tree);
         try
         {
-            ConstructJsonObjectEntryWithAllocator((std.allocator_Tree_node_object*)a, (std.pair_string_value*)((byte*)_Pnode + 16), _Val);
+            ConstructJsonObjectEntryWithAllocator((std.allocator_Tree_node_object*)tree, (std.pair_string_value*)((byte*)_Pnode + 16), _Val);
         }
         catch
         {
-            JsonObjectFreeNode(a, _Pnode);
+            JsonObjectFreeNode(tree, _Pnode);
             throw;
         }
 
         return _Pnode;
     }
 
-    private static unsafe std._Tree_node_object* JsonObjectBuyBareNode(std._Tree_comp_alloc_object* a)
+    private static unsafe std._Tree_node_object* JsonObjectBuyBareNode(std._Tree_comp_alloc_object* tree)
     {
         std._Tree_node_object* _Pnode = (std._Tree_node_object*)AllocateElements(1U, 56U, true);
-        *(int*)_Pnode = *(int*)a;
-        *((int*)_Pnode + 1) = *(int*)a;
-        *((int*)_Pnode + 2) = *(int*)a;
+        *(int*)_Pnode = *(int*)tree;
+        *((int*)_Pnode + 1) = *(int*)tree;
+        *((int*)_Pnode + 2) = *(int*)tree;
         *((byte*)_Pnode + 12) = 0;
         *((byte*)_Pnode + 13) = 0;
         return _Pnode;
@@ -2089,16 +2087,16 @@ internal partial class Module1
     /// <summary>
     /// _Buynode from piecewise arguments: the key is copied and the value starts as null.
     /// </summary>
-    internal static unsafe std._Tree_node_object* JsonObjectBuyNodePiecewise(std._Tree_comp_alloc_object* a, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
+    internal static unsafe std._Tree_node_object* JsonObjectBuyNodePiecewise(std._Tree_comp_alloc_object* tree, std.piecewise_construct_t* piecewise, std.tuple_string_ref* keyTuple, std.tuple_empty* valueTuple)
     {
-        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(a);
+        std._Tree_node_object* _Pnode = JsonObjectBuyBareNode(tree);
         try
         {
-            ConstructJsonObjectEntryPiecewise((std._Wrap_alloc_Tree_node_object*)a, (std.pair_string_value*)((byte*)_Pnode + 16), b, c, d);
+            ConstructJsonObjectEntryPiecewise((std._Wrap_alloc_Tree_node_object*)tree, (std.pair_string_value*)((byte*)_Pnode + 16), piecewise, keyTuple, valueTuple);
         }
         catch
         {
-            JsonObjectFreeNode(a, _Pnode);
+            JsonObjectFreeNode(tree, _Pnode);
             throw;
         }
 
@@ -2108,19 +2106,19 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs a key and value pair into raw storage.
     /// </summary>
-    internal static unsafe void CopyConstructJsonObjectEntry(std.pair_string_value* a, std.pair_string_value* _Right)
+    internal static unsafe void CopyConstructJsonObjectEntry(std.pair_string_value* entry, std.pair_string_value* _Right)
     {
-        *(int*)((byte*)a + 16) = 0;
-        *(int*)((byte*)a + 20) = 0;
-        StringTidy((std.basic_string*)a, false, 0U);
-        StringAssign((std.basic_string*)a, (std.basic_string*)_Right, 0U, uint.MaxValue);
+        *(int*)((byte*)entry + 16) = 0;
+        *(int*)((byte*)entry + 20) = 0;
+        StringTidy((std.basic_string*)entry, false, 0U);
+        StringAssign((std.basic_string*)entry, (std.basic_string*)_Right, 0U, uint.MaxValue);
         try
         {
-            JsonValueCopy((picojson.value*)((byte*)a + 24), (picojson.value*)((byte*)_Right + 24));
+            JsonValueCopy((picojson.value*)((byte*)entry + 24), (picojson.value*)((byte*)_Right + 24));
         }
         catch
         {
-            StringTidy((std.basic_string*)a, true, 0U);
+            StringTidy((std.basic_string*)entry, true, 0U);
             throw;
         }
     }
@@ -2128,12 +2126,12 @@ internal partial class Module1
     /// <summary>
     /// Piecewise construct: the key is a copy of the string the tuple refers to, the value null.
     /// </summary>
-    internal static unsafe void ConstructJsonObjectEntryPiecewiseViaAllocator(std.allocator_Tree_node_object* a, std.pair_string_value* _Ptr, std.piecewise_construct_t* b, std.tuple_string_ref* c, std.tuple_empty* d)
+    internal static unsafe void ConstructJsonObjectEntryPiecewiseViaAllocator(std.allocator_Tree_node_object* allocator, std.pair_string_value* _Ptr, std.piecewise_construct_t* piecewise, std.tuple_string_ref* keyTuple, std.tuple_empty* valueTuple)
     {
         *(int*)((byte*)_Ptr + 16) = 0;
         *(int*)((byte*)_Ptr + 20) = 0;
         StringTidy((std.basic_string*)_Ptr, false, 0U);
-        StringAssign((std.basic_string*)_Ptr, *(std.basic_string**)c, 0U, uint.MaxValue);
+        StringAssign((std.basic_string*)_Ptr, *(std.basic_string**)keyTuple, 0U, uint.MaxValue);
         *(int*)((byte*)_Ptr + 24) = 0;
         *(long*)((byte*)_Ptr + 32) = 0L;
     }
@@ -2141,33 +2139,33 @@ internal partial class Module1
     /// <summary>
     /// _Insert_hint for a map with unique keys: the node goes next to _Where when the keys around
     /// it allow, else where a search from the root puts it. A key already held keeps its node and
-    /// the new one is destroyed. *b receives the node that holds the key.
+    /// the new one is destroyed. *result receives the node that holds the key.
     /// </summary>
-    internal static unsafe std._Tree_iterator_object* JsonObjectInsertHint(std._Tree_object* a, std._Tree_iterator_object* b, std._Tree_const_iterator_object _Where, std.pair_string_value* _Val, std._Tree_node_object* _Newnode)
+    internal static unsafe std._Tree_iterator_object* JsonObjectInsertHint(std._Tree_object* tree, std._Tree_iterator_object* result, std._Tree_const_iterator_object _Where, std.pair_string_value* _Val, std._Tree_node_object* _Newnode)
     {
-        std._Tree_node_object* _Head = *(std._Tree_node_object**)a;
+        std._Tree_node_object* _Head = *(std._Tree_node_object**)tree;
         std._Tree_node_object* _Wnode = *(std._Tree_node_object**)&_Where;
         std.basic_string* _Key = (std.basic_string*)_Val;
-        if (JsonObjectSize(a) == 0U)
+        if (JsonObjectSize(tree) == 0U)
         {
-            *(int*)b = (int)JsonObjectInsertAt(a, true, _Head, _Newnode);
-            return b;
+            *(int*)result = (int)JsonObjectInsertAt(tree, true, _Head, _Newnode);
+            return result;
         }
 
         if (_Wnode == *JsonObjectNodeLeft(_Head))
         {
             if (StringLess(_Key, (std.basic_string*)((byte*)_Wnode + 16)))
             {
-                *(int*)b = (int)JsonObjectInsertAt(a, true, _Wnode, _Newnode);
-                return b;
+                *(int*)result = (int)JsonObjectInsertAt(tree, true, _Wnode, _Newnode);
+                return result;
             }
         }
         else if (_Wnode == _Head)
         {
             if (StringLess((std.basic_string*)((byte*)*JsonObjectNodeRight(_Head) + 16), _Key))
             {
-                *(int*)b = (int)JsonObjectInsertAt(a, false, *JsonObjectNodeRight(_Head), _Newnode);
-                return b;
+                *(int*)result = (int)JsonObjectInsertAt(tree, false, *JsonObjectNodeRight(_Head), _Newnode);
+                return result;
             }
         }
         else if (StringLess(_Key, (std.basic_string*)((byte*)_Wnode + 16)))
@@ -2176,8 +2174,8 @@ internal partial class Module1
             if (StringLess((std.basic_string*)((byte*)_Prev + 16), _Key))
             {
                 bool _Noright = *((byte*)*JsonObjectNodeRight(_Prev) + 13) != 0;
-                *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
-                return b;
+                *(int*)result = (int)JsonObjectInsertAt(tree, !_Noright, _Noright ? _Prev : _Wnode, _Newnode);
+                return result;
             }
         }
         else if (StringLess((std.basic_string*)((byte*)_Wnode + 16), _Key))
@@ -2186,8 +2184,8 @@ internal partial class Module1
             if (_Next == _Head || StringLess(_Key, (std.basic_string*)((byte*)_Next + 16)))
             {
                 bool _Noright = *((byte*)*JsonObjectNodeRight(_Wnode) + 13) != 0;
-                *(int*)b = (int)JsonObjectInsertAt(a, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
-                return b;
+                *(int*)result = (int)JsonObjectInsertAt(tree, !_Noright, _Noright ? _Wnode : _Next, _Newnode);
+                return result;
             }
         }
 
@@ -2206,8 +2204,8 @@ internal partial class Module1
         {
             if (_Wherenode == *JsonObjectNodeLeft(_Head))
             {
-                *(int*)b = (int)JsonObjectInsertAt(a, true, _Wherenode, _Newnode);
-                return b;
+                *(int*)result = (int)JsonObjectInsertAt(tree, true, _Wherenode, _Newnode);
+                return result;
             }
 
             _Before = JsonObjectNodePrev(_Head, _Wherenode);
@@ -2215,15 +2213,15 @@ internal partial class Module1
 
         if (StringLess((std.basic_string*)((byte*)_Before + 16), _Key))
         {
-            *(int*)b = (int)JsonObjectInsertAt(a, _Addleft, _Wherenode, _Newnode);
-            return b;
+            *(int*)result = (int)JsonObjectInsertAt(tree, _Addleft, _Wherenode, _Newnode);
+            return result;
         }
 
         StringTidy((std.basic_string*)((byte*)_Newnode + 16), true, 0U);
         JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
-        JsonObjectFreeNode((std._Tree_comp_alloc_object*)a, _Newnode);
-        *(int*)b = (int)_Before;
-        return b;
+        JsonObjectFreeNode((std._Tree_comp_alloc_object*)tree, _Newnode);
+        *(int*)result = (int)_Before;
+        return result;
     }
 
     private static unsafe std._Tree_node_object* JsonObjectNodePrev(std._Tree_node_object* _Head, std._Tree_node_object* _Node)
@@ -2274,18 +2272,18 @@ internal partial class Module1
     /// _Insert_at: links _Newnode as the left or right child of _Wherenode, counts it, and
     /// rebalances red-black from there up (red is 0, black 1).
     /// </summary>
-    private static unsafe std._Tree_node_object* JsonObjectInsertAt(std._Tree_object* a, bool _Addleft, std._Tree_node_object* _Wherenode, std._Tree_node_object* _Newnode)
+    private static unsafe std._Tree_node_object* JsonObjectInsertAt(std._Tree_object* tree, bool _Addleft, std._Tree_node_object* _Wherenode, std._Tree_node_object* _Newnode)
     {
-        std._Tree_node_object* _Head = *(std._Tree_node_object**)a;
-        if (JsonObjectMaxSize(a) - 1U <= JsonObjectSize(a))
+        std._Tree_node_object* _Head = *(std._Tree_node_object**)tree;
+        if (JsonObjectMaxSize(tree) - 1U <= JsonObjectSize(tree))
         {
             StringTidy((std.basic_string*)((byte*)_Newnode + 16), true, 0U);
             JsonValueDestroy((picojson.value*)((byte*)_Newnode + 40));
-            JsonObjectFreeNode((std._Tree_comp_alloc_object*)a, _Newnode);
+            JsonObjectFreeNode((std._Tree_comp_alloc_object*)tree, _Newnode);
             throw new System.InvalidOperationException("map/set<T> too long");
         }
 
-        *((int*)a + 1) += 1;
+        *((int*)tree + 1) += 1;
         *JsonObjectNodeParent(_Newnode) = _Wherenode;
         if (_Wherenode == _Head)
         {

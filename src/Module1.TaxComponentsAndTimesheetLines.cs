@@ -201,8 +201,8 @@ internal partial class Module1
 			TaxComponent* slot = *(TaxComponent**)((nint)vector + 4);
 			TaxComponent* block = slot;
 			bool constructed = false;
-			// constructed is set on both paths inside try, so the delete in finally runs only when
-			// CopyConstructTaxComponent throws. A null slot constructs nothing and is not freed.
+			// constructed is set on both paths inside try, so the delete in finally (the placement delete,
+			// which does nothing) runs only when CopyConstructTaxComponent throws. A null slot constructs nothing.
 			try
 			{
 				if (slot == null)
@@ -336,73 +336,73 @@ internal partial class Module1
 		DeallocateElements(_Ptr, _Count, 100u);
 	}
 
-	internal unsafe static std._Wrap_alloc_TaxComponent* SelectTaxComponentAllocator(std._Wrap_alloc_TaxComponent* allocator, std._Wrap_alloc_TaxComponent* other, std._Nil nil)
+	internal unsafe static std._Wrap_alloc_TaxComponent* SelectTaxComponentAllocator(std._Wrap_alloc_TaxComponent* allocator, std._Wrap_alloc_TaxComponent* result, std._Nil nil)
 	{
-		return other;
+		return result;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorage(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorage(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)((nint)values + 8);
+		return (TaxComponent**)((nint)storage + 8);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorLast(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLast(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)((nint)values + 4);
+		return (TaxComponent**)((nint)storage + 4);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorLastConst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorLastConst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)((nint)values + 4);
+		return (TaxComponent**)((nint)storage + 4);
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorFirst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)values;
+		return (TaxComponent**)storage;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorFirstConst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorFirstConst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)values;
+		return (TaxComponent**)storage;
 	}
 
-	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValues(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValues(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (std._Vector_val_TaxComponent*)values;
+		return (std._Vector_val_TaxComponent*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (std._Wrap_alloc_TaxComponent*)values;
+		return (std._Wrap_alloc_TaxComponent*)storage;
 	}
 
-	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocatorConst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static std._Wrap_alloc_TaxComponent* TaxComponentVectorAllocatorConst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (std._Wrap_alloc_TaxComponent*)values;
+		return (std._Wrap_alloc_TaxComponent*)storage;
 	}
 
-	internal unsafe static void DestroyTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* values)
-	{
-	}
-
-	internal unsafe static void ChangeTaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* values, std._Wrap_alloc_TaxComponent* _Al)
+	internal unsafe static void DestroyTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* storage)
 	{
 	}
 
-	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* values, std.allocator_TaxComponent* _Al)
+	internal unsafe static void ChangeTaxComponentVectorAllocator(std._Vector_alloc_TaxComponent* storage, std._Wrap_alloc_TaxComponent* _Al)
 	{
-		*(int*)values = 0;
-		*(int*)((nint)values + 4) = 0;
-		*(int*)((nint)values + 8) = 0;
-		return values;
 	}
 
-	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAllocAlt(std._Vector_alloc_TaxComponent* values, std.allocator_TaxComponent* _Al)
+	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAlloc(std._Vector_alloc_TaxComponent* storage, std.allocator_TaxComponent* _Al)
 	{
-		*(int*)values = 0;
-		*(int*)((nint)values + 4) = 0;
-		*(int*)((nint)values + 8) = 0;
-		return values;
+		*(int*)storage = 0;
+		*(int*)((nint)storage + 4) = 0;
+		*(int*)((nint)storage + 8) = 0;
+		return storage;
+	}
+
+	internal unsafe static std._Vector_alloc_TaxComponent* InitTaxComponentVectorAllocAlt(std._Vector_alloc_TaxComponent* storage, std.allocator_TaxComponent* _Al)
+	{
+		*(int*)storage = 0;
+		*(int*)((nint)storage + 4) = 0;
+		*(int*)((nint)storage + 8) = 0;
+		return storage;
 	}
 
 	internal unsafe static void OrphanTaxComponentRange(std.vector_TaxComponent* vector, TaxComponent* first, TaxComponent* last)
@@ -441,7 +441,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// _Reserve: when fewer than _Count slots are free, the elements move with max into a block
+	/// _Reserve: when fewer than _Count slots are free, the elements move with TaxComponentVectorUninitializedMove into a block
 	/// of GrowTaxComponentCapacity(size + _Count) elements, and the old block is destroyed and freed.
 	/// </summary>
 	internal unsafe static void ReserveTaxComponentVector(std.vector_TaxComponent* vector, uint _Count)
@@ -606,14 +606,14 @@ internal partial class Module1
 		return allocator;
 	}
 
-	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorageConst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static TaxComponent** TaxComponentVectorEndOfStorageConst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (TaxComponent**)((nint)values + 8);
+		return (TaxComponent**)((nint)storage + 8);
 	}
 
-	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValuesConst(std._Vector_alloc_TaxComponent* values)
+	internal unsafe static std._Vector_val_TaxComponent* TaxComponentVectorValuesConst(std._Vector_alloc_TaxComponent* storage)
 	{
-		return (std._Vector_val_TaxComponent*)values;
+		return (std._Vector_val_TaxComponent*)storage;
 	}
 
 	/// <summary>
@@ -626,7 +626,6 @@ internal partial class Module1
 		uint capacity = (uint)((*(int*)((nint)vector + 8) - *(int*)vector) / 100);
 		uint growth = capacity >> 1;
 		uint grown;
-		uint chosen;
 		// Written as a subtraction so that growth + capacity is never computed when it could pass
 		// 42949672. Past that limit grown becomes 0 and _Count decides the result.
 		if (42949672 - growth < capacity)
@@ -637,18 +636,16 @@ internal partial class Module1
 		{
 			grown = growth + capacity;
 		}
-		chosen = grown;
 		uint result;
 		if (grown >= _Count)
 		{
-			result = chosen;
+			result = grown;
 		}
 		else
 		{
 			result = _Count;
 		}
-		chosen = result;
-		return chosen;
+		return result;
 	}
 
 	internal unsafe static uint TaxComponentVectorMaxSize(std.vector_TaxComponent* vector)

@@ -144,12 +144,12 @@ internal partial class Module1
         DeallocateElements((void*)_Ptr, _Count, 100u);
     }
 
-    internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValuesConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
+    internal unsafe static std._Vector_val_TimeOffLine* TimeOffLineVectorValuesConst(std._Vector_alloc_TimeOffLine* storage)
     {
-        return (std._Vector_val_TimeOffLine*)vectorAlloc;
+        return (std._Vector_val_TimeOffLine*)storage;
     }
 
-    internal unsafe static void DestroyTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* vectorAlloc)
+    internal unsafe static void DestroyTimeOffLineVectorAlloc(std._Vector_alloc_TimeOffLine* storage)
     {
     }
 
@@ -253,18 +253,19 @@ internal partial class Module1
         DeallocateElements((void*)_Ptr, _Count, 76u);
     }
 
-    internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValuesConst(std._Vector_alloc_BenefitLine* vectorAlloc)
+    internal unsafe static std._Vector_val_BenefitLine* BenefitLineVectorValuesConst(std._Vector_alloc_BenefitLine* storage)
     {
-        return (std._Vector_val_BenefitLine*)vectorAlloc;
+        return (std._Vector_val_BenefitLine*)storage;
     }
 
-    internal unsafe static void DestroyBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* vectorAlloc)
+    internal unsafe static void DestroyBenefitLineVectorAlloc(std._Vector_alloc_BenefitLine* storage)
     {
     }
 
     /// <summary>
-    /// Uses the same growth rule as GrowTimeOffLineCapacity, for 76-byte benefit lines, capped by the value BenefitLineVectorMaxSize
-    /// returns. Capacity 4 grows to 6, and capacity 1 stays at 1 because half rounds down to 0.
+    /// Uses the same growth rule as GrowTimeOffLineCapacity, for 76-byte benefit lines: the result is the larger of the grown
+    /// capacity and _Count, and just _Count when growing by half would pass the value BenefitLineVectorMaxSize returns.
+    /// Capacity 4 grows to 6; capacity 1 does not grow, because half rounds down to 0, so any _Count above 1 is returned as is.
     /// </summary>
     internal unsafe static uint GrowBenefitLineCapacity(std.vector_BenefitLine* benefitLines, uint _Count)
     {
@@ -339,14 +340,14 @@ internal partial class Module1
         return (TimeOffLine*)AllocateElements(_Count, 100u, true);
     }
 
-    internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorageConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
+    internal unsafe static TimeOffLine** TimeOffLineVectorEndOfStorageConst(std._Vector_alloc_TimeOffLine* storage)
     {
-        return (TimeOffLine**)((byte*)vectorAlloc + 8);
+        return (TimeOffLine**)((byte*)storage + 8);
     }
 
-    internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocatorConst(std._Vector_alloc_TimeOffLine* vectorAlloc)
+    internal unsafe static std._Wrap_alloc_TimeOffLine* TimeOffLineVectorAllocatorConst(std._Vector_alloc_TimeOffLine* storage)
     {
-        return (std._Wrap_alloc_TimeOffLine*)vectorAlloc;
+        return (std._Wrap_alloc_TimeOffLine*)storage;
     }
 
     /// <summary>
@@ -377,14 +378,14 @@ internal partial class Module1
         return (BenefitLine*)AllocateElements(_Count, 76u, true);
     }
 
-    internal unsafe static BenefitLine** BenefitLineVectorEndOfStorageConst(std._Vector_alloc_BenefitLine* vectorAlloc)
+    internal unsafe static BenefitLine** BenefitLineVectorEndOfStorageConst(std._Vector_alloc_BenefitLine* storage)
     {
-        return (BenefitLine**)((byte*)vectorAlloc + 8);
+        return (BenefitLine**)((byte*)storage + 8);
     }
 
-    internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocatorConst(std._Vector_alloc_BenefitLine* vectorAlloc)
+    internal unsafe static std._Wrap_alloc_BenefitLine* BenefitLineVectorAllocatorConst(std._Vector_alloc_BenefitLine* storage)
     {
-        return (std._Wrap_alloc_BenefitLine*)vectorAlloc;
+        return (std._Wrap_alloc_BenefitLine*)storage;
     }
 
     internal unsafe static uint BenefitLineVectorCapacity(std.vector_BenefitLine* benefitLines)
@@ -445,7 +446,7 @@ internal partial class Module1
     /// <summary>
     /// Copies *source into the slot at _Ptr through CopyConstructTimeOffLine. A null _Ptr builds nothing and still sets
     /// the flag, so the finally block does nothing. If CopyConstructTimeOffLine throws, the flag stays false and the
-    /// finally block calls delete on target before the exception moves on. ConstructTimeOffLineAlt, ConstructTimeOffLineWithAllocator, ConstructTimeOffLineWithAllocatorAlt, ConstructTimeOffLineViaAllocator and
+    /// finally block calls the placement delete on target, which does nothing, before the exception moves on. ConstructTimeOffLineAlt, ConstructTimeOffLineWithAllocator, ConstructTimeOffLineWithAllocatorAlt, ConstructTimeOffLineViaAllocator and
     /// ConstructTimeOffLineViaAllocatorAlt follow the same pattern with CopyConstructTimeOffLine. ConstructBenefitLine, ConstructBenefitLineAlt, ConstructBenefitLineWithAllocator, ConstructBenefitLineWithAllocatorAlt, ConstructBenefitLineViaAllocator and ConstructBenefitLineViaAllocatorAlt follow it with CopyConstructBenefitLine.
     /// </summary>
     internal unsafe static void ConstructTimeOffLine(std._Wrap_alloc_TimeOffLine* allocator, TimeOffLine* _Ptr, TimeOffLine* source)
@@ -636,7 +637,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Zeroing all three addresses gives the empty state that TidyBenefitLineVector checks for through the first
+    /// Zeroing all three addresses gives the empty state that TidyTimeOffLineVector checks for through the first
     /// address.
     /// </summary>
     internal unsafe static std._Vector_val_TimeOffLine* InitTimeOffLineVectorStorage(std._Vector_val_TimeOffLine* values)
@@ -1372,11 +1373,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes a count of 1 with _Ch to StringAssign and returns the stream that StringAssign gives back.
+    /// Passes a count of 1 with _Ch to StringAssign and returns the string that StringAssign gives back.
     /// </summary>
-    internal unsafe static std.basic_string* StringAssignOperator(std.basic_string* stream, sbyte _Ch)
+    internal unsafe static std.basic_string* StringAssignOperator(std.basic_string* s, sbyte _Ch)
     {
-        return StringAssign(stream, 1u, _Ch);
+        return StringAssign(s, 1u, _Ch);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -6,12 +6,12 @@ internal partial class Module1
   // XeroObject base (vptr word @0, str @4) and 10 strings at 28, 52, ..., 244.
 
   /// <summary>
-  /// Copy-constructs an Address into raw storage at a: the word at 0, then each string made empty
+  /// Copy-constructs an Address into raw storage at address: the word at 0, then each string made empty
   /// and assigned from source.
   /// </summary>
-  internal static unsafe void CopyConstructAddress(Address* a, Address* source)
+  internal static unsafe void CopyConstructAddress(Address* address, Address* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 268);
+    CopyConstructRecord((byte*) address, (byte*) source, 268);
   }
 
   // Contact (776 bytes) is known only by its size: the plainest layout that fits is taken, the
@@ -21,21 +21,21 @@ internal partial class Module1
   /// Destroys a Contact in place: the strings from @748 down to @28, then the base string @4. The
   /// memory is not freed.
   /// </summary>
-  internal static unsafe void DestroyContact(Contact* a)
+  internal static unsafe void DestroyContact(Contact* contact)
   {
-    DestroyRecord((byte*) a, 772);
+    DestroyRecord((byte*) contact, 772);
   }
 
   /// <summary>
   /// Contact assignment into a live Contact: every string with StringCopyAssign and the word at 772. The word
   /// at 0 is left alone.
   /// </summary>
-  internal static unsafe Contact* AssignContact(Contact* a, Contact* source)
+  internal static unsafe Contact* AssignContact(Contact* contact, Contact* source)
   {
     for (int _Off = 4; _Off <= 748; _Off += 24)
-      StringCopyAssign((std.basic_string*) ((byte*) a + _Off), (std.basic_string*) ((byte*) source + _Off));
-    *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
-    return a;
+      StringCopyAssign((std.basic_string*) ((byte*) contact + _Off), (std.basic_string*) ((byte*) source + _Off));
+    *(int*) ((byte*) contact + 772) = *(int*) ((byte*) source + 772);
+    return contact;
   }
 
   // LineItem (256 bytes) is known only by its size and its move constructor MoveConstructLineItem: the plainest
@@ -46,27 +46,27 @@ internal partial class Module1
   /// Destroys a LineItem in place: the categories of the list at 244 and their block, then the
   /// strings from @220 down to @4. The memory of the LineItem is not freed.
   /// </summary>
-  internal static unsafe void DestroyLineItem(LineItem* a)
+  internal static unsafe void DestroyLineItem(LineItem* lineItem)
   {
-    uint num = (uint) *(int*) ((byte*) a + 244);
-    if (0U != num)
+    uint first = (uint) *(int*) ((byte*) lineItem + 244);
+    if (0U != first)
     {
-      TrackingCategory* end = (TrackingCategory*) *(int*) ((byte*) a + 248);
-      for (TrackingCategory* trackingCategoryPtr = (TrackingCategory*) num; trackingCategoryPtr != end; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
+      TrackingCategory* end = (TrackingCategory*) *(int*) ((byte*) lineItem + 248);
+      for (TrackingCategory* trackingCategoryPtr = (TrackingCategory*) first; trackingCategoryPtr != end; trackingCategoryPtr = (TrackingCategory*) ((byte*) trackingCategoryPtr + 112))
         DestroyTrackingCategory(trackingCategoryPtr);
-      DeallocateElements((void*) num, (uint) ((*(int*) ((byte*) a + 252) - (int) num) / 112), 112U);
+      DeallocateElements((void*) first, (uint) ((*(int*) ((byte*) lineItem + 252) - (int) first) / 112), 112U);
     }
-    DestroyRecord((byte*) a, 244);
+    DestroyRecord((byte*) lineItem, 244);
   }
 
   /// <summary>
-  /// Copy-constructs a Contact into raw storage at a: the word at 0, each string made empty and then
+  /// Copy-constructs a Contact into raw storage at contact: the word at 0, each string made empty and then
   /// assigned from source, and the word at 772.
   /// </summary>
-  internal static unsafe void CopyConstructContact(Contact* a, Contact* source)
+  internal static unsafe void CopyConstructContact(Contact* contact, Contact* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 772);
-    *(int*) ((byte*) a + 772) = *(int*) ((byte*) source + 772);
+    CopyConstructRecord((byte*) contact, (byte*) source, 772);
+    *(int*) ((byte*) contact + 772) = *(int*) ((byte*) source + 772);
   }
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag PaymentTermPointerCategory(PaymentTerm* _First, PaymentTerm* _Last)
@@ -94,7 +94,7 @@ internal partial class Module1
     DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe PaymentTerm* PaymentTermUnfancy(PaymentTerm* _Val, std.false_type _param2)
+  internal static unsafe PaymentTerm* PaymentTermUnfancy(PaymentTerm* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -104,7 +104,7 @@ internal partial class Module1
     DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe Phone* PhoneUnfancy(Phone* _Val, std.false_type _param2)
+  internal static unsafe Phone* PhoneUnfancy(Phone* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -114,7 +114,7 @@ internal partial class Module1
     DestroyPhone(_Ptr);
   }
 
-  internal static unsafe Address* AddressUnfancy(Address* _Val, std.false_type _param2)
+  internal static unsafe Address* AddressUnfancy(Address* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -124,7 +124,7 @@ internal partial class Module1
     DestroyAddress(_Ptr);
   }
 
-  internal static unsafe ContactPerson* ContactPersonUnfancy(ContactPerson* _Val, std.false_type _param2)
+  internal static unsafe ContactPerson* ContactPersonUnfancy(ContactPerson* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -139,7 +139,7 @@ internal partial class Module1
     return null;
   }
 
-  internal static unsafe TrackingCategory* TrackingCategoryUnfancy(TrackingCategory* _Val, std.false_type _param2)
+  internal static unsafe TrackingCategory* TrackingCategoryUnfancy(TrackingCategory* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -159,10 +159,10 @@ internal partial class Module1
     TrackingCategory* _First,
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
-    // Copy-constructs each source element into the destination with a 112-byte stride and returns
-    // the destination end. An empty range returns _Dest unchanged.
+    // Assigns each source element over the live destination element with AssignTrackingCategory,
+    // with a 112-byte stride, and returns the destination end. An empty range returns _Dest unchanged.
     if (_First != _Last)
     {
       do
@@ -182,11 +182,11 @@ internal partial class Module1
     TrackingCategory* _Dest,
     std._Wrap_alloc_TrackingCategory* _Al)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, tag);
   }
 
-  internal static unsafe void SwapTrackingCategoryAllocators(std._Wrap_alloc_TrackingCategory* _Left, std._Wrap_alloc_TrackingCategory* _Right, std.false_type _param2)
+  internal static unsafe void SwapTrackingCategoryAllocators(std._Wrap_alloc_TrackingCategory* _Left, std._Wrap_alloc_TrackingCategory* _Right, std.false_type tag)
   {
   }
 
@@ -200,42 +200,42 @@ internal partial class Module1
   /// allocation. _Val1 is not read.
   /// </summary>
   internal static unsafe std._Compressed_pair_TrackingCategory* InitTrackingCategoryVectorPair(
-    std._Compressed_pair_TrackingCategory* a,
-    std._One_then_variadic_args_t _param1,
+    std._Compressed_pair_TrackingCategory* pair,
+    std._One_then_variadic_args_t tag,
     std.allocator_TrackingCategory* _Val1)
   {
-    *(int*) a = 0;
-    *(int*) ((byte*) a + 4) = 0;
-    *(int*) ((byte*) a + 8) = 0;
-    return a;
+    *(int*) pair = 0;
+    *(int*) ((byte*) pair + 4) = 0;
+    *(int*) ((byte*) pair + 8) = 0;
+    return pair;
   }
 
   /// <summary>
-  /// Copies a TrackingCategory field by field into memory at a. The four string members at +4, +28,
-  /// +52 and +76 are each 24 bytes apart, and the nested TrackingOption vector at +100 is copied by
+  /// Assigns a TrackingCategory field by field into the live record at trackingCategory. The four string members at +4, +28,
+  /// +52 and +76 are each 24 bytes apart, and the nested TrackingOption vector at +100 is assigned by
   /// AssignTrackingOptionVector, giving a total size of 112.
   /// </summary>
   internal static unsafe TrackingCategory* AssignTrackingCategory(
-    TrackingCategory* a,
+    TrackingCategory* trackingCategory,
     TrackingCategory* source)
   {
-    StringCopyAssign((std.basic_string*) ((byte*) a + 4), (std.basic_string*) ((byte*) source + 4));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 28), (std.basic_string*) ((byte*) source + 28));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 52), (std.basic_string*) ((byte*) source + 52));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 76), (std.basic_string*) ((byte*) source + 76));
-    AssignTrackingOptionVector((std.vector_TrackingOption*) ((byte*) a + 100), (std.vector_TrackingOption*) ((byte*) source + 100));
-    return a;
+    StringCopyAssign((std.basic_string*) ((byte*) trackingCategory + 4), (std.basic_string*) ((byte*) source + 4));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingCategory + 28), (std.basic_string*) ((byte*) source + 28));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingCategory + 52), (std.basic_string*) ((byte*) source + 52));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingCategory + 76), (std.basic_string*) ((byte*) source + 76));
+    AssignTrackingOptionVector((std.vector_TrackingOption*) ((byte*) trackingCategory + 100), (std.vector_TrackingOption*) ((byte*) source + 100));
+    return trackingCategory;
   }
 
   /// <summary>
   /// Same three-pointer zero initialisation as InitTrackingCategoryVectorPair.
   /// </summary>
-  internal static unsafe std._Vector_val_TrackingCategory* InitTrackingCategoryVectorStorage(std._Vector_val_TrackingCategory* a)
+  internal static unsafe std._Vector_val_TrackingCategory* InitTrackingCategoryVectorStorage(std._Vector_val_TrackingCategory* values)
   {
-    *(int*) a = 0;
-    *(int*) ((byte*) a + 4) = 0;
-    *(int*) ((byte*) a + 8) = 0;
-    return a;
+    *(int*) values = 0;
+    *(int*) ((byte*) values + 4) = 0;
+    *(int*) ((byte*) values + 8) = 0;
+    return values;
   }
 
   /// <summary>
@@ -243,50 +243,50 @@ internal partial class Module1
   /// CopyTrackingOptions and surplus ones destroyed, missing ones are copy-constructed with TrackingOptionVectorUninitializedCopy, and a list whose
   /// capacity is too small is freed and rebuilt at the source's size.
   /// </summary>
-  internal static unsafe std.vector_TrackingOption* AssignTrackingOptionVector(std.vector_TrackingOption* a, std.vector_TrackingOption* _Right)
+  internal static unsafe std.vector_TrackingOption* AssignTrackingOptionVector(std.vector_TrackingOption* vector, std.vector_TrackingOption* _Right)
   {
-    if (a == _Right)
-      return a;
-    uint num = TrackingOptionVectorSize(_Right);
-    if (num == 0U)
+    if (vector == _Right)
+      return vector;
+    uint count = TrackingOptionVectorSize(_Right);
+    if (count == 0U)
     {
-      ClearTrackingOptionVector(a);
+      ClearTrackingOptionVector(vector);
     }
-    else if (num <= TrackingOptionVectorSize(a))
+    else if (count <= TrackingOptionVectorSize(vector))
     {
-      TrackingOption* trackingOptionPtr = CopyTrackingOptions((TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) a);
-      DestroyTrackingOptionsInVector(a, trackingOptionPtr, (TrackingOption*) *(int*) ((byte*) a + 4));
-      *(int*) ((byte*) a + 4) = *(int*) a + (int) num * 100;
+      TrackingOption* trackingOptionPtr = CopyTrackingOptions((TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) vector);
+      DestroyTrackingOptionsInVector(vector, trackingOptionPtr, (TrackingOption*) *(int*) ((byte*) vector + 4));
+      *(int*) ((byte*) vector + 4) = *(int*) vector + (int) count * 100;
     }
-    else if (num <= TrackingOptionVectorCapacity(a))
+    else if (count <= TrackingOptionVectorCapacity(vector))
     {
-      TrackingOption* _Mid = (TrackingOption*) (*(int*) _Right + (int) TrackingOptionVectorSize(a) * 100);
-      CopyTrackingOptions((TrackingOption*) *(int*) _Right, _Mid, (TrackingOption*) *(int*) a);
-      *(int*) ((byte*) a + 4) = (int) TrackingOptionVectorUninitializedCopy(a, _Mid, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) ((byte*) a + 4));
+      TrackingOption* _Mid = (TrackingOption*) (*(int*) _Right + (int) TrackingOptionVectorSize(vector) * 100);
+      CopyTrackingOptions((TrackingOption*) *(int*) _Right, _Mid, (TrackingOption*) *(int*) vector);
+      *(int*) ((byte*) vector + 4) = (int) TrackingOptionVectorUninitializedCopy(vector, _Mid, (TrackingOption*) *(int*) ((byte*) _Right + 4), (TrackingOption*) *(int*) ((byte*) vector + 4));
     }
     else
     {
-      TidyTrackingOptionVector(a);
-      if (num > TrackingOptionVectorMaxSize(a))
+      TidyTrackingOptionVector(vector);
+      if (count > TrackingOptionVectorMaxSize(vector))
         throw new System.InvalidOperationException("vector<T> too long");
-      TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) a, num);
-      *(int*) a = (int) trackingOptionPtr;
-      *(int*) ((byte*) a + 4) = (int) trackingOptionPtr;
-      *(int*) ((byte*) a + 8) = (int) trackingOptionPtr + (int) num * 100;
+      TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) vector, count);
+      *(int*) vector = (int) trackingOptionPtr;
+      *(int*) ((byte*) vector + 4) = (int) trackingOptionPtr;
+      *(int*) ((byte*) vector + 8) = (int) trackingOptionPtr + (int) count * 100;
       try
       {
-        *(int*) ((byte*) a + 4) = (int) TrackingOptionVectorUninitializedCopy(a, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
+        *(int*) ((byte*) vector + 4) = (int) TrackingOptionVectorUninitializedCopy(vector, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
       }
       catch
       {
-        TidyTrackingOptionVector(a);
+        TidyTrackingOptionVector(vector);
         throw;
       }
     }
-    return a;
+    return vector;
   }
 
-  internal static unsafe void DeallocateTrackingOptions(std._Wrap_alloc_TrackingOption* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptions(std._Wrap_alloc_TrackingOption* allocator, TrackingOption* _Ptr, uint _Count)
   {
     // Frees a block of _Count 100-byte elements. _Count must equal the count that was allocated.
     DeallocateElements((void*) _Ptr, _Count, 100U);
@@ -295,59 +295,59 @@ internal partial class Module1
   /// <summary>
   /// +8 holds the end-of-capacity pointer, +4 the last pointer and +0 the first pointer.
   /// </summary>
-  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorage(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorage(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) ((byte*) a + 8);
+    return (TrackingOption**) ((byte*) storage + 8);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorLast(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLast(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) ((byte*) a + 4);
+    return (TrackingOption**) ((byte*) storage + 4);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorLastConst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorLastConst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) ((byte*) a + 4);
+    return (TrackingOption**) ((byte*) storage + 4);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorFirst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) a;
+    return (TrackingOption**) storage;
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorFirstConst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorFirstConst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) a;
+    return (TrackingOption**) storage;
   }
 
-  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocator(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocator(std._Vector_alloc_TrackingOption* storage)
   {
-    return (std._Wrap_alloc_TrackingOption*) a;
+    return (std._Wrap_alloc_TrackingOption*) storage;
   }
 
-  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocatorConst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionVectorAllocatorConst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (std._Wrap_alloc_TrackingOption*) a;
+    return (std._Wrap_alloc_TrackingOption*) storage;
   }
 
-  internal static unsafe void DestroyTrackingOptionVectorAlloc(std._Vector_alloc_TrackingOption* a)
-  {
-  }
-
-  internal static unsafe void TrackingOptionVectorAllocatorNoOp(std._Vector_alloc_TrackingOption* a, std._Wrap_alloc_TrackingOption* _Al)
+  internal static unsafe void DestroyTrackingOptionVectorAlloc(std._Vector_alloc_TrackingOption* storage)
   {
   }
 
-  internal static unsafe void TidyTrackingOptionVector(std.vector_TrackingOption* a)
+  internal static unsafe void TrackingOptionVectorAllocatorNoOp(std._Vector_alloc_TrackingOption* storage, std._Wrap_alloc_TrackingOption* _Al)
+  {
+  }
+
+  internal static unsafe void TidyTrackingOptionVector(std.vector_TrackingOption* vector)
   {
     // The vector header is three 32-bit pointers: first at +0, last at +4, end of capacity at +8.
     // A zero first pointer means nothing was ever allocated, so there is nothing to destroy or
     // free.
-    uint num = (uint) *(int*) a;
-    if (0U != num)
+    uint first = (uint) *(int*) vector;
+    if (0U != first)
     {
-      TrackingOption* end = (TrackingOption*) *(int*) ((byte*) a + 4);
-      TrackingOption* trackingOptionPtr = (TrackingOption*) num;
+      TrackingOption* end = (TrackingOption*) *(int*) ((byte*) vector + 4);
+      TrackingOption* trackingOptionPtr = (TrackingOption*) first;
       if (trackingOptionPtr != end)
       {
         do
@@ -360,13 +360,13 @@ internal partial class Module1
       // Capacity is measured from first to the end-of-capacity pointer, not to last, because the
       // block was allocated for the full capacity. With first 1000 and capacity end 1500, 500 /
       // 100 = 5 elements are freed at 100 bytes each.
-      num = (uint) *(int*) a;
+      first = (uint) *(int*) vector;
       // The first pointer is reread only after every element has been destroyed, and the buffer is
       // freed only after that.
-      DeallocateElements((void*) num, (uint) ((*(int*) ((byte*) a + 8) - (int) num) / 100), 100U);
-      *(int*) a = 0;
-      *(int*) ((byte*) a + 4) = 0;
-      *(int*) ((byte*) a + 8) = 0;
+      DeallocateElements((void*) first, (uint) ((*(int*) ((byte*) vector + 8) - (int) first) / 100), 100U);
+      *(int*) vector = 0;
+      *(int*) ((byte*) vector + 4) = 0;
+      *(int*) ((byte*) vector + 8) = 0;
     }
   }
 
@@ -375,7 +375,7 @@ internal partial class Module1
   /// nothing.
   /// </summary>
   internal static unsafe void DestroyTrackingOptionsInVector(
-    std.vector_TrackingOption* a,
+    std.vector_TrackingOption* vector,
     TrackingOption* _First,
     TrackingOption* _Last)
   {
@@ -395,98 +395,98 @@ internal partial class Module1
   /// Destroys each element but keeps the buffer: afterwards last equals first, so the size becomes
   /// 0 and the capacity is unchanged.
   /// </summary>
-  internal static unsafe void ClearTrackingOptionVector(std.vector_TrackingOption* a)
+  internal static unsafe void ClearTrackingOptionVector(std.vector_TrackingOption* vector)
   {
-    TrackingOption* end = (TrackingOption*) *(int*) ((byte*) a + 4);
-    for (TrackingOption* trackingOptionPtr = (TrackingOption*) *(int*) a; trackingOptionPtr != end; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
+    TrackingOption* end = (TrackingOption*) *(int*) ((byte*) vector + 4);
+    for (TrackingOption* trackingOptionPtr = (TrackingOption*) *(int*) vector; trackingOptionPtr != end; trackingOptionPtr = (TrackingOption*) ((byte*) trackingOptionPtr + 100))
       DestroyTrackingOption(trackingOptionPtr);
-    *(int*) ((byte*) a + 4) = *(int*) a;
+    *(int*) ((byte*) vector + 4) = *(int*) vector;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool TrackingOptionVectorIsEmpty(std.vector_TrackingOption* a)
+  internal static unsafe bool TrackingOptionVectorIsEmpty(std.vector_TrackingOption* vector)
   {
     // The vector is empty when first equals last. This also holds for a never-allocated vector,
     // where both are zero.
-    return *(int*) a == *(int*) ((byte*) a + 4);
+    return *(int*) vector == *(int*) ((byte*) vector + 4);
   }
 
-  internal static unsafe uint TrackingOptionVectorSize(std.vector_TrackingOption* a)
+  internal static unsafe uint TrackingOptionVectorSize(std.vector_TrackingOption* vector)
   {
     // Size is the byte distance from first to last divided by the 100-byte element stride. For
     // example, 1000 to 1300 gives 3.
-    return (uint) ((*(int*) ((byte*) a + 4) - *(int*) a) / 100);
+    return (uint) ((*(int*) ((byte*) vector + 4) - *(int*) vector) / 100);
   }
 
-  internal static unsafe uint TrackingOptionVectorCapacity(std.vector_TrackingOption* a)
+  internal static unsafe uint TrackingOptionVectorCapacity(std.vector_TrackingOption* vector)
   {
     // Capacity is the distance from first to the end-of-capacity pointer at +8, counted in
     // 100-byte elements.
-    return (uint) ((*(int*) ((byte*) a + 8) - *(int*) a) / 100);
+    return (uint) ((*(int*) ((byte*) vector + 8) - *(int*) vector) / 100);
   }
 
-  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocator(std._Compressed_pair_TrackingOption* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocator(std._Compressed_pair_TrackingOption* pair)
   {
-    return (std._Wrap_alloc_TrackingOption*) a;
+    return (std._Wrap_alloc_TrackingOption*) pair;
   }
 
-  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocatorConst(std._Compressed_pair_TrackingOption* a)
+  internal static unsafe std._Wrap_alloc_TrackingOption* TrackingOptionPairAllocatorConst(std._Compressed_pair_TrackingOption* pair)
   {
-    return (std._Wrap_alloc_TrackingOption*) a;
+    return (std._Wrap_alloc_TrackingOption*) pair;
   }
 
   /// <summary>
   /// Allocates raw storage for _Count TrackingOptions of 100 bytes each. The elements are not
   /// constructed.
   /// </summary>
-  internal static unsafe TrackingOption* AllocateTrackingOptions(std._Wrap_alloc_TrackingOption* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptions(std._Wrap_alloc_TrackingOption* allocator, uint _Count)
   {
     return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
 
-  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorageConst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe TrackingOption** TrackingOptionVectorEndOfStorageConst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (TrackingOption**) ((byte*) a + 8);
+    return (TrackingOption**) ((byte*) storage + 8);
   }
 
-  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValues(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValues(std._Vector_alloc_TrackingOption* storage)
   {
-    return (std._Vector_val_TrackingOption*) a;
+    return (std._Vector_val_TrackingOption*) storage;
   }
 
-  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValuesConst(std._Vector_alloc_TrackingOption* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionVectorValuesConst(std._Vector_alloc_TrackingOption* storage)
   {
-    return (std._Vector_val_TrackingOption*) a;
+    return (std._Vector_val_TrackingOption*) storage;
   }
 
-  internal static unsafe uint TrackingOptionVectorMaxSize(std.vector_TrackingOption* a)
+  internal static unsafe uint TrackingOptionVectorMaxSize(std.vector_TrackingOption* vector)
   {
     // The largest element count whose byte size, at 100 bytes each, still fits in 32 bits.
     // uint.MaxValue / 100 = 42949672.
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe void DeallocateTrackingOptionsRaw(std.allocator_TrackingOption* a, TrackingOption* _Ptr, uint _Count)
+  internal static unsafe void DeallocateTrackingOptionsRaw(std.allocator_TrackingOption* allocator, TrackingOption* _Ptr, uint _Count)
   {
     DeallocateElements((void*) _Ptr, _Count, 100U);
   }
 
-  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValues(std._Compressed_pair_TrackingOption* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValues(std._Compressed_pair_TrackingOption* pair)
   {
-    return (std._Vector_val_TrackingOption*) a;
+    return (std._Vector_val_TrackingOption*) pair;
   }
 
-  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValuesConst(std._Compressed_pair_TrackingOption* a)
+  internal static unsafe std._Vector_val_TrackingOption* TrackingOptionPairValuesConst(std._Compressed_pair_TrackingOption* pair)
   {
-    return (std._Vector_val_TrackingOption*) a;
+    return (std._Vector_val_TrackingOption*) pair;
   }
 
-  internal static unsafe uint TrackingOptionAllocatorMaxSize(std._Wrap_alloc_TrackingOption* a, std._Nil _param2)
+  internal static unsafe uint TrackingOptionAllocatorMaxSize(std._Wrap_alloc_TrackingOption* allocator, std._Nil tag)
   {
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe TrackingOption* AllocateTrackingOptionsRaw(std.allocator_TrackingOption* a, uint _Count)
+  internal static unsafe TrackingOption* AllocateTrackingOptionsRaw(std.allocator_TrackingOption* allocator, uint _Count)
   {
     return (TrackingOption*) AllocateElements(_Count, 100U, true);
   }
@@ -496,7 +496,7 @@ internal partial class Module1
     return uint.MaxValue / 100U;
   }
 
-  internal static unsafe uint TrackingOptionAllocatorMaxSizeOf(std.allocator_TrackingOption* a)
+  internal static unsafe uint TrackingOptionAllocatorMaxSizeOf(std.allocator_TrackingOption* allocator)
   {
     return uint.MaxValue / 100U;
   }
@@ -508,10 +508,10 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Constructs a copy of b in place at _Ptr. A null _Ptr is a no-op. The flag is set only after
+  /// Constructs a copy of source in place at _Ptr. A null _Ptr is a no-op. The flag is set only after
   /// the copy returns, so the finally block runs delete only when the copy throws.
   /// </summary>
-  internal static unsafe void ConstructPaymentTerm(std._Wrap_alloc_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTerm(std._Wrap_alloc_PaymentTerm* allocator, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -523,7 +523,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -534,7 +534,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPaymentTermAlt(std._Wrap_alloc_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermAlt(std._Wrap_alloc_PaymentTerm* allocator, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -546,7 +546,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -557,7 +557,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhone(std._Wrap_alloc_Phone* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhone(std._Wrap_alloc_Phone* allocator, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -569,7 +569,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, b);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -580,7 +580,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneAlt(std._Wrap_alloc_Phone* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneAlt(std._Wrap_alloc_Phone* allocator, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -592,7 +592,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, b);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -603,7 +603,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddress(std._Wrap_alloc_Address* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddress(std._Wrap_alloc_Address* allocator, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -615,7 +615,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, b);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -626,7 +626,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressAlt(std._Wrap_alloc_Address* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressAlt(std._Wrap_alloc_Address* allocator, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -638,7 +638,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, b);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -649,7 +649,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPerson(std._Wrap_alloc_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPerson(std._Wrap_alloc_ContactPerson* allocator, ContactPerson* _Ptr, ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -661,7 +661,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -672,7 +672,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonAlt(std._Wrap_alloc_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonAlt(std._Wrap_alloc_ContactPerson* allocator, ContactPerson* _Ptr, ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -684,7 +684,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -695,43 +695,43 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void DestroyLineItemViaAllocator(std.allocator_LineItem* a, LineItem* _Ptr)
+  internal static unsafe void DestroyLineItemViaAllocator(std.allocator_LineItem* allocator, LineItem* _Ptr)
   {
     DestroyLineItem(_Ptr);
   }
 
-  internal static unsafe void DestroyPaymentTermViaAllocator(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr)
+  internal static unsafe void DestroyPaymentTermViaAllocator(std.allocator_PaymentTerm* allocator, PaymentTerm* _Ptr)
   {
     DestroyPaymentTerm(_Ptr);
   }
 
-  internal static unsafe void DestroyPhoneViaAllocator(std.allocator_Phone* a, Phone* _Ptr)
+  internal static unsafe void DestroyPhoneViaAllocator(std.allocator_Phone* allocator, Phone* _Ptr)
   {
     DestroyPhone(_Ptr);
   }
 
-  internal static unsafe void DestroyAddressViaAllocator(std.allocator_Address* a, Address* _Ptr)
+  internal static unsafe void DestroyAddressViaAllocator(std.allocator_Address* allocator, Address* _Ptr)
   {
     DestroyAddress(_Ptr);
   }
 
-  internal static unsafe void DestroyContactPersonViaAllocator(std.allocator_ContactPerson* a, ContactPerson* _Ptr)
+  internal static unsafe void DestroyContactPersonViaAllocator(std.allocator_ContactPerson* allocator, ContactPerson* _Ptr)
   {
     DestroyContactPerson(_Ptr);
   }
 
   /// <summary>
-  /// Constructs a LineItem copy in place. Unlike the other types, there is no try/finally cleanup
-  /// if the copy fails.
+  /// Move-constructs a LineItem in place with MoveConstructLineItem. Unlike the other types, there is
+  /// no try/finally cleanup if the move fails.
   /// </summary>
-  internal static unsafe void ConstructLineItemMove(std._Wrap_alloc_LineItem* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMove(std._Wrap_alloc_LineItem* allocator, LineItem* _Ptr, LineItem* source)
   {
     if (_Ptr == null)
       return;
-    MoveConstructLineItem(_Ptr, b);
+    MoveConstructLineItem(_Ptr, source);
   }
 
-  internal static unsafe void DestroyTrackingCategoryViaAllocator(std.allocator_TrackingCategory* a, TrackingCategory* _Ptr)
+  internal static unsafe void DestroyTrackingCategoryViaAllocator(std.allocator_TrackingCategory* allocator, TrackingCategory* _Ptr)
   {
     DestroyTrackingCategory(_Ptr);
   }
@@ -747,8 +747,8 @@ internal partial class Module1
     TrackingCategory* _Dest,
     std._Wrap_alloc_TrackingCategory* _Al)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, tag);
   }
 
   /// <summary>
@@ -775,8 +775,8 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Destination elements are constructed from raw memory, so _Dest must point to uninitialised
-  /// storage with room for the whole source range.
+  /// Destination elements are assigned with AssignTrackingOption, so _Dest must point to live
+  /// elements, at least as many as the source range holds.
   /// </summary>
   internal static unsafe TrackingOption* CopyTrackingOptions(
     TrackingOption* _First,
@@ -794,13 +794,13 @@ internal partial class Module1
   }
 
   internal static unsafe TrackingOption* TrackingOptionVectorUninitializedCopy(
-    std.vector_TrackingOption* a,
+    std.vector_TrackingOption* vector,
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Ptr)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingOptions(_First, _Last, _Ptr, (std._Wrap_alloc_TrackingOption*) a, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingOptions(_First, _Last, _Ptr, (std._Wrap_alloc_TrackingOption*) vector, tag);
   }
 
   internal static unsafe void SwapTrackingOptionAllocators(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right)
@@ -821,95 +821,95 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Destroys the LineItem. Bit 0 of _param1 additionally frees its 256-byte block, while a value
+  /// Destroys the LineItem. Bit 0 of flags additionally frees its 256-byte block, while a value
   /// with bit 0 clear leaves the memory allocated for the caller.
   /// </summary>
-  internal static unsafe void* DeleteLineItem(LineItem* a, uint _param1)
+  internal static unsafe void* DeleteLineItem(LineItem* lineItem, uint flags)
   {
-    DestroyLineItem(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 256U);
-    return (void*) a;
+    DestroyLineItem(lineItem);
+    if (((int) flags & 1) != 0)
+      delete((void*) lineItem, 256U);
+    return (void*) lineItem;
   }
 
   /// <summary>
   /// Destroys the PaymentTerm and, when bit 0 is set, frees 124 bytes.
   /// </summary>
-  internal static unsafe void* DeletePaymentTerm(PaymentTerm* a, uint _param1)
+  internal static unsafe void* DeletePaymentTerm(PaymentTerm* paymentTerm, uint flags)
   {
-    DestroyPaymentTerm(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 124U);
-    return (void*) a;
+    DestroyPaymentTerm(paymentTerm);
+    if (((int) flags & 1) != 0)
+      delete((void*) paymentTerm, 124U);
+    return (void*) paymentTerm;
   }
 
   /// <summary>
   /// Destroys the Phone and, when bit 0 is set, frees 124 bytes.
   /// </summary>
-  internal static unsafe void* DeletePhone(Phone* a, uint _param1)
+  internal static unsafe void* DeletePhone(Phone* phone, uint flags)
   {
-    DestroyPhone(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 124U);
-    return (void*) a;
+    DestroyPhone(phone);
+    if (((int) flags & 1) != 0)
+      delete((void*) phone, 124U);
+    return (void*) phone;
   }
 
   /// <summary>
   /// Destroys the Address and, when bit 0 is set, frees 268 bytes.
   /// </summary>
-  internal static unsafe void* DeleteAddress(Address* a, uint _param1)
+  internal static unsafe void* DeleteAddress(Address* address, uint flags)
   {
-    DestroyAddress(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 268U);
-    return (void*) a;
+    DestroyAddress(address);
+    if (((int) flags & 1) != 0)
+      delete((void*) address, 268U);
+    return (void*) address;
   }
 
   /// <summary>
   /// Destroys the ContactPerson and, when bit 0 is set, frees 148 bytes.
   /// </summary>
-  internal static unsafe void* DeleteContactPerson(ContactPerson* a, uint _param1)
+  internal static unsafe void* DeleteContactPerson(ContactPerson* contactPerson, uint flags)
   {
-    DestroyContactPerson(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 148U);
-    return (void*) a;
+    DestroyContactPerson(contactPerson);
+    if (((int) flags & 1) != 0)
+      delete((void*) contactPerson, 148U);
+    return (void*) contactPerson;
   }
 
   /// <summary>
   /// Destroys the TrackingCategory and, when bit 0 is set, frees 112 bytes. This matches the stride
   /// used in CopyTrackingCategories.
   /// </summary>
-  internal static unsafe void* DeleteTrackingCategory(TrackingCategory* a, uint _param1)
+  internal static unsafe void* DeleteTrackingCategory(TrackingCategory* trackingCategory, uint flags)
   {
-    DestroyTrackingCategory(a);
-    if (((int) _param1 & 1) != 0)
-      delete((void*) a, 112U);
-    return (void*) a;
+    DestroyTrackingCategory(trackingCategory);
+    if (((int) flags & 1) != 0)
+      delete((void*) trackingCategory, 112U);
+    return (void*) trackingCategory;
   }
 
   /// <summary>
   /// Destroys a PaymentTerm in place: the strings at 100, 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void DestroyPaymentTerm(PaymentTerm* a)
+  internal static unsafe void DestroyPaymentTerm(PaymentTerm* paymentTerm)
   {
-    DestroyRecord((byte*) a, 124);
+    DestroyRecord((byte*) paymentTerm, 124);
   }
 
   /// <summary>
   /// Destroys a Phone in place: the strings at 100, 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void DestroyPhone(Phone* a)
+  internal static unsafe void DestroyPhone(Phone* phone)
   {
-    DestroyRecord((byte*) a, 124);
+    DestroyRecord((byte*) phone, 124);
   }
 
   /// <summary>
   /// Destroys an Address in place: the strings from @244 down to @4.
   /// </summary>
-  internal static unsafe void DestroyAddress(Address* a)
+  internal static unsafe void DestroyAddress(Address* address)
   {
-    DestroyRecord((byte*) a, 268);
+    DestroyRecord((byte*) address, 268);
   }
 
   // ContactPerson (148 bytes) is known only by its size: the plainest layout that fits is taken,
@@ -918,24 +918,24 @@ internal partial class Module1
   /// <summary>
   /// Destroys a ContactPerson in place: the strings from @124 down to @4.
   /// </summary>
-  internal static unsafe void DestroyContactPerson(ContactPerson* a)
+  internal static unsafe void DestroyContactPerson(ContactPerson* contactPerson)
   {
-    DestroyRecord((byte*) a, 148);
+    DestroyRecord((byte*) contactPerson, 148);
   }
 
   /// <summary>
   /// Destroys a TrackingCategory in place: its option list at 100 with DestroyTrackingOptionVector, then the strings at 76,
   /// 52, 28 and 4.
   /// </summary>
-  internal static unsafe void DestroyTrackingCategory(TrackingCategory* a)
+  internal static unsafe void DestroyTrackingCategory(TrackingCategory* trackingCategory)
   {
-    DestroyTrackingOptionVector((std.vector_TrackingOption*) ((byte*) a + 100));
-    DestroyRecord((byte*) a, 100);
+    DestroyTrackingOptionVector((std.vector_TrackingOption*) ((byte*) trackingCategory + 100));
+    DestroyRecord((byte*) trackingCategory, 100);
   }
 
-  internal static unsafe void DestroyTrackingOptionVector(std.vector_TrackingOption* a)
+  internal static unsafe void DestroyTrackingOptionVector(std.vector_TrackingOption* vector)
   {
-    TidyTrackingOptionVector(a);
+    TidyTrackingOptionVector(vector);
   }
 
   internal static unsafe PaymentTerm* ForwardPaymentTermArg(PaymentTerm* _Arg)
@@ -943,7 +943,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPaymentTermWithAllocator(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocator(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -955,7 +955,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, a);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -971,7 +971,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPaymentTermWithAllocatorAlt(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* a)
+  internal static unsafe void ConstructPaymentTermWithAllocatorAlt(std.allocator_PaymentTerm* _Al, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -983,7 +983,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, a);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -999,7 +999,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPhoneWithAllocator(std.allocator_Phone* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocator(std.allocator_Phone* _Al, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1011,7 +1011,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, a);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -1027,7 +1027,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructPhoneWithAllocatorAlt(std.allocator_Phone* _Al, Phone* _Ptr, Phone* a)
+  internal static unsafe void ConstructPhoneWithAllocatorAlt(std.allocator_Phone* _Al, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1039,7 +1039,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, a);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -1055,7 +1055,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructAddressWithAllocator(std.allocator_Address* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocator(std.allocator_Address* _Al, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1067,7 +1067,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, a);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -1083,7 +1083,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructAddressWithAllocatorAlt(std.allocator_Address* _Al, Address* _Ptr, Address* a)
+  internal static unsafe void ConstructAddressWithAllocatorAlt(std.allocator_Address* _Al, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1095,7 +1095,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, a);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -1111,7 +1111,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructContactPersonWithAllocator(std.allocator_ContactPerson* _Al, ContactPerson* _Ptr, ContactPerson* a)
+  internal static unsafe void ConstructContactPersonWithAllocator(std.allocator_ContactPerson* _Al, ContactPerson* _Ptr, ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1123,7 +1123,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, a);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -1142,7 +1142,7 @@ internal partial class Module1
   internal static unsafe void ConstructContactPersonWithAllocatorAlt(
     std.allocator_ContactPerson* _Al,
     ContactPerson* _Ptr,
-    ContactPerson* a)
+    ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1154,7 +1154,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, a);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -1170,11 +1170,11 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructLineItemMoveWithAllocator(std.allocator_LineItem* _Al, LineItem* _Ptr, LineItem* a)
+  internal static unsafe void ConstructLineItemMoveWithAllocator(std.allocator_LineItem* _Al, LineItem* _Ptr, LineItem* source)
   {
     if (_Ptr == null)
       return;
-    MoveConstructLineItem(_Ptr, a);
+    MoveConstructLineItem(_Ptr, source);
   }
 
   /// <summary>
@@ -1187,7 +1187,7 @@ internal partial class Module1
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std._Wrap_alloc_TrackingCategory* _Al,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
     TrackingCategory* trackingCategoryPtr = _Dest;
     try
@@ -1213,8 +1213,8 @@ internal partial class Module1
     TrackingCategory* _Dest,
     std._Wrap_alloc_TrackingCategory* _Al)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingCategoriesAlt(_First, _Last, _Dest, _Al, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingCategoriesAlt(_First, _Last, _Dest, _Al, tag);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1230,13 +1230,13 @@ internal partial class Module1
 
   /// <summary>
   /// TrackingOption version of CopyTrackingCategories with a 100-byte stride. It returns the position just past the
-  /// last constructed destination element.
+  /// last assigned destination element.
   /// </summary>
   internal static unsafe TrackingOption* CopyTrackingOptions(
     TrackingOption* _First,
     TrackingOption* _Last,
     TrackingOption* _Dest,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
     if (_First != _Last)
     {
@@ -1257,11 +1257,11 @@ internal partial class Module1
     TrackingOption* _Dest,
     std._Wrap_alloc_TrackingOption* _Al)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, tag);
   }
 
-  internal static unsafe void SwapTrackingOptionAllocators(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right, std.false_type _param2)
+  internal static unsafe void SwapTrackingOptionAllocators(std._Wrap_alloc_TrackingOption* _Left, std._Wrap_alloc_TrackingOption* _Right, std.false_type tag)
   {
   }
 
@@ -1269,7 +1269,7 @@ internal partial class Module1
     TrackingOption* _First,
     TrackingOption* _Last,
     std._Wrap_alloc_TrackingOption* _Al,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
     if (_First == _Last)
       return;
@@ -1282,24 +1282,24 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Same copy as AssignTrackingCategory for a 100-byte TrackingOption: the same four 24-byte string members, but no
+  /// Same assignment as AssignTrackingCategory for a 100-byte TrackingOption: the same four 24-byte string members, but no
   /// nested vector.
   /// </summary>
-  internal static unsafe TrackingOption* AssignTrackingOption(TrackingOption* a, TrackingOption* source)
+  internal static unsafe TrackingOption* AssignTrackingOption(TrackingOption* trackingOption, TrackingOption* source)
   {
-    StringCopyAssign((std.basic_string*) ((byte*) a + 4), (std.basic_string*) ((byte*) source + 4));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 28), (std.basic_string*) ((byte*) source + 28));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 52), (std.basic_string*) ((byte*) source + 52));
-    StringCopyAssign((std.basic_string*) ((byte*) a + 76), (std.basic_string*) ((byte*) source + 76));
-    return a;
+    StringCopyAssign((std.basic_string*) ((byte*) trackingOption + 4), (std.basic_string*) ((byte*) source + 4));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingOption + 28), (std.basic_string*) ((byte*) source + 28));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingOption + 52), (std.basic_string*) ((byte*) source + 52));
+    StringCopyAssign((std.basic_string*) ((byte*) trackingOption + 76), (std.basic_string*) ((byte*) source + 76));
+    return trackingOption;
   }
 
   /// <summary>
-  /// Reads the 32-bit pointer stored at the start of a as a TrackingCategory pointer.
+  /// Reads the 32-bit pointer stored at the start of iterator as a TrackingCategory pointer.
   /// </summary>
-  internal static unsafe TrackingCategory* TrackingCategoryIteratorValue(std._Vector_iterator_TrackingCategory* a)
+  internal static unsafe TrackingCategory* TrackingCategoryIteratorValue(std._Vector_iterator_TrackingCategory* iterator)
   {
-    return (TrackingCategory*) *(int*) a;
+    return (TrackingCategory*) *(int*) iterator;
   }
 
   internal static unsafe std._Nonscalar_ptr_iterator_tag TrackingCategoryPointerCategory(TrackingCategory* _First, TrackingCategory* _Last)
@@ -1308,13 +1308,13 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Move-constructs a LineItem into raw storage at a: the word at 0, each string moved with StringMoveFrom,
+  /// Move-constructs a LineItem into raw storage at lineItem: the word at 0, each string moved with StringMoveConstruct,
   /// and the category list at 244 taken over by MoveConstructTrackingCategoryVector, which leaves the source's list empty.
   /// </summary>
-  internal static unsafe void MoveConstructLineItem(LineItem* a, LineItem* source)
+  internal static unsafe void MoveConstructLineItem(LineItem* lineItem, LineItem* source)
   {
-    MoveConstructRecord((byte*) a, (byte*) source, 244);
-    MoveConstructTrackingCategoryVector((std.vector_TrackingCategory*) ((byte*) a + 244), (std.vector_TrackingCategory*) ((byte*) source + 244));
+    MoveConstructRecord((byte*) lineItem, (byte*) source, 244);
+    MoveConstructTrackingCategoryVector((std.vector_TrackingCategory*) ((byte*) lineItem + 244), (std.vector_TrackingCategory*) ((byte*) source + 244));
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1323,7 +1323,7 @@ internal partial class Module1
     return true;
   }
 
-  internal static unsafe void ConstructPaymentTermViaAllocator(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocator(std.allocator_PaymentTerm* allocator, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1335,7 +1335,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -1346,7 +1346,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPaymentTermViaAllocatorAlt(std.allocator_PaymentTerm* a, PaymentTerm* _Ptr, PaymentTerm* b)
+  internal static unsafe void ConstructPaymentTermViaAllocatorAlt(std.allocator_PaymentTerm* allocator, PaymentTerm* _Ptr, PaymentTerm* source)
   {
     PaymentTerm* paymentTermPtr = _Ptr;
     bool flag = false;
@@ -1358,7 +1358,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPaymentTerm(_Ptr, b);
+        CopyConstructPaymentTerm(_Ptr, source);
         flag = true;
       }
     }
@@ -1369,7 +1369,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneViaAllocator(std.allocator_Phone* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocator(std.allocator_Phone* allocator, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1381,7 +1381,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, b);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -1392,7 +1392,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructPhoneViaAllocatorAlt(std.allocator_Phone* a, Phone* _Ptr, Phone* b)
+  internal static unsafe void ConstructPhoneViaAllocatorAlt(std.allocator_Phone* allocator, Phone* _Ptr, Phone* source)
   {
     Phone* phonePtr = _Ptr;
     bool flag = false;
@@ -1404,7 +1404,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructPhone(_Ptr, b);
+        CopyConstructPhone(_Ptr, source);
         flag = true;
       }
     }
@@ -1415,7 +1415,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressViaAllocator(std.allocator_Address* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocator(std.allocator_Address* allocator, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1427,7 +1427,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, b);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -1438,7 +1438,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructAddressViaAllocatorAlt(std.allocator_Address* a, Address* _Ptr, Address* b)
+  internal static unsafe void ConstructAddressViaAllocatorAlt(std.allocator_Address* allocator, Address* _Ptr, Address* source)
   {
     Address* addressPtr = _Ptr;
     bool flag = false;
@@ -1450,7 +1450,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructAddress(_Ptr, b);
+        CopyConstructAddress(_Ptr, source);
         flag = true;
       }
     }
@@ -1461,7 +1461,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonViaAllocator(std.allocator_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocator(std.allocator_ContactPerson* allocator, ContactPerson* _Ptr, ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1473,7 +1473,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -1484,7 +1484,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructContactPersonViaAllocatorAlt(std.allocator_ContactPerson* a, ContactPerson* _Ptr, ContactPerson* b)
+  internal static unsafe void ConstructContactPersonViaAllocatorAlt(std.allocator_ContactPerson* allocator, ContactPerson* _Ptr, ContactPerson* source)
   {
     ContactPerson* contactPersonPtr = _Ptr;
     bool flag = false;
@@ -1496,7 +1496,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructContactPerson(_Ptr, b);
+        CopyConstructContactPerson(_Ptr, source);
         flag = true;
       }
     }
@@ -1507,18 +1507,18 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructLineItemMoveViaAllocator(std.allocator_LineItem* a, LineItem* _Ptr, LineItem* b)
+  internal static unsafe void ConstructLineItemMoveViaAllocator(std.allocator_LineItem* allocator, LineItem* _Ptr, LineItem* source)
   {
     if (_Ptr == null)
       return;
-    MoveConstructLineItem(_Ptr, b);
+    MoveConstructLineItem(_Ptr, source);
   }
 
   /// <summary>
   /// Copy-constructs a TrackingCategory in place with CopyConstructTrackingCategory. A null target is skipped, and delete
   /// runs only if the copy throws.
   /// </summary>
-  internal static unsafe void ConstructTrackingCategory(std._Wrap_alloc_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategory(std._Wrap_alloc_TrackingCategory* allocator, TrackingCategory* _Ptr, TrackingCategory* source)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1530,7 +1530,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructTrackingCategory(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, source);
         flag = true;
       }
     }
@@ -1549,9 +1549,9 @@ internal partial class Module1
     TrackingCategory* _Last,
     TrackingCategory* _Dest,
     std._Wrap_alloc_TrackingCategory* _Al,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
-    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, _param4);
+    return UninitializedCopyTrackingCategories(_First, _Last, _Dest, _Al, tag);
   }
 
   internal static unsafe TrackingOption* TrackingOptionUnchecked(TrackingOption* _Src)
@@ -1565,8 +1565,8 @@ internal partial class Module1
     TrackingOption* _Dest,
     std._Wrap_alloc_TrackingOption* _Al)
   {
-    std._Nonscalar_ptr_iterator_tag _checked = new std._Nonscalar_ptr_iterator_tag();
-    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, _checked);
+    std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
+    return UninitializedCopyTrackingOptions(_First, _Last, _Dest, _Al, tag);
   }
 
   internal static unsafe TrackingOption** TrackingOptionRechecked(
@@ -1582,67 +1582,67 @@ internal partial class Module1
     return _Val;
   }
 
-  internal static unsafe void DestroyTrackingOptionViaWrappedAllocator(std._Wrap_alloc_TrackingOption* a, TrackingOption* _Ptr)
+  internal static unsafe void DestroyTrackingOptionViaWrappedAllocator(std._Wrap_alloc_TrackingOption* allocator, TrackingOption* _Ptr)
   {
     DestroyTrackingOption(_Ptr);
   }
 
   /// <summary>
-  /// Copy-constructs a PaymentTerm into raw storage at a: the word at 0, then the strings at 4, 28,
+  /// Copy-constructs a PaymentTerm into raw storage at paymentTerm: the word at 0, then the strings at 4, 28,
   /// 52, 76 and 100, each made empty and assigned from source.
   /// </summary>
-  internal static unsafe void CopyConstructPaymentTerm(PaymentTerm* a, PaymentTerm* source)
+  internal static unsafe void CopyConstructPaymentTerm(PaymentTerm* paymentTerm, PaymentTerm* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 124);
+    CopyConstructRecord((byte*) paymentTerm, (byte*) source, 124);
   }
 
   /// <summary>
-  /// Copy-constructs a Phone into raw storage at a, as CopyConstructPaymentTerm does for a PaymentTerm.
+  /// Copy-constructs a Phone into raw storage at phone, as CopyConstructPaymentTerm does for a PaymentTerm.
   /// </summary>
-  internal static unsafe void CopyConstructPhone(Phone* a, Phone* source)
+  internal static unsafe void CopyConstructPhone(Phone* phone, Phone* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 124);
+    CopyConstructRecord((byte*) phone, (byte*) source, 124);
   }
 
   /// <summary>
-  /// Copy-constructs a ContactPerson into raw storage at a: the word at 0 and the strings at 4 to
+  /// Copy-constructs a ContactPerson into raw storage at contactPerson: the word at 0 and the strings at 4 to
   /// 124.
   /// </summary>
-  internal static unsafe void CopyConstructContactPerson(ContactPerson* a, ContactPerson* source)
+  internal static unsafe void CopyConstructContactPerson(ContactPerson* contactPerson, ContactPerson* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 148);
+    CopyConstructRecord((byte*) contactPerson, (byte*) source, 148);
   }
 
   /// <summary>
-  /// Move: takes over the three pointers of _Right and then zeroes them, so only a keeps ownership
+  /// Move: takes over the three pointers of _Right and then zeroes them, so only vector keeps ownership
   /// and a later free of _Right releases nothing.
   /// </summary>
-  internal static unsafe std.vector_TrackingCategory* MoveConstructTrackingCategoryVector(std.vector_TrackingCategory* a, std.vector_TrackingCategory* _Right)
+  internal static unsafe std.vector_TrackingCategory* MoveConstructTrackingCategoryVector(std.vector_TrackingCategory* vector, std.vector_TrackingCategory* _Right)
   {
-    *(int*) a = *(int*) _Right;
-    *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
-    *(int*) ((byte*) a + 8) = *(int*) ((byte*) _Right + 8);
+    *(int*) vector = *(int*) _Right;
+    *(int*) ((byte*) vector + 4) = *(int*) ((byte*) _Right + 4);
+    *(int*) ((byte*) vector + 8) = *(int*) ((byte*) _Right + 8);
     *(int*) _Right = 0;
     *(int*) ((byte*) _Right + 4) = 0;
     *(int*) ((byte*) _Right + 8) = 0;
-    return a;
+    return vector;
   }
 
   /// <summary>
   /// Same pointer move as MoveConstructTrackingCategoryVector. The source must be zeroed afterwards, or both headers would free the
   /// same buffer.
   /// </summary>
-  internal static unsafe void StealTrackingCategoryVector(std.vector_TrackingCategory* a, std.vector_TrackingCategory* _Right, std.true_type _param2)
+  internal static unsafe void StealTrackingCategoryVector(std.vector_TrackingCategory* vector, std.vector_TrackingCategory* _Right, std.true_type tag)
   {
-    *(int*) a = *(int*) _Right;
-    *(int*) ((byte*) a + 4) = *(int*) ((byte*) _Right + 4);
-    *(int*) ((byte*) a + 8) = *(int*) ((byte*) _Right + 8);
+    *(int*) vector = *(int*) _Right;
+    *(int*) ((byte*) vector + 4) = *(int*) ((byte*) _Right + 4);
+    *(int*) ((byte*) vector + 8) = *(int*) ((byte*) _Right + 8);
     *(int*) _Right = 0;
     *(int*) ((byte*) _Right + 4) = 0;
     *(int*) ((byte*) _Right + 8) = 0;
   }
 
-  internal static unsafe void SwapAllTrackingCategoryIterators(std._Vector_alloc_TrackingCategory* a, std._Vector_alloc_TrackingCategory* _Right)
+  internal static unsafe void SwapAllTrackingCategoryIterators(std._Vector_alloc_TrackingCategory* storage, std._Vector_alloc_TrackingCategory* _Right)
   {
   }
 
@@ -1651,7 +1651,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructTrackingCategoryWithAllocator(std.allocator_TrackingCategory* _Al, TrackingCategory* _Ptr, TrackingCategory* a)
+  internal static unsafe void ConstructTrackingCategoryWithAllocator(std.allocator_TrackingCategory* _Al, TrackingCategory* _Ptr, TrackingCategory* source)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1663,7 +1663,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructTrackingCategory(_Ptr, a);
+        CopyConstructTrackingCategory(_Ptr, source);
         flag = true;
       }
     }
@@ -1674,7 +1674,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ConstructTrackingCategoryAlt(std._Wrap_alloc_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategoryAlt(std._Wrap_alloc_TrackingCategory* allocator, TrackingCategory* _Ptr, TrackingCategory* source)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1686,7 +1686,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructTrackingCategory(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, source);
         flag = true;
       }
     }
@@ -1707,7 +1707,7 @@ internal partial class Module1
     TrackingOption* _Last,
     TrackingOption* _Dest,
     std._Wrap_alloc_TrackingOption* _Al,
-    std._Nonscalar_ptr_iterator_tag _param4)
+    std._Nonscalar_ptr_iterator_tag tag)
   {
     TrackingOption* trackingOptionPtr = _Dest;
     try
@@ -1727,7 +1727,7 @@ internal partial class Module1
     return _Dest;
   }
 
-  internal static unsafe TrackingOption* TrackingOptionUnfancy(TrackingOption* _Val, std.false_type _param2)
+  internal static unsafe TrackingOption* TrackingOptionUnfancy(TrackingOption* _Val, std.false_type tag)
   {
     return _Val;
   }
@@ -1747,7 +1747,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe void ConstructTrackingCategoryViaAllocator(std.allocator_TrackingCategory* a, TrackingCategory* _Ptr, TrackingCategory* b)
+  internal static unsafe void ConstructTrackingCategoryViaAllocator(std.allocator_TrackingCategory* allocator, TrackingCategory* _Ptr, TrackingCategory* source)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1759,7 +1759,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructTrackingCategory(_Ptr, b);
+        CopyConstructTrackingCategory(_Ptr, source);
         flag = true;
       }
     }
@@ -1778,7 +1778,7 @@ internal partial class Module1
   internal static unsafe void ConstructTrackingCategoryWithAllocatorAlt(
     std.allocator_TrackingCategory* _Al,
     TrackingCategory* _Ptr,
-    TrackingCategory* a)
+    TrackingCategory* source)
   {
     TrackingCategory* trackingCategoryPtr = _Ptr;
     bool flag = false;
@@ -1790,7 +1790,7 @@ internal partial class Module1
       }
       else
       {
-        CopyConstructTrackingCategory(_Ptr, a);
+        CopyConstructTrackingCategory(_Ptr, source);
         flag = true;
       }
     }
@@ -1802,24 +1802,24 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Copy-constructs a TrackingCategory into raw storage at a: the word at 0, the strings at 4, 28,
+  /// Copy-constructs a TrackingCategory into raw storage at trackingCategory: the word at 0, the strings at 4, 28,
   /// 52 and 76, and at 100 a new option list of the source's size built with TrackingOptionVectorUninitializedCopy.
   /// </summary>
-  internal static unsafe void CopyConstructTrackingCategory(TrackingCategory* a, TrackingCategory* source)
+  internal static unsafe void CopyConstructTrackingCategory(TrackingCategory* trackingCategory, TrackingCategory* source)
   {
-    CopyConstructRecord((byte*) a, (byte*) source, 100);
-    std.vector_TrackingOption* _List = (std.vector_TrackingOption*) ((byte*) a + 100);
+    CopyConstructRecord((byte*) trackingCategory, (byte*) source, 100);
+    std.vector_TrackingOption* _List = (std.vector_TrackingOption*) ((byte*) trackingCategory + 100);
     std.vector_TrackingOption* _Right = (std.vector_TrackingOption*) ((byte*) source + 100);
     *(int*) _List = 0;
     *(int*) ((byte*) _List + 4) = 0;
     *(int*) ((byte*) _List + 8) = 0;
-    uint num = TrackingOptionVectorSize(_Right);
-    if (num == 0U)
+    uint count = TrackingOptionVectorSize(_Right);
+    if (count == 0U)
       return;
-    TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) _List, num);
+    TrackingOption* trackingOptionPtr = AllocateTrackingOptions((std._Wrap_alloc_TrackingOption*) _List, count);
     *(int*) _List = (int) trackingOptionPtr;
     *(int*) ((byte*) _List + 4) = (int) trackingOptionPtr;
-    *(int*) ((byte*) _List + 8) = (int) trackingOptionPtr + (int) num * 100;
+    *(int*) ((byte*) _List + 8) = (int) trackingOptionPtr + (int) count * 100;
     try
     {
       *(int*) ((byte*) _List + 4) = (int) TrackingOptionVectorUninitializedCopy(_List, (TrackingOption*) *(int*) _Right, (TrackingOption*) *(int*) ((byte*) _Right + 4), trackingOptionPtr);
@@ -1834,8 +1834,8 @@ internal partial class Module1
   /// <summary>
   /// Destroys a TrackingOption in place: the strings at 76, 52, 28 and 4.
   /// </summary>
-  internal static unsafe void DestroyTrackingOption(TrackingOption* a)
+  internal static unsafe void DestroyTrackingOption(TrackingOption* trackingOption)
   {
-    DestroyRecord((byte*) a, 100);
+    DestroyRecord((byte*) trackingOption, 100);
   }
 }
