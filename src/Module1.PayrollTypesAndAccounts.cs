@@ -32,24 +32,24 @@ internal partial class Module1
 		CopyConstructRecord((byte*)_Ptr, (byte*)_Right, 196);
 	}
 
-	internal static unsafe void DestroyEarningsRate(EarningsRate* self)
+	internal static unsafe void DestroyEarningsRate(EarningsRate* earningsRate)
 	{
-		DestroyRecord((byte*)self, 340);
+		DestroyRecord((byte*)earningsRate, 340);
 	}
 
-	internal static unsafe void DestroyDeductionType(DeductionType* self)
+	internal static unsafe void DestroyDeductionType(DeductionType* deductionType)
 	{
-		DestroyRecord((byte*)self, 148);
+		DestroyRecord((byte*)deductionType, 148);
 	}
 
-	internal static unsafe void DestroyLeaveType(LeaveType* self)
+	internal static unsafe void DestroyLeaveType(LeaveType* leaveType)
 	{
-		DestroyRecord((byte*)self, 196);
+		DestroyRecord((byte*)leaveType, 196);
 	}
 
-	internal static unsafe void DestroyReimbursementType(ReimbursementType* self)
+	internal static unsafe void DestroyReimbursementType(ReimbursementType* reimbursementType)
 	{
-		DestroyRecord((byte*)self, 100);
+		DestroyRecord((byte*)reimbursementType, 100);
 	}
 
 	internal static unsafe EarningsRate* UninitializedMoveEarningsRateRange(EarningsRate* _First, EarningsRate* _Last, EarningsRate* _Dest, std._Wrap_alloc_EarningsRate* _Al)
@@ -80,7 +80,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeViaAllocator(std.allocator_ReimbursementType* allocator, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		// Places a copy of value at _Ptr. A null _Ptr is skipped. If CopyConstructReimbursementType throws, the finally block
 		// passes the slot at _Ptr to the placement delete, which does nothing. The same pattern repeats in ConstructReimbursementTypeViaAllocatorAlt to ConstructEarningsRateViaAllocatorAlt and in ConstructAccount, ConstructAccountAlt, ConstructAccountWithAllocator,
@@ -110,7 +110,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeViaAllocatorAlt(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeViaAllocatorAlt(std.allocator_ReimbursementType* allocator, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		ReimbursementType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -135,7 +135,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeViaAllocator(std.allocator_LeaveType* allocator, LeaveType* _Ptr, LeaveType* value)
 	{
 		LeaveType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -160,7 +160,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeViaAllocatorAlt(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeViaAllocatorAlt(std.allocator_LeaveType* allocator, LeaveType* _Ptr, LeaveType* value)
 	{
 		LeaveType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -185,7 +185,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeViaAllocator(std.allocator_DeductionType* allocator, DeductionType* _Ptr, DeductionType* value)
 	{
 		DeductionType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -210,7 +210,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeViaAllocatorAlt(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeViaAllocatorAlt(std.allocator_DeductionType* allocator, DeductionType* _Ptr, DeductionType* value)
 	{
 		DeductionType* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -235,7 +235,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateViaAllocator(std.allocator_EarningsRate* allocator, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		EarningsRate* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -260,7 +260,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateViaAllocatorAlt(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateViaAllocatorAlt(std.allocator_EarningsRate* allocator, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		EarningsRate* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -302,7 +302,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyReimbursementTypeViaWrappedAllocator(std._Wrap_alloc_ReimbursementType* self, ReimbursementType* _Ptr)
+	internal static unsafe void DestroyReimbursementTypeViaWrappedAllocator(std._Wrap_alloc_ReimbursementType* allocator, ReimbursementType* _Ptr)
 	{
 		DestroyReimbursementType(_Ptr);
 		return;
@@ -325,7 +325,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyLeaveTypeViaWrappedAllocator(std._Wrap_alloc_LeaveType* self, LeaveType* _Ptr)
+	internal static unsafe void DestroyLeaveTypeViaWrappedAllocator(std._Wrap_alloc_LeaveType* allocator, LeaveType* _Ptr)
 	{
 		DestroyLeaveType(_Ptr);
 		return;
@@ -348,7 +348,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyDeductionTypeViaWrappedAllocator(std._Wrap_alloc_DeductionType* self, DeductionType* _Ptr)
+	internal static unsafe void DestroyDeductionTypeViaWrappedAllocator(std._Wrap_alloc_DeductionType* allocator, DeductionType* _Ptr)
 	{
 		DestroyDeductionType(_Ptr);
 		return;
@@ -371,7 +371,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyEarningsRateViaWrappedAllocator(std._Wrap_alloc_EarningsRate* self, EarningsRate* _Ptr)
+	internal static unsafe void DestroyEarningsRateViaWrappedAllocator(std._Wrap_alloc_EarningsRate* allocator, EarningsRate* _Ptr)
 	{
 		DestroyEarningsRate(_Ptr);
 		return;
@@ -516,7 +516,7 @@ internal partial class Module1
 		return;
 	}
 
-	internal static unsafe void ConstructReimbursementTypeMove(std._Wrap_alloc_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeMove(std._Wrap_alloc_ReimbursementType* allocator, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		// Builds into _Ptr only when it is not null. Unlike ConstructReimbursementTypeViaAllocator, there is no finally block
 		// that calls the placement delete if the move fails.
@@ -527,13 +527,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyReimbursementTypeViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr)
+	internal static unsafe void DestroyReimbursementTypeViaAllocator(std.allocator_ReimbursementType* allocator, ReimbursementType* _Ptr)
 	{
 		DestroyReimbursementType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructLeaveTypeMove(std._Wrap_alloc_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeMove(std._Wrap_alloc_LeaveType* allocator, LeaveType* _Ptr, LeaveType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -542,13 +542,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyLeaveTypeViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr)
+	internal static unsafe void DestroyLeaveTypeViaAllocator(std.allocator_LeaveType* allocator, LeaveType* _Ptr)
 	{
 		DestroyLeaveType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructDeductionTypeMove(std._Wrap_alloc_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeMove(std._Wrap_alloc_DeductionType* allocator, DeductionType* _Ptr, DeductionType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -557,13 +557,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyDeductionTypeViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr)
+	internal static unsafe void DestroyDeductionTypeViaAllocator(std.allocator_DeductionType* allocator, DeductionType* _Ptr)
 	{
 		DestroyDeductionType(_Ptr);
 		return;
 	}
 
-	internal static unsafe void ConstructEarningsRateMove(std._Wrap_alloc_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateMove(std._Wrap_alloc_EarningsRate* allocator, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		if (_Ptr != null)
 		{
@@ -572,7 +572,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyEarningsRateViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr)
+	internal static unsafe void DestroyEarningsRateViaAllocator(std.allocator_EarningsRate* allocator, EarningsRate* _Ptr)
 	{
 		DestroyEarningsRate(_Ptr);
 		return;
@@ -583,47 +583,47 @@ internal partial class Module1
 	/// is released as well. Without that bit, the storage belongs to the caller and is left in
 	/// place.
 	/// </summary>
-	internal static unsafe void* DeleteReimbursementType(ReimbursementType* self, uint flags)
+	internal static unsafe void* DeleteReimbursementType(ReimbursementType* reimbursementType, uint flags)
 	{
-		DestroyReimbursementType(self);
+		DestroyReimbursementType(reimbursementType);
 		if ((flags & 1u) != 0u)
 		{
-			Module1.delete(self, 100u);
+			Module1.delete(reimbursementType, 100u);
 		}
-		return (void*)self;
+		return (void*)reimbursementType;
 	}
 
-	internal static unsafe void* DeleteLeaveType(LeaveType* self, uint flags)
+	internal static unsafe void* DeleteLeaveType(LeaveType* leaveType, uint flags)
 	{
 		// Same as DeleteReimbursementType for LeaveType, whose block is 196 bytes.
-		DestroyLeaveType(self);
+		DestroyLeaveType(leaveType);
 		if ((flags & 1u) != 0u)
 		{
-			Module1.delete(self, 196u);
+			Module1.delete(leaveType, 196u);
 		}
-		return (void*)self;
+		return (void*)leaveType;
 	}
 
-	internal static unsafe void* DeleteDeductionType(DeductionType* self, uint flags)
+	internal static unsafe void* DeleteDeductionType(DeductionType* deductionType, uint flags)
 	{
 		// Same as DeleteReimbursementType for DeductionType, whose block is 148 bytes.
-		DestroyDeductionType(self);
+		DestroyDeductionType(deductionType);
 		if ((flags & 1u) != 0u)
 		{
-			Module1.delete(self, 148u);
+			Module1.delete(deductionType, 148u);
 		}
-		return (void*)self;
+		return (void*)deductionType;
 	}
 
-	internal static unsafe void* DeleteEarningsRate(EarningsRate* self, uint flags)
+	internal static unsafe void* DeleteEarningsRate(EarningsRate* earningsRate, uint flags)
 	{
 		// Same as DeleteReimbursementType for EarningsRate, whose block is 340 bytes.
-		DestroyEarningsRate(self);
+		DestroyEarningsRate(earningsRate);
 		if ((flags & 1u) != 0u)
 		{
-			Module1.delete(self, 340u);
+			Module1.delete(earningsRate, 340u);
 		}
-		return (void*)self;
+		return (void*)earningsRate;
 	}
 
 	internal static unsafe ReimbursementType* ForwardReimbursementType(ReimbursementType* _Arg)
@@ -682,7 +682,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructReimbursementTypeMoveViaAllocator(std.allocator_ReimbursementType* self, ReimbursementType* _Ptr, ReimbursementType* value)
+	internal static unsafe void ConstructReimbursementTypeMoveViaAllocator(std.allocator_ReimbursementType* allocator, ReimbursementType* _Ptr, ReimbursementType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -691,7 +691,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructLeaveTypeMoveViaAllocator(std.allocator_LeaveType* self, LeaveType* _Ptr, LeaveType* value)
+	internal static unsafe void ConstructLeaveTypeMoveViaAllocator(std.allocator_LeaveType* allocator, LeaveType* _Ptr, LeaveType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -700,7 +700,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructDeductionTypeMoveViaAllocator(std.allocator_DeductionType* self, DeductionType* _Ptr, DeductionType* value)
+	internal static unsafe void ConstructDeductionTypeMoveViaAllocator(std.allocator_DeductionType* allocator, DeductionType* _Ptr, DeductionType* value)
 	{
 		if (_Ptr != null)
 		{
@@ -709,7 +709,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructEarningsRateMoveViaAllocator(std.allocator_EarningsRate* self, EarningsRate* _Ptr, EarningsRate* value)
+	internal static unsafe void ConstructEarningsRateMoveViaAllocator(std.allocator_EarningsRate* allocator, EarningsRate* _Ptr, EarningsRate* value)
 	{
 		if (_Ptr != null)
 		{
@@ -739,147 +739,147 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentDefaultFlag(Payment* self)
+	internal static unsafe bool PaymentDefaultFlag(Payment* payment)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentEnabledFlag(Payment* self)
+	internal static unsafe bool PaymentEnabledFlag(Payment* payment)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentHasRequiredFields(Payment* self)
+	internal static unsafe bool PaymentHasRequiredFields(Payment* payment)
 	{
 		// True only when at least one of the four int fields at 44, 68, 140 and 164 is non-zero,
 		// and the fields at 188 and 236 are both non-zero as well.
-		return (*(int*)((byte*)self + 44u) != 0
-			|| *(int*)((byte*)self + 68u) != 0
-			|| *(int*)((byte*)self + 140u) != 0
-			|| *(int*)((byte*)self + 164u) != 0)
-			&& *(int*)((byte*)self + 188u) != 0
-			&& *(int*)((byte*)self + 236u) != 0;
+		return (*(int*)((byte*)payment + 44u) != 0
+			|| *(int*)((byte*)payment + 68u) != 0
+			|| *(int*)((byte*)payment + 140u) != 0
+			|| *(int*)((byte*)payment + 164u) != 0)
+			&& *(int*)((byte*)payment + 188u) != 0
+			&& *(int*)((byte*)payment + 236u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentTermDefaultFlag(PaymentTerm* self)
+	internal static unsafe bool PaymentTermDefaultFlag(PaymentTerm* paymentTerm)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentTermSecondaryFlag(PaymentTerm* self)
+	internal static unsafe bool PaymentTermSecondaryFlag(PaymentTerm* paymentTerm)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PaymentTermHasRequiredFields(PaymentTerm* self)
+	internal static unsafe bool PaymentTermHasRequiredFields(PaymentTerm* paymentTerm)
 	{
 		// All four int fields at 44, 68, 92 and 116 must be non-zero. A single zero field makes
 		// the record fail.
-		return *(int*)((byte*)self + 44u) != 0
-			&& *(int*)((byte*)self + 68u) != 0
-			&& *(int*)((byte*)self + 92u) != 0
-			&& *(int*)((byte*)self + 116u) != 0;
+		return *(int*)((byte*)paymentTerm + 44u) != 0
+			&& *(int*)((byte*)paymentTerm + 68u) != 0
+			&& *(int*)((byte*)paymentTerm + 92u) != 0
+			&& *(int*)((byte*)paymentTerm + 116u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollCalendarDefaultFlag(PayrollCalendar* self)
+	internal static unsafe bool PayrollCalendarDefaultFlag(PayrollCalendar* payrollCalendar)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollCalendarEnabledFlag(PayrollCalendar* self)
+	internal static unsafe bool PayrollCalendarEnabledFlag(PayrollCalendar* payrollCalendar)
 	{
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollCalendarHasRequiredFields(PayrollCalendar* self)
+	internal static unsafe bool PayrollCalendarHasRequiredFields(PayrollCalendar* payrollCalendar)
 	{
 		// Same four-field rule as PaymentTermHasRequiredFields, applied at the same offsets of a PayrollCalendar.
-		return *(int*)((byte*)self + 44u) != 0
-			&& *(int*)((byte*)self + 68u) != 0
-			&& *(int*)((byte*)self + 92u) != 0
-			&& *(int*)((byte*)self + 116u) != 0;
+		return *(int*)((byte*)payrollCalendar + 44u) != 0
+			&& *(int*)((byte*)payrollCalendar + 68u) != 0
+			&& *(int*)((byte*)payrollCalendar + 92u) != 0
+			&& *(int*)((byte*)payrollCalendar + 116u) != 0;
 	}
 
-	internal static unsafe void PayrollSettingsNoOp(PayrollSettings* self)
+	internal static unsafe void PayrollSettingsNoOp(PayrollSettings* payrollSettings)
 	{
 		return;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollSettingsDefaultFlag(PayrollSettings* self)
+	internal static unsafe bool PayrollSettingsDefaultFlag(PayrollSettings* payrollSettings)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollSettingsSecondaryFlag(PayrollSettings* self)
+	internal static unsafe bool PayrollSettingsSecondaryFlag(PayrollSettings* payrollSettings)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayrollSettingsTertiaryFlag(PayrollSettings* self)
+	internal static unsafe bool PayrollSettingsTertiaryFlag(PayrollSettings* payrollSettings)
 	{
 		return false;
 	}
 
-	internal static unsafe void DestroyAccount(Account* self)
+	internal static unsafe void DestroyAccount(Account* account)
 	{
-		DestroyRecord((byte*)self, 388);
+		DestroyRecord((byte*)account, 388);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountConstIteratorDiffers(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* _Right)
+	internal static unsafe bool AccountConstIteratorDiffers(std._Vector_const_iterator_Account* iterator, std._Vector_const_iterator_Account* _Right)
 	{
 		// Two positions are compared by the address they hold. They are only comparable when both
 		// point into the same list.
-		return *(int*)self != *(int*)_Right;
+		return *(int*)iterator != *(int*)_Right;
 	}
 
-	internal static unsafe std._Vector_iterator_Account* AccountIteratorNext(std._Vector_iterator_Account* self)
+	internal static unsafe std._Vector_iterator_Account* AccountIteratorNext(std._Vector_iterator_Account* iterator)
 	{
-		int address = *(int*)self;
-		*(int*)self = address + 388;
-		return self;
+		int address = *(int*)iterator;
+		*(int*)iterator = address + 388;
+		return iterator;
 	}
 
-	internal static unsafe Account* AccountIteratorValue(std._Vector_iterator_Account* self)
+	internal static unsafe Account* AccountIteratorValue(std._Vector_iterator_Account* iterator)
 	{
-		return *(Account**)self;
+		return *(Account**)iterator;
 	}
 
-	internal static unsafe void PushBackAccount(std.vector_Account* self, Account* _Val)
+	internal static unsafe void PushBackAccount(std.vector_Account* vector, Account* _Val)
 	{
 		// Appends a copy of _Val to the end of the Account list. Layout of std.vector_Account: offset 0 is the
 		// first element, 4 is one past the last used element, 8 is one past the allocated storage.
 		// Elements are 388 bytes.
-		uint last = (uint)(*(int*)((byte*)self + 4u));
+		uint last = (uint)(*(int*)((byte*)vector + 4u));
 		// Checks whether _Val points into this list's own storage. This uses the same test as AccountVectorContains.
-		bool isInside = (uint)_Val < last && (uint)(*(int*)self) <= (uint)_Val;
+		bool isInside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
 		if (isInside)
 		{
 			// The position is saved as an index before the list can grow. If ReserveAccountVector reallocates, the
 			// old _Val address no longer points at live storage. Example: _Val at first + 776
 			// gives index 2.
-			int index = (int)(((byte*)_Val - (byte*)(*(int*)self)) / 388L);
+			int index = (int)(((byte*)_Val - (byte*)(*(int*)vector)) / 388L);
 			// When the used end equals the storage end, the list is full, so room for one more
 			// element is made first.
-			if ((int)last == *(int*)((byte*)self + 8u))
+			if ((int)last == *(int*)((byte*)vector + 8u))
 			{
-				ReserveAccountVector(self, 1u);
+				ReserveAccountVector(vector, 1u);
 			}
 			// Rebuilds the source address from the index against the start pointer as it stands
 			// after the grow step.
-			Account* src = (Account*)((byte*)(*(int*)self) + index * 388);
-			Account* _Ptr = (Account*)(*(int*)((byte*)self + 4u));
+			Account* src = (Account*)((byte*)(*(int*)vector) + index * 388);
+			Account* _Ptr = (Account*)(*(int*)((byte*)vector + 4u));
 			Account* dst = _Ptr;
 			// This flag is set only after CopyConstructAccount returns. The finally block passes the slot to the
 			// placement delete (a no-op) only if the copy threw before that point.
@@ -899,17 +899,17 @@ internal partial class Module1
 					Module1.delete(dst, _Ptr);
 				}
 			}
-			*(int*)((byte*)self + 4u) += 388;
+			*(int*)((byte*)vector + 4u) += 388;
 		}
 		else
 		{
 			// In this branch _Val lies outside the list, so it stays valid across a reallocation
 			// and can be copied from directly.
-			if ((int)last == *(int*)((byte*)self + 8u))
+			if ((int)last == *(int*)((byte*)vector + 8u))
 			{
-				ReserveAccountVector(self, 1u);
+				ReserveAccountVector(vector, 1u);
 			}
-			Account* _Ptr = (Account*)(*(int*)((byte*)self + 4u));
+			Account* _Ptr = (Account*)(*(int*)((byte*)vector + 4u));
 			Account* dst = _Ptr;
 			bool hasExceptionOccurred = false;
 			try
@@ -927,32 +927,32 @@ internal partial class Module1
 					Module1.delete(dst, _Ptr);
 				}
 			}
-			*(int*)((byte*)self + 4u) += 388;
+			*(int*)((byte*)vector + 4u) += 388;
 		}
 	}
 
-	internal static unsafe uint AccountVectorSize(std.vector_Account* self)
+	internal static unsafe uint AccountVectorSize(std.vector_Account* vector)
 	{
 		// Element count is the used bytes divided by 388. For example, 776 used bytes hold 2
 		// Accounts.
-		return (uint)((*(int*)((byte*)self + 4u) - *(int*)self) / 388L);
+		return (uint)((*(int*)((byte*)vector + 4u) - *(int*)vector) / 388L);
 	}
 
-	internal static unsafe std._Vector_iterator_Account* AccountVectorEnd(std.vector_Account* self, std._Vector_iterator_Account* result)
+	internal static unsafe std._Vector_iterator_Account* AccountVectorEnd(std.vector_Account* vector, std._Vector_iterator_Account* result)
 	{
-		*(int*)result = *(int*)((byte*)self + 4u);
+		*(int*)result = *(int*)((byte*)vector + 4u);
 		return result;
 	}
 
-	internal static unsafe std._Vector_iterator_Account* AccountVectorBegin(std.vector_Account* self, std._Vector_iterator_Account* result)
+	internal static unsafe std._Vector_iterator_Account* AccountVectorBegin(std.vector_Account* vector, std._Vector_iterator_Account* result)
 	{
-		*(int*)result = *(int*)self;
+		*(int*)result = *(int*)vector;
 		return result;
 	}
 
-	internal static unsafe void DestroyAccountVector(std.vector_Account* self)
+	internal static unsafe void DestroyAccountVector(std.vector_Account* vector)
 	{
-		TidyAccountVector(self);
+		TidyAccountVector(vector);
 		return;
 	}
 
@@ -960,12 +960,12 @@ internal partial class Module1
 	/// Leaves the list empty with no storage. Both TidyAccountVector and ReserveAccountVector treat a zero start as "nothing
 	/// allocated".
 	/// </summary>
-	internal static unsafe std.vector_Account* InitAccountVector(std.vector_Account* self)
+	internal static unsafe std.vector_Account* InitAccountVector(std.vector_Account* vector)
 	{
-		*(int*)self = 0;
-		*(int*)((byte*)self + 4u) = 0;
-		*(int*)((byte*)self + 8u) = 0;
-		return self;
+		*(int*)vector = 0;
+		*(int*)((byte*)vector + 4u) = 0;
+		*(int*)((byte*)vector + 8u) = 0;
+		return vector;
 	}
 
 	internal static unsafe Account* ForwardAccount(Account* _Val)
@@ -974,85 +974,85 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountConstIteratorEquals(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* _Right)
+	internal static unsafe bool AccountConstIteratorEquals(std._Vector_const_iterator_Account* iterator, std._Vector_const_iterator_Account* _Right)
 	{
-		return *(int*)self == *(int*)_Right;
+		return *(int*)iterator == *(int*)_Right;
 	}
 
-	internal static unsafe std._Vector_const_iterator_Account* AccountConstIteratorNext(std._Vector_const_iterator_Account* self)
+	internal static unsafe std._Vector_const_iterator_Account* AccountConstIteratorNext(std._Vector_const_iterator_Account* iterator)
 	{
-		int address = *(int*)self;
-		*(int*)self = address + 388;
-		return self;
+		int address = *(int*)iterator;
+		*(int*)iterator = address + 388;
+		return iterator;
 	}
 
-	internal static unsafe Account* AccountIteratorValueAlt(std._Vector_iterator_Account* self)
+	internal static unsafe Account* AccountIteratorValueAlt(std._Vector_iterator_Account* iterator)
 	{
-		return (Account*)(*(int*)self);
+		return (Account*)(*(int*)iterator);
 	}
 
-	internal static unsafe std._Vector_iterator_Account* InitAccountIterator(std._Vector_iterator_Account* self, Account* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std._Vector_iterator_Account* InitAccountIterator(std._Vector_iterator_Account* iterator, Account* _Parg, std._Container_base0* _Pvector)
 	{
-		*(int*)self = (int)_Parg;
-		return self;
+		*(int*)iterator = (int)_Parg;
+		return iterator;
 	}
 
-	internal static unsafe Account** AccountVectorEndOfStorage(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorEndOfStorage(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)((byte*)self + 8u);
+		return (Account**)((byte*)storage + 8u);
 	}
 
-	internal static unsafe Account** AccountVectorLast(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorLast(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)((byte*)self + 4u);
+		return (Account**)((byte*)storage + 4u);
 	}
 
-	internal static unsafe Account** AccountVectorLastConst(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorLastConst(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)((byte*)self + 4u);
+		return (Account**)((byte*)storage + 4u);
 	}
 
-	internal static unsafe Account** AccountVectorFirst(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorFirst(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)self;
+		return (Account**)storage;
 	}
 
-	internal static unsafe Account** AccountVectorFirstConst(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorFirstConst(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)self;
+		return (Account**)storage;
 	}
 
-	internal static unsafe std._Vector_val_Account* AccountVectorValues(std._Vector_alloc_Account* self)
+	internal static unsafe std._Vector_val_Account* AccountVectorValues(std._Vector_alloc_Account* storage)
 	{
-		return (std._Vector_val_Account*)self;
+		return (std._Vector_val_Account*)storage;
 	}
 
-	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocator(std._Vector_alloc_Account* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocator(std._Vector_alloc_Account* storage)
 	{
-		return (std._Wrap_alloc_Account*)self;
+		return (std._Wrap_alloc_Account*)storage;
 	}
 
-	internal static unsafe std._Vector_alloc_Account* InitAccountVectorAlloc(std._Vector_alloc_Account* self, std.allocator_Account* _Al)
+	internal static unsafe std._Vector_alloc_Account* InitAccountVectorAlloc(std._Vector_alloc_Account* storage, std.allocator_Account* _Al)
 	{
-		*(int*)self = 0;
-		*(int*)((byte*)self + 4u) = 0;
-		*(int*)((byte*)self + 8u) = 0;
-		return self;
+		*(int*)storage = 0;
+		*(int*)((byte*)storage + 4u) = 0;
+		*(int*)((byte*)storage + 8u) = 0;
+		return storage;
 	}
 
-	internal static unsafe void OrphanAccountRange(std.vector_Account* self, Account* first, Account* last)
+	internal static unsafe void OrphanAccountRange(std.vector_Account* vector, Account* first, Account* last)
 	{
 		return;
 	}
 
-	internal static unsafe void TidyAccountVector(std.vector_Account* self)
+	internal static unsafe void TidyAccountVector(std.vector_Account* vector)
 	{
 		// A null start pointer means no storage was ever allocated. In that case nothing is
 		// destroyed or freed.
-		Account* first = (Account*)(*(int*)self);
+		Account* first = (Account*)(*(int*)vector);
 		if (first != null)
 		{
-			Account* _Ptr = (Account*)(*(int*)((byte*)self + 4u));
+			Account* _Ptr = (Account*)(*(int*)((byte*)vector + 4u));
 			// Runs each Account's cleanup over the used range only, first up to but not including
 			// the used end.
 			for (Account* i = first; i != _Ptr; i = (Account*)((byte*)i + 388u))
@@ -1061,114 +1061,114 @@ internal partial class Module1
 			}
 			// Frees the whole allocated block, measured up to the storage end at offset 8, not the
 			// used end. Example: an 1164-byte block holds 3 elements.
-			first = (Account*)(*(int*)self);
+			first = (Account*)(*(int*)vector);
 			// DeallocateElements gets the element count and the 388-byte element size. The count must equal the
 			// one used when AllocateElements allocated the block.
-			DeallocateElements(first, (uint)((*(int*)((byte*)self + 8u) - (int)first) / 388L), 388u);
-			*(int*)self = 0;
-			*(int*)((byte*)self + 4u) = 0;
-			*(int*)((byte*)self + 8u) = 0;
+			DeallocateElements(first, (uint)((*(int*)((byte*)vector + 8u) - (int)first) / 388L), 388u);
+			*(int*)vector = 0;
+			*(int*)((byte*)vector + 4u) = 0;
+			*(int*)((byte*)vector + 8u) = 0;
 		}
 	}
 
-	internal static unsafe void ReserveAccountVector(std.vector_Account* self, uint _Count)
+	internal static unsafe void ReserveAccountVector(std.vector_Account* vector, uint _Count)
 	{
 		// _Reserve: with fewer than _Count free slots, the elements move to a new block of the size
 		// GrowAccountCapacity gives. If the move throws, the new block is freed and the list stays as it was.
-		if (AccountVectorUnusedCapacity(self) < _Count)
+		if (AccountVectorUnusedCapacity(vector) < _Count)
 		{
-			if (AccountVectorMaxSize(self) - AccountVectorSize(self) < _Count)
+			if (AccountVectorMaxSize(vector) - AccountVectorSize(vector) < _Count)
 			{
 				throw new System.InvalidOperationException("vector<T> too long");
 			}
-			uint size = AccountVectorSize(self);
-			uint capacity = GrowAccountCapacity(self, size + _Count);
-			Account* ptr = AllocateAccounts((std._Wrap_alloc_Account*)self, capacity);
+			uint size = AccountVectorSize(vector);
+			uint capacity = GrowAccountCapacity(vector, size + _Count);
+			Account* ptr = AllocateAccounts((std._Wrap_alloc_Account*)vector, capacity);
 			try
 			{
-				AccountVectorUninitializedMove(self, *(Account**)self, *(Account**)((byte*)self + 4u), ptr);
+				AccountVectorUninitializedMove(vector, *(Account**)vector, *(Account**)((byte*)vector + 4u), ptr);
 			}
 			catch
 			{
-				DeallocateAccounts((std._Wrap_alloc_Account*)self, ptr, capacity);
+				DeallocateAccounts((std._Wrap_alloc_Account*)vector, ptr, capacity);
 				throw;
 			}
-			Account* first = *(Account**)self;
+			Account* first = *(Account**)vector;
 			if (first != null)
 			{
-				DestroyAccountsInVector(self, first, *(Account**)((byte*)self + 4u));
-				DeallocateAccounts((std._Wrap_alloc_Account*)self, first, AccountVectorCapacity(self));
+				DestroyAccountsInVector(vector, first, *(Account**)((byte*)vector + 4u));
+				DeallocateAccounts((std._Wrap_alloc_Account*)vector, first, AccountVectorCapacity(vector));
 			}
-			*(int*)((byte*)self + 8u) = (int)ptr + (int)(capacity * 388u);
-			*(int*)((byte*)self + 4u) = (int)ptr + (int)(size * 388u);
-			*(int*)self = (int)ptr;
+			*(int*)((byte*)vector + 8u) = (int)ptr + (int)(capacity * 388u);
+			*(int*)((byte*)vector + 4u) = (int)ptr + (int)(size * 388u);
+			*(int*)vector = (int)ptr;
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AccountVectorContains(std.vector_Account* self, Account* _Ptr)
+	internal static unsafe bool AccountVectorContains(std.vector_Account* vector, Account* _Ptr)
 	{
 		// Unsigned compare of addresses. It is true for first <= _Ptr < used end, so the used end
 		// itself counts as outside.
-		return (uint)_Ptr < (uint)(*(int*)((byte*)self + 4u))
-			&& (uint)(*(int*)self) <= (uint)_Ptr;
+		return (uint)_Ptr < (uint)(*(int*)((byte*)vector + 4u))
+			&& (uint)(*(int*)vector) <= (uint)_Ptr;
 	}
 
-	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* self)
+	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* allocator)
 	{
-		return self;
+		return allocator;
 	}
 
-	internal static unsafe std._Vector_val_Account* AccountPairValues(std._Compressed_pair_Account* self)
+	internal static unsafe std._Vector_val_Account* AccountPairValues(std._Compressed_pair_Account* pair)
 	{
-		return (std._Vector_val_Account*)self;
+		return (std._Vector_val_Account*)pair;
 	}
 
-	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocator(std._Compressed_pair_Account* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocator(std._Compressed_pair_Account* pair)
 	{
-		return (std._Wrap_alloc_Account*)self;
+		return (std._Wrap_alloc_Account*)pair;
 	}
 
-	internal static unsafe void AccountConstIteratorCompat(std._Vector_const_iterator_Account* self, std._Vector_const_iterator_Account* other)
+	internal static unsafe void AccountConstIteratorCompat(std._Vector_const_iterator_Account* iterator, std._Vector_const_iterator_Account* other)
 	{
 		return;
 	}
 
-	internal static unsafe Account* AccountConstIteratorValue(std._Vector_const_iterator_Account* self)
+	internal static unsafe Account* AccountConstIteratorValue(std._Vector_const_iterator_Account* iterator)
 	{
-		return *(Account**)self;
+		return *(Account**)iterator;
 	}
 
-	internal static unsafe std._Vector_const_iterator_Account* InitAccountConstIterator(std._Vector_const_iterator_Account* self, Account* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std._Vector_const_iterator_Account* InitAccountConstIterator(std._Vector_const_iterator_Account* iterator, Account* _Parg, std._Container_base0* _Pvector)
 	{
-		*(int*)self = (int)_Parg;
-		return self;
+		*(int*)iterator = (int)_Parg;
+		return iterator;
 	}
 
-	internal static unsafe void DeallocateAccounts(std._Wrap_alloc_Account* self, Account* _Ptr, uint _Count)
+	internal static unsafe void DeallocateAccounts(std._Wrap_alloc_Account* allocator, Account* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 388u);
 		return;
 	}
 
-	internal static unsafe std._Vector_val_Account* AccountVectorValuesConst(std._Vector_alloc_Account* self)
+	internal static unsafe std._Vector_val_Account* AccountVectorValuesConst(std._Vector_alloc_Account* storage)
 	{
-		return (std._Vector_val_Account*)self;
+		return (std._Vector_val_Account*)storage;
 	}
 
-	internal static unsafe void DestroyAccountVectorAlloc(std._Vector_alloc_Account* self)
+	internal static unsafe void DestroyAccountVectorAlloc(std._Vector_alloc_Account* storage)
 	{
 		return;
 	}
 
-	internal static unsafe uint GrowAccountCapacity(std.vector_Account* self, uint _Count)
+	internal static unsafe uint GrowAccountCapacity(std.vector_Account* vector, uint _Count)
 	{
 		uint grown;
 		// Works out a new capacity, in elements, from the current one. The new capacity is the
 		// current capacity plus half, unless that would pass the limit that AccountVectorMaxSize returns. In that
 		// case grown is 0 and the requested count is used as it is. Example: with capacity 10,
 		// half is 5 and grown is 15. A request for 12 gives 15, and a request for 20 gives 20.
-		uint capacity = (uint)((*(int*)((byte*)self + 8u) - *(int*)self) / 388L);
+		uint capacity = (uint)((*(int*)((byte*)vector + 8u) - *(int*)vector) / 388L);
 		uint half = capacity >> 1;
 		// Written as a subtraction so the limit check cannot overflow uint. Adding half to
 		// capacity first could wrap.
@@ -1189,7 +1189,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void DestroyAccountsInVector(std.vector_Account* self, Account* _First, Account* _Last)
+	internal static unsafe void DestroyAccountsInVector(std.vector_Account* vector, Account* _First, Account* _Last)
 	{
 		Account* i = _First;
 		if (_First != _Last)
@@ -1208,60 +1208,60 @@ internal partial class Module1
 	/// This is the most elements the list will allow. GrowAccountCapacity and the allocator helpers return the same
 	/// number, so they must be changed together.
 	/// </summary>
-	internal static unsafe uint AccountVectorMaxSize(std.vector_Account* self)
+	internal static unsafe uint AccountVectorMaxSize(std.vector_Account* vector)
 	{
 		return 11069503u;
 	}
 
-	internal static unsafe uint AccountVectorUnusedCapacity(std.vector_Account* self)
+	internal static unsafe uint AccountVectorUnusedCapacity(std.vector_Account* vector)
 	{
 		// Spare room is the storage end minus the used end, in whole 388-byte elements.
-		return (uint)((*(int*)((byte*)self + 8u) - *(int*)((byte*)self + 4u)) / 388L);
+		return (uint)((*(int*)((byte*)vector + 8u) - *(int*)((byte*)vector + 4u)) / 388L);
 	}
 
-	internal static unsafe std._Vector_val_Account* AccountPairValuesConst(std._Compressed_pair_Account* self)
+	internal static unsafe std._Vector_val_Account* AccountPairValuesConst(std._Compressed_pair_Account* pair)
 	{
-		return (std._Vector_val_Account*)self;
+		return (std._Vector_val_Account*)pair;
 	}
 
-	internal static unsafe uint AccountAllocatorMaxSize(std._Wrap_alloc_Account* self, std._Nil nil)
+	internal static unsafe uint AccountAllocatorMaxSize(std._Wrap_alloc_Account* allocator, std._Nil nil)
 	{
 		return 11069503u;
 	}
 
-	internal static unsafe Account* AllocateAccounts(std._Wrap_alloc_Account* self, uint _Count)
+	internal static unsafe Account* AllocateAccounts(std._Wrap_alloc_Account* allocator, uint _Count)
 	{
 		// Asks AllocateElements for _Count elements of 388 bytes each. The matching release goes through DeallocateElements
 		// with the same count.
 		return (Account*)AllocateElements(_Count, 388u, true);
 	}
 
-	internal static unsafe Account** AccountVectorEndOfStorageConst(std._Vector_alloc_Account* self)
+	internal static unsafe Account** AccountVectorEndOfStorageConst(std._Vector_alloc_Account* storage)
 	{
-		return (Account**)((byte*)self + 8u);
+		return (Account**)((byte*)storage + 8u);
 	}
 
-	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocatorConst(std._Vector_alloc_Account* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountVectorAllocatorConst(std._Vector_alloc_Account* storage)
 	{
-		return (std._Wrap_alloc_Account*)self;
+		return (std._Wrap_alloc_Account*)storage;
 	}
 
-	internal static unsafe uint AccountVectorCapacity(std.vector_Account* self)
+	internal static unsafe uint AccountVectorCapacity(std.vector_Account* vector)
 	{
 		// Capacity is the whole allocated span divided by 388, whether the elements are used or
 		// not.
-		return (uint)((*(int*)((byte*)self + 8u) - *(int*)self) / 388L);
+		return (uint)((*(int*)((byte*)vector + 8u) - *(int*)vector) / 388L);
 	}
 
-	internal static unsafe void DeallocateAccountsRaw(std.allocator_Account* self, Account* _Ptr, uint _Count)
+	internal static unsafe void DeallocateAccountsRaw(std.allocator_Account* allocator, Account* _Ptr, uint _Count)
 	{
 		DeallocateElements(_Ptr, _Count, 388u);
 		return;
 	}
 
-	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocatorConst(std._Compressed_pair_Account* self)
+	internal static unsafe std._Wrap_alloc_Account* AccountPairAllocatorConst(std._Compressed_pair_Account* pair)
 	{
-		return (std._Wrap_alloc_Account*)self;
+		return (std._Wrap_alloc_Account*)pair;
 	}
 
 	internal static unsafe uint AccountAllocatorMaxSizeStatic(std.allocator_Account* _Al)
@@ -1269,12 +1269,12 @@ internal partial class Module1
 		return 11069503u;
 	}
 
-	internal static unsafe Account* AllocateAccountsRaw(std.allocator_Account* self, uint _Count)
+	internal static unsafe Account* AllocateAccountsRaw(std.allocator_Account* allocator, uint _Count)
 	{
 		return (Account*)AllocateElements(_Count, 388u, true);
 	}
 
-	internal static unsafe uint AccountAllocatorMaxSizeOf(std.allocator_Account* self)
+	internal static unsafe uint AccountAllocatorMaxSizeOf(std.allocator_Account* allocator)
 	{
 		return 11069503u;
 	}
@@ -1284,7 +1284,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void ConstructAccount(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccount(std._Wrap_alloc_Account* allocator, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1309,7 +1309,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountAlt(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountAlt(std._Wrap_alloc_Account* allocator, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1339,20 +1339,20 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe std._Compressed_pair_Account* InitAccountVectorPair(std._Compressed_pair_Account* self, std._One_then_variadic_args_t tag, std.allocator_Account* _Val1)
+	internal static unsafe std._Compressed_pair_Account* InitAccountVectorPair(std._Compressed_pair_Account* pair, std._One_then_variadic_args_t tag, std.allocator_Account* _Val1)
 	{
-		*(int*)self = 0;
-		*(int*)((byte*)self + 4u) = 0;
-		*(int*)((byte*)self + 8u) = 0;
-		return self;
+		*(int*)pair = 0;
+		*(int*)((byte*)pair + 4u) = 0;
+		*(int*)((byte*)pair + 8u) = 0;
+		return pair;
 	}
 
-	internal static unsafe Account* AccountVectorUninitializedMove(std.vector_Account* self, Account* _First, Account* _Last, Account* _Ptr)
+	internal static unsafe Account* AccountVectorUninitializedMove(std.vector_Account* vector, Account* _First, Account* _Last, Account* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default;
 		// The list header is passed as its allocator view through a pointer cast, so the header
 		// and allocator must share the same start address.
-		return UninitializedMoveAccounts(_First, _Last, _Ptr, (std._Wrap_alloc_Account*)self, 0, iteratorTag);
+		return UninitializedMoveAccounts(_First, _Last, _Ptr, (std._Wrap_alloc_Account*)vector, 0, iteratorTag);
 	}
 
 	internal static unsafe void DestroyAccountRange(Account* _First, Account* _Last, std._Wrap_alloc_Account* _Al)
@@ -1372,23 +1372,23 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std._Vector_val_Account* InitAccountVectorStorage(std._Vector_val_Account* self)
+	internal static unsafe std._Vector_val_Account* InitAccountVectorStorage(std._Vector_val_Account* values)
 	{
-		*(int*)self = 0;
-		*(int*)((byte*)self + 4u) = 0;
-		*(int*)((byte*)self + 8u) = 0;
-		return self;
+		*(int*)values = 0;
+		*(int*)((byte*)values + 4u) = 0;
+		*(int*)((byte*)values + 8u) = 0;
+		return values;
 	}
 
-	internal static unsafe std._Wrap_alloc_Account* WrapAccountAllocator(std._Wrap_alloc_Account* self, std.allocator_Account* _Right)
+	internal static unsafe std._Wrap_alloc_Account* WrapAccountAllocator(std._Wrap_alloc_Account* allocator, std.allocator_Account* _Right)
 	{
-		return self;
+		return allocator;
 	}
 
 	[SpecialName]
-	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* self, std.allocator_Account* other)
+	internal static unsafe std.allocator_Account* AssignAccountAllocator(std.allocator_Account* allocator, std.allocator_Account* other)
 	{
-		return self;
+		return allocator;
 	}
 
 	internal static unsafe Account* AccountUnfancy(Account* _Val, std.false_type tag)
@@ -1491,7 +1491,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountViaAllocator(std.allocator_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountViaAllocator(std.allocator_Account* allocator, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1516,7 +1516,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountViaAllocatorAlt(std.allocator_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountViaAllocatorAlt(std.allocator_Account* allocator, Account* _Ptr, Account* value)
 	{
 		Account* _Pdst = _Ptr;
 		bool hasExceptionOccurred = false;
@@ -1558,7 +1558,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void DestroyAccountViaWrappedAllocator(std._Wrap_alloc_Account* self, Account* _Ptr)
+	internal static unsafe void DestroyAccountViaWrappedAllocator(std._Wrap_alloc_Account* allocator, Account* _Ptr)
 	{
 		DestroyAccount(_Ptr);
 		return;
@@ -1597,7 +1597,7 @@ internal partial class Module1
 		return;
 	}
 
-	internal static unsafe void ConstructAccountMove(std._Wrap_alloc_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountMove(std._Wrap_alloc_Account* allocator, Account* _Ptr, Account* value)
 	{
 		if (_Ptr != null)
 		{
@@ -1606,21 +1606,21 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyAccountViaAllocator(std.allocator_Account* self, Account* _Ptr)
+	internal static unsafe void DestroyAccountViaAllocator(std.allocator_Account* allocator, Account* _Ptr)
 	{
 		DestroyAccount(_Ptr);
 		return;
 	}
 
-	internal static unsafe void* DeleteAccount(Account* self, uint flags)
+	internal static unsafe void* DeleteAccount(Account* account, uint flags)
 	{
 		// Same as DeleteReimbursementType for Account, whose block is 388 bytes.
-		DestroyAccount(self);
+		DestroyAccount(account);
 		if ((flags & 1u) != 0u)
 		{
-			Module1.delete(self, 388u);
+			Module1.delete(account, 388u);
 		}
-		return (void*)self;
+		return (void*)account;
 	}
 
 	internal static unsafe Account* AccountMoveArg(Account* _Arg)
@@ -1637,7 +1637,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructAccountMoveViaAllocator(std.allocator_Account* self, Account* _Ptr, Account* value)
+	internal static unsafe void ConstructAccountMoveViaAllocator(std.allocator_Account* allocator, Account* _Ptr, Account* value)
 	{
 		if (_Ptr != null)
 		{
@@ -1652,13 +1652,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayRunDefaultFlag(PayRun* self)
+	internal static unsafe bool PayRunDefaultFlag(PayRun* payRun)
 	{
 		return false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PayRunEnabledFlag(PayRun* self)
+	internal static unsafe bool PayRunEnabledFlag(PayRun* payRun)
 	{
 		return true;
 	}

@@ -1530,7 +1530,7 @@ internal unsafe partial class Module1
     /// Zeroes the three 4-byte words at offsets 0, 4 and 8, which leaves an empty container with no
     /// storage. The tag argument is ignored, and the allocator _Val1 is not read.
     /// </summary>
-    internal static _Compressed_pair_LinkedTransaction* InitLinkedTransactionVectorPair(_Compressed_pair_LinkedTransaction* pair, _One_then_variadic_args_t __unnamed000, allocator_LinkedTransaction* _Val1)
+    internal static _Compressed_pair_LinkedTransaction* InitLinkedTransactionVectorPair(_Compressed_pair_LinkedTransaction* pair, _One_then_variadic_args_t tag, allocator_LinkedTransaction* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1558,7 +1558,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayStub* InitPayStubVectorPair(_Compressed_pair_PayStub* pair, _One_then_variadic_args_t __unnamed000, allocator_PayStub* _Val1)
+    internal static _Compressed_pair_PayStub* InitPayStubVectorPair(_Compressed_pair_PayStub* pair, _One_then_variadic_args_t tag, allocator_PayStub* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1584,7 +1584,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PaySchedule* InitPayScheduleVectorPair(_Compressed_pair_PaySchedule* pair, _One_then_variadic_args_t __unnamed000, allocator_PaySchedule* _Val1)
+    internal static _Compressed_pair_PaySchedule* InitPayScheduleVectorPair(_Compressed_pair_PaySchedule* pair, _One_then_variadic_args_t tag, allocator_PaySchedule* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1610,7 +1610,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_WorkLocation* InitWorkLocationVectorPair(_Compressed_pair_WorkLocation* pair, _One_then_variadic_args_t __unnamed000, allocator_WorkLocation* _Val1)
+    internal static _Compressed_pair_WorkLocation* InitWorkLocationVectorPair(_Compressed_pair_WorkLocation* pair, _One_then_variadic_args_t tag, allocator_WorkLocation* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1635,7 +1635,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_SuperFund* InitSuperFundVectorPair(_Compressed_pair_SuperFund* pair, _One_then_variadic_args_t __unnamed000, allocator_SuperFund* _Val1)
+    internal static _Compressed_pair_SuperFund* InitSuperFundVectorPair(_Compressed_pair_SuperFund* pair, _One_then_variadic_args_t tag, allocator_SuperFund* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1660,7 +1660,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayrollCalendar* InitPayrollCalendarVectorPair(_Compressed_pair_PayrollCalendar* pair, _One_then_variadic_args_t __unnamed000, allocator_PayrollCalendar* _Val1)
+    internal static _Compressed_pair_PayrollCalendar* InitPayrollCalendarVectorPair(_Compressed_pair_PayrollCalendar* pair, _One_then_variadic_args_t tag, allocator_PayrollCalendar* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1685,7 +1685,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PayItem* InitPayItemVectorPair(_Compressed_pair_PayItem* pair, _One_then_variadic_args_t __unnamed000, allocator_PayItem* _Val1)
+    internal static _Compressed_pair_PayItem* InitPayItemVectorPair(_Compressed_pair_PayItem* pair, _One_then_variadic_args_t tag, allocator_PayItem* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1710,7 +1710,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_User* InitUserVectorPair(_Compressed_pair_User* pair, _One_then_variadic_args_t __unnamed000, allocator_User* _Val1)
+    internal static _Compressed_pair_User* InitUserVectorPair(_Compressed_pair_User* pair, _One_then_variadic_args_t tag, allocator_User* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1735,7 +1735,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_TaxRate* InitTaxRateVectorPair(_Compressed_pair_TaxRate* pair, _One_then_variadic_args_t __unnamed000, allocator_TaxRate* _Val1)
+    internal static _Compressed_pair_TaxRate* InitTaxRateVectorPair(_Compressed_pair_TaxRate* pair, _One_then_variadic_args_t tag, allocator_TaxRate* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1760,7 +1760,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Organisation* InitOrganisationVectorPair(_Compressed_pair_Organisation* pair, _One_then_variadic_args_t __unnamed000, allocator_Organisation* _Val1)
+    internal static _Compressed_pair_Organisation* InitOrganisationVectorPair(_Compressed_pair_Organisation* pair, _One_then_variadic_args_t tag, allocator_Organisation* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1785,7 +1785,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_ManualJournal* InitManualJournalVectorPair(_Compressed_pair_ManualJournal* pair, _One_then_variadic_args_t __unnamed000, allocator_ManualJournal* _Val1)
+    internal static _Compressed_pair_ManualJournal* InitManualJournalVectorPair(_Compressed_pair_ManualJournal* pair, _One_then_variadic_args_t tag, allocator_ManualJournal* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1810,7 +1810,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Journal* InitJournalVectorPair(_Compressed_pair_Journal* pair, _One_then_variadic_args_t __unnamed000, allocator_Journal* _Val1)
+    internal static _Compressed_pair_Journal* InitJournalVectorPair(_Compressed_pair_Journal* pair, _One_then_variadic_args_t tag, allocator_Journal* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1835,7 +1835,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Item* InitItemVectorPair(_Compressed_pair_Item* pair, _One_then_variadic_args_t __unnamed000, allocator_Item* _Val1)
+    internal static _Compressed_pair_Item* InitItemVectorPair(_Compressed_pair_Item* pair, _One_then_variadic_args_t tag, allocator_Item* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1860,7 +1860,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_PurchaseOrder* InitPurchaseOrderVectorPair(_Compressed_pair_PurchaseOrder* pair, _One_then_variadic_args_t __unnamed000, allocator_PurchaseOrder* _Val1)
+    internal static _Compressed_pair_PurchaseOrder* InitPurchaseOrderVectorPair(_Compressed_pair_PurchaseOrder* pair, _One_then_variadic_args_t tag, allocator_PurchaseOrder* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;
@@ -1885,7 +1885,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static _Compressed_pair_Invoice* InitInvoiceVectorPair(_Compressed_pair_Invoice* pair, _One_then_variadic_args_t __unnamed000, allocator_Invoice* _Val1)
+    internal static _Compressed_pair_Invoice* InitInvoiceVectorPair(_Compressed_pair_Invoice* pair, _One_then_variadic_args_t tag, allocator_Invoice* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((byte*)pair + 4) = 0;

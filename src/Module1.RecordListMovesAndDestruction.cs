@@ -29,7 +29,7 @@ internal partial class Module1
     /// offsets 0, 4 and 8. _Val1 and the tag argument are ignored. The header is assumed to be at
     /// least 12 bytes, and pair is returned so calls can be chained.
     /// </summary>
-    internal static unsafe std._Compressed_pair_ExpenseClaim* InitExpenseClaimVectorPair(std._Compressed_pair_ExpenseClaim* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_ExpenseClaim* _Val1)
+    internal static unsafe std._Compressed_pair_ExpenseClaim* InitExpenseClaimVectorPair(std._Compressed_pair_ExpenseClaim* pair, std._One_then_variadic_args_t tag, std.allocator_ExpenseClaim* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -57,7 +57,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes a three-field header in the same way as InitExpenseClaimVectorPair and ignores its other arguments.
     /// </summary>
-    internal static unsafe std._Compressed_pair_Employee* InitEmployeeVectorPair(std._Compressed_pair_Employee* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Employee* _Val1)
+    internal static unsafe std._Compressed_pair_Employee* InitEmployeeVectorPair(std._Compressed_pair_Employee* pair, std._One_then_variadic_args_t tag, std.allocator_Employee* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -81,7 +81,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_Currency* InitCurrencyVectorPair(std._Compressed_pair_Currency* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Currency* _Val1)
+    internal static unsafe std._Compressed_pair_Currency* InitCurrencyVectorPair(std._Compressed_pair_Currency* pair, std._One_then_variadic_args_t tag, std.allocator_Currency* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -105,7 +105,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_Contact* InitContactVectorPair(std._Compressed_pair_Contact* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_Contact* _Val1)
+    internal static unsafe std._Compressed_pair_Contact* InitContactVectorPair(std._Compressed_pair_Contact* pair, std._One_then_variadic_args_t tag, std.allocator_Contact* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -129,7 +129,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_BrandingTheme* InitBrandingThemeVectorPair(std._Compressed_pair_BrandingTheme* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_BrandingTheme* _Val1)
+    internal static unsafe std._Compressed_pair_BrandingTheme* InitBrandingThemeVectorPair(std._Compressed_pair_BrandingTheme* pair, std._One_then_variadic_args_t tag, std.allocator_BrandingTheme* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -153,7 +153,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Compressed_pair_BankTransaction* InitBankTransactionVectorPair(std._Compressed_pair_BankTransaction* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_BankTransaction* _Val1)
+    internal static unsafe std._Compressed_pair_BankTransaction* InitBankTransactionVectorPair(std._Compressed_pair_BankTransaction* pair, std._One_then_variadic_args_t tag, std.allocator_BankTransaction* _Val1)
     {
         *(int*)pair = 0;
         *(int*)((nint)pair + 4) = 0;
@@ -766,7 +766,7 @@ internal partial class Module1
     /// Returns _Val as it is. The second argument only chooses this form of the call and carries
     /// nothing.
     /// </summary>
-    internal static unsafe LinkedTransaction* LinkedTransactionUnfancy(LinkedTransaction* _Val, std.false_type __unnamed001)
+    internal static unsafe LinkedTransaction* LinkedTransactionUnfancy(LinkedTransaction* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -847,7 +847,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayStub* PayStubUnfancy(PayStub* _Val, std.false_type __unnamed001)
+    internal static unsafe PayStub* PayStubUnfancy(PayStub* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -910,7 +910,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PaySchedule* PayScheduleUnfancy(PaySchedule* _Val, std.false_type __unnamed001)
+    internal static unsafe PaySchedule* PayScheduleUnfancy(PaySchedule* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -972,7 +972,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe WorkLocation* WorkLocationUnfancy(WorkLocation* _Val, std.false_type __unnamed001)
+    internal static unsafe WorkLocation* WorkLocationUnfancy(WorkLocation* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1034,7 +1034,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe SuperFund* SuperFundUnfancy(SuperFund* _Val, std.false_type __unnamed001)
+    internal static unsafe SuperFund* SuperFundUnfancy(SuperFund* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1096,7 +1096,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayrollCalendar* PayrollCalendarUnfancy(PayrollCalendar* _Val, std.false_type __unnamed001)
+    internal static unsafe PayrollCalendar* PayrollCalendarUnfancy(PayrollCalendar* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1158,7 +1158,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe PayItem* PayItemUnfancy(PayItem* _Val, std.false_type __unnamed001)
+    internal static unsafe PayItem* PayItemUnfancy(PayItem* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1220,7 +1220,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe User* UserUnfancy(User* _Val, std.false_type __unnamed001)
+    internal static unsafe User* UserUnfancy(User* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1282,7 +1282,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe TaxRate* TaxRateUnfancy(TaxRate* _Val, std.false_type __unnamed001)
+    internal static unsafe TaxRate* TaxRateUnfancy(TaxRate* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1344,7 +1344,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Organisation* OrganisationUnfancy(Organisation* _Val, std.false_type __unnamed001)
+    internal static unsafe Organisation* OrganisationUnfancy(Organisation* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1406,7 +1406,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ManualJournal* ManualJournalUnfancy(ManualJournal* _Val, std.false_type __unnamed001)
+    internal static unsafe ManualJournal* ManualJournalUnfancy(ManualJournal* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1432,7 +1432,7 @@ internal partial class Module1
     /// constructor; if one throws, the copies built so far go to the range destroy of the record
     /// (DestroyLinkedTransactionRange … DestroyBankTransactionRange) and the exception goes on. Each returns the end of the copies.
     /// </summary>
-    internal static unsafe LinkedTransaction* UninitializedMoveLinkedTransactions(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std._Wrap_alloc_LinkedTransaction* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe LinkedTransaction* UninitializedMoveLinkedTransactions(LinkedTransaction* _First, LinkedTransaction* _Last, LinkedTransaction* _Dest, std._Wrap_alloc_LinkedTransaction* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         LinkedTransaction* next = _Dest;
         try
@@ -1451,7 +1451,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayStub* UninitializedMovePayStubs(PayStub* _First, PayStub* _Last, PayStub* _Dest, std._Wrap_alloc_PayStub* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayStub* UninitializedMovePayStubs(PayStub* _First, PayStub* _Last, PayStub* _Dest, std._Wrap_alloc_PayStub* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         PayStub* next = _Dest;
         try
@@ -1470,7 +1470,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PaySchedule* UninitializedMovePaySchedules(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std._Wrap_alloc_PaySchedule* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PaySchedule* UninitializedMovePaySchedules(PaySchedule* _First, PaySchedule* _Last, PaySchedule* _Dest, std._Wrap_alloc_PaySchedule* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         PaySchedule* next = _Dest;
         try
@@ -1489,7 +1489,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe WorkLocation* UninitializedMoveWorkLocations(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std._Wrap_alloc_WorkLocation* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe WorkLocation* UninitializedMoveWorkLocations(WorkLocation* _First, WorkLocation* _Last, WorkLocation* _Dest, std._Wrap_alloc_WorkLocation* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         WorkLocation* next = _Dest;
         try
@@ -1508,7 +1508,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe SuperFund* UninitializedMoveSuperFunds(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std._Wrap_alloc_SuperFund* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe SuperFund* UninitializedMoveSuperFunds(SuperFund* _First, SuperFund* _Last, SuperFund* _Dest, std._Wrap_alloc_SuperFund* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         SuperFund* next = _Dest;
         try
@@ -1527,7 +1527,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayrollCalendar* UninitializedMovePayrollCalendars(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std._Wrap_alloc_PayrollCalendar* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayrollCalendar* UninitializedMovePayrollCalendars(PayrollCalendar* _First, PayrollCalendar* _Last, PayrollCalendar* _Dest, std._Wrap_alloc_PayrollCalendar* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         PayrollCalendar* next = _Dest;
         try
@@ -1546,7 +1546,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PayItem* UninitializedMovePayItems(PayItem* _First, PayItem* _Last, PayItem* _Dest, std._Wrap_alloc_PayItem* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PayItem* UninitializedMovePayItems(PayItem* _First, PayItem* _Last, PayItem* _Dest, std._Wrap_alloc_PayItem* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         PayItem* next = _Dest;
         try
@@ -1565,7 +1565,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe User* UninitializedMoveUsers(User* _First, User* _Last, User* _Dest, std._Wrap_alloc_User* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe User* UninitializedMoveUsers(User* _First, User* _Last, User* _Dest, std._Wrap_alloc_User* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         User* next = _Dest;
         try
@@ -1584,7 +1584,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe TaxRate* UninitializedMoveTaxRates(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std._Wrap_alloc_TaxRate* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe TaxRate* UninitializedMoveTaxRates(TaxRate* _First, TaxRate* _Last, TaxRate* _Dest, std._Wrap_alloc_TaxRate* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         TaxRate* next = _Dest;
         try
@@ -1603,7 +1603,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Organisation* UninitializedMoveOrganisations(Organisation* _First, Organisation* _Last, Organisation* _Dest, std._Wrap_alloc_Organisation* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Organisation* UninitializedMoveOrganisations(Organisation* _First, Organisation* _Last, Organisation* _Dest, std._Wrap_alloc_Organisation* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Organisation* next = _Dest;
         try
@@ -1622,7 +1622,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ManualJournal* UninitializedMoveManualJournals(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std._Wrap_alloc_ManualJournal* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ManualJournal* UninitializedMoveManualJournals(ManualJournal* _First, ManualJournal* _Last, ManualJournal* _Dest, std._Wrap_alloc_ManualJournal* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         ManualJournal* next = _Dest;
         try
@@ -1641,7 +1641,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Journal* UninitializedMoveJournals(Journal* _First, Journal* _Last, Journal* _Dest, std._Wrap_alloc_Journal* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Journal* UninitializedMoveJournals(Journal* _First, Journal* _Last, Journal* _Dest, std._Wrap_alloc_Journal* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Journal* next = _Dest;
         try
@@ -1660,7 +1660,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Item* UninitializedMoveItems(Item* _First, Item* _Last, Item* _Dest, std._Wrap_alloc_Item* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Item* UninitializedMoveItems(Item* _First, Item* _Last, Item* _Dest, std._Wrap_alloc_Item* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Item* next = _Dest;
         try
@@ -1679,7 +1679,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe PurchaseOrder* UninitializedMovePurchaseOrders(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std._Wrap_alloc_PurchaseOrder* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe PurchaseOrder* UninitializedMovePurchaseOrders(PurchaseOrder* _First, PurchaseOrder* _Last, PurchaseOrder* _Dest, std._Wrap_alloc_PurchaseOrder* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         PurchaseOrder* next = _Dest;
         try
@@ -1698,7 +1698,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Invoice* UninitializedMoveInvoices(Invoice* _First, Invoice* _Last, Invoice* _Dest, std._Wrap_alloc_Invoice* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Invoice* UninitializedMoveInvoices(Invoice* _First, Invoice* _Last, Invoice* _Dest, std._Wrap_alloc_Invoice* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Invoice* next = _Dest;
         try
@@ -1717,7 +1717,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe ExpenseClaim* UninitializedMoveExpenseClaims(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std._Wrap_alloc_ExpenseClaim* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ExpenseClaim* UninitializedMoveExpenseClaims(ExpenseClaim* _First, ExpenseClaim* _Last, ExpenseClaim* _Dest, std._Wrap_alloc_ExpenseClaim* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         ExpenseClaim* next = _Dest;
         try
@@ -1736,7 +1736,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Employee* UninitializedMoveEmployees(Employee* _First, Employee* _Last, Employee* _Dest, std._Wrap_alloc_Employee* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Employee* UninitializedMoveEmployees(Employee* _First, Employee* _Last, Employee* _Dest, std._Wrap_alloc_Employee* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Employee* next = _Dest;
         try
@@ -1755,7 +1755,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Currency* UninitializedMoveCurrencies(Currency* _First, Currency* _Last, Currency* _Dest, std._Wrap_alloc_Currency* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Currency* UninitializedMoveCurrencies(Currency* _First, Currency* _Last, Currency* _Dest, std._Wrap_alloc_Currency* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Currency* next = _Dest;
         try
@@ -1774,7 +1774,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe Contact* UninitializedMoveContacts(Contact* _First, Contact* _Last, Contact* _Dest, std._Wrap_alloc_Contact* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe Contact* UninitializedMoveContacts(Contact* _First, Contact* _Last, Contact* _Dest, std._Wrap_alloc_Contact* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         Contact* next = _Dest;
         try
@@ -1793,7 +1793,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe BrandingTheme* UninitializedMoveBrandingThemes(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std._Wrap_alloc_BrandingTheme* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BrandingTheme* UninitializedMoveBrandingThemes(BrandingTheme* _First, BrandingTheme* _Last, BrandingTheme* _Dest, std._Wrap_alloc_BrandingTheme* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         BrandingTheme* next = _Dest;
         try
@@ -1812,7 +1812,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe BankTransaction* UninitializedMoveBankTransactions(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std._Wrap_alloc_BankTransaction* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe BankTransaction* UninitializedMoveBankTransactions(BankTransaction* _First, BankTransaction* _Last, BankTransaction* _Dest, std._Wrap_alloc_BankTransaction* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
         BankTransaction* next = _Dest;
         try

@@ -280,7 +280,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPair(std._Compressed_pair_value* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPair(std._Compressed_pair_value* pair, std._One_then_variadic_args_t tag, std.allocator_value* _Val1)
     {
         *((int*)pair + 0) = 0;
         *((int*)pair + 1) = 0;
@@ -288,7 +288,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPairAlt(std._Compressed_pair_value* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_value* _Val1)
+    internal static unsafe std._Compressed_pair_value* InitJsonValueVectorPairAlt(std._Compressed_pair_value* pair, std._One_then_variadic_args_t tag, std.allocator_value* _Val1)
     {
         *((int*)pair + 0) = 0;
         *((int*)pair + 1) = 0;
@@ -324,14 +324,14 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_char* InitStringPair(std._Compressed_pair_char* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPair(std._Compressed_pair_char* pair, std._One_then_variadic_args_t tag, std.allocator_char* _Val1)
     {
         *((int*)pair + 4) = 0;
         *((int*)pair + 5) = 0;
         return pair;
     }
 
-    internal static unsafe std._Compressed_pair_char* InitStringPairAlt(std._Compressed_pair_char* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_char* _Val1)
+    internal static unsafe std._Compressed_pair_char* InitStringPairAlt(std._Compressed_pair_char* pair, std._One_then_variadic_args_t tag, std.allocator_char* _Val1)
     {
         *((int*)pair + 4) = 0;
         *((int*)pair + 5) = 0;
@@ -373,7 +373,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std._Compressed_pair_object* InitJsonObjectComparePair(std._Compressed_pair_object* pair, std._One_then_variadic_args_t __unnamed000, std.less_string* _Val1, std._One_then_variadic_args_t* innerTag, std.allocator_pair_string_value* allocator)
+    internal static unsafe std._Compressed_pair_object* InitJsonObjectComparePair(std._Compressed_pair_object* pair, std._One_then_variadic_args_t tag, std.less_string* _Val1, std._One_then_variadic_args_t* innerTag, std.allocator_pair_string_value* allocator)
     {
         std._One_then_variadic_args_t _Val2 = *innerTag;
         *(int*)pair = 0;
@@ -408,7 +408,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_wchar_t* InitWideStringPair(std._Compressed_pair_wchar_t* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_wchar_t* _Val1)
+    internal static unsafe std._Compressed_pair_wchar_t* InitWideStringPair(std._Compressed_pair_wchar_t* pair, std._One_then_variadic_args_t tag, std.allocator_wchar_t* _Val1)
     {
         *((int*)pair + 4) = 0;
         *((int*)pair + 5) = 0;
@@ -520,7 +520,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.pair_string_value* JsonObjectEntryAddressOfImpl(std.pair_string_value* _Val, std.false_type __unnamed001)
+    internal static unsafe std.pair_string_value* JsonObjectEntryAddressOfImpl(std.pair_string_value* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -549,7 +549,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe char* WideCharAddressOfImpl(char* _Val, std.false_type __unnamed001)
+    internal static unsafe char* WideCharAddressOfImpl(char* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -558,7 +558,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe sbyte* CharAddressOfImpl(sbyte* _Val, std.false_type __unnamed001)
+    internal static unsafe sbyte* CharAddressOfImpl(sbyte* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -576,7 +576,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Tree_node_object** JsonObjectNodePointerAddressOfImpl(std._Tree_node_object** _Val, std.false_type __unnamed001)
+    internal static unsafe std._Tree_node_object** JsonObjectNodePointerAddressOfImpl(std._Tree_node_object** _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -600,19 +600,19 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_Tree_val_object* InitJsonObjectAllocPair(std._Compressed_pair_Tree_val_object* pair, std._One_then_variadic_args_t __unnamed000, std.allocator_pair_string_value* _Val1)
+    internal static unsafe std._Compressed_pair_Tree_val_object* InitJsonObjectAllocPair(std._Compressed_pair_Tree_val_object* pair, std._One_then_variadic_args_t tag, std.allocator_pair_string_value* _Val1)
     {
         *(int*)pair = 0;
         *((int*)pair + 1) = 0;
         return pair;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategory(picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategory(picojson.value* first, picojson.value* last)
     {
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyJsonValueRange(picojson.value* _First, picojson.value* _Last, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -747,7 +747,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std._Tree_node_object* JsonObjectCopyNode(std._Tree_object* tree, std.pair_string_value* _Val, std._Tree_object._Copy_tag __unnamed001, std.false_type __unnamed002)
+    internal static unsafe std._Tree_node_object* JsonObjectCopyNode(std._Tree_object* tree, std.pair_string_value* _Val, std._Tree_object._Copy_tag tag, std.false_type falseTag)
     {
         return JsonObjectBuyNode((std._Tree_comp_alloc_object*)tree, _Val);
     }
@@ -832,17 +832,17 @@ internal partial class Module1
         return (picojson.value*)(*(int*)iterator);
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategoryConst(picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag JsonValuePointerCategoryConst(picojson.value* first, picojson.value* last)
     {
         return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static unsafe std.allocator_Tree_node_object* RebindJsonObjectNodeAllocator(std.allocator_Tree_node_object* allocator, std.allocator_pair_string_value* __unnamed001)
+    internal static unsafe std.allocator_Tree_node_object* RebindJsonObjectNodeAllocator(std.allocator_Tree_node_object* allocator, std.allocator_pair_string_value* other)
     {
         return allocator;
     }
 
-    internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.false_type __unnamed001)
+    internal static unsafe picojson.value* JsonValueAddressOfImpl(picojson.value* _Val, std.false_type tag)
     {
         return _Val;
     }
@@ -1071,7 +1071,7 @@ internal partial class Module1
         return (picojson.value*)(*(int*)iterator);
     }
 
-    internal static unsafe void OrphanJsonValueRange(std.vector_value* vector, picojson.value* __unnamed000, picojson.value* __unnamed001)
+    internal static unsafe void OrphanJsonValueRange(std.vector_value* vector, picojson.value* first, picojson.value* last2)
     {
     }
 
@@ -1515,7 +1515,7 @@ internal partial class Module1
         return 76695844u;
     }
 
-    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std._Wrap_alloc_Tree_node_object* allocator, std._Nil __unnamed001)
+    internal static unsafe uint JsonObjectNodeAllocatorMaxSize(std._Wrap_alloc_Tree_node_object* allocator, std._Nil tag)
     {
         return 76695844u;
     }
@@ -1987,7 +1987,7 @@ internal partial class Module1
     /// Copies [_First, _Last) into raw storage at _Dest; if a copy throws, what was built is
     /// destroyed again.
     /// </summary>
-    internal static unsafe picojson.value* UninitializedCopyJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    internal static unsafe picojson.value* UninitializedCopyJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         picojson.value* _Next = _Dest;
         try
@@ -2009,9 +2009,9 @@ internal partial class Module1
     /// <summary>
     /// The moving form of UninitializedCopyJsonValueRange; values have no move constructor, so they are copied.
     /// </summary>
-    internal static unsafe picojson.value* UninitializedMoveJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, uint __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe picojson.value* UninitializedMoveJsonValueRange(picojson.value* _First, picojson.value* _Last, picojson.value* _Dest, std._Wrap_alloc_value* _Al, uint zero, std._Nonscalar_ptr_iterator_tag tag)
     {
-        return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, __unnamed005);
+        return UninitializedCopyJsonValueRange(_First, _Last, _Dest, _Al, tag);
     }
 
     /// <summary>
